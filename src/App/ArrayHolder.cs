@@ -1,0 +1,185 @@
+namespace App
+{
+    public partial class ArrayHolder : SceneObject
+    {
+        public int Size;
+        public string Label;
+        public Handle Node;
+        public int[] Values;
+        public int[] Keys;
+        public int[] Offsets;
+        public DynamicArray Extras;
+        /// <summary>
+        /// Constructor that skips InitArrayHolder, so the arrays and Extras stay null and Size
+        /// stays 0.
+        /// </summary>
+        public ArrayHolder(EmptyKind empty) : base((EmptyKind) ConstantTable.Lookup(61902)){
+        }
+        
+        /// <summary>
+        /// Normal constructor that runs InitArrayHolder after the base is built.
+        /// </summary>
+        public ArrayHolder() : base((EmptyKind) ConstantTable.Lookup(61906)){
+            InitArrayHolder(this);
+        }
+        
+        public override double __hx_setField_f(string field, int hash, double value, bool handleProperties){
+            int code = hash;
+            if (code == ConstantTable.Lookup(61686))
+            {
+                // The double is truncated to int, so 3.7 becomes 3.
+                this.Size = ((int) (value) );
+                return value;
+            }
+            return base.__hx_setField_f(field, hash, value, handleProperties);
+        }
+        
+        /// <summary>
+        /// The array fields are cast, not copied, so the caller's int[] is stored by reference and
+        /// later changes to it are visible here. A non-int[] value throws.
+        /// </summary>
+        public override object __hx_setField(string field, int hash, object value, bool handleProperties){
+            int code = hash;
+            if (code == ConstantTable.Lookup(61690))
+            {
+                this.Keys = ((int[]) (value) );
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61694))
+            {
+                this.Offsets = ((int[]) (value) );
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61698))
+            {
+                // Label is converted through ValueConverter.ToStr instead of being cast.
+                this.Label = ValueConverter.ToStr(value);
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61702))
+            {
+                this.Size = ValueConverter.ToInt(value);
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61706))
+            {
+                this.Node = ((Handle) (value) );
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61710))
+            {
+                this.Values = ((int[]) (value) );
+                return value;
+            }
+            if (code == ConstantTable.Lookup(61714))
+            {
+                this.Extras = ((DynamicArray) (value) );
+                return value;
+            }
+            return base.__hx_setField(field, hash, value, handleProperties);
+        }
+        
+        /// <summary>
+        /// Returns the arrays themselves by reference, not copies. The count key goes to GetCount,
+        /// while a different key returns the stored Size, and the two are not tied together in this
+        /// method.
+        /// </summary>
+        public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties){
+            int code = hash;
+            if (code == ConstantTable.Lookup(61718)) return this.Keys;
+            if (code == ConstantTable.Lookup(61722)) return this.Offsets;
+            if (code == ConstantTable.Lookup(61726)) return this.Label;
+            if (code == ConstantTable.Lookup(61730)) return new FieldAccessor(this, StringTable.Resolve(53345), ConstantTable.Lookup(61814));
+            if (code == ConstantTable.Lookup(61734)) return new FieldAccessor(this, StringTable.Resolve(53103), ConstantTable.Lookup(61786));
+            if (code == ConstantTable.Lookup(61738)) return new FieldAccessor(this, StringTable.Resolve(53220), ConstantTable.Lookup(61798));
+            if (code == ConstantTable.Lookup(61742)) return new FieldAccessor(this, StringTable.Resolve(53360), ConstantTable.Lookup(61818));
+            if (code == ConstantTable.Lookup(61746)) return this.GetCount();
+            if (code == ConstantTable.Lookup(61750)) return new FieldAccessor(this, StringTable.Resolve(50977), ConstantTable.Lookup(61810));
+            if (code == ConstantTable.Lookup(61754)) return new FieldAccessor(this, StringTable.Resolve(53140), ConstantTable.Lookup(61790));
+            if (code == ConstantTable.Lookup(61758)) return this.Size;
+            if (code == ConstantTable.Lookup(61762)) return new FieldAccessor(this, StringTable.Resolve(53283), ConstantTable.Lookup(61802));
+            if (code == ConstantTable.Lookup(61766)) return new FieldAccessor(this, StringTable.Resolve(53312), ConstantTable.Lookup(61806));
+            if (code == ConstantTable.Lookup(61770)) return new FieldAccessor(this, StringTable.Resolve(53167), ConstantTable.Lookup(61794));
+            if (code == ConstantTable.Lookup(61774)) return this.Node;
+            if (code == ConstantTable.Lookup(61778)) return this.Values;
+            if (code == ConstantTable.Lookup(61782)) return this.Extras;
+            return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
+        }
+        
+        public override double __hx_getField_f(string field, int hash, bool throwErrors, bool handleProperties){
+            int code = hash;
+            if (code == ConstantTable.Lookup(61822))
+            {
+                return ((double) (this.Size) );
+            }
+            return base.__hx_getField_f(field, hash, throwErrors, handleProperties);
+        }
+        
+        /// <summary>
+        /// Dispatches to the array methods. Each argument is read from dynargs by a fixed position
+        /// key and converted with ToInt or ToStr before the call.
+        /// </summary>
+        public override object __hx_invokeField(string field, int hash, DynamicArray dynargs){
+            int code = hash;
+            if (code == ConstantTable.Lookup(61826))
+            {
+                // Both arguments are converted from dynargs before Fetch is called.
+                return this.Fetch(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61894))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61898))));
+            }
+            if (code == ConstantTable.Lookup(61830))
+            {
+                this.Clear();
+                return default(object);
+            }
+            if (code == ConstantTable.Lookup(61834))
+            {
+                return this.GetAt(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61878))));
+            }
+            if (code == ConstantTable.Lookup(61838))
+            {
+                return this.GetCount();
+            }
+            if (code == ConstantTable.Lookup(61842))
+            {
+                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+            }
+            if (code == ConstantTable.Lookup(61846))
+            {
+                this.Move(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61862))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61866))));
+                return default(object);
+            }
+            if (code == ConstantTable.Lookup(61850))
+            {
+                return this.Find(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61882))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61886))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61890))));
+            }
+            if (code == ConstantTable.Lookup(61854))
+            {
+                this.Rebuild();
+                return default(object);
+            }
+            if (code == ConstantTable.Lookup(61858))
+            {
+                // Insert takes an int position and a string, and its result is returned to the
+                // caller.
+                return this.Insert(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61870))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(61874))));
+            }
+            return base.__hx_invokeField(field, hash, dynargs);
+        }
+        
+        /// <summary>
+        /// Adds the eight field names of this class before the base names.
+        /// </summary>
+        public override void __hx_getFields(DynamicArray baseArr){
+            baseArr.bof(((object) (StringTable.Resolve(53377)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53406)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53445)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53484)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53521)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53552)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53579)) ));
+            baseArr.bof(((object) (StringTable.Resolve(53606)) ));
+            base.__hx_getFields(baseArr);
+        }
+    }
+    
+}

@@ -1,0 +1,72 @@
+namespace App {
+	public partial class BatchData : DynamicBase2 {
+		public static Handle Root;
+		public static DynamicArray EmptyList;
+		public static AffineMatrix Palette;
+		public static AffineMatrix Overlay;
+		public static DynamicArray Buffer;
+		public static DynamicArray Scratch;
+		public static Target Layout;
+		public bool IsActive;
+		public DynamicArray Pending;
+		public SimulationState Plane;
+		public int Index;
+		public MeshEntity Style;
+		public StyleSet Config;
+		public DynamicArray Parts;
+		public DynamicArray Anchors;
+		public string Title;
+		public double Weight;
+		public DynamicArray Extra;
+		public Target Bounds;
+		public UnityEngine.Vector3[] Vertices;
+		public UnityEngine.Vector2[] Uvs;
+		public UnityEngine.Color[] Colors;
+		public SimulationState Secondary;
+		public int Rank;
+		/// <summary>
+		/// Empty-construction overload: Construct is not run, so arrays such as Vertices stay null.
+		/// </summary>
+		public BatchData(EmptyKind empty) {
+		}
+		public BatchData() {
+			Construct(this);
+		}
+		/// <summary>
+		/// Statics are built once per type and shared by every batch.
+		/// </summary>
+		static BatchData() {
+			Root = UnusedF.CreateSet();
+			EmptyList = new DynamicArray();
+			Palette = new AffineMatrix();
+			Overlay = new AffineMatrix();
+			// Buffer and Scratch start at a fixed length of null slots rather than empty.
+			Buffer = new DynamicArray(new object[ConstantTable.Lookup(394378)]);
+			Scratch = new DynamicArray(new object[ConstantTable.Lookup(394382)]);
+			Layout = UnusedE.Create();
+		}
+		/// <summary>
+		/// Field names are pushed ahead of the base class names.
+		/// </summary>
+		public override void __hx_getFields(DynamicArray baseArr) {
+			baseArr.Push(StringTable.Resolve(203792));
+			baseArr.Push(StringTable.Resolve(196138));
+			baseArr.Push(StringTable.Resolve(171582));
+			baseArr.Push(StringTable.Resolve(196842));
+			baseArr.Push(StringTable.Resolve(173174));
+			baseArr.Push(StringTable.Resolve(209411));
+			baseArr.Push(StringTable.Resolve(171657));
+			baseArr.Push(StringTable.Resolve(172343));
+			baseArr.Push(StringTable.Resolve(200541));
+			baseArr.Push(StringTable.Resolve(121369));
+			baseArr.Push(StringTable.Resolve(190558));
+			baseArr.Push(StringTable.Resolve(184560));
+			baseArr.Push(StringTable.Resolve(189443));
+			baseArr.Push(StringTable.Resolve(205071));
+			baseArr.Push(StringTable.Resolve(201654));
+			baseArr.Push(StringTable.Resolve(165374));
+			baseArr.Push(StringTable.Resolve(216910));
+			base.__hx_getFields(baseArr);
+		}
+	}
+}

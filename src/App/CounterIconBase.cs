@@ -1,0 +1,51 @@
+namespace App {
+	public partial class CounterIconBase : global::LevelIcon {
+		
+		public CounterIconBase(global::EmptyKind a) : base(((global::EmptyKind) (global::HashLookup.Lookup(68788)) )) {
+		}
+		
+		
+		public CounterIconBase() : base(((global::EmptyKind) (global::HashLookup.Lookup(68792)) )) {
+			global::App.CounterIconBase.Construct(this);
+		}
+		
+		
+		/// <summary>
+		/// Reads Text through a cast of iconThingData to Note; if the object is not a Note the cast
+		/// throws, and a null iconThingData throws on the Text access.
+		/// </summary>
+		public string get_counterIconUrl() {
+			global::Note _gthis = ((global::Note) ((object) (this.iconThingData) ));
+			return _gthis.Text;
+		}
+		
+		
+		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
+			int idx = hash;
+			if (( idx == ((int) (global::HashLookup.Lookup(68772)) ) )) {
+				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60212)) ), ((int) (global::HashLookup.Lookup(68780)) ));
+			}
+			// Reading this name as a field calls the getter, so scripts see the current text, not
+			// a cached copy.
+			if (( idx == ((int) (global::HashLookup.Lookup(68776)) ) )) {
+				return this.get_counterIconUrl();
+			}
+			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
+		}
+		
+		
+		public override object __hx_invokeField(string @field, int hash, global::DynamicArray dynargs) {
+			int idx = hash;
+			if (( idx == ((int) (global::HashLookup.Lookup(68784)) ) )) {
+				return this.get_counterIconUrl();
+			}
+			return base.__hx_invokeField(field, hash, dynargs);
+		}
+		
+		
+		public override void __hx_getFields(global::DynamicArray baseArr) {
+			int _g = baseArr.Push(((object) (global::StringTable.Resolve(60249)) ));
+			base.__hx_getFields(baseArr);
+		}
+	}
+}

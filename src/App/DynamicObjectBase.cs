@@ -1,0 +1,42 @@
+using System;
+
+
+using Char = System.Char;
+
+namespace App {
+	public partial class DynamicObjectBase : DynamicRecord13 {
+
+		/// <summary>
+		/// This overload skips the construction helper and leaves the fields at their defaults; the
+		/// argument is ignored and a fixed value is passed up instead.
+		/// </summary>
+		public DynamicObjectBase(EmptyKind empty):base(((EmptyKind) (ConstantTable.Lookup(351956)) )) {
+		}
+		
+		
+		public DynamicObjectBase():base(((EmptyKind) (ConstantTable.Lookup(351960)) )) {
+			ConstructDynamicObjectBase(this);
+		}
+		
+		
+		/// <summary>
+		/// Unmatched hashes fall through to the base lookup, so subclasses answer for their own
+		/// fields first.
+		/// </summary>
+		public override  object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
+			if (hash == ConstantTable.Lookup(351940)) {
+				return new FieldAccessor(this, StringTable.Resolve(96128), ConstantTable.Lookup(351952));
+			}
+			
+			if (hash == ConstantTable.Lookup(351944)) {
+				return new FieldAccessor(this, StringTable.Resolve(96117), ConstantTable.Lookup(351948));
+			}
+			
+			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
+		}
+		
+		
+	}
+	
+	
+}

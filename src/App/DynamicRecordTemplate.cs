@@ -1,0 +1,14 @@
+namespace App {
+	public partial class DynamicRecordTemplate : DynamicBase2 {
+		/// <summary>
+		/// The body is empty and the argument is unused, so hvy is never called on this path.
+		/// </summary>
+		public DynamicRecordTemplate(EmptyKind a) {
+			
+		}
+		public DynamicRecordTemplate() {
+			// The plain constructor differs from the EmptyKind one only by this call.
+			hvy((DynamicRecordTemplate)this);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using Enum = System.Enum;
+
+namespace App {
+	/// <summary>
+	/// None is zero, so a default-initialised field of this type reads as None.
+	/// </summary>
+	public enum EmptyKind : int {
+		None = 0,
+	}
+}

@@ -1,0 +1,14 @@
+namespace App {
+	public partial class EmptyScriptObject : DynamicBase2 {
+		/// <summary>
+		/// Bare constructor that skips runtime initialization.
+		/// </summary>
+		public EmptyScriptObject(EmptyKind empty) {
+		}
+		
+		public EmptyScriptObject() {
+			InitializeInstance(this);
+		}
+		
+	}
+}

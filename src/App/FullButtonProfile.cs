@@ -1,0 +1,130 @@
+namespace App {
+
+	/// <summary>
+	/// Profile registered through the attribute; every label, platform and index comes from
+	/// StringTable and ConstantTable, so the table entries define this device, not the literals.
+	/// </summary>
+	[DeviceProfileAttribute]
+	public class FullButtonProfile : DeviceProfile {
+		public FullButtonProfile() {
+			// Same Name and Meta keys as ExcludingFullButtonProfile; the two differ in their
+			// platform lists and in a few mappings.
+			Name = StringTable.Resolve(4672);
+			Meta = StringTable.Resolve(4715);
+			// Array length and slot both come from ConstantTable; a slot at or past the length
+			// throws IndexOutOfRangeException while the profile is being built.
+			string[] platforms = new string[ConstantTable.Lookup(6209)];
+			platforms[ConstantTable.Lookup(6213)] = StringTable.Resolve(4450);
+			SupportedPlatforms = platforms;
+			FullButtonProfile profile = this;
+			// Device names this profile matches; bhj is assigned through the local alias, which
+			// points to this same instance.
+			string[] deviceNames = new string[ConstantTable.Lookup(6217)];
+			deviceNames[ConstantTable.Lookup(6221)] = StringTable.Resolve(4786);
+			profile.bhj = deviceNames;
+			// Each slot is filled exactly once below; a size larger than the number of assignments
+			// leaves null entries in ButtonMappings.
+			ButtonMapping[] buttons = new ButtonMapping[ConstantTable.Lookup(6225)];
+			ButtonMapping[] target0 = buttons;
+			int index0 = ConstantTable.Lookup(6229);
+			// Each entry pairs a label (jww), the InControl control it produces (aow) and the
+			// source input from DeviceProfile (aov).
+			ButtonMapping mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(712);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6233);
+			mapping.aov = DeviceProfile.bhm;
+			target0[index0] = mapping;
+			ButtonMapping[] target1 = buttons;
+			int index1 = ConstantTable.Lookup(6237);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(715);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6241);
+			mapping.aov = DeviceProfile.bhn;
+			target1[index1] = mapping;
+			ButtonMapping[] target2 = buttons;
+			int index2 = ConstantTable.Lookup(6245);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(781);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6249);
+			mapping.aov = DeviceProfile.bho;
+			target2[index2] = mapping;
+			ButtonMapping[] target3 = buttons;
+			int index3 = ConstantTable.Lookup(6253);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(784);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6257);
+			mapping.aov = DeviceProfile.bhp;
+			target3[index3] = mapping;
+			ButtonMapping[] target4 = buttons;
+			int index4 = ConstantTable.Lookup(6261);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(3994);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6265);
+			mapping.aov = DeviceProfile.bhq;
+			target4[index4] = mapping;
+			ButtonMapping[] target5 = buttons;
+			int index5 = ConstantTable.Lookup(6269);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4017);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6273);
+			mapping.aov = DeviceProfile.bhr;
+			target5[index5] = mapping;
+			ButtonMapping[] target6 = buttons;
+			int index6 = ConstantTable.Lookup(6277);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4094);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6281);
+			mapping.aov = DeviceProfile.bhu;
+			target6[index6] = mapping;
+			ButtonMapping[] target7 = buttons;
+			int index7 = ConstantTable.Lookup(6285);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4129);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6289);
+			mapping.aov = DeviceProfile.bhv;
+			target7[index7] = mapping;
+			ButtonMapping[] target8 = buttons;
+			int index8 = ConstantTable.Lookup(6293);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4541);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6297);
+			mapping.aov = DeviceProfile.bjb;
+			target8[index8] = mapping;
+			ButtonMappings = buttons;
+			// Paired calls such as bjc/bjd on one source fill two slots from the same input; the
+			// two trailing entries are built by hand instead of through the helpers.
+			ButtonMapping[] analogs = new ButtonMapping[ConstantTable.Lookup(6301)];
+			analogs[ConstantTable.Lookup(6305)] = DeviceProfile.bjc(DeviceProfile.big);
+			analogs[ConstantTable.Lookup(6309)] = DeviceProfile.bjd(DeviceProfile.big);
+			analogs[ConstantTable.Lookup(6313)] = DeviceProfile.bje(DeviceProfile.bih);
+			analogs[ConstantTable.Lookup(6317)] = DeviceProfile.bjf(DeviceProfile.bih);
+			analogs[ConstantTable.Lookup(6321)] = DeviceProfile.bjg(DeviceProfile.bii);
+			analogs[ConstantTable.Lookup(6325)] = DeviceProfile.bjh(DeviceProfile.bii);
+			analogs[ConstantTable.Lookup(6329)] = DeviceProfile.bji(DeviceProfile.bij);
+			analogs[ConstantTable.Lookup(6333)] = DeviceProfile.bjj(DeviceProfile.bij);
+			analogs[ConstantTable.Lookup(6337)] = DeviceProfile.bjm(DeviceProfile.bik);
+			analogs[ConstantTable.Lookup(6341)] = DeviceProfile.bjn(DeviceProfile.bik);
+			analogs[ConstantTable.Lookup(6345)] = DeviceProfile.bjo(DeviceProfile.bil);
+			analogs[ConstantTable.Lookup(6349)] = DeviceProfile.bjp(DeviceProfile.bil);
+			ButtonMapping[] analogTarget0 = analogs;
+			int analogIndex0 = ConstantTable.Lookup(6353);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4042);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6357);
+			// This profile reads bis and bir here, where ExcludingFullButtonProfile reads bim and
+			// bin for the same labels.
+			mapping.aov = DeviceProfile.bis;
+			analogTarget0[analogIndex0] = mapping;
+			ButtonMapping[] analogTarget1 = analogs;
+			int analogIndex1 = ConstantTable.Lookup(6361);
+			mapping = new ButtonMapping();
+			mapping.jww = StringTable.Resolve(4067);
+			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6365);
+			mapping.aov = DeviceProfile.bir;
+			analogTarget1[analogIndex1] = mapping;
+			AnalogMappings = analogs;
+		}
+
+	}
+
+}

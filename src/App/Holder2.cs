@@ -1,0 +1,26 @@
+namespace App {
+	public partial class Holder2 : DynamicBase2 {
+		/// <summary>
+		/// Skips Construct.
+		/// </summary>
+		public Holder2(EmptyKind empty) {
+		}
+		
+		
+		public Holder2() {
+			Construct(this);
+		}
+		
+		
+		/// <summary>
+		/// Starts Value as an empty string so readers see text, not null.
+		/// </summary>
+		static Holder2() {
+			Value = string.Empty;
+		}
+		
+		
+		public static string Value;
+		
+	}
+}

@@ -1,0 +1,325 @@
+using UnityEngine;
+
+namespace App {
+	public partial class IconLevelInfo : IconThingBase2 {
+		/// <summary>
+		/// One of three level numbers this icon keeps. It is set from dynamic writes as an int and
+		/// read back by both the object and numeric paths.
+		/// </summary>
+		public int FirstLevel;
+		
+		public int SecondLevel;
+		
+		public int ThirdLevel;
+		
+		/// <summary>
+		/// This constructor skips InitializeIconLevelInfo, so the level fields keep the int default
+		/// of 0 until something writes them.
+		/// </summary>
+		public IconLevelInfo(EmptyKind empty) : base((EmptyKind)ConstantTable.Lookup(202072)) {
+		}
+		
+		/// <summary>
+		/// This constructor initializes the level info after the base constructor has run.
+		/// </summary>
+		public IconLevelInfo() : base((EmptyKind)ConstantTable.Lookup(202076)) {
+			InitializeIconLevelInfo(this);
+		}
+		
+		/// <summary>
+		/// Returns an empty string for records with one particular Order value, so no level text is
+		/// shown for them. All other records use the base text.
+		/// </summary>
+		public override string iconLevel(PlayerProfile hero) {
+			// The initial value is overwritten on the next lines and only gives the local a value.
+			int order = ConstantTable.Lookup(201364);
+			// The direct cast throws InvalidCastException when iconThingData is some other type. A
+			// null iconThingData passes the cast, but reading Order then throws
+			// NullReferenceException.
+			DataRecord record = (DataRecord)((object) (this.iconThingData) );
+			order = record.Order;
+			if ((order == ConstantTable.Lookup(201368))) {
+				return string.Empty;
+			}
+			
+			return base.iconLevel(hero);
+		}
+		
+		public override void init(ActorState game, PageIndex iconThingData) {
+			// The base init must run first so the icon data is in place before SetUpLevels reads
+			// it.
+			base.init(game, iconThingData);
+			this.SetUpLevels();
+		}
+		
+		/// <summary>
+		/// Numeric write path. The double is cast to int, which truncates toward zero: 2.9 stores 2
+		/// and -2.9 stores -2. The original double is returned, not the stored int.
+		/// </summary>
+		public override double __hx_setField_f(string @field, int hash, double value, bool handleProperties) {
+			int fieldHash = hash;
+			if (fieldHash == ConstantTable.Lookup(201752)) {
+				this.ThirdLevel = ((int) (value) );
+				return value;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201756)) {
+				this.FirstLevel = ((int) (value) );
+				return value;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201760)) {
+				this.SecondLevel = ((int) (value) );
+				return value;
+			}
+			
+			// Names not matched here, including the icon's other members, are written through the
+			// base.
+			return base.__hx_setField_f(@field, hash, value, handleProperties);
+		}
+		
+		/// <summary>
+		/// Object write path. ValueConverter.ToInt does the conversion, and the caller gets back
+		/// the unconverted value.
+		/// </summary>
+		public override object __hx_setField(string @field, int hash, object value, bool handleProperties) {
+			int fieldHash = hash;
+			if (fieldHash == ConstantTable.Lookup(201764)) {
+				this.ThirdLevel = ValueConverter.ToInt(value);
+				return value;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201768)) {
+				this.FirstLevel = ValueConverter.ToInt(value);
+				return value;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201772)) {
+				this.SecondLevel = ValueConverter.ToInt(value);
+				return value;
+			}
+			
+			return base.__hx_setField(@field, hash, value, handleProperties);
+		}
+		
+		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
+			int fieldHash = hash;
+			if (fieldHash == ConstantTable.Lookup(201776)) {
+				// The int is boxed on each read.
+				return this.ThirdLevel;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201780)) {
+				// Method members come back as FieldAccessor objects bound to this instance, ready
+				// to be called later.
+				return new FieldAccessor(this, StringTable.Resolve(150577), ConstantTable.Lookup(201868));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201784)) {
+				return new FieldAccessor(this, StringTable.Resolve(150662), ConstantTable.Lookup(201892));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201788)) {
+				return this.FirstLevel;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201792)) {
+				return new FieldAccessor(this, StringTable.Resolve(68829), ConstantTable.Lookup(201888));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201796)) {
+				return new FieldAccessor(this, StringTable.Resolve(150635), ConstantTable.Lookup(201880));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201800)) {
+				return new FieldAccessor(this, StringTable.Resolve(69243), ConstantTable.Lookup(201912));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201804)) {
+				return new FieldAccessor(this, StringTable.Resolve(150758), ConstantTable.Lookup(201916));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201808)) {
+				return new FieldAccessor(this, StringTable.Resolve(126777), ConstantTable.Lookup(201928));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201812)) {
+				return new FieldAccessor(this, StringTable.Resolve(150733), ConstantTable.Lookup(201904));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201816)) {
+				return new FieldAccessor(this, StringTable.Resolve(50977), ConstantTable.Lookup(201908));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201820)) {
+				return new FieldAccessor(this, StringTable.Resolve(150614), ConstantTable.Lookup(201876));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201824)) {
+				return new FieldAccessor(this, StringTable.Resolve(150536), ConstantTable.Lookup(201864));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201828)) {
+				return new FieldAccessor(this, StringTable.Resolve(68864), ConstantTable.Lookup(201884));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201832)) {
+				return this.SecondLevel;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201836)) {
+				return new FieldAccessor(this, StringTable.Resolve(126640), ConstantTable.Lookup(201924));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201840)) {
+				return new FieldAccessor(this, StringTable.Resolve(150679), ConstantTable.Lookup(201896));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201844)) {
+				return new FieldAccessor(this, StringTable.Resolve(58650), ConstantTable.Lookup(201872));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201848)) {
+				return this.GetMaxLevelValue();
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201852)) {
+				return this.GetLevelValue();
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201856)) {
+				return new FieldAccessor(this, StringTable.Resolve(150789), ConstantTable.Lookup(201920));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201860)) {
+				return new FieldAccessor(this, StringTable.Resolve(150696), ConstantTable.Lookup(201900));
+			}
+			
+			// Hashes not matched here fall back to the base lookup.
+			return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
+		}
+		
+		/// <summary>
+		/// Numeric read path. The int levels widen to double with no loss.
+		/// </summary>
+		public override double __hx_getField_f(string @field, int hash, bool throwErrors, bool handleProperties) {
+			int fieldHash = hash;
+			if (fieldHash == ConstantTable.Lookup(201932)) {
+				return ((double) (this.ThirdLevel) );
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201936)) {
+				return ((double) (this.FirstLevel) );
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201940)) {
+				return ((double) (this.SecondLevel) );
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201944)) {
+				return this.GetMaxLevelValue();
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201948)) {
+				return this.GetLevelValue();
+			}
+			
+			return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
+		}
+		
+		/// <summary>
+		/// Dynamic call by name hash. Arguments are taken from dynargs at fixed positions and
+		/// converted with a direct cast or ValueConverter.ToInt. A wrong argument type makes the
+		/// cast throw. Void methods return null.
+		/// </summary>
+		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
+			int fieldHash = hash;
+			if (fieldHash == ConstantTable.Lookup(201952)) {
+				return this.LevelForHero((PlayerProfile) (dynargs.Get(ConstantTable.Lookup(202036))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202040))));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201956)) {
+				this.RefreshLevels();
+				return null;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201960)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201964)) {
+				return this.LevelLabel(ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202044))));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201968)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201972)) {
+				return this.GetLevelValue();
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201976)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201980)) {
+				return this.HeroLevel((PlayerProfile) (dynargs.Get(ConstantTable.Lookup(202068))));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201984)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201988)) {
+				this.SetUpLevels();
+				return null;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201992)) {
+				// The fourth argument is passed through unconverted.
+				return this.CheckLevelForHero((PlayerProfile) (dynargs.Get(ConstantTable.Lookup(202020))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202024))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202028))), dynargs.Get(ConstantTable.Lookup(202032)));
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(201996)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(202000)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(202004)) {
+				this.ApplyLevel((PlayerProfile) (dynargs.Get(ConstantTable.Lookup(202048))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202052))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202056))));
+				return null;
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(202008)) {
+				return ValueConverter.ToDouble(this, @field, dynargs);
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(202012)) {
+				return this.GetMaxLevelValue();
+			}
+			
+			if (fieldHash == ConstantTable.Lookup(202016)) {
+				return this.LevelCostForHero((PlayerProfile) (dynargs.Get(ConstantTable.Lookup(202060))), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(202064))));
+			}
+			
+			return base.__hx_invokeField(@field, hash, dynargs);
+		}
+		
+		/// <summary>
+		/// Adds this class's own names, then the base's names, to baseArr.
+		/// </summary>
+		public override void __hx_getFields(DynamicArray baseArr) {
+			baseArr.Push((object)StringTable.Resolve(150812));
+			baseArr.Push((object)StringTable.Resolve(150839));
+			baseArr.Push((object)StringTable.Resolve(150882));
+			baseArr.Push((object)StringTable.Resolve(150919));
+			baseArr.Push((object)StringTable.Resolve(150942));
+			base.__hx_getFields(baseArr);
+		}
+		
+	}
+}

@@ -1,0 +1,97 @@
+namespace App {
+	public partial class MeshBuilder : DynamicBase2 {
+		public static DynamicArray Items;
+		public static MeshBuilder Current;
+		public static AffineMatrix Lookup;
+		public static GridPosition Database;
+		public static Quad3 Cache;
+		public static int Version;
+		public static Vector23 Registry;
+		public DynamicArray Tags;
+		public DynamicArray Labels;
+		public Handle Owner;
+		public SimulationState Source;
+		public double[] Weights;
+		public UnityEngine.Mesh Mesh;
+		public MeshEntity Material;
+		public Handle Parent;
+		public IntBuffer Target;
+		public int Depth;
+		public DynamicArray Children;
+		public Handle Sibling;
+		public DynamicArray Events;
+		public IntBuffer Handler;
+		public DynamicArray Extras;
+		public DynamicArray Overrides;
+		/// <summary>
+		/// Overload for the Haxe runtime's empty-construction path: it skips Construct, so every
+		/// field keeps its default until set by hand.
+		/// </summary>
+		public MeshBuilder(EmptyKind empty) {
+		}
+		public MeshBuilder() {
+			Construct(this);
+		}
+		/// <summary>
+		/// Static state is shared by every MeshBuilder; Database is linked only after it is
+		/// created, and Version is fixed once here.
+		/// </summary>
+		static MeshBuilder() {
+			Items = new DynamicArray();
+			Lookup = new AffineMatrix();
+			Database = new GridPosition();
+			Cache = new Quad3();
+			Database.Link(ConstantTable.Lookup(392814));
+			Version = ConstantTable.Lookup(392818);
+			Registry = new Vector23();
+		}
+		/// <summary>
+		/// Only the one hash maps to Depth; the incoming double is truncated to int, yet the
+		/// original value is returned, so callers see the untruncated number.
+		/// </summary>
+		public override double __hx_setField_f(string @field, int hash, double value, bool handleProperties) {
+			int key = hash;
+			// Any other hash falls through to the base class, which handles the remaining fields.
+			if (key != ConstantTable.Lookup(392486)) {
+			} else {
+				Depth = (int) value;
+				return value;
+			}
+			return base.__hx_setField_f(@field, hash, value, handleProperties);
+		}
+		/// <summary>
+		/// Only Depth is served as a number here; all other hashes go to the base lookup.
+		/// </summary>
+		public override double __hx_getField_f(string @field, int hash, bool throwErrors, bool handleProperties) {
+			int key = hash;
+			if (key != ConstantTable.Lookup(392682)) {
+			} else {
+				return Depth;
+			}
+			return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
+		}
+		/// <summary>
+		/// Lists this class's field names before the base ones, so the result holds derived names
+		/// first.
+		/// </summary>
+		public override void __hx_getFields(DynamicArray baseArr) {
+			baseArr.Push(StringTable.Resolve(206219));
+			baseArr.Push(StringTable.Resolve(170603));
+			baseArr.Push(StringTable.Resolve(212772));
+			baseArr.Push(StringTable.Resolve(190820));
+			baseArr.Push(StringTable.Resolve(183346));
+			baseArr.Push(StringTable.Resolve(186336));
+			baseArr.Push(StringTable.Resolve(171696));
+			baseArr.Push(StringTable.Resolve(203475));
+			baseArr.Push(StringTable.Resolve(191537));
+			baseArr.Push(StringTable.Resolve(189443));
+			baseArr.Push(StringTable.Resolve(196905));
+			baseArr.Push(StringTable.Resolve(200583));
+			baseArr.Push(StringTable.Resolve(201654));
+			baseArr.Push(StringTable.Resolve(194883));
+			baseArr.Push(StringTable.Resolve(183464));
+			baseArr.Push(StringTable.Resolve(177707));
+			base.__hx_getFields(baseArr);
+		}
+	}
+}

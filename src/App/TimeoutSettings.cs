@@ -1,0 +1,20 @@
+namespace App {
+public partial class TimeoutSettings : DynamicBase2 {
+	public static int DefaultTimeout;
+	
+	public TimeoutSettings(EmptyKind empty) {
+	}
+	
+	public TimeoutSettings() {
+		InitTimeoutSettings(this);
+	}
+	
+	/// <summary>
+	/// The timeout is resolved once, when the type is first used, and shared by all callers.
+	/// </summary>
+	static TimeoutSettings() {
+		DefaultTimeout = ConstantTable.Lookup(378318);
+	}
+	
+}
+}

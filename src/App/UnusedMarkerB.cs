@@ -1,0 +1,10 @@
+namespace App {
+/// <summary>
+/// This type has no members beyond an empty constructor.
+/// </summary>
+public sealed class UnusedMarkerB {
+	public UnusedMarkerB() {
+	}
+	
+}
+}

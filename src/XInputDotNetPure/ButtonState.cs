@@ -1,0 +1,11 @@
+namespace XInputDotNetPure
+{
+    /// <summary>
+    /// Pressed is the first member, so a default ButtonState is Pressed.
+    /// </summary>
+    public enum ButtonState
+    {
+        Pressed,
+        Released
+    }
+}

@@ -1,0 +1,48 @@
+namespace haxe.root {
+    /// <summary>
+    /// Two skills: one for low timer values and one for high ones, both requiring range.
+    /// </summary>
+    public class EnemyAILethDarkMage : haxe.root.EnemyAILethBase {
+        public EnemyAILethDarkMage(App.EmptyKind empty) : base((App.EmptyKind)App.ConstantTable.Lookup(40698)) {
+        }
+        public EnemyAILethDarkMage() : base((App.EmptyKind)App.ConstantTable.Lookup(40702)) {
+            haxe.root.EnemyAILethDarkMage.InitializeInstance(this);
+        }
+        public static void InitializeInstance(haxe.root.EnemyAILethDarkMage instance) {
+            haxe.root.EnemyAILethBase.InitializeInstance(instance);
+        }
+        public static object Create76() {
+            return new haxe.root.EnemyAILethDarkMage((App.EmptyKind)App.ConstantTable.Lookup(40654));
+        }
+        public static object CreateFromMarker3(App.DynamicArray arguments) {
+            return new haxe.root.EnemyAILethDarkMage();
+        }
+        public override void Think() {
+            int timer = this.GetTimer();
+            if (this.IsSkillReady(App.StringTable.Resolve(39710))) {
+                // Uses at or below this bound. The second skill uses at or above another bound.
+                if (timer <= App.ConstantTable.Lookup(40658)) {
+                    if (!this.IsOutOfRangeX()) {
+                        this.UseSkill(App.StringTable.Resolve(39710), this.GetSkillWindup(), this.GetAnimFrames());
+                        return;
+                    }
+                }
+            }
+            // Checked only when the first skill did not fire, so the first skill wins if both
+            // windows overlap.
+            if (this.IsSkillReady(App.StringTable.Resolve(43615)) && timer >= App.ConstantTable.Lookup(40662)) {
+                if (!this.IsOutOfRangeX()) {
+                    this.UseSkill(App.StringTable.Resolve(43615), this.GetSkillWindup(), this.GetAnimFrames());
+                    return;
+                }
+            }
+            this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40666) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40674) + App.ConstantTable.LookupDouble(40682) * App.RandomHelper.Generator.NextDouble()));
+        }
+        public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
+            if (hash == App.ConstantTable.Lookup(40690)) {
+                return new App.FieldAccessor(this, App.StringTable.Resolve(39585), App.ConstantTable.Lookup(40694));
+            }
+            return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
+        }
+    }
+}
