@@ -67,6 +67,7 @@ public class PluginsMgr : MonoBehaviour
 		trophyMgr.Init();
 		reportingMgr.Init();
 		userMgr.Init();
+		App.InputManager.Setup();
 	}
 
 	private void UpdatePlugins()

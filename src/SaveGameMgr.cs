@@ -21,6 +21,9 @@ public class SaveGameMgr
 
 	private WWW www;
 
+	/// <summary>Set by the game while a load or save it asked for is still to be handled.</summary>
+	public static bool IsPending;
+
 	public SaveGameMgrMode GetLastMode()
 	{
 		return lastMode;
@@ -28,7 +31,7 @@ public class SaveGameMgr
 
 	public void Reset()
 	{
-		lastMode = SaveGameMgrMode.NONE;
+		lastMode = SaveGameMgrMode.Idle;
 	}
 
 	public bool IsBusy()
@@ -77,7 +80,7 @@ public class SaveGameMgr
 	/// </summary>
 	public void SaveGame(int slotId, int userId, string data, string title = "Dungeon Punks Save Game Data", string subtitle = "Save file", string detail = "The save file for Dungeon Punks")
 	{
-		lastMode = SaveGameMgrMode.SAVE;
+		lastMode = SaveGameMgrMode.Saving;
 		if (UseWebStorage)
 		{
 			WWWForm wWWForm = new WWWForm();
@@ -114,7 +117,7 @@ public class SaveGameMgr
 
 	public void LoadGame(int slotId, int userId, bool checkForExistence)
 	{
-		lastMode = SaveGameMgrMode.LOAD;
+		lastMode = SaveGameMgrMode.Loading;
 		if (UseWebStorage)
 		{
 			string @string = PlayerPrefs.GetString("WEB_TOKEN", string.Empty);
@@ -166,7 +169,7 @@ public class SaveGameMgr
 
 	public void DeleteSavedGame(int slotId, int userId)
 	{
-		lastMode = SaveGameMgrMode.WIPE;
+		lastMode = SaveGameMgrMode.Wiping;
 	}
 
 	private static byte[] GetBytes(string str)

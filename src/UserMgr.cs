@@ -308,8 +308,8 @@ public class UserMgr
 	{
 		this.state = state;
 
-		PluginsMgr.userGui.engageGui.SetActive(GetState() == UserMgrState.EngageIdle);
-		PluginsMgr.userGui.reengageGui.SetActive(GetState() == UserMgrState.Inactive);
-		PluginsMgr.userGui.userGui.SetActive(GetState() == UserMgrState.Active);
+		PluginsMgr.userGui.engageGui.SetActive(GetState() == UserMgrState.Offline);
+		PluginsMgr.userGui.reengageGui.SetActive(GetState() == UserMgrState.Locked);
+		PluginsMgr.userGui.userGui.SetActive(GetState() == UserMgrState.Online);
 	}
 }

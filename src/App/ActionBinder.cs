@@ -95,5 +95,38 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// Construction step: the binding table starts empty.
+		/// </summary>
+		public static void Construct(global::App.ActionBinder __hx_this) {
+			__hx_this.Target = new global::App.Target();
+		}
+		
+		
+		/// <summary>
+		/// Binds an action to a key code; a later binding of the same action replaces it.
+		/// </summary>
+		public virtual void SetBinding(int action, int code) {
+			this.Target.Set(action, code);
+		}
+		
+		
+		public virtual void ClearBinding(int action) {
+			this.Target.Entries.Remove(action);
+		}
+		
+		
+		/// <summary>
+		/// The key code bound to the action, or fallback when the action has no binding.
+		/// </summary>
+		public virtual int GetBinding(int action, int fallback) {
+			object code = this.Target.getEntry(action);
+			if (code == null) {
+				return fallback;
+			}
+			return global::App.ValueConverter.ToInt(code);
+		}
+		
+		
 	}
 }

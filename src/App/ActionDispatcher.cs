@@ -1,7 +1,7 @@
 namespace App {
-	public partial class ActionDispatcher : global::DynamicObject {
+	public partial class ActionDispatcher : global::App.DynamicObject {
 		
-		public ActionDispatcher(global::EmptyKind a) {
+		public ActionDispatcher(global::App.EmptyKind a) {
 		}
 		
 		
@@ -17,19 +17,19 @@ namespace App {
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(67452)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59958)) ), ((int) (global::HashLookup.Lookup(67456)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59958)) ), ((int) (global::HashLookup.Lookup(67456)) ));
 			}
 			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::DynamicArray dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(67460)) ) )) {
 				// Arguments are read by position through looked-up indexes and converted to
 				// string, int and Fighter; the Fighter is a direct cast, so a wrong type from a
 				// script throws at this point.
-				this.DispatchAction(global::ValueConverter.ToStr(dynargs.Get(((int) (global::HashLookup.Lookup(67464)) ))), global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(67468)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(67472)) ))) ));
+				this.DispatchAction(global::App.ValueConverter.ToStr(dynargs.Get(((int) (global::HashLookup.Lookup(67464)) ))), global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(67468)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(67472)) ))) ));
 				return null;
 			}
 			return base.__hx_invokeField(field, hash, dynargs);

@@ -10,7 +10,7 @@ namespace App {
 		
 		
 		public ActionHost() {
-			global::App.ActionHost.chx(this);
+			global::App.ActionHost.Construct(this);
 		}
 		
 		
@@ -37,10 +37,10 @@ namespace App {
 				return new global::App.FieldAccessor(((object) (this) ), global::App.StringTable.Resolve(39585), global::App.ConstantTable.Lookup(73106));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(72914)) {
-				return this.kek();
+				return this.GetOwner();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(72918)) {
-				return this.cic();
+				return this.FindTarget();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(72922)) {
 				return new global::App.FieldAccessor(((object) (this) ), global::App.StringTable.Resolve(63164), global::App.ConstantTable.Lookup(73086));
@@ -139,97 +139,97 @@ namespace App {
 		/// </summary>
 		public override object __hx_invokeField(string field, int hash, global::App.DynamicArray dynargs) {
 			if (hash == global::App.ConstantTable.Lookup(73138)) {
-				this.__n67586e98fad27da0b9968bc0();
+				this.RunAiTick();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73142)) {
 				// Arguments are fetched by table-given positions and converted with
 				// ValueConverter. Missing or unconvertible values fail inside the conversion,
 				// before the member is entered.
-				this.chx(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73418))));
+				this.ShootOrIdle(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73418))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73146)) {
-				this.chx(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73326))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73330))));
+				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73326))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73330))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73150)) {
-				this.__n34d0caaccc2f57751c275225();
+				this.OnTick();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73154)) {
 				// Six arguments in a fixed order (double, double, bool, string, int, double).
 				// Callers must supply them in exactly this order.
-				this.chx(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73338))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73342))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73346))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73350))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73354))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73358))));
+				this.Configure(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73338))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73342))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73346))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73350))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73354))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73358))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73158)) {
 				// The second argument is passed through unconverted, so any dynamic value reaches
-				// cia.
-				this.cia(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73422))), dynargs.boh(global::App.ConstantTable.Lookup(73426)));
+				// Store.
+				this.Store(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73422))), dynargs.boh(global::App.ConstantTable.Lookup(73426)));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73162)) {
-				this.__n83891d7fe85c33e52c8b4e58();
+				this.Think();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73166)) {
-				this.chz(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73430))));
+				this.Open(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73430))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73170)) {
-				this.__ndbe726e81a7221a385e007ef();
+				this.OnAttackEffect();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73174)) {
-				this.chx(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73362))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73366))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73370))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73374))));
+				this.Configure(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73362))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73366))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73370))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73374))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73178)) {
-				this.__ndae7a39abaccc4e57c44986b();
+				this.UpdateBehavior();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73182)) {
-				return this.cig(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73262))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73266))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73270))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73186)) {
 				// Cast, not converted. A value that is not an IRegionStore throws here.
-				this.chy(((global::App.IRegionStore) (dynargs.boh(global::App.ConstantTable.Lookup(73434))) ));
+				this.Attach(((global::App.IRegionStore) (dynargs.boh(global::App.ConstantTable.Lookup(73434))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73190)) {
-				this.cib(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73406))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73410))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73414))));
+				this.SetState(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73406))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73410))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73414))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73194)) {
-				this.cid(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73378))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73382))));
+				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73378))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73382))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73198)) {
 				// Unlike the void overloads above, this branch returns the overload's result to
 				// the caller.
-				return this.chx(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73314))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73318))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73322))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73202)) {
-				return this.cic(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73302))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73306))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73310))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73206)) {
-				this.__n6f8e3f8a2ed1bae0b2916b0d();
+				this.ApplyPursuit();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73210)) {
-				return this.cie(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73334))));
+				return this.IsOpen(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73334))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73214)) {
-				this.__n54260607e15ce9508bf0a395();
+				this.Spit();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73218)) {
-				return this.cif(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73274))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73278))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73282))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73222)) {
-				this.__n68ef5498d9b7e5ba78fbbf47();
+				this.IdleUpdate();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73226)) {
-				return this.chx(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73286))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73290))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73294))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73298))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73230)) {
-				this.cic(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73386))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73390))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73394))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73398))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73402))));
+				this.SetRect(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73386))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73390))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73394))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73398))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73402))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73234)) {
-				return this.cic(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73246))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73250))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73254))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73258))));
+				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73238)) {
 				// Same call as the field read for this member, so invoking it and reading the
 				// field give the same result.
-				return this.cic();
+				return this.FindTarget();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73242)) {
-				return this.kek();
+				return this.GetOwner();
 			}
 			else {
 				return base.__hx_invokeField(field, hash, dynargs);
@@ -248,6 +248,158 @@ namespace App {
 			baseArr.bof(global::App.StringTable.Resolve(63278));
 			baseArr.bof(global::App.StringTable.Resolve(14540));
 			base.__hx_getFields(baseArr);
+		}
+
+		/// <summary>
+		/// Ticks since the current state was set; SetState starts it again at zero and RunAiTick
+		/// adds one per tick.
+		/// </summary>
+		public int StateAge;
+		
+		
+		/// <summary>
+		/// Construction step run once per registered host: the state age starts at zero.
+		/// </summary>
+		public static void Construct(global::App.ActionHost instance) {
+			instance.StateAge = 0;
+		}
+		
+		
+		/// <summary>
+		/// Binds the host to the actor it drives; every action and body query goes to that store.
+		/// </summary>
+		public virtual void Attach(global::App.IRegionStore store) {
+			this.Target = store;
+		}
+		
+		
+		/// <summary>
+		/// The body of the actor this host drives.
+		/// </summary>
+		public virtual global::App.IScriptValue GetOwner() {
+			return this.Target.GetPrimary();
+		}
+		
+		
+		/// <summary>
+		/// The body the actor is after.
+		/// </summary>
+		public virtual global::App.IScriptValue FindTarget() {
+			return this.Target.GetSecondary();
+		}
+		
+		
+		public virtual bool IsOpen(string action) {
+			return this.Target.IsOpen(action);
+		}
+		
+		
+		public virtual void Open(string action) {
+			this.Target.Open(action);
+		}
+		
+		
+		public virtual void Store(string action, object cond) {
+			this.Target.Store(action, cond);
+		}
+		
+		
+		public virtual void SetRect(string action, int key, int nkey, int ctrl, int alt) {
+			this.Target.SetRect(action, key, nkey, ctrl, alt);
+		}
+		
+		
+		/// <summary>
+		/// Sends the actor toward (x, y) playing the named action.
+		/// </summary>
+		public virtual void Configure(double x, double y, bool invert, string action, int key, double scale) {
+			this.Target.Configure(x, y, invert, action, key, scale);
+		}
+		
+		
+		/// <summary>
+		/// Short form of Configure: no key and a scale of one.
+		/// </summary>
+		public virtual void Configure(double x, double y, bool invert, string action) {
+			this.Configure(x, y, invert, action, 0, 1.0);
+		}
+		
+		
+		/// <summary>
+		/// Plain move: no action name and no inversion.
+		/// </summary>
+		public virtual void MoveTo(double x, double y) {
+			this.Configure(x, y, false, null);
+		}
+		
+		
+		/// <summary>
+		/// Starts the named action for the given duration and frame count, with no extra key or
+		/// modifier, and starts the state age again.
+		/// </summary>
+		public virtual void SetState(string name, int duration, int frames) {
+			this.StateAge = 0;
+			this.SetRect(name, duration, frames, 0, 0);
+		}
+		
+		
+		public virtual int GetStateAge() {
+			return this.StateAge;
+		}
+		
+		
+		/// <summary>
+		/// Throwing at the host level only opens the named action; enemies override this to spawn
+		/// and launch the projectile.
+		/// </summary>
+		public virtual void ShootOrIdle(string name) {
+			this.Open(name);
+		}
+		
+		
+		/// <summary>
+		/// The AI step the actor runs once per update: the state ages by one tick, then Think
+		/// decides what to do.
+		/// </summary>
+		public virtual void RunAiTick() {
+			this.StateAge += 1;
+			this.Think();
+		}
+		
+		
+		/// <summary>
+		/// Per-tick decision. By default a tick is handed to OnTick.
+		/// </summary>
+		public virtual void Think() {
+			this.OnTick();
+		}
+		
+		
+		/// <summary>
+		/// Hooks the actor raises; the host itself does nothing on them, enemies override the ones
+		/// they react to.
+		/// </summary>
+		public virtual void OnTick() {
+		}
+		
+		
+		public virtual void UpdateBehavior() {
+		}
+		
+		
+		public virtual void OnAttackEffect() {
+		}
+		
+		
+		public virtual void ApplyPursuit() {
+		}
+		
+		
+		public virtual void Spit() {
+		}
+		
+		
+		public virtual void IdleUpdate() {
 		}
 		
 		

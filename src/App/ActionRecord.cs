@@ -49,5 +49,21 @@ namespace App {
 			
 		}
 		
+		
+		
+		/// <summary>
+		/// Construction step of this level: only the DynamicRecord9 step, no fields of its own.
+		/// </summary>
+		public static void htz(ActionRecord instance) {
+			DynamicRecord9.iaz(instance);
+		}
+		
+		
+		/// <summary>
+		/// The record's payload, read as a computed property.
+		/// </summary>
+		public virtual object lpj() {
+			return this.Payload;
+		}
 	}
 }

@@ -381,6 +381,14 @@ namespace App {
 		
 		public bool Active;
 		
+		
+		/// <summary>
+		/// Constructor body. Every field of a new record starts at its default (zero, null or
+		/// false), so there is nothing to set.
+		/// </summary>
+		public static void Construct(global::App.SettingsRecord self) {
+		}
+		
 	}
 }
 

@@ -203,6 +203,13 @@ namespace App {
 			iaz(this);
 		}
 		/// <summary>
+		/// The construction step of this class: Weight and Payload keep their defaults, and the
+		/// step of ExtendedRecord runs.
+		/// </summary>
+		public static void iaz(DynamicRecord9 instance) {
+			ExtendedRecord.ibh(instance);
+		}
+		/// <summary>
 		/// Payload is typed object, so a numeric write stores the double boxed, with no narrowing.
 		/// Weight, by contrast, is truncated to int.
 		/// </summary>
@@ -324,8 +331,8 @@ namespace App {
 				return __na54938d7f4161098f0c3961f((Player3)dynargs.boh(ConstantTable.Lookup(367476)));
 			}
 			if (key == ConstantTable.Lookup(367464)) {
-				// This branch returns a number derived from the receiver, the field name and the
-				// raw argument array, instead of calling a member directly.
+				// This branch calls the public method of that name on the receiver by reflection,
+				// with the raw argument array.
 				return ValueConverter.ToDouble((object)this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(367468)) {

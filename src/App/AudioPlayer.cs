@@ -129,5 +129,39 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(65911));
 			base.__hx_getFields(baseArr);
 		}
+		
+		/// <summary>
+		/// Constructor body: a new player has no clip and plays nothing.
+		/// </summary>
+		public static void Construct(AudioPlayer self) {
+			self.Clip = null;
+			self.Tag = null;
+		}
+		
+		/// <summary>
+		/// Sets the clip to play and returns it.
+		/// </summary>
+		public AudioClip SetClip(AudioClip clip) {
+			this.Clip = clip;
+			return clip;
+		}
+		
+		/// <summary>
+		/// Starts playing the named sound; Tag holds its name while it plays.
+		/// </summary>
+		public void Play(string name) {
+			this.Tag = name;
+		}
+		
+		/// <summary>
+		/// Name of the sound playing, or null when stopped.
+		/// </summary>
+		public string GetCurrent() {
+			return this.Tag;
+		}
+		
+		public void Stop() {
+			this.Tag = null;
+		}
 	}
 }

@@ -68,5 +68,31 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(216910));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Construction step: the batch starts active-less and empty, with its own lists and
+		/// bounds map.
+		/// </summary>
+		public static void Construct(BatchData instance) {
+			DynamicBase2.Init(instance);
+			instance.Pending = new DynamicArray();
+			instance.Parts = new DynamicArray();
+			instance.Anchors = new DynamicArray();
+			instance.Extra = new DynamicArray();
+			instance.Bounds = new Target();
+		}
+		/// <summary>
+		/// Appends every entry of source to target, in order; a null source adds nothing. When
+		/// map is a function, what it returns for an entry is appended instead of the entry.
+		/// </summary>
+		public static void Fill(Tag2[] source, DynamicArray target, object map) {
+			if (source == null) {
+				return;
+			}
+			FunctionBase mapper = map as FunctionBase;
+			foreach (Tag2 entry in source) {
+				target.Push(mapper == null ? entry : mapper.__hx_invoke1_o(0.0, entry));
+			}
+		}
+		public static void ixg(Tag2[] source, DynamicArray target, object map) => Fill(source, target, map);
 	}
 }

@@ -83,5 +83,13 @@ namespace App {
 			baseArr.Push(((object) (StringTable.Resolve(99249)) ));
 			base.__hx_getFields(baseArr);
 		}
+		
+		/// <summary>
+		/// Construction step: the ItemBase step; the bonus starts at none.
+		/// </summary>
+		public static void InitBonusStats(BonusStats instance) {
+			ItemBase.InitItemBase(instance);
+			instance.Bonus = 0;
+		}
 	}
 }

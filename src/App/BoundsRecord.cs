@@ -24,7 +24,7 @@ namespace App {
 		/// time the type is touched.
 		/// </summary>
 		static BoundsRecord() {
-			ConstantsHolder.Register(StringTable.Resolve(219219), typeof(BoundsRecord), (ConstantsHolder) new BoundsRecord());
+			ConstantsHolder.Register(StringTable.Resolve(219219), typeof(BoundsRecord), new BoundsRecord());
 			TypeId4 = ConstantTable.Lookup(271980);
 		}
 

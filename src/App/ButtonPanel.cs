@@ -4,7 +4,6 @@ namespace App
 	{
 		public static double DefaultAlpha;
 		public static int TypeHash;
-		public bool Visible;
 		public bool Enabled;
 		public bool Focusable;
 		public Widget4 OkButton;
@@ -181,6 +180,40 @@ namespace App
 			baseArr.Push(StringTable.Resolve(169211));
 			baseArr.Push(StringTable.Resolve(187841));
 			base.__hx_getFields(baseArr);
+		}
+
+		public bool displayButton;
+		public bool jbg;
+		/// <summary>
+		/// Whether the button is ready to be pressed (a dialog's next button is ready once its
+		/// text is all shown).
+		/// </summary>
+		public bool Ready;
+
+		public static void jam(ButtonPanel self) { ConstructWidget(self); }
+		public static void InitButtonPanel(ButtonPanel self) { ConstructWidget(self); }
+
+		public bool isShown() { return isVisible(); }
+
+		public bool SetReady(bool value) {
+			this.Ready = value;
+			return value;
+		}
+		public bool IsReady() { return this.Ready; }
+
+		public void setLabel(object label) {
+			this.Text = ValueConverter.ToStr(label);
+		}
+
+		/// <summary>
+		/// Handlers of the two events populate subscribes to: the first marks the button focused,
+		/// the second takes the focus mark away.
+		/// </summary>
+		public void HandlePrimary(AssetPath e) {
+			this.Focused = true;
+		}
+		public void HandleSecondary(AssetPath e) {
+			this.Focused = false;
 		}
 	}
 }

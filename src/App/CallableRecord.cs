@@ -53,5 +53,21 @@ public partial class CallableRecord : NestedRecord {
 		return base.__hx_invokeField( field,  hash,  dynargs);
 	}
 	
+	
+	public static void InitCallableRecord(CallableRecord instance) {
+		NestedRecord.InitNestedRecord(instance);
+	}
+	
+	
+	/// <summary>
+	/// Puts this record into the player's item list at slot (the list grows as needed) and keeps
+	/// the weight, flags and mode it is given there.
+	/// </summary>
+	public virtual void ApplyToPlayer(Player3 player, int slot, int weight, int flags, int mode) {
+		this.Weight = weight;
+		this.Flags = flags;
+		this.Mode = mode;
+		player.Items.Set(slot, this);
+	}
 }
 }

@@ -98,5 +98,12 @@ public partial class Caption : Actor3 {
 		int _g11 = baseArr.Push(StringTable.Resolve(165247));
 		base.__hx_getFields(baseArr);
 	}
+
+	/// <summary>
+	/// Getter of the text property.
+	/// </summary>
+	public virtual string Evaluate() {
+		return this.Text;
+	}
 }
 } // end namespace App

@@ -122,5 +122,22 @@ namespace App
 			baseArr.Push(StringTable.Resolve(199097));
 			base.__hx_getFields(baseArr);
 		}
+		
+		/// <summary>
+		/// Getter of the text property.
+		/// </summary>
+		public virtual string GetSummary()
+		{
+			return Text;
+		}
+		
+		/// <summary>
+		/// Setter of the text property; gives back the value it stored.
+		/// </summary>
+		public virtual string InvokeByName(string text)
+		{
+			Text = text;
+			return Text;
+		}
 	}
 }

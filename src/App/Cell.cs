@@ -140,5 +140,32 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// A cell of a panel: it belongs to parent and starts at the given level, rank zero.
+		/// </summary>
+		public static void Construct(Cell instance, PlayerListPanel parent, int value) {
+			DynamicBase2.Init(instance);
+			instance.Parent = parent;
+			instance.Level = value;
+		}
+		
+		
+		/// <summary>
+		/// The three callable members read the cell back: level, rank and owning panel.
+		/// </summary>
+		public virtual object RunFirst() {
+			return this.Level;
+		}
+		
+		
+		public virtual object RunSecond() {
+			return this.Rank;
+		}
+		
+		
+		public virtual object RunThird() {
+			return this.Parent;
+		}
 	}
 }

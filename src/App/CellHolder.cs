@@ -17,5 +17,9 @@ public partial class CellHolder : DynamicBase2 {
 		Scratch = new Vector33();
 	}
 	
+	
+	public static void InitCellHolder(CellHolder instance) {
+		DynamicBase2.Init(instance);
+	}
 }
 }

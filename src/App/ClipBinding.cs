@@ -100,5 +100,27 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(176874));
 			base.__hx_getFields(baseArr);
 		}
+		public static void Construct(ClipBinding instance) {
+			DynamicBase2.Init(instance);
+			instance.Arguments = new DynamicArray();
+		}
+		/// <summary>
+		/// Binds handler, a function of owner, to fixed arguments: the result is a listener that,
+		/// whatever event it gets, calls handler with exactly those arguments.
+		/// </summary>
+		public static FunctionBase Bind(object owner, object handler, DynamicArray args) {
+			ClipBinding binding = new ClipBinding();
+			binding.Payload = owner;
+			binding.Result = handler;
+			binding.Arguments = args;
+			return new FieldAccessor(binding, StringTable.Resolve(195798), ConstantTable.Lookup(408879));
+		}
+		public static FunctionBase jjm(object owner, object handler, DynamicArray args) => Bind(owner, handler, args);
+		/// <summary>
+		/// The listener itself: the event is not passed on.
+		/// </summary>
+		public virtual void Bind(AudioNode node) {
+			((FunctionBase)this.Result).InvokeDynamic(this.Arguments);
+		}
 	}
 }

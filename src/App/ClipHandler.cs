@@ -71,5 +71,61 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(179903));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Shared setup of the parameterless path: the listener list starts empty.
+		/// </summary>
+		public static void Construct(ClipHandler self) {
+			self.Arguments = new DynamicArray();
+		}
+		/// <summary>
+		/// Adds a listener for events named name and returns the request that holds it.
+		/// </summary>
+		public virtual PlayRequest Subscribe(string name, FunctionBase handler, object context) {
+			PlayRequest request = new PlayRequest(name, handler, this, ValueConverter.ToBool(context));
+			this.Register(request);
+			return request;
+		}
+		public virtual void Register(PlayRequest request) {
+			this.Arguments.Push(request);
+		}
+		/// <summary>
+		/// Drops every listener of that name whose handler is the same function; two accessors
+		/// bound to the same member of the same owner count as the same function.
+		/// </summary>
+		public virtual void Unsubscribe(string name, FunctionBase handler) {
+			int i = this.Arguments.Length - 1;
+			while (i >= 0) {
+				PlayRequest request = (PlayRequest)this.Arguments.Get(i);
+				if (string.Equals(request.Path, name) && SameHandler(request.Callback, handler)) {
+					this.Arguments.Remove(request);
+				}
+				i--;
+			}
+		}
+		private static bool SameHandler(FunctionBase a, FunctionBase b) {
+			FieldAccessor fa = a as FieldAccessor;
+			FieldAccessor fb = b as FieldAccessor;
+			if (fa != null && fb != null) {
+				return fa.Owner2 == fb.Owner2 && string.Equals(fa.FieldName, fb.FieldName);
+			}
+			return a == b;
+		}
+		/// <summary>
+		/// Calls, in the order they were added, the listeners registered under the node's name.
+		/// The list is copied first, so a listener may subscribe or unsubscribe while it runs.
+		/// </summary>
+		public virtual void Dispatch(AudioNode node) {
+			node.Owner = this;
+			object[] listeners = new object[this.Arguments.Length];
+			for (int i = 0; i < listeners.Length; i++) {
+				listeners[i] = this.Arguments.Get(i);
+			}
+			foreach (object entry in listeners) {
+				PlayRequest request = (PlayRequest)entry;
+				if (string.Equals(request.Path, node.Name)) {
+					request.Callback.__hx_invoke1_o(0.0, node);
+				}
+			}
+		}
 	}
 }

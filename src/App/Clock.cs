@@ -157,5 +157,33 @@ namespace App
             base.__hx_getFields(baseArr);
         }
         
+        private static readonly System.Diagnostics.Stopwatch stampWatch = System.Diagnostics.Stopwatch.StartNew();
+        
+        /// <summary>
+        /// Seconds, with fractions, on a clock that only moves forward (the haxe.Timer.stamp role).
+        /// Only differences between two readings mean anything.
+        /// </summary>
+        public static double Now()
+        {
+            return stampWatch.Elapsed.TotalSeconds;
+        }
+        
+        /// <summary>
+        /// Keeps val as the clock's count and adds the clock to the shared Registry.
+        /// </summary>
+        public static void Init(Clock self, int val)
+        {
+            self.Count2 = val;
+            Clock.Registry.Push(self);
+        }
+        
+        /// <summary>
+        /// Records the time of the latest tick in Ratio.
+        /// </summary>
+        public virtual void Tick(double time)
+        {
+            this.Ratio = time;
+        }
+        
     }
 }

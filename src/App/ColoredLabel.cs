@@ -539,6 +539,160 @@ namespace App
 			baseArr.Push(StringTable.Resolve(180536));
 			base.__hx_getFields(baseArr);
 		}
-		
+
+		/// <summary>
+		/// The label's layout record: the widget's Specs.
+		/// </summary>
+		public object Data { get { return this.Specs; } }
+
+		/// <summary>
+		/// Sets the shown text. Layout is kept (populate clears it where a new length needs a new
+		/// one); the font sees the change on the next draw.
+		/// </summary>
+		public string SetText(string text) {
+			this.Text = text;
+			return text;
+		}
+		public string setText(string text) { return SetText(text); }
+		public string set_text(string text) { return SetText(text); }
+		public string text(string text) { return SetText(text); }
+		public string SetLabel(string text) { return SetText(text); }
+		public string set_caption(string text) { return SetText(text); }
+		public string setTargetText(string text) { return SetText(text); }
+		public string __n60577612fe628b6390cb80f7(string text) { return SetText(text); }
+		public string __n6f802221ce2633a936852ea5(string text) { return SetText(text); }
+		public string setTextString(object text) { return SetText(ValueConverter.ToStr(text)); }
+		public string SetHtmlText(object text) { return SetText(ValueConverter.ToStr(text)); }
+		public string SetValue(object value) { return SetText(ValueConverter.ToStr(value)); }
+
+		/// <summary>
+		/// Shows the text of a text id.
+		/// </summary>
+		public string SetTextId(string id) {
+			return SetText(SharedState.GetString(id));
+		}
+
+		/// <summary>
+		/// Shows the translation of key and keeps the key, so render translates it again after a
+		/// language change.
+		/// </summary>
+		public string __hx_set_tkey(object key) {
+			this.SourceKey = ValueConverter.ToStr(key);
+			return SetText(SharedState.Translate(this.SourceKey));
+		}
+
+		public string GetText() { return this.Text; }
+		public string getText(bool raw) { return this.Text; }
+
+		public int SetColor(int color) {
+			this.Color = color;
+			return color;
+		}
+		public int __n0a8b3ee9fe444274d3da13d9(int color) { return SetColor(color); }
+
+		/// <summary>
+		/// The label's draw layer.
+		/// </summary>
+		public int SetLevel(int level) {
+			this.Layer = level;
+			return level;
+		}
+
+		/// <summary>
+		/// Sets the first shown line. A change releases the cached draw, so the old text does not
+		/// stay on screen.
+		/// </summary>
+		public int SetOffset(int offset) {
+			if (offset != this.Offset) {
+				if (this.Buffer != null && this.Buffer.Cache != null) {
+					this.Buffer.Cache.Release();
+				}
+				this.Buffer = null;
+			}
+			this.Offset = offset;
+			return offset;
+		}
+
+		/// <summary>
+		/// How many characters are shown (the rest are masked in the drawn layout).
+		/// </summary>
+		public int SetVisibleCount(int count) {
+			this.VisibleCount = count;
+			return count;
+		}
+
+		/// <summary>
+		/// The font of the label: FontName, or the default font name render uses.
+		/// </summary>
+		public FontRegistry GetFont() {
+			string name = this.FontName;
+			if (name == null) {
+				name = StringTable.Resolve(58272);
+			}
+			return FontRegistry.Get(name);
+		}
+
+		/// <summary>
+		/// The per-character layout that is drawn.
+		/// </summary>
+		public IntBuffer GetGlyphs() {
+			return this.ActiveLayout;
+		}
+
+		/// <summary>
+		/// The lines of the text (split at line breaks); an empty or null text has none.
+		/// </summary>
+		public DynamicArray GetLines() {
+			DynamicArray lines = new DynamicArray();
+			if (!string.IsNullOrEmpty(this.Text)) {
+				foreach (string line in this.Text.Split('\n')) {
+					lines.Push(line);
+				}
+			}
+			return lines;
+		}
+
+		/// <summary>
+		/// The start index of each line of the text; its Value is the number of lines.
+		/// </summary>
+		public IntBuffer GetLineCount() {
+			IntBuffer starts = new IntBuffer();
+			if (!string.IsNullOrEmpty(this.Text)) {
+				starts.Push(0);
+				for (int i = 0; i < this.Text.Length; i++) {
+					if (this.Text[i] == '\n') {
+						starts.Push(i + 1);
+					}
+				}
+			}
+			return starts;
+		}
+
+		/// <summary>
+		/// Text size, measured with every glyph FontSize wide and every line FontSize high.
+		/// </summary>
+		public int GetLineHeight() {
+			return this.FontSize;
+		}
+
+		public double GetTextHeight() {
+			return (double)GetLines().Length * this.FontSize;
+		}
+
+		public double GetTextWidth() {
+			int longest = 0;
+			DynamicArray lines = GetLines();
+			for (int i = 0; i < lines.Length; i++) {
+				longest = System.Math.Max(longest, ValueConverter.ToStr(lines.Get(i)).Length);
+			}
+			return (double)longest * this.FontSize;
+		}
+
+		public Rectangle GetTextBounds() {
+			Rectangle bounds = new Rectangle(EmptyKind.EMPTY);
+			bounds.Width = GetTextWidth();
+			bounds.Height = GetTextHeight();
+			return bounds;
+		}
 	}
 }

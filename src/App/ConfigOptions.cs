@@ -32,5 +32,10 @@ namespace App
             ConstantsHolder.@__hx_createEmpty(StringTable.Resolve(222539), typeof(ConfigOptions), new ConfigOptions());
             TypeId = ConstantTable.Lookup(330720);
         }
+
+        public static void @__hx_ctor_ConfigOptions(ConfigOptions instance)
+        {
+            ConstantsHolder.InitializeInstance(instance);
+        }
     }
 }

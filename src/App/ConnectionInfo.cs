@@ -139,5 +139,18 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(192174));
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Fills the fields in their declared order: title, priority, author, source, target and
+        /// description. IsActive is left for the owner to set.
+        /// </summary>
+        public static void ConstructConnectionInfo(ConnectionInfo instance, string title, int priority, string author, string source, string target, string description) {
+            instance.Title = title;
+            instance.Priority = priority;
+            instance.Author = author;
+            instance.Source = source;
+            instance.Target = target;
+            instance.Description = description;
+        }
     }
 }

@@ -165,5 +165,67 @@ namespace App
 		public static int[] NinthIndexTable;
 
 		public static double[] TailWeights;
+
+		public static void hwv(ConstantTable2 instance)
+		{
+			DynamicBase2.Init(instance);
+		}
+
+		/// <summary>
+		/// Total XP needed to reach a level: FirstIndexTable holds one threshold per level, and
+		/// levels past its end keep the last threshold.
+		/// </summary>
+		public static int xpForLevel(int level)
+		{
+			if (level <= 0)
+			{
+				return FirstIndexTable[0];
+			}
+			if (level >= FirstIndexTable.Length)
+			{
+				return FirstIndexTable[FirstIndexTable.Length - 1];
+			}
+			return FirstIndexTable[level];
+		}
+
+		/// <summary>
+		/// The highest level whose threshold the XP total has reached.
+		/// </summary>
+		public static int levelForXp(int xp)
+		{
+			int level = 0;
+			while (level + 1 < FirstIndexTable.Length && FirstIndexTable[level + 1] <= xp)
+			{
+				level++;
+			}
+			return level;
+		}
+
+		public static int ToLevel(int xp) => levelForXp(xp);
+
+		/// <summary>
+		/// XP between the threshold of a level and that of the next one.
+		/// </summary>
+		public static int xpForLevelSpan(int level)
+		{
+			return xpForLevel(level + 1) - xpForLevel(level);
+		}
+
+		public static int xpSpanForLevel(int level) => xpForLevelSpan(level);
+
+		/// <summary>
+		/// How far an XP total has got into its level, from 0 (just reached) towards 1; a level
+		/// with no span counts as full.
+		/// </summary>
+		public static double levelProgress(int xp)
+		{
+			int level = levelForXp(xp);
+			int span = xpForLevelSpan(level);
+			if (span <= 0)
+			{
+				return 1.0;
+			}
+			return (double)(xp - xpForLevel(level)) / span;
+		}
 	}
 }

@@ -48,5 +48,14 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(177160));
             base.__hx_getFields(baseArr);
         }
+        public static void InitContainer(Container instance) {
+            DynamicBase2.Init(instance);
+        }
+        /// <summary>
+        /// Links this container to a layout box; the owner that attaches it is not kept.
+        /// </summary>
+        public virtual void Attach(DynamicObject2 owner, LayoutBox link) {
+            Link = link;
+        }
     }
 }

@@ -68,5 +68,92 @@ namespace App
 			baseArr.Push(StringTable.Resolve(188733));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Shared setup of the parameterless path.
+		/// </summary>
+		public static void ConstructContainer(Container2 self) {
+			ConstructWidget(self);
+		}
+		public static void construct(Container2 self) { ConstructContainer(self); }
+
+		/// <summary>
+		/// Moves the keyboard focus to child (null clears it): the old focus loses Focused, the
+		/// new one gets it and its setKeyboardFocus runs. Returns child.
+		/// </summary>
+		public Widget4 SetChild(Widget4 child) {
+			if (this.Child != null) {
+				this.Child.Focused = false;
+			}
+			this.Child = child;
+			if (child != null) {
+				child.Focused = true;
+				child.setKeyboardFocus();
+			}
+			return child;
+		}
+		public void SetFocus(Widget4 child) { SetChild(child); }
+		public void setFocus(Widget4 child) { SetChild(child); }
+		public void __na06fc1a8cec14bebefc4d3d2(Widget4 child) { SetChild(child); }
+		public void setInitialFocusOn(Widget4 child) { SetChild(child); }
+		public void setKeyboardFocusTo(Widget4 child) { SetChild(child); }
+		public void setKeyboardFocusFor(Widget4 child) { SetChild(child); }
+		public void set_alert(Widget4 child) { SetChild(child); }
+		public void set(Widget4 child) { SetChild(child); }
+		public Widget4 addKeySignal(Widget4 child) { return SetChild(child); }
+		public Widget4 focusItem(Widget4 child) { return SetChild(child); }
+
+		/// <summary>
+		/// The widget that has the keyboard focus.
+		/// </summary>
+		public Widget4 GetChild() {
+			return this.Child;
+		}
+		public Widget4 getFocus() { return GetChild(); }
+		public Widget4 __n6f72e565d18381ba8c6619f6() { return GetChild(); }
+		public Widget4 getKeyboardFocus() { return GetChild(); }
+		public Widget4 getCurrentSelected() { return GetChild(); }
+
+		/// <summary>
+		/// Adds child at (x, y) and returns it.
+		/// </summary>
+		public Widget4 PlaceChild(Widget4 child, int x, int y) {
+			child.X = x;
+			child.Y = y;
+			AddWidget(child);
+			return child;
+		}
+
+		/// <summary>
+		/// Gives the focus to child when node is dispatched on this container.
+		/// </summary>
+		public void BindNode(AudioNode node, Widget4 child) {
+			Subscribe(node.Name, new FocusOnEvent(this, child), null);
+		}
+
+		private class FocusOnEvent : FunctionBase {
+			private readonly Container2 container;
+			private readonly Widget4 child;
+			public FocusOnEvent(Container2 container, Widget4 child) : base(0, 1) {
+				this.container = container;
+				this.child = child;
+			}
+			public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+				this.container.SetChild(this.child);
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Shows dialog on this container as a modal: it is added and takes the focus.
+		/// </summary>
+		public void showModal(Widget4 dialog) {
+			AddWidget(dialog);
+			SetChild(dialog);
+		}
+
+		public bool IsOpen() {
+			return this.Visible;
+		}
 	}
 }

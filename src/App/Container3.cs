@@ -67,5 +67,21 @@ namespace App
             base.__hx_getFields(baseArr);
         }
         
+        
+        /// <summary>
+        /// The weight of the record behind the icon (0 when the icon has none).
+        /// </summary>
+        public virtual int GetValue()
+        {
+            return this.Content == null ? 0 : this.Content.Weight;
+        }
+        
+        /// <summary>
+        /// The level text shown for the icon.
+        /// </summary>
+        public virtual string GetText()
+        {
+            return this.iconLevel(null);
+        }
     }
 }

@@ -210,5 +210,20 @@ public partial class Coordinates : Actor3 {
 		int _g15 = baseArr.Push(StringTable.Resolve(65979));
 		base.__hx_getFields(baseArr);
 	}
+
+	/// <summary>
+	/// Getters of the three axis properties: Evaluate reads X, EvaluateAlternate Y and Measure Z.
+	/// </summary>
+	public virtual double Evaluate() {
+		return this.X;
+	}
+
+	public virtual double EvaluateAlternate() {
+		return this.Y;
+	}
+
+	public virtual double Measure() {
+		return this.Z;
+	}
 }
 } // end namespace App

@@ -1,11 +1,11 @@
 namespace App {
-	public partial class CounterIconBase : global::LevelIcon {
+	public partial class CounterIconBase : global::App.LevelIcon {
 		
-		public CounterIconBase(global::EmptyKind a) : base(((global::EmptyKind) (global::HashLookup.Lookup(68788)) )) {
+		public CounterIconBase(global::App.EmptyKind a) : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68788)) )) {
 		}
 		
 		
-		public CounterIconBase() : base(((global::EmptyKind) (global::HashLookup.Lookup(68792)) )) {
+		public CounterIconBase() : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68792)) )) {
 			global::App.CounterIconBase.Construct(this);
 		}
 		
@@ -15,7 +15,7 @@ namespace App {
 		/// throws, and a null iconThingData throws on the Text access.
 		/// </summary>
 		public string get_counterIconUrl() {
-			global::Note _gthis = ((global::Note) ((object) (this.iconThingData) ));
+			global::App.Note _gthis = ((global::App.Note) ((object) (this.iconThingData) ));
 			return _gthis.Text;
 		}
 		
@@ -23,7 +23,7 @@ namespace App {
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(68772)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60212)) ), ((int) (global::HashLookup.Lookup(68780)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(60212)) ), ((int) (global::HashLookup.Lookup(68780)) ));
 			}
 			// Reading this name as a field calls the getter, so scripts see the current text, not
 			// a cached copy.
@@ -34,7 +34,7 @@ namespace App {
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::DynamicArray dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(68784)) ) )) {
 				return this.get_counterIconUrl();
@@ -43,8 +43,8 @@ namespace App {
 		}
 		
 		
-		public override void __hx_getFields(global::DynamicArray baseArr) {
-			int _g = baseArr.Push(((object) (global::StringTable.Resolve(60249)) ));
+		public override void __hx_getFields(global::App.DynamicArray baseArr) {
+			int _g = baseArr.Push(((object) (global::App.StringTable.Resolve(60249)) ));
 			base.__hx_getFields(baseArr);
 		}
 	}

@@ -1,14 +1,14 @@
 namespace App {
 	public partial class CounterIconPanel : global::App.CounterIconBase {
 		
-		public CounterIconPanel(global::EmptyKind a) : base(((global::EmptyKind) (global::HashLookup.Lookup(68760)) )) {
+		public CounterIconPanel(global::App.EmptyKind a) : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68760)) )) {
 		}
 		
 		
 		/// <summary>
 		/// Passes a marker to the base chain, then runs this class's Construct once.
 		/// </summary>
-		public CounterIconPanel() : base(((global::EmptyKind) (global::HashLookup.Lookup(68764)) )) {
+		public CounterIconPanel() : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68764)) )) {
 			global::App.CounterIconPanel.Construct(this);
 		}
 	}

@@ -1,11 +1,11 @@
 namespace App {
-	public partial class CounterIconPanelBase : global::DynamicObjectBase {
+	public partial class CounterIconPanelBase : global::App.DynamicObjectBase {
 		
 		/// <summary>
 		/// This overload passes an EmptyKind marker up the chain and skips Construct, so no fields
 		/// are initialised here; the argument a is ignored and a looked-up value is passed instead.
 		/// </summary>
-		public CounterIconPanelBase(global::EmptyKind a) : base(((global::EmptyKind) (global::HashLookup.Lookup(67436)) )) {
+		public CounterIconPanelBase(global::App.EmptyKind a) : base(((global::App.EmptyKind) (global::HashLookup.Lookup(67436)) )) {
 		}
 		
 		
@@ -13,7 +13,7 @@ namespace App {
 		/// The normal constructor also passes a marker to the base, then runs Construct on this
 		/// instance, so setup happens once, after the base chain has been built.
 		/// </summary>
-		public CounterIconPanelBase() : base(((global::EmptyKind) (global::HashLookup.Lookup(67440)) )) {
+		public CounterIconPanelBase() : base(((global::App.EmptyKind) (global::HashLookup.Lookup(67440)) )) {
 			global::App.CounterIconPanelBase.Construct(this);
 		}
 		
@@ -32,16 +32,16 @@ namespace App {
 			// than a value, so a script reading a method as a field gets that object instead of a
 			// call result.
 			if (( idx == ((int) (global::HashLookup.Lookup(67368)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59354)) ), ((int) (global::HashLookup.Lookup(67404)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59354)) ), ((int) (global::HashLookup.Lookup(67404)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(67372)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59310)) ), ((int) (global::HashLookup.Lookup(67396)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59310)) ), ((int) (global::HashLookup.Lookup(67396)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(67376)) ) )) {
 				return this.GetSecondaryValue();
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(67380)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59337)) ), ((int) (global::HashLookup.Lookup(67400)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59337)) ), ((int) (global::HashLookup.Lookup(67400)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(67384)) ) )) {
 				return this.GetSecondaryData();
@@ -50,7 +50,7 @@ namespace App {
 				return this.GetPrimaryData();
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(67392)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59377)) ), ((int) (global::HashLookup.Lookup(67408)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59377)) ), ((int) (global::HashLookup.Lookup(67408)) ));
 			}
 			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
 		}
@@ -76,7 +76,7 @@ namespace App {
 		/// Invocation ignores dynargs for all four getters, since none of them takes arguments;
 		/// extra arguments from a script are dropped silently.
 		/// </summary>
-		public override object __hx_invokeField(string @field, int hash, global::DynamicArray dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(67420)) ) )) {
 				return this.GetPrimaryValue();
@@ -98,11 +98,11 @@ namespace App {
 		/// Four names are appended before the base appends its own, so this class's names come
 		/// first in the list.
 		/// </summary>
-		public override void __hx_getFields(global::DynamicArray baseArr) {
-			int _g = baseArr.Push(((object) (global::StringTable.Resolve(59404)) ));
-			int _g1 = baseArr.Push(((object) (global::StringTable.Resolve(59423)) ));
-			int _g2 = baseArr.Push(((object) (global::StringTable.Resolve(59432)) ));
-			int _g3 = baseArr.Push(((object) (global::StringTable.Resolve(59447)) ));
+		public override void __hx_getFields(global::App.DynamicArray baseArr) {
+			int _g = baseArr.Push(((object) (global::App.StringTable.Resolve(59404)) ));
+			int _g1 = baseArr.Push(((object) (global::App.StringTable.Resolve(59423)) ));
+			int _g2 = baseArr.Push(((object) (global::App.StringTable.Resolve(59432)) ));
+			int _g3 = baseArr.Push(((object) (global::App.StringTable.Resolve(59447)) ));
 			base.__hx_getFields(baseArr);
 		}
 	}

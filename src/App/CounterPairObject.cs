@@ -122,6 +122,11 @@ namespace App {
 		}
 		
 		
+		
+		
+		public static void ConstructCounterPairObject(CounterPairObject instance) {
+			DynamicObjectBase.ConstructDynamicObjectBase(instance);
+		}
 	}
 	
 	

@@ -1,7 +1,7 @@
 namespace App {
 	public partial class CounterState : global::App.ActionDispatcher {
 		
-		public static global::Vector23 SharedState;
+		public static global::App.Vector23 SharedState;
 		
 		public double LeftValue;
 		
@@ -9,11 +9,11 @@ namespace App {
 		static System.Collections.Generic.Dictionary<string, int> fieldIndex;
 		
 		
-		public CounterState(global::EmptyKind a) : base(((global::EmptyKind) (global::HashLookup.Lookup(68748)) )) {
+		public CounterState(global::App.EmptyKind a) : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68748)) )) {
 		}
 		
 		
-		public CounterState() : base(((global::EmptyKind) (global::HashLookup.Lookup(68752)) )) {
+		public CounterState() : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68752)) )) {
 			global::App.CounterState.Construct(this);
 		}
 		
@@ -23,7 +23,7 @@ namespace App {
 		/// changes through one instance are seen by all.
 		/// </summary>
 		static CounterState() {
-			global::App.CounterState.SharedState = new global::Vector23();
+			global::App.CounterState.SharedState = new global::App.Vector23();
 		}
 		
 		
@@ -46,11 +46,11 @@ namespace App {
 		public override object __hx_setField(string @field, int hash, object value, bool handleProperties) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(68464)) ) )) {
-				this.RightValue = global::ValueConverter.ToDouble(value);
+				this.RightValue = global::App.ValueConverter.ToDouble(value);
 				return value;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68468)) ) )) {
-				this.LeftValue = global::ValueConverter.ToDouble(value);
+				this.LeftValue = global::App.ValueConverter.ToDouble(value);
 				return value;
 			}
 			return base.__hx_setField(field, hash, value, handleProperties);
@@ -64,10 +64,10 @@ namespace App {
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(68472)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59981)) ), ((int) (global::HashLookup.Lookup(68572)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59981)) ), ((int) (global::HashLookup.Lookup(68572)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68476)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59958)) ), ((int) (global::HashLookup.Lookup(68580)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59958)) ), ((int) (global::HashLookup.Lookup(68580)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68480)) ) )) {
 				return this.RightValue;
@@ -76,37 +76,37 @@ namespace App {
 				return this.LeftValue;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68488)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60104)) ), ((int) (global::HashLookup.Lookup(68544)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(60104)) ), ((int) (global::HashLookup.Lookup(68544)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68492)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60081)) ), ((int) (global::HashLookup.Lookup(68540)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(60081)) ), ((int) (global::HashLookup.Lookup(68540)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68496)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60010)) ), ((int) (global::HashLookup.Lookup(68568)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(60010)) ), ((int) (global::HashLookup.Lookup(68568)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68500)) ) )) {
-				return new global::FieldError(((object) (this) ), ((string) (global::StringTable.Resolve(59539)) ), ((int) (global::HashLookup.Lookup(68532)) ));
+				return new global::App.FieldAccessor(((object) (this) ), ((string) (global::App.StringTable.Resolve(59539)) ), ((int) (global::HashLookup.Lookup(68532)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68504)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(42297)) ), ((int) (global::HashLookup.Lookup(68564)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(42297)) ), ((int) (global::HashLookup.Lookup(68564)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68508)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(60127)) ), ((int) (global::HashLookup.Lookup(68576)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(60127)) ), ((int) (global::HashLookup.Lookup(68576)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68512)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(43448)) ), ((int) (global::HashLookup.Lookup(68536)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(43448)) ), ((int) (global::HashLookup.Lookup(68536)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68516)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(42404)) ), ((int) (global::HashLookup.Lookup(68548)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(42404)) ), ((int) (global::HashLookup.Lookup(68548)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68520)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59895)) ), ((int) (global::HashLookup.Lookup(68552)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59895)) ), ((int) (global::HashLookup.Lookup(68552)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68524)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59483)) ), ((int) (global::HashLookup.Lookup(68556)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59483)) ), ((int) (global::HashLookup.Lookup(68556)) ));
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68528)) ) )) {
-				return new global::FieldError(this, ((string) (global::StringTable.Resolve(59466)) ), ((int) (global::HashLookup.Lookup(68560)) ));
+				return new global::App.FieldAccessor(this, ((string) (global::App.StringTable.Resolve(59466)) ), ((int) (global::HashLookup.Lookup(68560)) ));
 			}
 			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
 		}
@@ -124,61 +124,61 @@ namespace App {
 		}
 		
 		
-		public override object __hx_invokeField(string @field, int hash, global::DynamicArray dynargs) {
+		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs) {
 			int idx = hash;
 			if (( idx == ((int) (global::HashLookup.Lookup(68592)) ) )) {
 				// Handlers return nothing, so these branches return null to the script after the
 				// call.
-				this.HandleAction11(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68732)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68736)) ))) ));
+				this.HandleAction11(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68732)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68736)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68596)) ) )) {
 				// This entry returns a conversion of this instance with the field name and
 				// arguments rather than calling a handler.
-				return global::ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return global::App.ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68600)) ) )) {
-				this.HandleAction04(((global::Vector23) (dynargs.Get(((int) (global::HashLookup.Lookup(68672)) ))) ), global::ValueConverter.ToDouble(dynargs.Get(((int) (global::HashLookup.Lookup(68676)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68680)) ))) ));
+				this.HandleAction04(((global::App.Vector23) (dynargs.Get(((int) (global::HashLookup.Lookup(68672)) ))) ), global::App.ValueConverter.ToDouble(dynargs.Get(((int) (global::HashLookup.Lookup(68676)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68680)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68604)) ) )) {
-				this.HandleAction03(global::ValueConverter.ToDouble(dynargs.Get(((int) (global::HashLookup.Lookup(68660)) ))), global::ValueConverter.ToBool(dynargs.Get(((int) (global::HashLookup.Lookup(68664)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68668)) ))) ));
+				this.HandleAction03(global::App.ValueConverter.ToDouble(dynargs.Get(((int) (global::HashLookup.Lookup(68660)) ))), global::App.ValueConverter.ToBool(dynargs.Get(((int) (global::HashLookup.Lookup(68664)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68668)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68608)) ) )) {
-				this.HandleAction10(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68724)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68728)) ))) ));
+				this.HandleAction10(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68724)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68728)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68612)) ) )) {
-				this.HandleAction01(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68644)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68648)) ))) ));
+				this.HandleAction01(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68644)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68648)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68616)) ) )) {
-				this.HandleAction09(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68716)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68720)) ))) ));
+				this.HandleAction09(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68716)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68720)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68620)) ) )) {
 				// Evaluate is the only handler whose result is returned, boxed as object.
-				return ((object) (this.Evaluate(((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68740)) ))) ), ((global::Vector23) (dynargs.Get(((int) (global::HashLookup.Lookup(68744)) ))) ))) );
+				return ((object) (this.Evaluate(((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68740)) ))) ), ((global::App.Vector23) (dynargs.Get(((int) (global::HashLookup.Lookup(68744)) ))) ))) );
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68624)) ) )) {
-				this.HandleAction02(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68652)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68656)) ))) ));
+				this.HandleAction02(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68652)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68656)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68628)) ) )) {
-				this.HandleAction05(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68684)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68688)) ))) ));
+				this.HandleAction05(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68684)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68688)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68632)) ) )) {
-				this.HandleAction06(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68692)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68696)) ))) ));
+				this.HandleAction06(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68692)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68696)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68636)) ) )) {
-				this.HandleAction07(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68700)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68704)) ))) ));
+				this.HandleAction07(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68700)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68704)) ))) ));
 				return null;
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68640)) ) )) {
-				this.HandleAction08(global::ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68708)) ))), ((global::Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68712)) ))) ));
+				this.HandleAction08(global::App.ValueConverter.ToInt(dynargs.Get(((int) (global::HashLookup.Lookup(68708)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68712)) ))) ));
 				return null;
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
@@ -188,9 +188,9 @@ namespace App {
 		/// <summary>
 		/// Two names are listed before the base's, matching the two numeric fields this class adds.
 		/// </summary>
-		public override void __hx_getFields(global::DynamicArray baseArr) {
-			int _g = baseArr.Push(((object) (global::StringTable.Resolve(60148)) ));
-			int _g1 = baseArr.Push(((object) (global::StringTable.Resolve(60165)) ));
+		public override void __hx_getFields(global::App.DynamicArray baseArr) {
+			int _g = baseArr.Push(((object) (global::App.StringTable.Resolve(60148)) ));
+			int _g1 = baseArr.Push(((object) (global::App.StringTable.Resolve(60165)) ));
 			base.__hx_getFields(baseArr);
 		}
 	}

@@ -26,5 +26,10 @@ namespace App {
 			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
 		}
 		
+		
+		
+		public static void hty(DerivedRecord instance) {
+			ActionRecord.htz(instance);
+		}
 	}
 }

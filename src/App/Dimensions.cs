@@ -175,5 +175,16 @@ public partial class Dimensions : FlagSet {
 		int _g13 = baseArr.Push(StringTable.Resolve(174406));
 		base.__hx_getFields(baseArr);
 	}
+
+	/// <summary>
+	/// Getters of the two size properties: Evaluate reads Width and Measure Height.
+	/// </summary>
+	public virtual double Evaluate() {
+		return this.Width;
+	}
+
+	public virtual double Measure() {
+		return this.Height;
+	}
 }
 } // end namespace App

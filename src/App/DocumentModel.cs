@@ -35,5 +35,8 @@ namespace App {
 			ConstantsHolder.jev(StringTable.Resolve(222667), typeof( DocumentModel ), new DocumentModel( ));
 			ClassId = ConstantTable.Lookup(333756);
 		}
+		public static void gyi( DocumentModel instance ) {
+			ConstantsHolder.InitializeInstance( instance );
+		}
 	}
 } // end namespace App

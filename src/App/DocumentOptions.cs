@@ -52,7 +52,7 @@ namespace App
 			// The instance is built here, before the next line runs. So while it is being
 			// constructed, InstanceTotal still holds the CLR default of 0, and gfw must not depend
 			// on the looked-up value.
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221351), typeof(global::App.DocumentOptions), ((global::App.ConstantsHolder) (new global::App.DocumentOptions()) ));
+			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221351), typeof(global::App.DocumentOptions), (new global::App.DocumentOptions()));
 			global::App.DocumentOptions.InstanceTotal = global::App.ConstantTable.Lookup(310828);
 		}
 		

@@ -49,5 +49,72 @@ namespace App
         {
         }
         
+        /// <summary>
+        /// The object's dynamic storage: values of fields that no subclass claims, keyed by name.
+        /// Null until Init runs or the first such field is written.
+        /// </summary>
+        public global::System.Collections.Generic.Dictionary<string, object> DynamicValues;
+        
+        /// <summary>
+        /// The base construction step: gives the object an empty dynamic storage. The EmptyKind
+        /// constructor skips it.
+        /// </summary>
+        public static void Init(DynamicBase2 instance)
+        {
+            instance.DynamicValues = new global::System.Collections.Generic.Dictionary<string, object>();
+        }
+        
+        public virtual bool HasProperty(string name, int hash)
+        {
+            return this.DynamicValues != null && this.DynamicValues.ContainsKey(name);
+        }
+        
+        /// <summary>
+        /// A missing field reads as ValueConverter.Undefined for a check, throws when throwErrors
+        /// is set, and is null otherwise.
+        /// </summary>
+        public virtual object ReadProperty(string name, int hash, bool throwErrors, bool isCheck)
+        {
+            object value;
+            if (this.DynamicValues != null && this.DynamicValues.TryGetValue(name, out value))
+            {
+                return value;
+            }
+            
+            if (isCheck)
+            {
+                return ValueConverter.Undefined;
+            }
+            
+            if (throwErrors)
+            {
+                throw new global::System.MissingFieldException(this.GetType().Name, name);
+            }
+            
+            return null;
+        }
+        
+        public virtual double ReadNumber(string name, int hash, bool throwErrors)
+        {
+            return ValueConverter.ToDouble(this.ReadProperty(name, hash, throwErrors, false));
+        }
+        
+        public virtual object WriteProperty(string name, int hash, object value)
+        {
+            if (this.DynamicValues == null)
+            {
+                Init(this);
+            }
+            
+            this.DynamicValues[name] = value;
+            return value;
+        }
+        
+        public virtual double WriteNumber(string name, int hash, double value)
+        {
+            this.WriteProperty(name, hash, value);
+            return value;
+        }
+        
     }
 }

@@ -12,6 +12,13 @@ public partial class DynamicExtendedRecord : FieldAccessor2 {
 	}
 	
 	/// <summary>
+	/// The construction step of this class; it runs the step of FieldAccessor2.
+	/// </summary>
+	public static void InitDynamicExtendedRecord(DynamicExtendedRecord instance) {
+		FieldAccessor2.InitFieldAccessor2(instance);
+	}
+	
+	/// <summary>
 	/// Six hashes map to FieldAccessor wrappers over this instance; an unmatched hash is passed to
 	/// FieldAccessor2, so names defined there stay reachable.
 	/// </summary>

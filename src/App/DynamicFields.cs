@@ -21,6 +21,15 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: the five ints keep their defaults, and the step of
+		/// GameObject2 runs.
+		/// </summary>
+		public static void Initialize(global::App.DynamicFields instance) {
+			global::App.GameObject2.InitializeInstance(instance);
+		}
+		
+		
+		/// <summary>
 		/// Numeric setter fast path: the double is truncated toward zero to fit the int fields, but
 		/// the untruncated value is returned.
 		/// </summary>

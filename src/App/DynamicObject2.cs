@@ -117,6 +117,13 @@ namespace App {
 			iag( this );
 		}
 
+		/// <summary>
+		/// The construction step of this class; it runs the DynamicBase2 step.
+		/// </summary>
+		public static void iag( DynamicObject2 instance ) {
+			DynamicBase2.Init( instance );
+		}
+
 		static DynamicObject2() {
 			// Registration keys are chained, not looked up one by one: each key is the previous
 			// key plus a table delta. For example, a base of 100 with deltas of 3 and 5 gives keys

@@ -20,6 +20,19 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class. It has no fields of its own, so it runs the step
+		/// of DynamicRecord13. Subclasses run it as Construct(this) or Initialize(this).
+		/// </summary>
+		public static void ConstructDynamicObjectBase(DynamicObjectBase instance) {
+			DynamicRecord13.Construct(instance);
+		}
+		
+		public static void Construct(DynamicObjectBase instance) => ConstructDynamicObjectBase(instance);
+		
+		public static void Initialize(DynamicObjectBase instance) => ConstructDynamicObjectBase(instance);
+		
+		
+		/// <summary>
 		/// Unmatched hashes fall through to the base lookup, so subclasses answer for their own
 		/// fields first.
 		/// </summary>

@@ -9,6 +9,11 @@ namespace App {
 		public DynamicRecord() : base((EmptyKind)ConstantTable.Lookup(91413)) => Initialize(this);
 
 		/// <summary>
+		/// The construction step of this class; it runs the step of Fighter.
+		/// </summary>
+		public static void Initialize(DynamicRecord instance) => Fighter.InitializeInstance(instance);
+
+		/// <summary>
 		/// Three field hashes get a FieldAccessor bound to this record, carrying a name and a table
 		/// value. Any other hash falls through to the base lookup, so inherited fields still
 		/// resolve.

@@ -208,5 +208,36 @@ namespace App {
 
             LoadedFlag = ConstantTable.Lookup(373006);
         }
+
+        /// <summary>
+        /// Takes a saved page as this record's page: the record's save data is the page from now
+        /// on, and the next save writes it back.
+        /// </summary>
+        public virtual void ApplyPage(ProjectConfig page) {
+            this.OwnerRef = page;
+        }
+
+        /// <summary>
+        /// Constructor body: a new record starts with empty lists and empty keyed sets.
+        /// </summary>
+        public static void InitializeRecord(DynamicRecord10 self) {
+            self.FirstList = new DynamicArray();
+            self.SecondList = new DynamicArray();
+            self.ThirdList = new DynamicArray();
+            self.FirstRef = UnusedF.CreateSet();
+            self.SecondRef = UnusedF.CreateSet();
+            self.ThirdRef = UnusedF.CreateSet();
+        }
+
+        /// <summary>
+        /// The party members (one Player3 per party index), under the names the screens use.
+        /// </summary>
+        public DynamicArray members {
+            get { return this.FirstList; }
+        }
+
+        public DynamicArray ide {
+            get { return this.FirstList; }
+        }
     }
 }

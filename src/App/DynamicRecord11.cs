@@ -40,6 +40,14 @@ namespace App {
         }
 
         /// <summary>
+        /// The construction step of this class; its fields keep their defaults, and the step of
+        /// DynamicRecordTemplate runs.
+        /// </summary>
+        public static void ConstructRecord(DynamicRecord11 instance) {
+            DynamicRecordTemplate.hvy(instance);
+        }
+
+        /// <summary>
         /// Float path of a set by hash: only the int fields are handled here, and (int) truncates
         /// toward zero, so 3.9 stores 3 and -3.9 stores -3.
         /// </summary>

@@ -13,6 +13,13 @@ public partial class DynamicRecord12 : DynamicRecord9 {
 	}
 	
 	/// <summary>
+	/// The construction step of this class; it runs the step of DynamicRecord9.
+	/// </summary>
+	public static void InitDynamicRecord12(DynamicRecord12 instance) {
+		DynamicRecord9.iaz(instance);
+	}
+	
+	/// <summary>
 	/// Only two hashes are answered here, each with a FieldAccessor bound to this instance; any
 	/// other hash falls through to DynamicRecord9.
 	/// </summary>

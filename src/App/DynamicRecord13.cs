@@ -111,5 +111,26 @@ namespace App {
     		int e = baseArr.Push(StringTable.Resolve(179736));
     		base.__hx_getFields(baseArr);
     	}
+		/// <summary>
+		/// Makes this record the owner that the accessor's GetOwner returns.
+		/// </summary>
+		public virtual void Attach(IStreamAccessor accessor) {
+			accessor.Assign(this);
+		}
+		
+		/// <summary>
+		/// Takes the ownership back: the accessor's GetOwner returns null afterwards.
+		/// </summary>
+		public virtual void Detach(IStreamAccessor accessor) {
+			accessor.Assign(null);
+		}
+		
+		/// <summary>
+		/// The construction step of this class: Value keeps its default, and the DynamicBase2 step
+		/// runs. Subclasses run it as Construct(this).
+		/// </summary>
+		public static void Construct(DynamicRecord13 instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

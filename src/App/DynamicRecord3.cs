@@ -16,6 +16,16 @@ namespace App {
 			Construct(this, value, arguments, major, minor);
 		}
 
+		/// <summary>
+		/// The construction step: stores the four constructor arguments in their fields.
+		/// </summary>
+		public static void Construct(DynamicRecord3 instance, object value, DynamicArray arguments, int major, int minor) {
+			instance.Value = value;
+			instance.Arguments = arguments;
+			instance.Major = major;
+			instance.Minor = minor;
+		}
+
 
 		/// <summary>
 		/// Numeric setter. Major and Minor are cast with (int), which truncates toward zero, so 3.9

@@ -64,13 +64,21 @@ namespace App {
         }
 
         /// <summary>
+        /// The construction step of this class. Measurements adds no step of its own, so the
+        /// DynamicBase2 step runs.
+        /// </summary>
+        public static void far(DynamicRecord4 instance) {
+            DynamicBase2.Init(instance);
+        }
+
+        /// <summary>
         /// Registers one prototype instance under a resolved name before ClassId is set. The
         /// prototype is built with the parameterless constructor, so far runs on it while ClassId
         /// is still 0. If ClassId must be set before that call, move the assignment above the
         /// registration.
         /// </summary>
         static DynamicRecord4() {
-            ConstantsHolder.jev(StringTable.Resolve(219271), typeof(DynamicRecord4), (ConstantsHolder)new DynamicRecord4());
+            ConstantsHolder.jev(StringTable.Resolve(219271), typeof(DynamicRecord4), new DynamicRecord4());
             ClassId = ConstantTable.Lookup(275908);
         }
 

@@ -23,6 +23,13 @@ namespace App {
 			hvl((DynamicRecord7)this);
 		}
 		/// <summary>
+		/// The construction step of this class: its fields keep their defaults, and the step of
+		/// CallableRecord runs.
+		/// </summary>
+		public static void hvl(DynamicRecord7 instance) {
+			CallableRecord.InitCallableRecord(instance);
+		}
+		/// <summary>
 		/// Float setter dispatched by hash. The first matching key wins, so a duplicated key would
 		/// silently shadow any later branch. Enabled has no branch here, so a float write to it
 		/// falls through to the base.

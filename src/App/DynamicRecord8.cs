@@ -16,6 +16,14 @@ namespace App
 		}
 
 		/// <summary>
+		/// The construction step of this class: Detail stays null, and the DynamicBase2 step runs.
+		/// </summary>
+		public static void hxg(DynamicRecord8 instance)
+		{
+			DynamicBase2.Init(instance);
+		}
+
+		/// <summary>
 		/// A hash not matched here falls through to the base class, so fields it declares stay
 		/// settable by name.
 		/// </summary>

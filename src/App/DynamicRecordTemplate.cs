@@ -10,5 +10,12 @@ namespace App {
 			// The plain constructor differs from the EmptyKind one only by this call.
 			hvy((DynamicRecordTemplate)this);
 		}
+		/// <summary>
+		/// The construction step of this class: it sets up no fields of its own, so it runs the
+		/// DynamicBase2 step.
+		/// </summary>
+		public static void hvy(DynamicRecordTemplate instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

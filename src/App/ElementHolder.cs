@@ -74,5 +74,14 @@ namespace App {
 		}
 		
 		public DynamicArray Elements;
+		
+		
+		/// <summary>
+		/// Construction step of this level: the FieldRegistry step, then an empty Elements list.
+		/// </summary>
+		public static void htr(ElementHolder instance) {
+			FieldRegistry.hts(instance);
+			instance.Elements = new DynamicArray();
+		}
 	}
 }

@@ -6,5 +6,8 @@ namespace App {
 	/// </summary>
 	public enum EmptyKind : int {
 		None = 0,
+		// The other names callers use for the same empty marker.
+		EMPTY = None,
+		Empty = None,
 	}
 }

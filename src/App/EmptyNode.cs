@@ -35,5 +35,9 @@ namespace App
 				return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
 			}
 		}
+		public static void Construct(EmptyNode instance)
+		{
+			CallableRecord.InitCallableRecord(instance);
+		}
 	}
 }

@@ -61,5 +61,13 @@ namespace App {
 			baseArr.Push(((object) (StringTable.Resolve(138161)) ));
 			base.__hx_getFields(baseArr);
 		}
+		
+		/// <summary>
+		/// Construction step: the ItemBase step; a new item is not equipped.
+		/// </summary>
+		public static void InitEquipableItem(EquipableItem instance) {
+			ItemBase.InitItemBase(instance);
+			instance.IsEquipped = false;
+		}
 	}
 }

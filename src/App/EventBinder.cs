@@ -50,5 +50,16 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(179270));
             base.__hx_getFields(baseArr);
         }
+
+        public static void ConstructEventBinder(EventBinder instance) {
+            DynamicBase2.Init(instance);
+        }
+
+        /// <summary>
+        /// Binds this object to a document; the owner that attaches it is not kept.
+        /// </summary>
+        public virtual void Attach(DynamicObject2 owner, DocumentModel payload) {
+            Payload = payload;
+        }
     }
 }

@@ -43,5 +43,12 @@ namespace App {
 			}
 			return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
 		}
+
+		/// <summary>
+		/// The Rotator construction step; this level adds no fields.
+		/// </summary>
+		public static void ConstructExtended(ExtendedRotator instance) {
+			Construct(instance);
+		}
 	}
 }

@@ -125,5 +125,17 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(167261));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The AudioNode step with the event name, then the fade's range and its three switches,
+		/// in field order.
+		/// </summary>
+		public static void Construct(FadeSettings instance, string name, object startValue, object endValue, object reverse, object loop, object smooth) {
+			AudioNode.Construct(instance, name);
+			instance.StartValue = ValueConverter.ToDouble(startValue);
+			instance.EndValue = ValueConverter.ToDouble(endValue);
+			instance.Reverse = ValueConverter.ToBool(reverse);
+			instance.Loop = ValueConverter.ToBool(loop);
+			instance.Smooth = ValueConverter.ToBool(smooth);
+		}
 	}
 }

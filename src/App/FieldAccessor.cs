@@ -23,5 +23,14 @@ namespace App
             return ValueConverter.ToInt(this.Owner2.GetHashCode()) ^ this.FieldName.GetHashCode();
         }
         
+        /// <summary>
+        /// Every call, whatever its argument count, becomes a call of the named member on the
+        /// owner.
+        /// </summary>
+        public override object InvokeDynamic(DynamicArray dynargs)
+        {
+            return ValueConverter.CallField(this.Owner2, this.FieldName, this.Index, dynargs);
+        }
+        
     }
 }

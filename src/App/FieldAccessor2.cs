@@ -9,6 +9,13 @@ public partial class FieldAccessor2 : DynamicRecord9 {
 	}
 	
 	/// <summary>
+	/// The construction step of this class; it runs the step of DynamicRecord9.
+	/// </summary>
+	public static void InitFieldAccessor2(FieldAccessor2 instance) {
+		DynamicRecord9.iaz(instance);
+	}
+	
+	/// <summary>
 	/// Some hashes return the current result of Describe, ReadValue, ReadFirst or ReadSecond, while
 	/// others return a FieldAccessor bound to this instance. Unmatched hashes go to DynamicRecord9.
 	/// </summary>

@@ -10,5 +10,27 @@ namespace App {
 		public FieldIndexTable() {
 		}
 		
+		
+		/// <summary>
+		/// Whether value is an instance of the class cls (the Haxe Std.is role); null matches nothing.
+		/// </summary>
+		public static bool Matches(object value, object cls) {
+			global::System.Type type = cls as global::System.Type;
+			return value != null && type != null && type.IsInstanceOfType(value);
+		}
+		
+		/// <summary>
+		/// The text form of a value (the Haxe Std.string role).
+		/// </summary>
+		public static string bya(object value) {
+			return ValueConverter.ToStr(value);
+		}
+		
+		/// <summary>
+		/// The numeric value of a value, as ValueConverter reads numbers.
+		/// </summary>
+		public static double ToNumber(object value) {
+			return ValueConverter.ToDouble(value);
+		}
 	}
 }

@@ -179,5 +179,64 @@ namespace App {
 			
 		}
 		
+		
+		
+		public static void hts(FieldRegistry instance) {
+			DynamicRecord9.iaz(instance);
+		}
+		
+		
+		/// <summary>
+		/// The computed values of this level, all read from the record's state.
+		/// </summary>
+		public virtual double lpf() {
+			return this.Weight;
+		}
+		
+		
+		public virtual double htt() {
+			return this.Depth;
+		}
+		
+		
+		public virtual double loz() {
+			return (this.Children == null) ? 0 : this.Children.Length;
+		}
+		
+		
+		public virtual object lpd() {
+			return this.Payload;
+		}
+		
+		
+		public virtual object lpc() {
+			return this.Children;
+		}
+		
+		
+		public virtual object htu() {
+			return this.Flags != 0;
+		}
+		
+		
+		public virtual object lpb() {
+			return this.Mode;
+		}
+		
+		
+		public virtual object lpe() {
+			return this.Listeners;
+		}
+		
+		
+		/// <summary>
+		/// The first child, or null when there is none.
+		/// </summary>
+		public virtual object lpa() {
+			if (this.Children == null || this.Children.Length == 0) {
+				return null;
+			}
+			return this.Children.Get(0);
+		}
 	}
 }

@@ -182,6 +182,25 @@ namespace App {
 		}
 		
 		
+		
+		
+		public static void ConstructFiveValueObject(FiveValueObject instance) {
+			DynamicObjectBase.ConstructDynamicObjectBase(instance);
+		}
+		
+		
+		/// <summary>
+		/// A new object holding the five values in field order.
+		/// </summary>
+		public static FiveValueObject hqw(int red, int green, int blue, int opacity, int tint) {
+			FiveValueObject result = new FiveValueObject();
+			result.Red = red;
+			result.Green = green;
+			result.Blue = blue;
+			result.Opacity = opacity;
+			result.Tint = tint;
+			return result;
+		}
 	}
 	
 	

@@ -124,5 +124,24 @@ namespace App {
             baseArr.bof((object)StringTable.Resolve(165926));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// Construction step of this level: the Actor3 step; every flag starts false.
+        /// </summary>
+        public static void fuz(FlagSet instance) {
+            Actor3.ConstructActor(instance);
+        }
+        /// <summary>
+        /// Getters of the three flag properties: fvb reads IsEnabled, kvz IsVisible and fva
+        /// IsLocked.
+        /// </summary>
+        public virtual bool fvb() {
+            return IsEnabled;
+        }
+        public virtual bool kvz() {
+            return IsVisible;
+        }
+        public virtual bool fva() {
+            return IsLocked;
+        }
     }
 }

@@ -165,5 +165,30 @@ namespace App {
 		}
 		
 		
+		
+		public static void chv(global::App.FlagStore instance) {
+			global::App.DynamicBase2.Init(instance);
+		}
+		
+		
+		/// <summary>
+		/// Records a delivery: FlagOne tells that a profile received it, FlagTwo that it came with
+		/// a delay, FlagThree that it is pending until cleared.
+		/// </summary>
+		public virtual void __nb35830652a472b4390cfd2ad(global::App.PlayerProfile profile, global::App.Offset offset) {
+			this.FlagOne = profile != null;
+			this.FlagTwo = offset != null && offset.Delay > 0;
+			this.FlagThree = true;
+		}
+		
+		
+		/// <summary>
+		/// Clears the three flags.
+		/// </summary>
+		public virtual void __necf588d27e7d26b5a05e4eef() {
+			this.FlagOne = false;
+			this.FlagTwo = false;
+			this.FlagThree = false;
+		}
 	}
 }

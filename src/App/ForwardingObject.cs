@@ -35,5 +35,28 @@ namespace App
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }
+        public static void __hx_ctor_ForwardingObject(ForwardingObject instance)
+        {
+            ValueHolder2.iaw(instance);
+        }
+        /// <summary>
+        /// The item in a slot, or null for an empty or missing slot.
+        /// </summary>
+        public virtual LevelIcon getItem(int slot)
+        {
+            if (Items == null || slot < 0 || slot >= Items.Length)
+            {
+                return null;
+            }
+            return (LevelIcon)Items.Get(slot);
+        }
+        public virtual object ForwardCall(int slot) => getItem(slot);
+        /// <summary>
+        /// The number of slots.
+        /// </summary>
+        public int iau
+        {
+            get { return Items == null ? 0 : Items.Length; }
+        }
     }
 }

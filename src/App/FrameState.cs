@@ -95,5 +95,9 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		public static void Construct(FrameState instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

@@ -184,5 +184,23 @@ namespace App
 			baseArr.Push(StringTable.Resolve(53681));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Sets the sprite by name, as populate does: a null or empty name clears Source,
+		/// otherwise the frame is loaded through StaticRegistry. Returns the name.
+		/// </summary>
+		public string SetSpriteName(string name)
+		{
+			if (string.IsNullOrEmpty(name))
+			{
+				Source = null;
+			}
+			else
+			{
+				Source = StaticRegistry.Load(name, typeof(EffectSettings));
+			}
+			SpriteName = name;
+			return name;
+		}
 	}
 }

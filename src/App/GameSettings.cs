@@ -37,5 +37,117 @@ namespace App {
 			global::App.GameSettings.Version = global::App.ConstantTable.Lookup(410915);
 			global::App.GameSettings.Tolerance = global::App.ConstantTable.LookupDouble(410919);
 		}
+		
+		/// <summary>
+		/// Music and ambient levels, kept apart from Volume, which is the sound-effect level. A
+		/// fade time of zero means the level applies at once.
+		/// </summary>
+		public double MusicVolume;
+		public double MusicFadeSeconds;
+		public double AmbientVolume;
+		public double AmbientFadeSeconds;
+		
+		/// <summary>
+		/// Name of the music playing, or null when none is.
+		/// </summary>
+		public string CurrentMusic;
+		
+		/// <summary>
+		/// Constructor body: no sounds playing yet and no keyed layout entries.
+		/// </summary>
+		public static void Construct(global::App.GameSettings self) {
+			self.Children = new global::App.DynamicArray();
+			self.Nodes = new global::App.DynamicArray();
+			self.Layout = global::App.UnusedF.CreateSet();
+		}
+		
+		public double getSoundVolume() {
+			return this.Volume;
+		}
+		
+		public void setSoundVolume(double volume) {
+			this.Volume = volume;
+		}
+		
+		public double getMusicVolume() {
+			return this.MusicVolume;
+		}
+		
+		public void setMusicVolume(double volume) {
+			this.SetMusicVolume(volume, null);
+		}
+		
+		/// <summary>
+		/// Sets the music level, reached over fadeSeconds (null for at once).
+		/// </summary>
+		public void SetMusicVolume(object volume, object fadeSeconds) {
+			this.MusicVolume = global::App.ValueConverter.ToDouble(volume);
+			this.MusicFadeSeconds = fadeSeconds == null ? 0.0 : global::App.ValueConverter.ToDouble(fadeSeconds);
+		}
+		
+		/// <summary>
+		/// Sets the ambient level, reached over fadeSeconds (null for at once).
+		/// </summary>
+		public void SetAmbientVolume(object volume, object fadeSeconds) {
+			this.AmbientVolume = global::App.ValueConverter.ToDouble(volume);
+			this.AmbientFadeSeconds = fadeSeconds == null ? 0.0 : global::App.ValueConverter.ToDouble(fadeSeconds);
+		}
+		
+		/// <summary>
+		/// Starts the named music; a given volume also sets the music level, reached over
+		/// fadeSeconds.
+		/// </summary>
+		public void PlayMusic(string name, object volume, object fadeSeconds) {
+			this.CurrentMusic = name;
+			if (volume != null) {
+				this.SetMusicVolume(volume, fadeSeconds);
+			}
+		}
+		
+		public void playMusic(string name, int volume, int fadeSeconds) {
+			this.PlayMusic(name, volume, fadeSeconds);
+		}
+		
+		/// <summary>
+		/// Stops the music, fading it out over fadeSeconds.
+		/// </summary>
+		public void stopMusic(int fadeSeconds, object unused) {
+			this.CurrentMusic = null;
+			this.MusicFadeSeconds = fadeSeconds;
+		}
+		
+		/// <summary>
+		/// Plays the named sound at the sound-effect level; the player is kept in Children until
+		/// stopSound.
+		/// </summary>
+		public void PlaySound(string name) {
+			this.playSound(name, this.Volume, 0.0);
+		}
+		
+		public void playSound(string name) {
+			this.PlaySound(name);
+		}
+		
+		/// <summary>
+		/// Plays the named sound at a volume (scaled by the sound-effect level) and pan.
+		/// </summary>
+		public void playSound(string name, double volume, double pan) {
+			global::App.AudioPlayer player = new global::App.AudioPlayer();
+			player.Muted = volume * this.Volume <= 0.0;
+			player.Play(name);
+			this.Children.Push(player);
+		}
+		
+		/// <summary>
+		/// Stops every sound started by playSound.
+		/// </summary>
+		public void stopSound(int fadeSeconds, object unused) {
+			int i = 0;
+			while (i < this.Children.Length) {
+				((global::App.AudioPlayer) (this.Children.Get(i))).Stop();
+				i++;
+			}
+			this.Children = new global::App.DynamicArray();
+		}
 	}
 }

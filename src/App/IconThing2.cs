@@ -2,7 +2,7 @@ using System;
 
 namespace App
 {
-	public partial class IconThing2 : DynamicFieldHost
+	public partial class IconThing2 : IconPanel
 	{
 		public static ViewSettings[] SpriteTable;
 		public double Multiplier;

@@ -64,7 +64,7 @@ namespace App {
 		
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			int key = hash;
-			// Two keys share each numeric branch and are handled the same way through
+			// Two keys share each branch that calls the method of that name through
 			// ValueConverter.
 			if (key == ConstantTable.Lookup(183506) || key == ConstantTable.Lookup(183510)) {
 				return ValueConverter.ToDouble((object)this, field, dynargs);

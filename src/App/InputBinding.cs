@@ -17,6 +17,15 @@ namespace App {
 			InitializeInstance(this, n, sec, key, md, dmg);
 		}
 		
+		public static void InitializeInstance(global::App.InputBinding __hx_this, string n, double sec, global::UnityEngine.KeyCode key, uint md, int dmg) {
+			__hx_this.Label = n;
+			__hx_this.Amount = sec;
+			__hx_this.Key = key;
+			__hx_this.Flags = md;
+			__hx_this.Priority = dmg;
+		}
+		
+		
 		public string Label;
 		
 		public double Amount;

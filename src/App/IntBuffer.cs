@@ -401,6 +401,339 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// Constructor body: an empty buffer.
+		/// </summary>
+		public static void Construct(IntBuffer self)
+		{
+			Construct(self, new int[0]);
+		}
+		
+		
+		/// <summary>
+		/// Constructor body: a buffer over the given array, which it uses without copying.
+		/// </summary>
+		public static void Construct(IntBuffer self, int[] items)
+		{
+			self.Items = items;
+			self.Value = items.Length;
+		}
+		
+		
+		/// <summary>
+		/// Value is the number of entries in use; Items may hold more room behind them.
+		/// </summary>
+		public int Length()
+		{
+			return this.Value;
+		}
+		
+		
+		/// <summary>
+		/// The entry at an index; an index outside the entries in use reads as 0.
+		/// </summary>
+		public int GetAt(int index)
+		{
+			if (index < 0 || index >= this.Value)
+			{
+				return 0;
+			}
+			
+			return this.Items[index];
+		}
+		
+		
+		/// <summary>
+		/// Writes the entry at an index. Writing past the end grows the buffer to reach it, and the
+		/// entries in between read as 0.
+		/// </summary>
+		public int SetAt(int index, int value)
+		{
+			if (index >= this.Value)
+			{
+				this.EnsureRoom(index + 1);
+				this.Value = index + 1;
+			}
+			
+			this.Items[index] = value;
+			return value;
+		}
+		
+		
+		public int Get(int index)
+		{
+			return this.GetAt(index);
+		}
+		
+		
+		public int Read(int index)
+		{
+			return this.GetAt(index);
+		}
+		
+		
+		public int on_size_nextAvailable(int index)
+		{
+			return this.GetAt(index);
+		}
+		
+		
+		public void Set(int index, int value)
+		{
+			this.SetAt(index, value);
+		}
+		
+		
+		public void Write(int index, int value)
+		{
+			this.SetAt(index, value);
+		}
+		
+		
+		public object Put(int index, object value)
+		{
+			this.SetAt(index, ValueConverter.ToInt(value));
+			return value;
+		}
+		
+		
+		/// <summary>
+		/// The entry counted from the end: 0 is the last entry.
+		/// </summary>
+		public int Peek(int fromEnd)
+		{
+			return this.GetAt(this.Value - 1 - fromEnd);
+		}
+		
+		
+		/// <summary>
+		/// Appends an entry and returns the new length.
+		/// </summary>
+		public int Push(int value)
+		{
+			this.SetAt(this.Value, value);
+			return this.Value;
+		}
+		
+		
+		/// <summary>
+		/// Inserts an entry before an index, moving the later entries up by one. An index past the
+		/// end appends. Returns the new length.
+		/// </summary>
+		public int Insert(int index, int value)
+		{
+			if (index >= this.Value)
+			{
+				return this.Push(value);
+			}
+			
+			if (index < 0)
+			{
+				index = 0;
+			}
+			
+			this.EnsureRoom(this.Value + 1);
+			global::System.Array.Copy(this.Items, index, this.Items, index + 1, this.Value - index);
+			this.Items[index] = value;
+			this.Value++;
+			return this.Value;
+		}
+		
+		
+		/// <summary>
+		/// Index of the first entry equal to value, or -1.
+		/// </summary>
+		public int Find(int value)
+		{
+			int index = global::System.Array.IndexOf(this.Items, value, 0, this.Value);
+			return index;
+		}
+		
+		
+		public void Clear()
+		{
+			this.Value = 0;
+		}
+		
+		
+		public void Fill(int value)
+		{
+			for (int i = 0; i < this.Value; i++)
+			{
+				this.Items[i] = value;
+			}
+		}
+		
+		
+		public void Swap(int first, int second)
+		{
+			int kept = this.GetAt(first);
+			this.SetAt(first, this.GetAt(second));
+			this.SetAt(second, kept);
+		}
+		
+		
+		/// <summary>
+		/// Sets the number of entries: growing adds entries that read as 0, shrinking drops the
+		/// last ones.
+		/// </summary>
+		public IntBuffer Resize(int length)
+		{
+			this.EnsureRoom(length);
+			if (length > this.Value)
+			{
+				global::System.Array.Clear(this.Items, this.Value, length - this.Value);
+			}
+			
+			this.Value = length;
+			return this;
+		}
+		
+		
+		public int Sum()
+		{
+			int total = 0;
+			for (int i = 0; i < this.Value; i++)
+			{
+				total += this.Items[i];
+			}
+			
+			return total;
+		}
+		
+		
+		/// <summary>
+		/// A new buffer holding a copy of the entries from start up to, not including, end.
+		/// </summary>
+		public IntBuffer Range(int start, int end)
+		{
+			start = global::System.Math.Max(0, start);
+			end = global::System.Math.Min(this.Value, end);
+			int[] items = new int[global::System.Math.Max(0, end - start)];
+			global::System.Array.Copy(this.Items, start, items, 0, items.Length);
+			return new IntBuffer(items);
+		}
+		
+		
+		public IntBuffer Slice(int start)
+		{
+			return this.Range(start, this.Value);
+		}
+		
+		
+		public IntBuffer Copy()
+		{
+			return this.Range(0, this.Value);
+		}
+		
+		
+		/// <summary>
+		/// The entries in use as a new array.
+		/// </summary>
+		public int[] Snapshot()
+		{
+			return this.Copy().Items;
+		}
+		
+		
+		/// <summary>
+		/// Takes the array as the buffer's entries, without copying it.
+		/// </summary>
+		public void Load(int[] items)
+		{
+			Construct(this, items);
+		}
+		
+		
+		/// <summary>
+		/// Takes a copy of another buffer's entries and returns this buffer.
+		/// </summary>
+		public IntBuffer Assign(IntBuffer other)
+		{
+			this.Load(other.Snapshot());
+			return this;
+		}
+		
+		
+		/// <summary>
+		/// Calls fn with each entry in order.
+		/// </summary>
+		public void ForEach(FunctionBase fn)
+		{
+			for (int i = 0; i < this.Value; i++)
+			{
+				fn.__hx_invoke1_o(((double) (this.Items[i]) ), ValueConverter.Undefined);
+			}
+		}
+		
+		
+		/// <summary>
+		/// Writes fn(index) into each index from start up to, not including, end.
+		/// </summary>
+		public void WriteWith(int start, int end, FunctionBase fn)
+		{
+			for (int i = start; i < end; i++)
+			{
+				this.SetAt(i, ValueConverter.ToInt(fn.__hx_invoke1_o(((double) (i) ), ValueConverter.Undefined)));
+			}
+		}
+		
+		
+		/// <summary>
+		/// The entries as text, such as "[1,2,3]"; Parse reads this form back.
+		/// </summary>
+		public string Format()
+		{
+			global::System.Text.StringBuilder text = new global::System.Text.StringBuilder("[");
+			for (int i = 0; i < this.Value; i++)
+			{
+				if (i > 0)
+				{
+					text.Append(',');
+				}
+				
+				text.Append(this.Items[i]);
+			}
+			
+			return text.Append(']').ToString();
+		}
+		
+		
+		/// <summary>
+		/// Replaces the entries with the integers written in text in the form Format gives (the
+		/// brackets may be left out) and returns this buffer.
+		/// </summary>
+		public IntBuffer Parse(string text)
+		{
+			string[] parts = text.Trim().TrimStart('[').TrimEnd(']').Split(new char[] { ',' }, global::System.StringSplitOptions.RemoveEmptyEntries);
+			int[] items = new int[parts.Length];
+			for (int i = 0; i < parts.Length; i++)
+			{
+				items[i] = int.Parse(parts[i].Trim(), global::System.Globalization.CultureInfo.InvariantCulture);
+			}
+			
+			this.Load(items);
+			return this;
+		}
+		
+		
+		/// <summary>
+		/// Grows Items, doubling its room, until it holds at least length entries.
+		/// </summary>
+		private void EnsureRoom(int length)
+		{
+			if (this.Items.Length >= length)
+			{
+				return;
+			}
+			
+			int room = global::System.Math.Max(length, this.Items.Length * 2);
+			int[] items = new int[room];
+			global::System.Array.Copy(this.Items, items, this.Value);
+			this.Items = items;
+		}
+		
+		
 	}
 }
 
@@ -539,6 +872,35 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// Constructor body: walks the buffer's entries from start to its current end.
+		/// </summary>
+		public static void Construct(BufferCursor self, IntBuffer buffer, int start)
+		{
+			self.Buffer = buffer;
+			self.Start = start;
+			self.End = buffer.Value;
+		}
+		
+		
+		/// <summary>
+		/// Returns the entry at Start and moves on to the next one.
+		/// </summary>
+		public int Advance()
+		{
+			return this.Buffer.GetAt(this.Start++);
+		}
+		
+		
+		/// <summary>
+		/// Whether entries remain before End.
+		/// </summary>
+		public bool Rewind()
+		{
+			return this.Start < this.End;
+		}
+		
+		
 	}
 }
 
@@ -640,6 +1002,61 @@ namespace App
 			baseArr.Push(StringTable.Resolve(218369));
 			baseArr.Push(StringTable.Resolve(191227));
 			base.__hx_getFields(baseArr);
+		}
+		
+		
+		/// <summary>
+		/// Constructor body: no targets yet.
+		/// </summary>
+		public static void Construct(Invocation self)
+		{
+			self.Arguments = new DynamicArray();
+		}
+		
+		
+		/// <summary>
+		/// Keeps target under an integer key, replacing any target there; Target is the one added
+		/// last.
+		/// </summary>
+		public void Add(int key, Target target)
+		{
+			this.Arguments.Set(key, target);
+			this.Target = target;
+		}
+		
+		
+		/// <summary>
+		/// The target under key, or null.
+		/// </summary>
+		public Target Get(int key)
+		{
+			if (key < 0 || key >= this.Arguments.Length)
+			{
+				return null;
+			}
+			
+			return ((Target) (this.Arguments.Get(key)) );
+		}
+		
+		
+		/// <summary>
+		/// Drops the target under key; false when there was none.
+		/// </summary>
+		public bool Remove(int key)
+		{
+			Target target = this.Get(key);
+			if (target == null)
+			{
+				return false;
+			}
+			
+			this.Arguments.Set(key, null);
+			if (this.Target == target)
+			{
+				this.Target = null;
+			}
+			
+			return true;
 		}
 		
 		
@@ -746,6 +1163,16 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// Constructor body: the first argument is X, the second Y.
+		/// </summary>
+		public static void Construct(IntPoint self, int x, int y)
+		{
+			self.X = x;
+			self.Y = y;
+		}
+		
+		
 	}
 }
 
@@ -807,6 +1234,24 @@ namespace App
 		{
 			FeatureFlags.IsEnabled = ConstantTable.Lookup(412847) != 0;
 		}
+		
+		
+		/// <summary>
+		/// Constructor body. A FeatureFlags object has no fields of its own; the flag is static.
+		/// </summary>
+		public static void Construct(FeatureFlags self)
+		{
+		}
+		
+		
+		/// <summary>
+		/// Run at start-up: sets the flag back to its default from the table, undoing any change
+		/// made to it at run time.
+		/// </summary>
+		public static void Initialize()
+		{
+			FeatureFlags.IsEnabled = ConstantTable.Lookup(412847) != 0;
+		}
 	}
 }
 
@@ -845,6 +1290,43 @@ namespace App
 			// The shared DynamicArray is created once, and callers that change it change the
 			// defaults for everyone.
 			ArgumentDefaults.DefaultArguments = new DynamicArray(values);
+		}
+		
+		
+		/// <summary>
+		/// Constructor body. An ArgumentDefaults object has no fields of its own; the defaults are
+		/// static.
+		/// </summary>
+		public static void Construct(ArgumentDefaults self)
+		{
+		}
+		
+		
+		/// <summary>
+		/// The number rounded to the given count of decimals, written with a point and without
+		/// grouping, such as 12.50 for (12.5, 2).
+		/// </summary>
+		public static string formatNumber(double value, int decimals)
+		{
+			return value.ToString("F" + decimals, global::System.Globalization.CultureInfo.InvariantCulture);
+		}
+		
+		
+		public static string FormatNumber(double value, int decimals)
+		{
+			return ArgumentDefaults.formatNumber(value, decimals);
+		}
+		
+		
+		/// <summary>
+		/// The whole part of the number padded with leading zeros to the given width, such as 007
+		/// for (7, 3); a sign stays in front.
+		/// </summary>
+		public static string zeroPad(double value, int width)
+		{
+			long whole = (long)value;
+			string digits = global::System.Math.Abs(whole).ToString(global::System.Globalization.CultureInfo.InvariantCulture).PadLeft(width, '0');
+			return whole < 0 ? "-" + digits : digits;
 		}
 	}
 }
@@ -1291,6 +1773,95 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// The input device the actions are read from.
+		/// </summary>
+		public InputDevice Device;
+		
+		public bool Enabled = true;
+		
+		/// <summary>
+		/// Tick of the last update of the actions.
+		/// </summary>
+		public ulong UpdateTick;
+		
+		public Tier CurrentTier;
+		
+		public SimulationContext Context;
+		
+		/// <summary>
+		/// Every action made through CreateHandler, in order of creation.
+		/// </summary>
+		public readonly global::System.Collections.Generic.List<SimulationEvent> Actions = new global::System.Collections.Generic.List<SimulationEvent>();
+		
+		/// <summary>
+		/// Creates the action with this name, owned by this set, and lists it in Actions.
+		/// </summary>
+		public SimulationEvent CreateHandler(string name)
+		{
+			SimulationEvent action = new SimulationEvent(name, this);
+			this.Actions.Add(action);
+			return action;
+		}
+		
+		
+		/// <summary>
+		/// Fields that no case above claims, keyed by their hash.
+		/// </summary>
+		private readonly global::System.Collections.Generic.Dictionary<int, object> dynamicFields = new global::System.Collections.Generic.Dictionary<int, object>();
+		
+		public virtual bool HasProperty(string name, int hash)
+		{
+			return this.dynamicFields.ContainsKey(hash);
+		}
+		
+		
+		/// <summary>
+		/// A missing field reads as ValueConverter.Undefined for a check, throws when throwErrors
+		/// is set, and is null otherwise.
+		/// </summary>
+		public virtual object ReadProperty(string name, int hash, bool throwErrors, bool isCheck)
+		{
+			object value;
+			if (this.dynamicFields.TryGetValue(hash, out value))
+			{
+				return value;
+			}
+			
+			if (isCheck)
+			{
+				return ValueConverter.Undefined;
+			}
+			
+			if (throwErrors)
+			{
+				throw new global::System.MissingFieldException(typeof(Simulation).Name, name);
+			}
+			
+			return null;
+		}
+		
+		
+		public virtual double ReadNumber(string name, int hash, bool throwErrors)
+		{
+			return ValueConverter.ToDouble(this.ReadProperty(name, hash, throwErrors, false));
+		}
+		
+		
+		public virtual object WriteProperty(string name, int hash, object value)
+		{
+			this.dynamicFields[hash] = value;
+			return value;
+		}
+		
+		
+		public virtual double WriteNumber(string name, int hash, double value)
+		{
+			this.dynamicFields[hash] = value;
+			return value;
+		}
+		
+		
 	}
 }
 
@@ -1304,6 +1875,7 @@ public enum SaveGameMgrMode {
 	Loading = 2,
 	Verifying = 3,
 	Failed = 4,
+	Wiping = 5,
 }
 
 public enum UserMgrState {

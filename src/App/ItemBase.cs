@@ -53,5 +53,12 @@ namespace App {
 			baseArr.Push(((object) (StringTable.Resolve(138123)) ));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step of this class; ItemName stays null, and the step of DynamicRecord13
+		/// runs.
+		/// </summary>
+		public static void InitItemBase(ItemBase self) {
+			DynamicRecord13.Construct(self);
+		}
 	}
 }

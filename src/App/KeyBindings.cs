@@ -166,6 +166,13 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The constructor body: KeyBindings keeps only static key codes, so an instance has no
+		/// field of its own to set.
+		/// </summary>
+		public static void InitializeInstance(global::App.KeyBindings __hx_this) {
+		}
+		
+		/// <summary>
 		/// Runs once before first access to any member. Each value is cast to KeyCode then back to
 		/// int, so stored values are plain ints that compare directly with KeyCode casts elsewhere.
 		/// Adding a slot means adding both a field and a line here, or it stays 0.

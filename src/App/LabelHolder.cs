@@ -71,6 +71,13 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicObjectBase runs.
+		/// </summary>
+		public static void ConstructLabelHolder(LabelHolder self) {
+			DynamicObjectBase.ConstructDynamicObjectBase(self);
+		}
 	}
 	
 	

@@ -141,6 +141,13 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicObjectBase runs.
+		/// </summary>
+		public static void ConstructOrderedTripleObject(OrderedTripleObject self) {
+			DynamicObjectBase.ConstructDynamicObjectBase(self);
+		}
 	}
 	
 	

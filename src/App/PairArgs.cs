@@ -55,5 +55,14 @@ namespace App
 			baseArr.bof(StringTable.Resolve(181368));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Gives both argument lists a fresh empty array.
+		/// </summary>
+		public static void Construct(PairArgs instance)
+		{
+			DynamicBase2.Init(instance);
+			instance.Primary = new DynamicArray();
+			instance.Secondary = new DynamicArray();
+		}
 	}
 }

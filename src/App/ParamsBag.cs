@@ -38,5 +38,13 @@ namespace App
 			baseArr.Push(StringTable.Resolve(164612));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Starts with an empty argument list.
+		/// </summary>
+		public static void Construct(ParamsBag instance)
+		{
+			DynamicBase2.Init(instance);
+			instance.Args = new DynamicArray();
+		}
 	}
 }

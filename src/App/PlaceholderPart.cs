@@ -8,5 +8,11 @@ namespace App {
 		public PlaceholderPart() {
 			global::App.PlaceholderPart.Construct(this);
 		}
+		/// <summary>
+		/// The part has no fields of its own, so construction is the base step alone.
+		/// </summary>
+		public static void Construct(global::App.PlaceholderPart instance) {
+			global::App.DynamicBase2.Init(instance);
+		}
 	}
 }

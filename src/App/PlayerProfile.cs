@@ -323,5 +323,77 @@ namespace App{
 				}
 			}
 		}
+		
+		/// <summary>
+		/// Constructor body: a new profile starts with empty inventory, friend and status-icon
+		/// lists and an empty settings set.
+		/// </summary>
+		public static void ConstructInstance(PlayerProfile self){
+			self.Inventory = new DynamicArray();
+			self.Friends = new DynamicArray();
+			self.statusEffectIconsInUse = new DynamicArray();
+			self.Settings = UnusedF.CreateSet();
+		}
+		
+		/// <summary>
+		/// User id of the player who owns this hero; kind and userId are the same id under the
+		/// names the screens use. The hero is still controlled by its owner while this equals the
+		/// SearchText of its state.
+		/// </summary>
+		public string OwnerId;
+		
+		public string kind {
+			get { return this.OwnerId; }
+		}
+		
+		public string userId {
+			get { return this.OwnerId; }
+		}
+		
+		/// <summary>
+		/// The game state the hero belongs to: the owner of its player record.
+		/// </summary>
+		public ActorState GetState(){
+			return (ActorState)(object)this.Context.Parent.Parent;
+		}
+		
+		/// <summary>
+		/// The player list (state) the hero is listed in, under the names its callers use.
+		/// </summary>
+		public PlayerListPanel GetOwner(){
+			return this.GetState();
+		}
+		
+		public PlayerListPanel getPanel(){
+			return this.GetOwner();
+		}
+		
+		public PlayerListPanel getPlayerList(){
+			return this.GetOwner();
+		}
+		
+		public PlayerListPanel GetPlayerList(){
+			return this.GetOwner();
+		}
+		
+		/// <summary>
+		/// The hero as the fighter that the scene animates.
+		/// </summary>
+		public Fighter GetFighter(){
+			return this;
+		}
+		
+		/// <summary>
+		/// Readies the hero for a map: full health again, and with a full reset the score, kills
+		/// and deaths of the last map are cleared too.
+		/// </summary>
+		public void ResetForMap(string mapId, bool fullReset){
+			this.Health2 = this.MaxHealth2;
+			if (fullReset){
+				this.Score = 0;
+				this.Kills = 0;
+				this.Deaths = 0;
+			}
+		}
 	}
 }

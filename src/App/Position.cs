@@ -33,5 +33,12 @@ namespace App
             ConstantsHolder.@__hx_createEmpty(StringTable.Resolve(222609), typeof(Position), new Position());
             TypeId = ConstantTable.Lookup(331316);
         }
+        /// <summary>
+        /// The construction step of this class; its fields keep their defaults, and the step of
+        /// ConstantsHolder runs.
+        /// </summary>
+        public static void @__hx_ctor_Position(Position self) {
+            ConstantsHolder.InitializeInstance(self);
+        }
     }
 }

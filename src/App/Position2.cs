@@ -126,5 +126,23 @@ namespace App {
 			baseArr.Push(((object) (global::App.StringTable.Resolve(39464)) ));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Walks the values of owner from index 0 up to (not including) end.
+		/// </summary>
+		public static void Construct(global::App.Position2 instance, global::App.DynamicArray owner, int end) {
+			global::App.DynamicBase2.Init(instance);
+			instance.Owner = owner;
+			instance.Y = end;
+			instance.X = 0;
+		}
+		public bool HasNext() {
+			return this.X < this.Y;
+		}
+		/// <summary>
+		/// The value at the current index; the index then moves one on.
+		/// </summary>
+		public object Next() {
+			return this.Owner.GetAt(this.X++);
+		}
 	}
 }

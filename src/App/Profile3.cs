@@ -38,5 +38,12 @@ namespace App
             ConstantsHolder.@__hx_createEmpty(StringTable.Resolve(222638), typeof(Profile3), new Profile3());
             TypeId = ConstantTable.Lookup(331872);
         }
+        /// <summary>
+        /// The construction step of this class; its fields keep their defaults, and the step of
+        /// ConstantsHolder runs.
+        /// </summary>
+        public static void @__hx_ctor_Profile3(Profile3 self) {
+            ConstantsHolder.InitializeInstance(self);
+        }
     }
 }

@@ -245,7 +245,7 @@ namespace App
 			// position and converts it to a string before Dispatch.
 			if (hash == ConstantTable.Lookup(307032)) return Dispatch(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(307140))));
 			// Several hashes route to this ValueConverter overload with the whole argument array,
-			// not to a member of this class.
+			// which calls the public method of that name on this class by reflection.
 			if (hash == ConstantTable.Lookup(307036)) return ValueConverter.ToDouble(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307040)) return Render();
 			if (hash == ConstantTable.Lookup(307044)) return Evaluate();

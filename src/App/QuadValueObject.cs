@@ -163,6 +163,13 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicObjectBase runs.
+		/// </summary>
+		public static void ConstructQuadValueObject(QuadValueObject self) {
+			DynamicObjectBase.ConstructDynamicObjectBase(self);
+		}
 	}
 	
 	

@@ -36,5 +36,12 @@ namespace App {
 			ConstantsHolder.jev(StringTable.Resolve(222688), typeof( RecordModel ), new RecordModel( ));
 			TypeHash = ConstantTable.Lookup(335232);
 		}
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicRecord5 runs.
+		/// </summary>
+		public static void gzi(RecordModel self) {
+			DynamicRecord5.Construct(self);
+		}
 	}
 } // end namespace App

@@ -73,5 +73,36 @@ namespace App {
 			baseArr.Push(((object) (global::App.StringTable.Resolve(39517)) ));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Builds the expression from pattern; options is a string of flag letters: i (ignore case),
+		/// m (multi-line), g (global: IsEnabled), c (compiled). Other letters are ignored.
+		/// </summary>
+		public static void Construct(global::App.RegexPattern instance, string pattern, string options) {
+			global::App.DynamicBase2.Init(instance);
+			global::System.Text.RegularExpressions.RegexOptions flags = global::System.Text.RegularExpressions.RegexOptions.CultureInvariant;
+			for (int i = 0; i < options.Length; i++) {
+				switch (options[i]) {
+					case 'i':
+						flags |= global::System.Text.RegularExpressions.RegexOptions.IgnoreCase;
+						break;
+					case 'm':
+						flags |= global::System.Text.RegularExpressions.RegexOptions.Multiline;
+						break;
+					case 'g':
+						instance.IsEnabled = true;
+						break;
+					case 'c':
+						flags |= global::System.Text.RegularExpressions.RegexOptions.Compiled;
+						break;
+				}
+			}
+			instance.Pattern = new global::System.Text.RegularExpressions.Regex(pattern, flags);
+		}
+		/// <summary>
+		/// True when the pattern matches somewhere in s.
+		/// </summary>
+		public bool Match(string s) {
+			return this.Pattern.Match(s).Success;
+		}
 	}
 }

@@ -37,7 +37,7 @@ namespace App {
 		/// and so through Construct.
 		/// </summary>
 		static RenderStyle() {
-			ConstantsHolder.Register(StringTable.Resolve(219009), typeof(RenderStyle), (ConstantsHolder) new RenderStyle());
+			ConstantsHolder.Register(StringTable.Resolve(219009), typeof(RenderStyle), new RenderStyle());
 			TypeId2 = ConstantTable.Lookup(271584);
 		}
 

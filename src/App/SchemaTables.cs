@@ -362,9 +362,8 @@ namespace App {
 				// therefore always matches the row's position in SecondaryRowList, even if a
 				// conversion below throws.
 				ResultRowList.Push(labels);
-				// Each field is read from the row by name, converted to a double with a table
-				// default, and then converted to a string. A missing field yields the text form of
-				// that default, not null.
+				// Each field is read from the row by name and hash and converted to a string. The
+				// flag from the table says whether a missing field throws or reads as null.
 				labels.Title = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(60556), ConstantTable.Lookup(90989), ConstantTable.Lookup(90993) != 0));
 				labels.Subtitle = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(79112), ConstantTable.Lookup(90997), ConstantTable.Lookup(91001) != 0));
 				labels.Caption = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(71940), ConstantTable.Lookup(91005), ConstantTable.Lookup(91009) != 0));

@@ -97,6 +97,13 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicObjectBase runs.
+		/// </summary>
+		public static void ConstructSingleCountObject(SingleCountObject self) {
+			DynamicObjectBase.ConstructDynamicObjectBase(self);
+		}
 	}
 	
 	

@@ -97,6 +97,13 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step of this class; its fields keep their defaults, and the step of
+		/// DynamicObjectBase runs.
+		/// </summary>
+		public static void ConstructSingleTotalHolder(SingleTotalHolder self) {
+			DynamicObjectBase.ConstructDynamicObjectBase(self);
+		}
 	}
 	
 	

@@ -123,5 +123,15 @@ namespace App
 			baseArr.Push(StringTable.Resolve(58531));
 			base.__hx_getFields(baseArr);
 		}
+
+		public static new int TypeHash { get { return SpriteConstant; } }
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor.
+		/// </summary>
+		public static void ConstructSprite(Sprite self)
+		{
+			ConstructWidget(self);
+		}
 	}
 }

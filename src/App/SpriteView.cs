@@ -427,5 +427,39 @@ namespace App
 			baseArr.Push(StringTable.Resolve(53681));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Sets the image by name: a null or empty name clears Frame, otherwise it is loaded
+		/// through StaticRegistry. Returns the name.
+		/// </summary>
+		public string SetName(string name)
+		{
+			if (string.IsNullOrEmpty(name))
+			{
+				Frame = null;
+			}
+			else
+			{
+				Frame = StaticRegistry.Load(name, typeof(EffectSettings));
+			}
+			Name = name;
+			return name;
+		}
+		public string setImage(string name) { return SetName(name); }
+		public string set_image(string name) { return SetName(name); }
+
+		/// <summary>
+		/// Takes the colours from style, in the slots render fills: shadow from the first three,
+		/// colour from the fifth to seventh.
+		/// </summary>
+		public void ApplyStyle(Quad3 style)
+		{
+			ShadowR = style.Coordinate1;
+			ShadowG = style.Coordinate2;
+			ShadowB = style.Coordinate3;
+			ColorR = style.Coordinate5;
+			ColorG = style.Coordinate6;
+			ColorB = style.Coordinate7;
+		}
 	}
 }

@@ -29,5 +29,12 @@ namespace App
             ConstantsHolder.@__hx_createEmpty(StringTable.Resolve(222570), typeof(Tally), new Tally());
             TypeId = ConstantTable.Lookup(330992);
         }
+        /// <summary>
+        /// The construction step of this class; its fields keep their defaults, and the step of
+        /// ConstantsHolder runs.
+        /// </summary>
+        public static void @__hx_ctor_Tally(Tally self) {
+            ConstantsHolder.InitializeInstance(self);
+        }
     }
 }

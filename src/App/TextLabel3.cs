@@ -202,5 +202,12 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(98923));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor.
+		/// </summary>
+		public void izf(TextLabel3 self) {
+			ConstructWidget(self);
+		}
 	}
 }

@@ -329,5 +329,331 @@ namespace App
 			baseArr.Push(StringTable.Resolve(64204));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Whether the widget is shown, may be used, and the widget that dispatched the event now
+		/// being handled (kept on the root, read through GetStage().GetEventTarget()).
+		/// </summary>
+		public bool visible;
+		public bool Visible { get { return this.visible; } set { this.visible = value; } }
+		public bool Active;
+		public Widget4 EventTarget;
+		/// <summary>
+		/// The widget's layout record, state, style and bounds.
+		/// </summary>
+		public object Specs;
+		public object data { get { return this.Specs; } }
+		public object jbz { get { return this.Specs; } }
+		public int State;
+		public string Style;
+		public Rectangle Area;
+		public bool updateTabIndex;
+		public bool buttonMode;
+		public bool IsCheckBox;
+		public bool KeyboardEnabled;
+		public bool mouseChildren;
+		public bool jbm;
+
+		public static int TypeHash { get { return SecondConstant; } }
+
+		/// <summary>
+		/// Shared setup of the parameterless path: the event list and an empty child list. The
+		/// subclasses reach it under several names.
+		/// </summary>
+		public static void ConstructWidget(Widget4 self) {
+			ClipHandler.Construct(self);
+			self.Items = new DynamicArray();
+		}
+		public static void jcb(Widget4 self) { ConstructWidget(self); }
+		public static void Register(Widget4 self) { ConstructWidget(self); }
+		public static void register(Widget4 self) { ConstructWidget(self); }
+		public static void Construct(Widget4 self) { ConstructWidget(self); }
+		public static void Initialize(Widget4 self) { ConstructWidget(self); }
+		public static void initialize(Widget4 self) { ConstructWidget(self); }
+		public static void Setup(Widget4 self) { ConstructWidget(self); }
+		public static void ConstructBase(Widget4 self) { ConstructWidget(self); }
+		public static void ConstructInstance(Widget4 self) { ConstructWidget(self); }
+		public static void __hx_ctor_haxepunk_gui_GuiElement(Widget4 self) { ConstructWidget(self); }
+		public static void __hx_ctor_brawl_GuiElement(Widget4 self) { ConstructWidget(self); }
+		public static void __hx_ctor__YItem(Widget4 self) { ConstructWidget(self); }
+
+		/// <summary>
+		/// Registers a widget class by name with its prototype, in the one class registry of the
+		/// runtime (ConstantsHolder). The subclasses reach it under several names.
+		/// </summary>
+		public static void Register(string name, global::System.Type type, object prototype) { ConstantsHolder.Register(name, type, prototype); }
+		public static void jcb(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void register(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerType(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void RegisterType(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerClass(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void RegisterClass(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void RegisterTemplate(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void Setup(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerSWF(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerView(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerWidget(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void registerRuntimeType(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void __hx_register(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+		public static void addMeta(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
+
+		/// <summary>
+		/// Shows or hides the widget and returns the new state.
+		/// </summary>
+		public virtual bool SetVisible(bool value) {
+			this.Visible = value;
+			return value;
+		}
+		public bool setVisible(bool value) { return SetVisible(value); }
+		public bool set_visible(bool value) { return SetVisible(value); }
+		public bool __hx_set_visible(bool value) { return SetVisible(value); }
+		public bool toggle(bool value) { return SetVisible(value); }
+		public bool toggleFlag(bool value) { return SetVisible(value); }
+		public bool exists(bool value) { return SetVisible(value); }
+		public bool initContainer(bool value) { return SetVisible(value); }
+		public bool isVisible() { return this.Visible; }
+		public bool IsVisible() { return this.Visible; }
+		public bool get_visible() { return this.Visible; }
+		public bool __n34a6d9e79e0e668b4d0283fa() { return this.Visible; }
+
+		public bool set_enabled(bool value) {
+			this.Enabled = value;
+			return value;
+		}
+		public bool __nc34a0b4e6f1297c63e046fcd(bool value) { return set_enabled(value); }
+		public bool get_enabled() { return this.Enabled; }
+		public bool __hx_field_interactable() { return this.Interactive; }
+
+		public void SetActive(bool value) {
+			this.Active = value;
+		}
+		public void setActive(bool value) { SetActive(value); }
+		public bool isActive() { return this.Active; }
+		public bool active { get { return this.Active; } set { SetActive(value); } }
+
+		public PlayRequest __n49c2110ee6f7aa26622cf026(string name, FunctionBase handler, object context) { return Subscribe(name, handler, context); }
+
+		/// <summary>
+		/// Dispatches node and records this widget on the root as the target of the event.
+		/// </summary>
+		public override void Dispatch(AudioNode node) {
+			this.GetRoot().EventTarget = this;
+			base.Dispatch(node);
+		}
+		public void dispatch(AudioNode node) { Dispatch(node); }
+
+		/// <summary>
+		/// The top of the owner chain (this widget when it has no owner).
+		/// </summary>
+		public virtual Widget4 GetRoot() {
+			Widget4 w = this;
+			while (w.Owner != null) {
+				w = w.Owner;
+			}
+			return w;
+		}
+		/// <summary>
+		/// The screen this widget is on: the container at the top of its owner chain (null when
+		/// the top is not a container). It also keeps the keyboard focus of the screen.
+		/// </summary>
+		public Container2 getRoot() { return GetRoot() as Container2; }
+		public Container2 __nea46a36dd6711d4b9757a4a3() { return getRoot(); }
+		public Container2 getRootObject() { return getRoot(); }
+		public Container2 getItemRoot() { return getRoot(); }
+		public Container2 getFocusManager() { return getRoot(); }
+		public Container2 getController() { return getRoot(); }
+		public Container2 get_focusTracker() { return getRoot(); }
+		public Container2 getNavigation() { return getRoot(); }
+		public Container2 getEventSystem() { return getRoot(); }
+		public Widget4 GetStage() { return GetRoot(); }
+		public Widget4 GetEventTarget() { return this.EventTarget; }
+		public Widget4 GetParent() { return this.Owner; }
+		public Widget4 getParent() { return this.Owner; }
+		public Widget4 parent() { return this.Owner; }
+		public Widget4 getParentContainer() { return this.Owner; }
+
+		/// <summary>
+		/// Own alpha times the alpha of every owner above.
+		/// </summary>
+		public double GetGlobalAlpha() {
+			double alpha = this.Alpha;
+			Widget4 w = this.Owner;
+			while (w != null) {
+				alpha *= w.Alpha;
+				w = w.Owner;
+			}
+			return alpha;
+		}
+
+		/// <summary>
+		/// The names from the root down to this widget.
+		/// </summary>
+		public DynamicArray GetPath() {
+			DynamicArray path = new DynamicArray();
+			Widget4 w = this;
+			while (w != null) {
+				path.Insert(0, w.Name);
+				w = w.Owner;
+			}
+			return path;
+		}
+
+		/// <summary>
+		/// Appends child to the children (taking it from its former owner first).
+		/// </summary>
+		public void AddWidget(Widget4 child) {
+			InsertWidget(child, this.Items.Length);
+		}
+		public void AddChild(Widget4 child) { AddWidget(child); }
+		public void addChild(Widget4 child) { AddWidget(child); }
+
+		public void InsertWidget(Widget4 child, int index) {
+			if (child.Owner != null) {
+				child.Owner.RemoveWidget(child);
+			}
+			child.Owner = this;
+			this.Items.Insert(index, child);
+		}
+
+		public void RemoveWidget(Widget4 child) {
+			if (this.Items.Remove(child)) {
+				child.Owner = null;
+			}
+		}
+		public void RemoveChild(Widget4 child) { RemoveWidget(child); }
+		public void removeChild(Widget4 child) { RemoveWidget(child); }
+		public void remove(Widget4 child) { RemoveWidget(child); }
+
+		public Widget4 GetWidgetAt(int index) {
+			return (Widget4)this.Items.Get(index);
+		}
+		public Widget4 getChildAt(int index) { return GetWidgetAt(index); }
+		public int numChildren() { return this.Items.Length; }
+
+		public void RemoveByName(string name) {
+			Widget4 child = null;
+			int i = 0;
+			while (i < this.Items.Length && child == null) {
+				Widget4 w = (Widget4)this.Items.Get(i);
+				i++;
+				if (string.Equals(w.Name, name)) {
+					child = w;
+				}
+			}
+			if (child != null) {
+				RemoveWidget(child);
+			}
+		}
+
+		/// <summary>
+		/// The first widget below this one, depth first in child order, whose Name is name.
+		/// </summary>
+		public Widget4 FindByName(string name) {
+			int i = 0;
+			while (i < this.Items.Length) {
+				Widget4 child = (Widget4)this.Items.Get(i);
+				i++;
+				if (string.Equals(child.Name, name)) {
+					return child;
+				}
+				Widget4 found = child.FindByName(name);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+		public Widget4 FindChild(string name) { return FindByName(name); }
+		public Widget4 findChild(string name) { return FindByName(name); }
+		public Widget4 GetChild(string name) { return FindByName(name); }
+		public Widget4 __ne492ba2583428d98c712a540(string name) { return FindByName(name); }
+
+		/// <summary>
+		/// The first widget below this one, depth first, whose Id is id.
+		/// </summary>
+		public Widget4 FindById(string id) {
+			int i = 0;
+			while (i < this.Items.Length) {
+				Widget4 child = (Widget4)this.Items.Get(i);
+				i++;
+				if (string.Equals(child.Id, id)) {
+					return child;
+				}
+				Widget4 found = child.FindById(id);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The entry at index of list when it is one of this widget's children, otherwise null.
+		/// </summary>
+		public Widget4 FindInList(DynamicArray list, int index) {
+			Widget4 w = (Widget4)list.Get(index);
+			if (w != null && w.Owner == this) {
+				return w;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Appends every widget below this one to into, depth first, and returns into.
+		/// </summary>
+		public DynamicArray CollectAll(DynamicArray into) {
+			int i = 0;
+			while (i < this.Items.Length) {
+				Widget4 child = (Widget4)this.Items.Get(i);
+				i++;
+				into.Push(child);
+				child.CollectAll(into);
+			}
+			return into;
+		}
+
+		public void Invalidate() {
+			this.Dirty = true;
+		}
+
+		/// <summary>
+		/// Marks this widget and every widget below it dirty.
+		/// </summary>
+		public void Refresh() {
+			this.Invalidate();
+			int i = 0;
+			while (i < this.Items.Length) {
+				((Widget4)this.Items.Get(i)).Refresh();
+				i++;
+			}
+		}
+
+		public void SetPosition(Vector23 position) {
+			this.X = position.X;
+			this.Y = position.Y;
+		}
+
+		public void SetArea(double x, double y, double width, double height) {
+			Rectangle area = new Rectangle(EmptyKind.EMPTY);
+			area.X = x;
+			area.Y = y;
+			area.Width = width;
+			area.Height = height;
+			this.Area = area;
+			this.X = x;
+			this.Y = y;
+		}
+
+		public void SetRect(Rectangle rect) {
+			SetArea(rect.X, rect.Y, rect.Width, rect.Height);
+		}
+
+		public void SetState(int state) {
+			this.State = state;
+		}
+
+		public void SetStyle(string style) {
+			this.Style = style;
+		}
 	}
 }

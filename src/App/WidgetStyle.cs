@@ -77,5 +77,12 @@ namespace App {
         public double Bottom;
         public double Width;
         public double Height;
+        /// <summary>
+        /// The construction step of this class; its fields keep their defaults, and the step of
+        /// ConstantsHolder runs.
+        /// </summary>
+        public static void InitializeStyle(WidgetStyle self) {
+            ConstantsHolder.InitializeInstance(self);
+        }
     }
 }

@@ -34,5 +34,24 @@ namespace App
             return this.Describe();
         }
         
+        /// <summary>
+        /// An exception is thrown as it is; any other value is wrapped so that it can be thrown.
+        /// </summary>
+        public static global::System.Exception Wrap(object val)
+        {
+            global::System.Exception e = val as global::System.Exception;
+            return (e != null) ? e : new WrappedException(val);
+        }
+        
+        public object Unwrap()
+        {
+            return this.Payload;
+        }
+        
+        public string Describe()
+        {
+            return ValueConverter.ToStr(this.Payload);
+        }
+        
     }
 }

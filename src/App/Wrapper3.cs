@@ -11,5 +11,13 @@ namespace App
             this.Inner = inner;
         }
         
+        /// <summary>
+        /// The wrapped function gets all arguments together as one array (empty, never null).
+        /// </summary>
+        public override object InvokeDynamic(DynamicArray dynargs)
+        {
+            return this.Inner.__hx_invoke1_o(0.0, (dynargs == null) ? new DynamicArray() : dynargs);
+        }
+        
     }
 }

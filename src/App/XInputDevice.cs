@@ -112,5 +112,41 @@ namespace App
 				// thread never touches an empty slot.
 				this.StartPolling((ulong) ConstantTable.Lookup(24933), ConstantTable.LookupSingle(24937));
 			}
+
+			/// <summary>
+			/// Reads every pad slot once through XInputDotNetPure.GamePad, records whether the pad
+			/// answered and writes its state into that slot's ring buffer.
+			/// </summary>
+			private void Poll()
+			{
+				for (int i = 0; i < this.stateBuffers.Length; i++)
+				{
+					GamePadState padState = GamePad.GetState((PlayerIndex) i);
+					this.deviceConnected[i] = padState.IsConnected;
+					this.stateBuffers[i].Write(padState);
+				}
+			}
+
+			/// <summary>
+			/// Starts the background thread that polls the pads. The shared tick counts the polls
+			/// from startTick on; the thread waits firstDelay seconds, then polls every
+			/// updateRateThreshold milliseconds.
+			/// </summary>
+			private void StartPolling(ulong startTick, float firstDelay)
+			{
+				sharedTick = (int) startTick;
+				this.pollingThread = new System.Threading.Thread(() =>
+				{
+					System.Threading.Thread.Sleep(TimeSpan.FromSeconds(firstDelay));
+					while (true)
+					{
+						this.Poll();
+						Interlocked.Increment(ref sharedTick);
+						System.Threading.Thread.Sleep(this.updateRateThreshold);
+					}
+				});
+				this.pollingThread.IsBackground = true;
+				this.pollingThread.Start();
+			}
 	}
 }

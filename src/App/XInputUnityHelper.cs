@@ -440,6 +440,12 @@ namespace App
 					return string.Format(StringTable.Resolve(22409), this.Major, this.Minor, this.Build);
 				return string.Format(StringTable.Resolve(22432), this.Major, this.Minor, this.Build, this.Revision);
 			}
+
+		/// <summary>Equal when all four parts are equal.</summary>
+		public static bool AreEqual(VersionInfo a, VersionInfo b)
+		{
+			return a.Major == b.Major && a.Minor == b.Minor && a.Build == b.Build && a.Revision == b.Revision;
+		}
 	}
 	#endregion
 }

@@ -44,6 +44,13 @@ namespace App
             __hx_ctor_DynamicRecord2(this);
         }
         /// <summary>
+        /// The construction step of this class; it runs the step of DynamicBase.
+        /// </summary>
+        public static void __hx_ctor_DynamicRecord2(DynamicRecord2 self)
+        {
+            DynamicBase.__hx_ctor_DynamicBase(self);
+        }
+        /// <summary>
         /// Resolves a script field by its precomputed hash. Value-style members return their
         /// current result. Method-style members return a FieldAccessor bound to this instance,
         /// carrying the member name and the hash it is later invoked under. The first matching hash
@@ -486,6 +493,25 @@ namespace App
         public DynamicBase() : base((EmptyKind)ConstantTable.Lookup(161544))
         {
             __hx_ctor_DynamicBase(this);
+        }
+        /// <summary>
+        /// The construction step of this class: the three references stay null, and the step of
+        /// Fighter runs.
+        /// </summary>
+        public static void __hx_ctor_DynamicBase(DynamicBase self)
+        {
+            Fighter.InitializeInstance(self);
+        }
+        /// <summary>
+        /// The property getters behind Scheduler and Listener: they return the stored fields.
+        /// </summary>
+        public ItemTooltip get_Scheduler()
+        {
+            return Scheduler;
+        }
+        public DynamicRecord10 get_Listener()
+        {
+            return Listener;
         }
         /// <summary>
         /// Sets a field by hash. The explicit casts throw InvalidCastException if a script supplies

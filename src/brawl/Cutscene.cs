@@ -238,7 +238,7 @@ namespace brawl
 			this.updateCamera(global::App.ConstantTable.Lookup(68960), ( global::App.ConstantTable.Lookup(68964) != 0 ));
 			// The next button's alpha depends on the auto-save setting. updateText repeats this
 			// check on every call, so toggling the setting takes effect mid-scene.
-			if (global::brawl.Stub.IsAutoSaveEnabled) {
+			if (global::Stub.IsAutoSaveEnabled) {
 				this.nextButton.Alpha = global::App.ConstantTable.LookupDouble(68968);
 			}
 			else {
@@ -457,7 +457,7 @@ namespace brawl
 		public virtual    void updateText(int t){
 			int indexNotControl = this.textCinematic.getIndexNotControl(t);
 			global::App.ActorState game = global::brawl.GuiElement.game;
-			if (global::brawl.Stub.IsAutoSaveEnabled) {
+			if (global::Stub.IsAutoSaveEnabled) {
 				this.nextButton.Alpha = global::App.ConstantTable.LookupDouble(69720);
 			}
 			else {

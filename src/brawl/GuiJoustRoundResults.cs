@@ -190,7 +190,7 @@ namespace brawl {
 			App.ActorState game = GuiElement.game;
 			// This is the elapsed time in units of QueuedActions. For example, a clock 60 past the
 			// barrier with QueuedActions 30 gives 2.0.
-			double elapsed = (double)(game.Clock - game.Barrier) / (double)App.ActorState.QueuedActions;
+			double elapsed = (double)(game.now - game.Barrier) / (double)App.ActorState.QueuedActions;
 			int index = App.ConstantTable.Lookup(129442);
 			int count = this.playerResults.Length;
 			while (index < count) {

@@ -268,7 +268,7 @@ namespace brawl {
 		/// </summary>
 		public override void render(double xx, double yy, double containerAlpha) {
 			if (! (this.characterList.isActive())) {
-				if (( ((int) (global::brawl.PluginsMgr.userMgr.GetState()) ) == 0 )) {
+				if (( ((int) (global::PluginsMgr.userMgr.GetState()) ) == 0 )) {
 					this.showUserHandler(0);
 				}
 			}

@@ -439,8 +439,8 @@ namespace brawl {
 			}
 			else if (hash == ConstantTable.Lookup(184642) || hash == ConstantTable.Lookup(184662)
 				|| hash == ConstantTable.Lookup(184702) || hash == ConstantTable.Lookup(184706)) {
-				// These four hashes share a numeric conversion of the call in place of a method on
-				// this class.
+				// These four hashes share one path: the public method of that name on this class is
+				// called by reflection.
 				return ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(184646)) {

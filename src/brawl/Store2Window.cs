@@ -208,7 +208,7 @@ namespace brawl
 			
 			int index = ((NumericPair)this.sortedIndices.boh(selectedIndex)).Rank;
 			int slotIndex = ValueConverter.ToInt(this.itemSlots.boh(index));
-			LevelIcon item = (LevelIcon)this.items.boh(index);
+			IconPanel item = (IconPanel)this.items.boh(index);
 			IconThing2 iitem = item as IconThing2;
 			if (( iitem == null )) 
 			{

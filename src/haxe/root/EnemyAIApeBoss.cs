@@ -36,13 +36,13 @@ namespace haxe.root {
 		public override void UpdateBehavior() {
 		}
 		
-		public override void UpdateAttack() {
+		public override void Think() {
 			// This runs on every call, before the early return, so a spawn is attempted even when
 			// the call only replays the animation. The result may be null, which the last branch
 			// handles.
 			global::App.IScriptValue v1 = this.SpawnProjectile(global::App.StringTable.Resolve(39528), global::App.ConstantTable.LookupDouble(34210), global::App.ConstantTable.LookupDouble(34218), ( global::App.ConstantTable.Lookup(34226) != 0 ), ( global::App.ConstantTable.Lookup(34230) != 0 ));
-			int v2 = this.GetStateTimer();
-			if (this.IsAnimationPlaying(global::App.StringTable.Resolve(39537))) {
+			int v2 = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(39537))) {
 				// The replay needs that exact timer value and a false IsOutOfRangeX. The return
 				// skips all movement for that call.
 				if (( v2 == global::App.ConstantTable.Lookup(34234) ) && !this.IsOutOfRangeX()) {
@@ -50,7 +50,7 @@ namespace haxe.root {
 					return;
 				}
 			}
-			if (this.IsAnimationPlaying(global::App.StringTable.Resolve(39560))) {
+			if (this.IsState(global::App.StringTable.Resolve(39560))) {
 				this.PlayAnimation(global::App.StringTable.Resolve(39560), global::App.ConstantTable.Lookup(34238), global::App.ConstantTable.Lookup(34242));
 			}
 			else if (( v1 != default(global::App.IScriptValue) )) {
@@ -70,19 +70,19 @@ namespace haxe.root {
 					// NextDouble lies in [0, 1), so the speed factor ranges over [a, a + b). For
 					// example, with a = 1 and b = 0.5 the move covers between 1 and 1.5 times
 					// GetSpeed.
-					this.MoveTowards((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetHalfWidth()) * global::App.ConstantTable.LookupDouble(34274))), (v1.GetTop() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34282) + (global::App.ConstantTable.LookupDouble(34290) * global::App.RandomHelper.Generator.NextDouble())))));
+					this.MoveTo((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetRadius()) * global::App.ConstantTable.LookupDouble(34274))), (v1.GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34282) + (global::App.ConstantTable.LookupDouble(34290) * global::App.RandomHelper.Generator.NextDouble())))));
 				}
 				else if ((this.GetTarget().GetLength() > global::App.ConstantTable.LookupDouble(34298))) {
-					this.MoveTowards((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetHalfWidth()) * global::App.ConstantTable.LookupDouble(34306))), (v1.GetTop() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34314) + (global::App.ConstantTable.LookupDouble(34322) * global::App.RandomHelper.Generator.NextDouble())))));
+					this.MoveTo((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetRadius()) * global::App.ConstantTable.LookupDouble(34306))), (v1.GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34314) + (global::App.ConstantTable.LookupDouble(34322) * global::App.RandomHelper.Generator.NextDouble())))));
 				}
 				else {
-					this.MoveTowards((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetHalfWidth()) * global::App.ConstantTable.LookupDouble(34330))), (v1.GetTop() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34338) + (global::App.ConstantTable.LookupDouble(34346) * global::App.RandomHelper.Generator.NextDouble())))));
+					this.MoveTo((v1.GetWidth() + ((((double) (v3) ) * this.GetTarget().GetRadius()) * global::App.ConstantTable.LookupDouble(34330))), (v1.GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(34338) + (global::App.ConstantTable.LookupDouble(34346) * global::App.RandomHelper.Generator.NextDouble())))));
 				}
 			}
 			else {
 				// With no projectile, it moves to a point beside its own body, offset against its
 				// horizontal direction by the two half-widths.
-				this.MoveTowards((this.GetBody().GetWidth() + ((this.GetBody().GetHalfWidth() + this.GetTarget().GetHalfWidth()) * -this.GetHorizontalDirection() * global::App.ConstantTable.LookupDouble(34354))), (this.GetBody().GetTop() + (this.GetBody().GetSpeed() * (global::App.ConstantTable.LookupDouble(34362) + (global::App.ConstantTable.LookupDouble(34370) * global::App.RandomHelper.Generator.NextDouble())))));
+				this.MoveTo((this.GetOwner().GetWidth() + ((this.GetOwner().GetRadius() + this.GetTarget().GetRadius()) * -this.GetHorizontalDirection() * global::App.ConstantTable.LookupDouble(34354))), (this.GetOwner().GetDepth() + (this.GetOwner().GetSpeed() * (global::App.ConstantTable.LookupDouble(34362) + (global::App.ConstantTable.LookupDouble(34370) * global::App.RandomHelper.Generator.NextDouble())))));
 			}
 		}
 		

@@ -36,9 +36,9 @@ namespace haxe.root {
 			this.PlayAnimation(global::App.StringTable.Resolve(39621), global::App.ConstantTable.Lookup(34406), global::App.ConstantTable.Lookup(34410));
 		}
 		
-		public override void UpdateAttack() {
-			int v1 = this.GetStateTimer();
-			if (this.IsAnimationPlaying(global::App.StringTable.Resolve(39621))) {
+		public override void Think() {
+			int v1 = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(39621))) {
 				// The replay needs that exact timer value and a false IsOutOfRangeX. Otherwise
 				// execution falls through to the effect spawn.
 				if (( v1 == global::App.ConstantTable.Lookup(34414) )) {
@@ -50,7 +50,7 @@ namespace haxe.root {
 			}
 			// The effect is placed against the horizontal direction by the summed half-widths. Its
 			// second coordinate is shifted by the body's GetSpeed.
-			this.SpawnEffect((this.GetBody().GetWidth() + ((this.GetBody().GetHalfWidth() + this.GetTarget().GetHalfWidth()) * -this.GetHorizontalDirection() * global::App.ConstantTable.LookupDouble(34426))), (this.GetBody().GetTop() + this.GetBody().GetSpeed()), ( global::App.ConstantTable.Lookup(34434) != 0 ), global::App.StringTable.Resolve(39650));
+			this.Configure((this.GetOwner().GetWidth() + ((this.GetOwner().GetRadius() + this.GetTarget().GetRadius()) * -this.GetHorizontalDirection() * global::App.ConstantTable.LookupDouble(34426))), (this.GetOwner().GetDepth() + this.GetOwner().GetSpeed()), ( global::App.ConstantTable.Lookup(34434) != 0 ), global::App.StringTable.Resolve(39650));
 		}
 		
 		public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -29,11 +29,11 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAIBaltros();
 		}
 		
-		public override void UpdateAttack() {
-			int v1 = this.GetStateTimer();
+		public override void Think() {
+			int v1 = this.GetStateAge();
 			// The timer must equal the first value and be at least the second, so the replay can
 			// fire on one timer value at most.
-			if (( this.IsAnimationPlaying(global::App.StringTable.Resolve(39671)) && ( v1 == global::App.ConstantTable.Lookup(34466) ) )) {
+			if (( this.IsState(global::App.StringTable.Resolve(39671)) && ( v1 == global::App.ConstantTable.Lookup(34466) ) )) {
 				if ((( v1 >= global::App.ConstantTable.Lookup(34470) ) && (!(this.IsOutOfRangeX())))) {
 					this.PlayAnimation(global::App.StringTable.Resolve(39671), global::App.ConstantTable.Lookup(34474), global::App.ConstantTable.Lookup(34478));
 					return;
@@ -41,7 +41,7 @@ namespace haxe.root {
 			}
 			// Only the first argument is offset, and the second keeps the body's GetTop, so the
 			// move runs along one axis.
-			this.MoveTowards((this.GetBody().GetWidth() + (((this.GetBody().GetHalfWidth() * global::App.ConstantTable.LookupDouble(34482)) + this.GetTarget().GetHalfWidth()) * -this.GetHorizontalDirection())), this.GetBody().GetTop());
+			this.MoveTo((this.GetOwner().GetWidth() + (((this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(34482)) + this.GetTarget().GetRadius()) * -this.GetHorizontalDirection())), this.GetOwner().GetDepth());
 		}
 		
 		public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

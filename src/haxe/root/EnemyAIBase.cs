@@ -446,7 +446,7 @@ namespace haxe.root {
         /// launched, otherwise the enemy falls through to the idle hook so every call ends in
         /// exactly one of the two outcomes.
         /// </summary>
-        public virtual void ShootOrIdle(string name) {
+        public override void ShootOrIdle(string name) {
             App.IScriptValue projectile = this.SpawnProjectile(name, App.ConstantTable.LookupDouble(35166), App.ConstantTable.LookupDouble(35174), App.ConstantTable.Lookup(35182) != 0, App.ConstantTable.Lookup(35186) != 0);
             // A null return from SpawnProjectile is the only signal that the spawn failed, so
             // LaunchProjectile must never be handed null here.

@@ -34,10 +34,10 @@ namespace haxe.root {
         /// horizontal range; otherwise it does nothing this update.
         /// </summary>
         public override void UpdateBehavior() {
-            int roll = GetRandomRoll();
+            int roll = GetStateAge();
             if (roll <= App.ConstantTable.Lookup(36138)) {
                 if (!IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(42226),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42226),GetAnimStartFrame(),GetAnimFrames());
                 }
             }
         }
@@ -46,11 +46,11 @@ namespace haxe.root {
         /// The attack needs readiness, the roll and the range check; if any of them fails, the
         /// enemy moves instead.
         /// </summary>
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
-            if (IsActionReady(App.StringTable.Resolve(42226)) && roll <= App.ConstantTable.Lookup(36142)) {
+        public override void Think() {
+            int roll = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42226)) && roll <= App.ConstantTable.Lookup(36142)) {
                 if (!IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(42226),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42226),GetAnimStartFrame(),GetAnimFrames());
                     // The return keeps MoveTo from running in the same update as a started attack.
                     return;
                 }
@@ -58,7 +58,7 @@ namespace haxe.root {
             // X is on the side opposite the facing direction, offset by a scaled target half size
             // plus our half size. Y is the target height plus its speed times a random factor
             // between c and c plus d.
-            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetHalfSize() * App.ConstantTable.LookupDouble(36146)) + GetBody().GetHalfSize()) * -(GetHorizontalDirection()),GetTarget().GetPositionY() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36154) + App.ConstantTable.LookupDouble(36162) * App.RandomHelper.Generator.NextDouble()));
+            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetRadius() * App.ConstantTable.LookupDouble(36146)) + GetOwner().GetRadius()) * -(GetHorizontalDirection()),GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36154) + App.ConstantTable.LookupDouble(36162) * App.RandomHelper.Generator.NextDouble()));
         }
         
         /// <summary>

@@ -31,13 +31,13 @@ namespace haxe.root {
         /// follows.
         /// </summary>
         public override void UpdateBehavior() {
-            GetBody().CopyFrom(GetTarget());
-            int roll = GetRandomRoll();
+            GetOwner().CopyFrom(GetTarget());
+            int roll = GetStateAge();
             // The attack starts only when the roll is at or below the threshold and the target is
             // in horizontal range.
             if (roll <= App.ConstantTable.Lookup(36198)) {
                 if (!IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(39537),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(39537),GetAnimStartFrame(),GetAnimFrames());
                 }
             }
         }

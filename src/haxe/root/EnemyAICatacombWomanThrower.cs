@@ -26,31 +26,31 @@ namespace haxe.root {
         /// Starts the attack with no roll, readiness or range check.
         /// </summary>
         public override void UpdateBehavior() {
-            StartAction(App.StringTable.Resolve(39537),GetAnimDuration(),GetAnimFrames());
+            SetState(App.StringTable.Resolve(39537),GetAnimStartFrame(),GetAnimFrames());
         }
         
         /// <summary>
         /// One roll serves both attack checks, and each needs an exact match, so at most one of
         /// them can fire for a given roll.
         /// </summary>
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
-            if (IsActionReady(App.StringTable.Resolve(39537)) && !IsOutOfRangeX()) {
+        public override void Think() {
+            int roll = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39537)) && !IsOutOfRangeX()) {
                 if (roll == App.ConstantTable.Lookup(36354)) {
-                    StartAction(App.StringTable.Resolve(39537),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(39537),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
             // The second attack is tried only when the first one did not start.
-            if (IsActionReady(App.StringTable.Resolve(42318))) {
+            if (IsState(App.StringTable.Resolve(42318))) {
                 if (!IsOutOfRangeX() && roll == App.ConstantTable.Lookup(36358)) {
-                    StartAction(App.StringTable.Resolve(42318),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42318),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
             // Uses the same side offset and random height formula as the other fighters, with this
             // class's own constants.
-            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetHalfSize() * App.ConstantTable.LookupDouble(36362)) + GetBody().GetHalfSize()) * -(GetHorizontalDirection()),GetTarget().GetPositionY() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36370) + App.ConstantTable.LookupDouble(36378) * App.RandomHelper.Generator.NextDouble()));
+            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetRadius() * App.ConstantTable.LookupDouble(36362)) + GetOwner().GetRadius()) * -(GetHorizontalDirection()),GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36370) + App.ConstantTable.LookupDouble(36378) * App.RandomHelper.Generator.NextDouble()));
         }
         
         public override object __hx_getField(string @field,int hash,bool throwErrors,bool isCheck,bool handleProperties) {

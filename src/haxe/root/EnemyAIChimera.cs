@@ -23,37 +23,37 @@ namespace haxe.root {
             return new EnemyAIChimera();
         }
         
-        public override void UpdateChase() {
+        public override void Think() {
             // The spawn happens on every chase update, before the target check; spawned may be
             // null.
             App.IScriptValue spawned = SpawnProjectile(App.StringTable.Resolve(42345),App.ConstantTable.LookupDouble(36558),App.ConstantTable.LookupDouble(36566),App.ConstantTable.Lookup(36574) != 0,App.ConstantTable.Lookup(36578) != 0);
-            int roll = GetRandomRoll();
+            int roll = GetStateAge();
             // With no target, the alt animation action runs and none of the GetTarget calls below
             // are reached.
             if (GetTarget() == null) {
-                StartAction(App.StringTable.Resolve(42358),GetAltAnimDuration(),GetAltAnimFrames());
+                SetState(App.StringTable.Resolve(42358),GetAltAnimDuration(),GetAltAnimFrames());
             } else {
                 // The first attack needs an exact roll match; the second needs the roll at or
                 // below its threshold and uses the alt animation.
-                if (IsActionReady(App.StringTable.Resolve(42373))) {
+                if (IsState(App.StringTable.Resolve(42373))) {
                     if (!IsOutOfRangeX() && roll == App.ConstantTable.Lookup(36582)) {
-                        StartAction(App.StringTable.Resolve(42373),GetAnimDuration(),GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42373),GetAnimStartFrame(),GetAnimFrames());
                         return;
                     }
                 }
-                if (IsActionReady(App.StringTable.Resolve(39671)) && !IsOutOfRangeX() && roll <= App.ConstantTable.Lookup(36586)) {
-                    StartAction(App.StringTable.Resolve(39671),GetAltAnimDuration(),GetAltAnimFrames());
+                if (IsState(App.StringTable.Resolve(39671)) && !IsOutOfRangeX() && roll <= App.ConstantTable.Lookup(36586)) {
+                    SetState(App.StringTable.Resolve(39671),GetAltAnimDuration(),GetAltAnimFrames());
                 } else {
                     // Movement is anchored on the spawned object only while the first attack is
                     // not ready; otherwise the enemy follows the target.
                     if (spawned != null) {
-                        if (!IsActionReady(App.StringTable.Resolve(42373))) {
-                            this.PerformMove(spawned.GetWidth() + ((spawned.GetHalfSize() * App.ConstantTable.LookupDouble(36590)) + GetBody().GetHalfSize()) * -(GetHorizontalDirection()),spawned.GetPositionY() + spawned.GetSpeed() * (App.ConstantTable.LookupDouble(36598) + App.ConstantTable.LookupDouble(36606) * App.RandomHelper.Generator.NextDouble()),App.ConstantTable.Lookup(36614) != 0,App.StringTable.Resolve(42297),App.ConstantTable.Lookup(36618),App.ConstantTable.LookupDouble(36622));
+                        if (!IsState(App.StringTable.Resolve(42373))) {
+                            this.Configure(spawned.GetWidth() + ((spawned.GetRadius() * App.ConstantTable.LookupDouble(36590)) + GetOwner().GetRadius()) * -(GetHorizontalDirection()),spawned.GetDepth() + spawned.GetSpeed() * (App.ConstantTable.LookupDouble(36598) + App.ConstantTable.LookupDouble(36606) * App.RandomHelper.Generator.NextDouble()),App.ConstantTable.Lookup(36614) != 0,App.StringTable.Resolve(42297),App.ConstantTable.Lookup(36618),App.ConstantTable.LookupDouble(36622));
                             return;
                         }
                     }
                     // This fallback adds no speed term and no random term to Y.
-                    MoveTo(GetTarget().GetWidth() + ((GetTarget().GetHalfSize() * App.ConstantTable.LookupDouble(36630)) + GetBody().GetHalfSize()) * -(GetHorizontalDirection()),GetTarget().GetPositionY());
+                    MoveTo(GetTarget().GetWidth() + ((GetTarget().GetRadius() * App.ConstantTable.LookupDouble(36630)) + GetOwner().GetRadius()) * -(GetHorizontalDirection()),GetTarget().GetDepth());
                 }
             }
         }

@@ -26,32 +26,32 @@ namespace haxe.root {
         /// Replaces the base pursuit with a single named move.
         /// </summary>
         public override void ApplyPursuit() {
-            this.PerformMove(App.StringTable.Resolve(42404));
+            this.ShootOrIdle(App.StringTable.Resolve(42404));
         }
         
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
-            if (IsActionReady(App.StringTable.Resolve(39710))) {
+        public override void Think() {
+            int roll = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39710))) {
                 // The attack starts only on an exact roll, and it uses fixed duration and frame
                 // constants instead of the animation values.
                 if (roll == App.ConstantTable.Lookup(36766) && !IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(39710),App.ConstantTable.Lookup(36770),App.ConstantTable.Lookup(36774));
+                    SetState(App.StringTable.Resolve(39710),App.ConstantTable.Lookup(36770),App.ConstantTable.Lookup(36774));
                     return;
                 }
             }
             // The side offset uses the target's unscaled half size, unlike the other fighters.
-            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetHalfSize() + GetBody().GetHalfSize()) * -(GetHorizontalDirection())),GetTarget().GetPositionY() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36778) + App.ConstantTable.LookupDouble(36786) * App.RandomHelper.Generator.NextDouble()));
+            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetRadius() + GetOwner().GetRadius()) * -(GetHorizontalDirection())),GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36778) + App.ConstantTable.LookupDouble(36786) * App.RandomHelper.Generator.NextDouble()));
         }
         
         /// <summary>
         /// Routing HandleHurt into UpdateBehavior means taking damage does not interrupt its
         /// behaviour.
         /// </summary>
-        public override void HandleHurt() {
+        public override void OnAttackEffect() {
             UpdateBehavior();
         }
         
-        public override void HandleIdle() {
+        public override void OnTick() {
             UpdateBehavior();
         }
         

@@ -22,12 +22,12 @@ namespace haxe.root {
             return new EnemyAICoyoteFighter();
         }
         
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
-            if (IsActionReady(App.StringTable.Resolve(42497))) {
+        public override void Think() {
+            int roll = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42497))) {
                 if (roll <= App.ConstantTable.Lookup(36974)) {
                     if (!IsOutOfRangeX()) {
-                        StartAction(App.StringTable.Resolve(42497),GetAnimDuration(),GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42497),GetAnimStartFrame(),GetAnimFrames());
                         // Returning here means the enemy does not also move in the update that
                         // starts the attack.
                         return;
@@ -36,7 +36,7 @@ namespace haxe.root {
             }
             // Y varies randomly: target Y plus speed times (c plus d times a random number in [0,
             // 1)).
-            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetHalfSize() * App.ConstantTable.LookupDouble(36978)) + GetBody().GetHalfSize()) * -(GetHorizontalDirection()),GetTarget().GetPositionY() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36986) + App.ConstantTable.LookupDouble(36994) * App.RandomHelper.Generator.NextDouble()));
+            MoveTo(GetTarget().GetWidth() + ((GetTarget().GetRadius() * App.ConstantTable.LookupDouble(36978)) + GetOwner().GetRadius()) * -(GetHorizontalDirection()),GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(36986) + App.ConstantTable.LookupDouble(36994) * App.RandomHelper.Generator.NextDouble()));
         }
         
         public override object __hx_getField(string @field,int hash,bool throwErrors,bool isCheck,bool handleProperties) {

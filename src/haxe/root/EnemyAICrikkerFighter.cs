@@ -26,27 +26,27 @@ namespace haxe.root {
         /// Idle has no readiness check, only the roll and the range.
         /// </summary>
         public override void UpdateBehavior() {
-            int roll = GetRandomRoll();
+            int roll = GetStateAge();
             if (roll <= App.ConstantTable.Lookup(37158)) {
                 if (!IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(39537),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(39537),GetAnimStartFrame(),GetAnimFrames());
                 }
             }
         }
         
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
-            if (IsActionReady(App.StringTable.Resolve(39537))) {
+        public override void Think() {
+            int roll = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39537))) {
                 if (roll <= App.ConstantTable.Lookup(37162)) {
                     if (!IsOutOfRangeX()) {
-                        StartAction(App.StringTable.Resolve(39537),GetAnimDuration(),GetAnimFrames());
+                        SetState(App.StringTable.Resolve(39537),GetAnimStartFrame(),GetAnimFrames());
                         return;
                     }
                 }
             }
             // Y is target Y plus its full speed with no random factor, so the approach height can
             // be predicted.
-            MoveTo(GetTarget().GetWidth() + ((GetBody().GetHalfSize() + GetTarget().GetHalfSize() * App.ConstantTable.LookupDouble(37166))) * -(GetHorizontalDirection()),GetTarget().GetPositionY() + GetTarget().GetSpeed());
+            MoveTo(GetTarget().GetWidth() + ((GetOwner().GetRadius() + GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37166))) * -(GetHorizontalDirection()),GetTarget().GetDepth() + GetTarget().GetSpeed());
         }
         
         public override object __hx_getField(string @field,int hash,bool throwErrors,bool isCheck,bool handleProperties) {

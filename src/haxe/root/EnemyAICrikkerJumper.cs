@@ -22,49 +22,49 @@ namespace haxe.root {
             return new EnemyAICrikkerJumper();
         }
         
-        public override void UpdateChase() {
-            int roll = GetRandomRoll();
+        public override void Think() {
+            int roll = GetStateAge();
             // The first attack uses a threshold, so it takes a range of rolls ahead of the
             // exact-match checks below.
-            if (IsActionReady(App.StringTable.Resolve(39710)) && roll <= App.ConstantTable.Lookup(37202)) {
+            if (IsState(App.StringTable.Resolve(39710)) && roll <= App.ConstantTable.Lookup(37202)) {
                 if (!IsOutOfRangeX()) {
-                    StartAction(App.StringTable.Resolve(39710),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(39710),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
-            if (IsActionReady(App.StringTable.Resolve(39671)) && roll == App.ConstantTable.Lookup(37206)) {
+            if (IsState(App.StringTable.Resolve(39671)) && roll == App.ConstantTable.Lookup(37206)) {
                 if (!IsOutOfRangeX()) {
                     // Copies the target into the body before the second attack starts.
-                    GetBody().CopyFrom(GetTarget());
-                    StartAction(App.StringTable.Resolve(39671),GetAnimDuration(),GetAnimFrames());
+                    GetOwner().CopyFrom(GetTarget());
+                    SetState(App.StringTable.Resolve(39671),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
-            if (IsActionReady(App.StringTable.Resolve(42588))) {
+            if (IsState(App.StringTable.Resolve(42588))) {
                 if (!IsOutOfRangeX() && roll == App.ConstantTable.Lookup(37210)) {
-                    StartAction(App.StringTable.Resolve(42588),GetAnimDuration(),GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42588),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
-            if (IsActionReady(App.StringTable.Resolve(42611))) {
+            if (IsState(App.StringTable.Resolve(42611))) {
                 // Requires the target's predicted Y, position plus speed times a factor, to be
                 // above the body; range is not checked.
-                if (GetTarget().GetPositionY() + GetTarget().GetSpeed() * App.ConstantTable.LookupDouble(37214) > GetBody().GetPositionY() && roll == App.ConstantTable.Lookup(37222)) {
-                    StartAction(App.StringTable.Resolve(42611),GetAnimDuration(),GetAnimFrames());
+                if (GetTarget().GetDepth() + GetTarget().GetSpeed() * App.ConstantTable.LookupDouble(37214) > GetOwner().GetDepth() && roll == App.ConstantTable.Lookup(37222)) {
+                    SetState(App.StringTable.Resolve(42611),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
-            if (IsActionReady(App.StringTable.Resolve(42658))) {
+            if (IsState(App.StringTable.Resolve(42658))) {
                 // The mirror of the check above, taken on the target's Y minus speed times a
                 // factor.
-                if (GetTarget().GetPositionY() - GetTarget().GetSpeed() * App.ConstantTable.LookupDouble(37226) < GetBody().GetPositionY() && roll == App.ConstantTable.Lookup(37234)) {
-                    StartAction(App.StringTable.Resolve(42658),GetAnimDuration(),GetAnimFrames());
+                if (GetTarget().GetDepth() - GetTarget().GetSpeed() * App.ConstantTable.LookupDouble(37226) < GetOwner().GetDepth() && roll == App.ConstantTable.Lookup(37234)) {
+                    SetState(App.StringTable.Resolve(42658),GetAnimStartFrame(),GetAnimFrames());
                     return;
                 }
             }
             // Moves with no direction sign, so the X target lies on the same side whatever the
             // facing.
-            MoveTo(GetTarget().GetWidth() + GetTarget().GetHalfSize(),GetTarget().GetPositionY() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(37238) + App.ConstantTable.LookupDouble(37246) * App.RandomHelper.Generator.NextDouble()));
+            MoveTo(GetTarget().GetWidth() + GetTarget().GetRadius(),GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(37238) + App.ConstantTable.LookupDouble(37246) * App.RandomHelper.Generator.NextDouble()));
         }
         
         public override object __hx_getField(string @field,int hash,bool throwErrors,bool isCheck,bool handleProperties) {

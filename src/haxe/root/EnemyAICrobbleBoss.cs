@@ -62,12 +62,12 @@ namespace haxe.root
         {
         }
 
-        public override void OnHurt()
+        public override void OnAttackEffect()
         {
             UpdateBehavior();
         }
 
-        public override void OnLand()
+        public override void OnTick()
         {
             UpdateBehavior();
         }
@@ -77,9 +77,9 @@ namespace haxe.root
         /// threshold before the higher one, so a ratio under both thresholds takes only the first
         /// chain.
         /// </summary>
-        public override void UpdateBehavior2()
+        public override void Think()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (IsState(App.StringTable.Resolve(42701)))
             {
                 if (stateFrames <= App.ConstantTable.Lookup(37390))
@@ -88,14 +88,14 @@ namespace haxe.root
                     // falls through to the health checks below.
                     if (!IsOutOfRangeX() && !Enraged)
                     {
-                        SetState(App.StringTable.Resolve(42701), GetAnimDuration(), GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42701), GetAnimStartFrame(), GetAnimFrames());
                         return;
                     }
                 }
             }
 
             // Below this ratio each step is played with the alternate animation timings.
-            if (GetEntity().GetHealthRatio() < App.ConstantTable.LookupDouble(37394))
+            if (GetOwner().GetLength() < App.ConstantTable.LookupDouble(37394))
             {
                 // The Stage guard stops this reset from firing again on every tick while the boss
                 // stays in the final state.
@@ -123,32 +123,32 @@ namespace haxe.root
                 }
                 else if (!IsState(App.StringTable.Resolve(42730)))
                 {
-                    MoveTo(GetTarget().GetX(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth(), GetTarget().GetDepth());
                 }
                 else
                 {
                     // Stands off to one side of the target: target width times a factor plus own
                     // width, on the side opposite the facing direction.
-                    this.MoveToWithEffect(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37450) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY(), App.ConstantTable.Lookup(37458) != 0, App.StringTable.Resolve(42297), App.ConstantTable.Lookup(37462), App.ConstantTable.LookupDouble(37466));
+                    this.Configure(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37450) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth(), App.ConstantTable.Lookup(37458) != 0, App.StringTable.Resolve(42297), App.ConstantTable.Lookup(37462), App.ConstantTable.LookupDouble(37466));
                 }
             }
-            else if (GetEntity().GetHealthRatio() < App.ConstantTable.LookupDouble(37474))
+            else if (GetOwner().GetLength() < App.ConstantTable.LookupDouble(37474))
             {
                 if (IsState(App.StringTable.Resolve(42730)) && Stage >= App.ConstantTable.Lookup(37482))
                 {
                     Stage = App.ConstantTable.Lookup(37486);
                     Enraged = App.ConstantTable.Lookup(37490) != 0;
-                    SetState(App.StringTable.Resolve(42755), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42755), GetAnimStartFrame(), GetAnimFrames());
                 }
                 else if (IsState(App.StringTable.Resolve(42755)) && Stage == 0 && stateFrames >= App.ConstantTable.Lookup(37494))
                 {
                     Stage += App.ConstantTable.Lookup(37498);
-                    SetState(App.StringTable.Resolve(42772), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42772), GetAnimStartFrame(), GetAnimFrames());
                 }
                 else if (IsState(App.StringTable.Resolve(42772)) && Stage == App.ConstantTable.Lookup(37502) && stateFrames >= App.ConstantTable.Lookup(37506))
                 {
                     Stage += App.ConstantTable.Lookup(37510);
-                    SetState(App.StringTable.Resolve(42803), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42803), GetAnimStartFrame(), GetAnimFrames());
                 }
                 else if (IsState(App.StringTable.Resolve(42803)) && Stage == App.ConstantTable.Lookup(37514) && stateFrames >= App.ConstantTable.Lookup(37518))
                 {
@@ -158,11 +158,11 @@ namespace haxe.root
                 }
                 else if (!IsState(App.StringTable.Resolve(42730)))
                 {
-                    MoveTo(GetTarget().GetX(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth(), GetTarget().GetDepth());
                 }
                 else
                 {
-                    this.MoveToWithEffect(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37530) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY(), App.ConstantTable.Lookup(37538) != 0, App.StringTable.Resolve(42297), App.ConstantTable.Lookup(37542), App.ConstantTable.LookupDouble(37546));
+                    this.Configure(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37530) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth(), App.ConstantTable.Lookup(37538) != 0, App.StringTable.Resolve(42297), App.ConstantTable.Lookup(37542), App.ConstantTable.LookupDouble(37546));
                 }
             }
             else if (IsState(App.StringTable.Resolve(42772)) && Stage >= App.ConstantTable.Lookup(37554))
@@ -176,7 +176,7 @@ namespace haxe.root
                     if (IsState(App.StringTable.Resolve(42803)) && Stage == 0 && stateFrames >= App.ConstantTable.Lookup(37562))
                     {
                         Stage += App.ConstantTable.Lookup(37566);
-                        SetState(App.StringTable.Resolve(42772), GetAnimDuration(), GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42772), GetAnimStartFrame(), GetAnimFrames());
                         return;
                     }
                 }
@@ -186,12 +186,12 @@ namespace haxe.root
                     if (IsState(App.StringTable.Resolve(42803)) && Stage == App.ConstantTable.Lookup(37570) && stateFrames >= App.ConstantTable.Lookup(37574))
                     {
                         Stage += App.ConstantTable.Lookup(37578);
-                        SetState(App.StringTable.Resolve(42803), GetAnimDuration(), GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42803), GetAnimStartFrame(), GetAnimFrames());
                         return;
                     }
                 }
 
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37582) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37582) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
             }
         }
 

@@ -42,12 +42,12 @@ namespace haxe.root
         /// While in the first state it only restarts that state; every other state moves toward the
         /// target.
         /// </summary>
-        public override void UpdateBehavior3()
+        public override void Think()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (IsState(App.StringTable.Resolve(42847)))
             {
-                SetState(App.StringTable.Resolve(42847), GetAnimDuration(), GetAnimFrames());
+                SetState(App.StringTable.Resolve(42847), GetAnimStartFrame(), GetAnimFrames());
             }
             else
             {
@@ -55,14 +55,14 @@ namespace haxe.root
                 {
                     if (IsState(App.StringTable.Resolve(39710)) && stateFrames <= App.ConstantTable.Lookup(37670) && !IsOutOfRangeX())
                     {
-                        SetState(App.StringTable.Resolve(39710), GetAnimDuration(), GetAnimFrames());
+                        SetState(App.StringTable.Resolve(39710), GetAnimStartFrame(), GetAnimFrames());
                         return;
                     }
                 }
 
                 // Y offset is target height times (base + spread × random value in [0,1)), so each
                 // call lands at a different height.
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37674) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY() + GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(37682) + App.ConstantTable.LookupDouble(37690) * App.RandomHelper.Generator.NextDouble()));
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37674) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth() + GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(37682) + App.ConstantTable.LookupDouble(37690) * App.RandomHelper.Generator.NextDouble()));
             }
         }
 

@@ -39,14 +39,14 @@ namespace haxe.root
         /// </summary>
         public override void UpdateBehavior()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (IsState(App.StringTable.Resolve(42701)))
             {
                 if (stateFrames <= App.ConstantTable.Lookup(37718))
                 {
                     if (!IsOutOfRangeX())
                     {
-                        SetState(App.StringTable.Resolve(42701), GetAnimDuration(), GetAnimFrames());
+                        SetState(App.StringTable.Resolve(42701), GetAnimStartFrame(), GetAnimFrames());
                     }
                 }
             }
@@ -56,64 +56,64 @@ namespace haxe.root
         /// If the opening state is repeated, the method returns early so no move is issued on that
         /// tick.
         /// </summary>
-        public override void UpdateBehavior4()
+        public override void Think()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (IsState(App.StringTable.Resolve(42701)) && stateFrames <= App.ConstantTable.Lookup(37722))
             {
                 if (!IsOutOfRangeX())
                 {
-                    SetState(App.StringTable.Resolve(42701), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42701), GetAnimStartFrame(), GetAnimFrames());
                     return;
                 }
             }
 
             // Thresholds are checked lowest first; each band has its own standoff factors for the
             // two movement cases.
-            if (GetEntity().GetHealthRatio() < App.ConstantTable.LookupDouble(37726))
+            if (GetOwner().GetLength() < App.ConstantTable.LookupDouble(37726))
             {
                 if (IsState(App.StringTable.Resolve(42874)) && stateFrames >= App.ConstantTable.Lookup(37734))
                 {
-                    SetState(App.StringTable.Resolve(42874), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42874), GetAnimStartFrame(), GetAnimFrames());
                 }
                 else if (IsState(App.StringTable.Resolve(42701)))
                 {
-                    MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37738) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37738) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
                 }
                 else
                 {
-                    MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37746) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37746) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
                 }
             }
-            else if (GetEntity().GetHealthRatio() < App.ConstantTable.LookupDouble(37754))
+            else if (GetOwner().GetLength() < App.ConstantTable.LookupDouble(37754))
             {
                 if (IsState(App.StringTable.Resolve(42874)) && stateFrames >= App.ConstantTable.Lookup(37762))
                 {
                     // The repeated state gets a random length scaled from the animation duration,
                     // so it varies each time.
-                    SetState(App.StringTable.Resolve(42874), App.RandomHelper.RandomInt(GetAnimDuration() * App.ConstantTable.LookupDouble(37766)), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42874), App.RandomHelper.RandomInt(GetAnimStartFrame() * App.ConstantTable.LookupDouble(37766)), GetAnimFrames());
                 }
                 else if (IsState(App.StringTable.Resolve(42701)))
                 {
-                    MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37774) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37774) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
                 }
                 else
                 {
-                    MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37782) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                    MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37782) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
                 }
             }
             else if (IsState(App.StringTable.Resolve(42874)) && stateFrames >= App.ConstantTable.Lookup(37790))
             {
                 // Here the scale is read as an int, unlike the double used in the band above.
-                SetState(App.StringTable.Resolve(42874), App.RandomHelper.RandomInt(GetAnimDuration() * App.ConstantTable.Lookup(37794)), GetAnimFrames());
+                SetState(App.StringTable.Resolve(42874), App.RandomHelper.RandomInt(GetAnimStartFrame() * App.ConstantTable.Lookup(37794)), GetAnimFrames());
             }
             else if (IsState(App.StringTable.Resolve(42701)))
             {
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37798) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37798) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
             }
             else
             {
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(37806) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(37806) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
             }
         }
 

@@ -38,12 +38,12 @@ namespace haxe.root
         /// </summary>
         public override void UpdateBehavior()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (stateFrames <= App.ConstantTable.Lookup(37990))
             {
                 if (!IsOutOfRangeX())
                 {
-                    SetState(App.StringTable.Resolve(42889), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42889), GetAnimStartFrame(), GetAnimFrames());
                 }
             }
         }
@@ -51,12 +51,12 @@ namespace haxe.root
         /// <summary>
         /// Both hurt and land reuse the same restart check.
         /// </summary>
-        public override void OnHurt()
+        public override void OnAttackEffect()
         {
             UpdateBehavior();
         }
 
-        public override void OnLand()
+        public override void OnTick()
         {
             UpdateBehavior();
         }
@@ -65,14 +65,14 @@ namespace haxe.root
         /// Repeats the opening state early on and returns; otherwise restarts the jump state with
         /// jump timings once enough frames have passed.
         /// </summary>
-        public override void UpdateBehavior5()
+        public override void Think()
         {
-            int stateFrames = GetStateFrames();
+            int stateFrames = GetStateAge();
             if (IsState(App.StringTable.Resolve(42889)) && stateFrames <= App.ConstantTable.Lookup(37994))
             {
                 if (!IsOutOfRangeX())
                 {
-                    SetState(App.StringTable.Resolve(42889), GetAnimDuration(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42889), GetAnimStartFrame(), GetAnimFrames());
                     return;
                 }
             }
@@ -85,11 +85,11 @@ namespace haxe.root
             {
                 // Not in the jump state: moves to a standoff point behind its own facing
                 // direction.
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(38002) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(38002) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
             }
             else
             {
-                MoveTo(GetTarget().GetX() + (GetTarget().GetWidth() * App.ConstantTable.LookupDouble(38010) + GetEntity().GetWidth()) * -GetHorizontalDirection(), GetTarget().GetY());
+                MoveTo(GetTarget().GetWidth() + (GetTarget().GetRadius() * App.ConstantTable.LookupDouble(38010) + GetOwner().GetRadius()) * -GetHorizontalDirection(), GetTarget().GetDepth());
             }
         }
 

@@ -39,7 +39,7 @@ namespace haxe.root
         /// <summary>
         /// Left empty on purpose so this enemy never moves or changes state.
         /// </summary>
-        public override void UpdateBehavior6()
+        public override void Think()
         {
         }
 

@@ -66,11 +66,11 @@ namespace haxe.root {
             return App.ConstantTable.Lookup(38278);
         }
         
-        public override int __ne7cf46a078fed4fafd0b5e3a() {
+        public override int ConstantInt09() {
             return App.ConstantTable.Lookup(38282);
         }
         
-        public override int __nbeead77994cf573341ec17b5() {
+        public override int ConstantInt10() {
             return App.ConstantTable.Lookup(38286);
         }
         
@@ -142,16 +142,16 @@ namespace haxe.root {
         /// trigger constant, and the enemy is within horizontal range. Otherwise it moves.
         /// </summary>
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(39710)) && (@n == App.ConstantTable.Lookup(38382)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(39710), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39710)) && (@n == App.ConstantTable.Lookup(38382)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(39710), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
                 // Target x is the anchor offset by the combined widths, on the side opposite the
                 // facing direction. Target y adds a random fraction of the height, so each tick
                 // picks a slightly different row.
-                cid((cic().__n60f4e454399399b50b7ff745() + (((cic().__n41ad54fc6a0ffdda4ee14bcc() + kek().__n41ad54fc6a0ffdda4ee14bcc()) * -GetHorizontalDirection()))), (cic().__nd1bcdeacc49f8a09eef56ce1() + (cic().__ncc6f903a060c66725f2712ae() * (App.ConstantTable.LookupDouble(38386) + (App.ConstantTable.LookupDouble(38394) * App.RandomHelper.Generator.NextDouble())))));
+                MoveTo((FindTarget().GetWidth() + (((FindTarget().GetRadius() + GetOwner().GetRadius()) * -GetHorizontalDirection()))), (FindTarget().GetDepth() + (FindTarget().GetSpeed() * (App.ConstantTable.LookupDouble(38386) + (App.ConstantTable.LookupDouble(38394) * App.RandomHelper.Generator.NextDouble())))));
                 
             }
             
@@ -217,22 +217,22 @@ namespace haxe.root {
         public override void UpdateBehavior() {
             if (( (this.IdleTimer > App.ConstantTable.Lookup(38438)) )) {
                 this.IdleTimer = App.ConstantTable.Lookup(38442);
-                cib(App.StringTable.Resolve(42920), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+                SetState(App.StringTable.Resolve(42920), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
                 this.IdleTimer += App.ConstantTable.Lookup(38446);
-                cib(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38450), App.ConstantTable.Lookup(38454));
+                SetState(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38450), App.ConstantTable.Lookup(38454));
                 
             }
             
         }
         
-        public override void __n34d0caaccc2f57751c275225() {
+        public override void OnTick() {
             UpdateBehavior();
         }
         
-        public override void __ndbe726e81a7221a385e007ef() {
+        public override void OnAttackEffect() {
             UpdateBehavior();
         }
         
@@ -241,74 +241,74 @@ namespace haxe.root {
         /// health band, then the middle band, and only after that the normal-health behaviour.
         /// </summary>
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(42701)) && (@n == App.ConstantTable.Lookup(38458)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38462), App.ConstantTable.Lookup(38466));
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42701)) && (@n == App.ConstantTable.Lookup(38458)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38462), App.ConstantTable.Lookup(38466));
                 
             }
-            else if ((kek().__n3c274a8322731c85c4d7f7d3() < App.ConstantTable.LookupDouble(38470))) {
+            else if ((GetOwner().GetLength() < App.ConstantTable.LookupDouble(38470))) {
                 // RageFlag equal to 0 means this band's entry move has not been played yet. That
                 // check forces the move exactly once, whatever the cooldowns. After that the move
                 // repeats only when its own conditions allow it.
-                if (( ((this.RageFlag == 0) || (!cie(App.StringTable.Resolve(42955)) && (cie(App.StringTable.Resolve(42978)) && (@n >= App.ConstantTable.Lookup(38478))) && !IsOutOfRangeX())) )) {
+                if (( ((this.RageFlag == 0) || (!IsState(App.StringTable.Resolve(42955)) && (IsState(App.StringTable.Resolve(42978)) && (@n >= App.ConstantTable.Lookup(38478))) && !IsOutOfRangeX())) )) {
                     this.RageFlag = App.ConstantTable.Lookup(38482);
-                    cib(App.StringTable.Resolve(42978), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42978), GetAnimStartFrame(), GetAnimFrames());
                     
                 }
-                else if (cie(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38486)) && (@n >= App.ConstantTable.Lookup(38490)) && (@n <= App.ConstantTable.Lookup(38494))) {
+                else if (IsState(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38486)) && (@n >= App.ConstantTable.Lookup(38490)) && (@n <= App.ConstantTable.Lookup(38494))) {
                     this.Hits += App.ConstantTable.Lookup(38498);
-                    cib(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38502), App.ConstantTable.Lookup(38506));
+                    SetState(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38502), App.ConstantTable.Lookup(38506));
                     
                 }
                 else if (( (this.Hits >= App.ConstantTable.Lookup(38510)) )) {
                     this.Hits = App.ConstantTable.Lookup(38514);
-                    cib(App.StringTable.Resolve(42955), App.ConstantTable.Lookup(38518), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42955), App.ConstantTable.Lookup(38518), GetAnimFrames());
                     
                 }
                 else {
                     // Moves with the extended movement call. The target x uses a scaled width, so
                     // the boss keeps a different spacing than in the other bands.
-                    this.chx((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38522)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1(), (App.ConstantTable.Lookup(38530) != 0), App.StringTable.Resolve(42297), App.ConstantTable.Lookup(38534), App.ConstantTable.LookupDouble(38538));
+                    this.Configure((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38522)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth(), (App.ConstantTable.Lookup(38530) != 0), App.StringTable.Resolve(42297), App.ConstantTable.Lookup(38534), App.ConstantTable.LookupDouble(38538));
                     
                 }
                 
             }
-            else if ((kek().__n3c274a8322731c85c4d7f7d3() < App.ConstantTable.LookupDouble(38546))) {
+            else if ((GetOwner().GetLength() < App.ConstantTable.LookupDouble(38546))) {
                 // PhaseFlag equal to 0 forces a one-time entry move for the middle band. Later
                 // entries require both the hit threshold and the n condition to hold.
                 if (( ((this.PhaseFlag == 0) || ((this.Hits >= App.ConstantTable.Lookup(38554)) && (@n >= App.ConstantTable.Lookup(38558)) && !IsOutOfRangeX())) )) {
                     this.Hits = App.ConstantTable.Lookup(38562);
                     this.PhaseFlag = App.ConstantTable.Lookup(38566);
-                    cib(App.StringTable.Resolve(42955), App.ConstantTable.Lookup(38570), GetAnimFrames());
+                    SetState(App.StringTable.Resolve(42955), App.ConstantTable.Lookup(38570), GetAnimFrames());
                     
                 }
-                else if (cie(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38574)) && (@n >= App.ConstantTable.Lookup(38578)) && (@n <= App.ConstantTable.Lookup(38582))) {
+                else if (IsState(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38574)) && (@n >= App.ConstantTable.Lookup(38578)) && (@n <= App.ConstantTable.Lookup(38582))) {
                     this.Hits += App.ConstantTable.Lookup(38586);
-                    cib(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38590), App.ConstantTable.Lookup(38594));
+                    SetState(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38590), App.ConstantTable.Lookup(38594));
                     
                 }
                 else {
-                    this.chx((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38598)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1(), (App.ConstantTable.Lookup(38606) != 0), App.StringTable.Resolve(42297), App.ConstantTable.Lookup(38610), App.ConstantTable.LookupDouble(38614));
+                    this.Configure((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38598)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth(), (App.ConstantTable.Lookup(38606) != 0), App.StringTable.Resolve(42297), App.ConstantTable.Lookup(38610), App.ConstantTable.LookupDouble(38614));
                     
                 }
                 
             }
-            else if (cie(App.StringTable.Resolve(42701)) && (@n == App.ConstantTable.Lookup(38622)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38626), App.ConstantTable.Lookup(38630));
+            else if (IsState(App.StringTable.Resolve(42701)) && (@n == App.ConstantTable.Lookup(38622)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(42701), App.ConstantTable.Lookup(38626), App.ConstantTable.Lookup(38630));
                 
             }
-            else if (cie(App.StringTable.Resolve(43022)) && cie(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38634)) && (@n >= App.ConstantTable.Lookup(38638)) && (@n <= App.ConstantTable.Lookup(38642))) {
+            else if (IsState(App.StringTable.Resolve(43022)) && IsState(App.StringTable.Resolve(42997)) && (this.Hits < App.ConstantTable.Lookup(38634)) && (@n >= App.ConstantTable.Lookup(38638)) && (@n <= App.ConstantTable.Lookup(38642))) {
                 this.Hits += App.ConstantTable.Lookup(38646);
-                cib(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38650), App.ConstantTable.Lookup(38654));
+                SetState(App.StringTable.Resolve(42997), App.ConstantTable.Lookup(38650), App.ConstantTable.Lookup(38654));
                 
             }
             else if (( (this.Hits >= App.ConstantTable.Lookup(38658)) )) {
                 this.Hits = App.ConstantTable.Lookup(38662);
-                cib(App.StringTable.Resolve(43022), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+                SetState(App.StringTable.Resolve(43022), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38666)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1());
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38666)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth());
                 
             }
             
@@ -484,19 +484,19 @@ namespace haxe.root {
         /// Spit is overridden to use the extended movement call with only a name argument.
         /// </summary>
         public override void Spit() {
-            this.chx(App.StringTable.Resolve(42404));
+            this.ShootOrIdle(App.StringTable.Resolve(42404));
         }
         
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
+            int @n = GetStateAge();
             // Unlike the other Galax enemies, there is no horizontal range check here. This
             // spitter attacks from any x distance once n matches.
-            if (cie(App.StringTable.Resolve(43053)) && (@n == App.ConstantTable.Lookup(38766))) {
-                cib(App.StringTable.Resolve(43053), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            if (IsState(App.StringTable.Resolve(43053)) && (@n == App.ConstantTable.Lookup(38766))) {
+                SetState(App.StringTable.Resolve(43053), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38770)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), (cic().__nd1bcdeacc49f8a09eef56ce1() + (cic().__ncc6f903a060c66725f2712ae() * (App.ConstantTable.LookupDouble(38778) + (App.ConstantTable.LookupDouble(38786) * App.RandomHelper.Generator.NextDouble())))));
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38770)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), (FindTarget().GetDepth() + (FindTarget().GetSpeed() * (App.ConstantTable.LookupDouble(38778) + (App.ConstantTable.LookupDouble(38786) * App.RandomHelper.Generator.NextDouble())))));
                 
             }
             
@@ -542,13 +542,13 @@ namespace haxe.root {
         }
 
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(39537)) && (@n == App.ConstantTable.Lookup(38822)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(39537), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39537)) && (@n == App.ConstantTable.Lookup(38822)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(39537), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + ((((cic().__n41ad54fc6a0ffdda4ee14bcc() + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1());
+                MoveTo((FindTarget().GetWidth() + ((((FindTarget().GetRadius() + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth());
                 
             }
             
@@ -591,7 +591,7 @@ namespace haxe.root {
         }
 
         public override void UpdateBehavior() {
-            cib(App.StringTable.Resolve(39537), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            SetState(App.StringTable.Resolve(39537), GetAnimStartFrame(), GetAnimFrames());
         }
         
         /// <summary>
@@ -599,17 +599,17 @@ namespace haxe.root {
         /// with the same n value, the first would always win.
         /// </summary>
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(39537)) && !IsOutOfRangeX() && (@n == App.ConstantTable.Lookup(38846))) {
-                cib(App.StringTable.Resolve(39537), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(39537)) && !IsOutOfRangeX() && (@n == App.ConstantTable.Lookup(38846))) {
+                SetState(App.StringTable.Resolve(39537), GetAnimStartFrame(), GetAnimFrames());
                 
             }
-            else if (cie(App.StringTable.Resolve(42318)) && !IsOutOfRangeX() && (@n == App.ConstantTable.Lookup(38850))) {
-                cib(App.StringTable.Resolve(42318), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            else if (IsState(App.StringTable.Resolve(42318)) && !IsOutOfRangeX() && (@n == App.ConstantTable.Lookup(38850))) {
+                SetState(App.StringTable.Resolve(42318), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38854)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), (cic().__nd1bcdeacc49f8a09eef56ce1() + (cic().__ncc6f903a060c66725f2712ae() * (App.ConstantTable.LookupDouble(38862) + (App.ConstantTable.LookupDouble(38870) * App.RandomHelper.Generator.NextDouble())))));
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38854)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), (FindTarget().GetDepth() + (FindTarget().GetSpeed() * (App.ConstantTable.LookupDouble(38862) + (App.ConstantTable.LookupDouble(38870) * App.RandomHelper.Generator.NextDouble())))));
                 
             }
             

@@ -1,7 +1,7 @@
 namespace haxe.root {
     /// <summary>
     /// The blocker's reaction hook acts first when n is at or below its limit. It calls a method on
-    /// kek() with cic() as the argument, and then plays the block. Otherwise it falls back to
+    /// GetOwner() with FindTarget() as the argument, and then plays the block. Otherwise it falls back to
     /// Think.
     /// </summary>
     public class EnemyAIGlersenBlocker : EnemyAIBase {
@@ -23,11 +23,11 @@ namespace haxe.root {
             return new EnemyAIGlersenBlocker();
         }
 
-        public override void __n34d0caaccc2f57751c275225() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(42226)) && (@n <= App.ConstantTable.Lookup(38906)) && !IsOutOfRangeX()) {
-                kek().__n2a89803f19cf6f7cba535fe4(cic());
-                cib(App.StringTable.Resolve(42226), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+        public override void OnTick() {
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42226)) && (@n <= App.ConstantTable.Lookup(38906)) && !IsOutOfRangeX()) {
+                GetOwner().CopyFrom(FindTarget());
+                SetState(App.StringTable.Resolve(42226), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
@@ -40,8 +40,8 @@ namespace haxe.root {
         /// <summary>
         /// Both hooks share the same reaction, so they respond identically.
         /// </summary>
-        public override void __ndbe726e81a7221a385e007ef() {
-            __n34d0caaccc2f57751c275225();
+        public override void OnAttackEffect() {
+            OnTick();
         }
         
         /// <summary>
@@ -49,16 +49,16 @@ namespace haxe.root {
         /// check repeats a condition the outer one has already proved true.
         /// </summary>
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(42226)) && cie(App.StringTable.Resolve(43097)) && (@n <= App.ConstantTable.Lookup(38910)) && !IsOutOfRangeX()) {
-                if (cie(App.StringTable.Resolve(43097))) {
-                    cib(App.StringTable.Resolve(43097), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42226)) && IsState(App.StringTable.Resolve(43097)) && (@n <= App.ConstantTable.Lookup(38910)) && !IsOutOfRangeX()) {
+                if (IsState(App.StringTable.Resolve(43097))) {
+                    SetState(App.StringTable.Resolve(43097), GetAnimStartFrame(), GetAnimFrames());
                     
                 }
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38914)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1());
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38914)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth());
                 
             }
             
@@ -107,17 +107,17 @@ namespace haxe.root {
         }
 
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(42847)) && (@n >= App.ConstantTable.Lookup(38958)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(42847), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(42847)) && (@n >= App.ConstantTable.Lookup(38958)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(42847), GetAnimStartFrame(), GetAnimFrames());
                 
             }
-            else if (cie(App.StringTable.Resolve(42847)) && cie(App.StringTable.Resolve(39710)) && (@n <= App.ConstantTable.Lookup(38962)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(39710), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            else if (IsState(App.StringTable.Resolve(42847)) && IsState(App.StringTable.Resolve(39710)) && (@n <= App.ConstantTable.Lookup(38962)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(39710), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(38966)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), (cic().__nd1bcdeacc49f8a09eef56ce1() + (cic().__ncc6f903a060c66725f2712ae() * (App.ConstantTable.LookupDouble(38974) + (App.ConstantTable.LookupDouble(38982) * App.RandomHelper.Generator.NextDouble())))));
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(38966)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), (FindTarget().GetDepth() + (FindTarget().GetSpeed() * (App.ConstantTable.LookupDouble(38974) + (App.ConstantTable.LookupDouble(38982) * App.RandomHelper.Generator.NextDouble())))));
                 
             }
             
@@ -161,17 +161,17 @@ namespace haxe.root {
         /// the second action fires instead.
         /// </summary>
         public override void Think() {
-            int @n = __n44224029cde5cc30babca408();
-            if (cie(App.StringTable.Resolve(43134)) && cie(App.StringTable.Resolve(43183)) && (@n == App.ConstantTable.Lookup(39010)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(43134), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            int @n = GetStateAge();
+            if (IsState(App.StringTable.Resolve(43134)) && IsState(App.StringTable.Resolve(43183)) && (@n == App.ConstantTable.Lookup(39010)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(43134), GetAnimStartFrame(), GetAnimFrames());
                 
             }
-            else if (cie(App.StringTable.Resolve(43134)) && cie(App.StringTable.Resolve(43183)) && (@n >= App.ConstantTable.Lookup(39014)) && !IsOutOfRangeX()) {
-                cib(App.StringTable.Resolve(43183), __nffe679bb831c95b67dc17819(), GetAnimFrames());
+            else if (IsState(App.StringTable.Resolve(43134)) && IsState(App.StringTable.Resolve(43183)) && (@n >= App.ConstantTable.Lookup(39014)) && !IsOutOfRangeX()) {
+                SetState(App.StringTable.Resolve(43183), GetAnimStartFrame(), GetAnimFrames());
                 
             }
             else {
-                cid((cic().__n60f4e454399399b50b7ff745() + (((((cic().__n41ad54fc6a0ffdda4ee14bcc() * App.ConstantTable.LookupDouble(39018)) + kek().__n41ad54fc6a0ffdda4ee14bcc())) * -GetHorizontalDirection()))), cic().__nd1bcdeacc49f8a09eef56ce1());
+                MoveTo((FindTarget().GetWidth() + (((((FindTarget().GetRadius() * App.ConstantTable.LookupDouble(39018)) + GetOwner().GetRadius())) * -GetHorizontalDirection()))), FindTarget().GetDepth());
                 
             }
             

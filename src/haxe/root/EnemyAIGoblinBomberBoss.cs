@@ -66,23 +66,23 @@ namespace haxe.root
 			if (( this.IdleTimer > ConstantTable.Lookup(39062) ))
 			{
 				this.IdleTimer = ConstantTable.Lookup(39066);
-				this.PerformAction(StringTable.Resolve(43228), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43228), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
 				this.IdleTimer += ConstantTable.Lookup(39070);
-				this.PerformAction(StringTable.Resolve(43255), ConstantTable.Lookup(39074), ConstantTable.Lookup(39078));
+				this.SetState(StringTable.Resolve(43255), ConstantTable.Lookup(39074), ConstantTable.Lookup(39078));
 			}
 		}
 		
 		
-		public override void AttackAI()
+		public override void OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void JumpAttackAI()
+		public override void OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
@@ -92,54 +92,54 @@ namespace haxe.root
 		/// Branch order is the priority order: the first matching test wins each tick, so moving a
 		/// branch changes which move dominates in every health phase.
 		/// </summary>
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
+			int movementType = this.GetStateAge();
 			// Takes precedence over the health phases, so while this move is available and the
 			// range test holds, no phase move fires that tick.
-			if (( this.HasAction(StringTable.Resolve(43255)) && ( movementType == ConstantTable.Lookup(39082) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			if (( this.IsState(StringTable.Resolve(43255)) && ( movementType == ConstantTable.Lookup(39082) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43255), ConstantTable.Lookup(39086), ConstantTable.Lookup(39090));
+				this.SetState(StringTable.Resolve(43255), ConstantTable.Lookup(39086), ConstantTable.Lookup(39090));
 			}
-			else if (( this.GetSelf().GetHealthRatio() < ConstantTable.LookupDouble(39094) ))
+			else if (( this.GetOwner().GetLength() < ConstantTable.LookupDouble(39094) ))
 			{
 				// A zero count forces this move the first time the boss enters this phase,
 				// whatever the range or movement type.
-				if (( ( this.FirstAttackCount == 0 ) || ( this.HasAction(StringTable.Resolve(43228)) && ( movementType == ConstantTable.Lookup(39102) ) && ( ! (this.IsOutOfRangeX()) ) ) ))
+				if (( ( this.FirstAttackCount == 0 ) || ( this.IsState(StringTable.Resolve(43228)) && ( movementType == ConstantTable.Lookup(39102) ) && ( ! (this.IsOutOfRangeX()) ) ) ))
 				{
 					this.FirstAttackCount += ConstantTable.Lookup(39106);
 					// Assigning the cooldown, rather than adding to it, restarts the count that
 					// gates the second move below.
 					this.AttackCooldown = ConstantTable.Lookup(39110);
-					this.PerformAction(StringTable.Resolve(43286), this.GetAnimDuration(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(43286), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 				else if (( ( this.SecondAttackCount == 0 ) || ( ( this.AttackCooldown > ConstantTable.Lookup(39114) ) && ( movementType <= ConstantTable.Lookup(39118) ) ) ))
 				{
 					this.SecondAttackCount += ConstantTable.Lookup(39122);
 					this.AttackCooldown = ConstantTable.Lookup(39126);
-					this.PerformAction(StringTable.Resolve(43228), this.GetAnimDuration(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(43228), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
-				else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39130) ) && ( ! (this.IsOutOfRangeX()) ) ))
+				else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39130) ) && ( ! (this.IsOutOfRangeX()) ) ))
 				{
 					// Special moves add to the cooldown, so they are what eventually unlock the
 					// second move.
 					this.AttackCooldown += ConstantTable.Lookup(39134);
-					this.PerformAction(StringTable.Resolve(43311), ConstantTable.Lookup(39138), ConstantTable.Lookup(39142));
+					this.SetState(StringTable.Resolve(43311), ConstantTable.Lookup(39138), ConstantTable.Lookup(39142));
 				}
-				else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39146) ) && ( ! (this.IsOutOfRangeX()) ) ))
+				else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39146) ) && ( ! (this.IsOutOfRangeX()) ) ))
 				{
 					this.AttackCooldown += ConstantTable.Lookup(39150);
-					this.PerformAction(StringTable.Resolve(43348), ConstantTable.Lookup(39154), ConstantTable.Lookup(39158));
+					this.SetState(StringTable.Resolve(43348), ConstantTable.Lookup(39154), ConstantTable.Lookup(39158));
 				}
 				else
 				{
 					// Target X minus direction times (scaled target width plus own width) puts the
 					// boss on the near side of the target; e.g. target at 100, widths 40 and 20,
 					// scale 0.5, direction 1 gives 100 - 40 = 60.
-					this.MoveTowardsWithAction(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39162) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetPosY(), ( ConstantTable.Lookup(39170) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39174), ConstantTable.LookupDouble(39178));
+					this.Configure(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39162) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetDepth(), ( ConstantTable.Lookup(39170) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39174), ConstantTable.LookupDouble(39178));
 				}
 			}
-			else if (( this.GetSelf().GetHealthRatio() < ConstantTable.LookupDouble(39186) ))
+			else if (( this.GetOwner().GetLength() < ConstantTable.LookupDouble(39186) ))
 			{
 				// Same as the lower phase but without the first move, and here the cooldown path
 				// also requires being within range.
@@ -147,36 +147,36 @@ namespace haxe.root
 				{
 					this.SecondAttackCount += ConstantTable.Lookup(39202);
 					this.AttackCooldown = ConstantTable.Lookup(39206);
-					this.PerformAction(StringTable.Resolve(43228), this.GetAnimDuration(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(43228), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
-				else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39210) ) && ( ! (this.IsOutOfRangeX()) ) ))
+				else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39210) ) && ( ! (this.IsOutOfRangeX()) ) ))
 				{
 					this.AttackCooldown += ConstantTable.Lookup(39214);
-					this.PerformAction(StringTable.Resolve(43311), ConstantTable.Lookup(39218), ConstantTable.Lookup(39222));
+					this.SetState(StringTable.Resolve(43311), ConstantTable.Lookup(39218), ConstantTable.Lookup(39222));
 				}
-				else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39226) ) && ( ! (this.IsOutOfRangeX()) ) ))
+				else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39226) ) && ( ! (this.IsOutOfRangeX()) ) ))
 				{
 					this.AttackCooldown += ConstantTable.Lookup(39230);
-					this.PerformAction(StringTable.Resolve(43348), ConstantTable.Lookup(39234), ConstantTable.Lookup(39238));
+					this.SetState(StringTable.Resolve(43348), ConstantTable.Lookup(39234), ConstantTable.Lookup(39238));
 				}
 				else
 				{
-					this.MoveTowardsWithAction(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39242) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetPosY(), ( ConstantTable.Lookup(39250) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39254), ConstantTable.LookupDouble(39258));
+					this.Configure(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39242) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetDepth(), ( ConstantTable.Lookup(39250) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39254), ConstantTable.LookupDouble(39258));
 				}
 			}
-			else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39266) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType == ConstantTable.Lookup(39266) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43311), ConstantTable.Lookup(39270), ConstantTable.Lookup(39274));
+				this.SetState(StringTable.Resolve(43311), ConstantTable.Lookup(39270), ConstantTable.Lookup(39274));
 			}
-			else if (( this.HasAction(StringTable.Resolve(43311)) && this.HasAction(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39278) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			else if (( this.IsState(StringTable.Resolve(43311)) && this.IsState(StringTable.Resolve(43348)) && ( movementType >= ConstantTable.Lookup(39278) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43348), ConstantTable.Lookup(39282), ConstantTable.Lookup(39286));
+				this.SetState(StringTable.Resolve(43348), ConstantTable.Lookup(39282), ConstantTable.Lookup(39286));
 			}
 			else
 			{
 				// Full-health fallback uses a plain move without an action, unlike both damaged
 				// phases.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39290) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetPosY());
+				this.MoveTo(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39290) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetDepth());
 			}
 		}
 		

@@ -45,41 +45,41 @@ namespace haxe.root
 		/// </summary>
 		public override void UpdateBehavior()
 		{
-			int movementType = this.GetMovementType();
+			int movementType = this.GetStateAge();
 			if (( movementType == ConstantTable.Lookup(39390) ))
 			{
 				if (( ! (this.IsOutOfRangeX()) ))
 				{
-					this.PerformAction(StringTable.Resolve(39537), this.GetAnimDuration(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 			}
 		}
 		
 		
-		public override void AttackAI()
+		public override void OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void JumpAttackAI()
+		public override void OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
-			if (( this.HasAction(StringTable.Resolve(43384)) && ( movementType == ConstantTable.Lookup(39394) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			int movementType = this.GetStateAge();
+			if (( this.IsState(StringTable.Resolve(43384)) && ( movementType == ConstantTable.Lookup(39394) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43384), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43384), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
 				// Y is target Y plus target height times (a + b * r), with r in [0, 1), so each
 				// tick picks a new height; e.g. a = 0.2, b = 0.6 gives 20% to 80% of the height.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( this.GetTarget().GetSizeX() + this.GetSelf().GetSizeX() * ConstantTable.LookupDouble(39398) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + ( this.GetTarget().GetSizeY() * ( ConstantTable.LookupDouble(39406) + ConstantTable.LookupDouble(39414) * RandomHelper.Generator.NextDouble() ) ) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() * ConstantTable.LookupDouble(39398) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ConstantTable.LookupDouble(39406) + ConstantTable.LookupDouble(39414) * RandomHelper.Generator.NextDouble() ) ) ));
 			}
 		}
 		

@@ -43,18 +43,18 @@ namespace haxe.root
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
-			if (( this.HasAction(StringTable.Resolve(43417)) && ( movementType == ConstantTable.Lookup(39466) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			int movementType = this.GetStateAge();
+			if (( this.IsState(StringTable.Resolve(43417)) && ( movementType == ConstantTable.Lookup(39466) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43417), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43417), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
 				// Unlike the other types, the scale here multiplies the whole offset, direction
 				// included, so a negative scale puts the guard on the far side.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( this.GetTarget().GetSizeX() + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() * ConstantTable.LookupDouble(39470) ), ( this.GetTarget().GetPosY() + ( this.GetTarget().GetSizeY() * ( ConstantTable.LookupDouble(39478) + ConstantTable.LookupDouble(39486) * RandomHelper.Generator.NextDouble() ) ) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() * ConstantTable.LookupDouble(39470) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ConstantTable.LookupDouble(39478) + ConstantTable.LookupDouble(39486) * RandomHelper.Generator.NextDouble() ) ) ));
 			}
 		}
 		

@@ -40,47 +40,47 @@ namespace haxe.root
 		
 		public override void UpdateBehavior()
 		{
-			int movementType = this.GetMovementType();
+			int movementType = this.GetStateAge();
 			if (( movementType == ConstantTable.Lookup(39522) ))
 			{
 				if (( ! (this.IsOutOfRangeX()) ))
 				{
-					this.PerformAction(StringTable.Resolve(39537), this.GetAnimDuration(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 			}
 		}
 		
 		
-		public override void AttackAI()
+		public override void OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void JumpAttackAI()
+		public override void OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
-			if (( this.HasAction(StringTable.Resolve(39537)) && ( movementType == ConstantTable.Lookup(39526) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			int movementType = this.GetStateAge();
+			if (( this.IsState(StringTable.Resolve(39537)) && ( movementType == ConstantTable.Lookup(39526) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(39537), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (( ( ! (this.HasAction(StringTable.Resolve(39537))) ) && ( movementType <= ConstantTable.Lookup(39530) ) ))
+			else if (( ( ! (this.IsState(StringTable.Resolve(39537))) ) && ( movementType <= ConstantTable.Lookup(39530) ) ))
 			{
 				// Offset is full target width plus scaled own width, and the height is random
 				// within a band of the target's height.
-				this.MoveTowardsWithAction(( this.GetTarget().GetPosX() + ( this.GetTarget().GetSizeX() + this.GetSelf().GetSizeX() * ConstantTable.LookupDouble(39534) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + ( this.GetTarget().GetSizeY() * ( ConstantTable.LookupDouble(39542) + ConstantTable.LookupDouble(39550) * RandomHelper.Generator.NextDouble() ) ) ), ( ConstantTable.Lookup(39558) != 0 ), StringTable.Resolve(43448), ConstantTable.Lookup(39562), ConstantTable.LookupDouble(39566));
+				this.Configure(( this.GetTarget().GetWidth() + ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() * ConstantTable.LookupDouble(39534) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ConstantTable.LookupDouble(39542) + ConstantTable.LookupDouble(39550) * RandomHelper.Generator.NextDouble() ) ) ), ( ConstantTable.Lookup(39558) != 0 ), StringTable.Resolve(43448), ConstantTable.Lookup(39562), ConstantTable.LookupDouble(39566));
 			}
 			else
 			{
 				// Same formula as above with separate constants, so both approach paths can be
 				// tuned independently.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( this.GetTarget().GetSizeX() + this.GetSelf().GetSizeX() * ConstantTable.LookupDouble(39574) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + ( this.GetTarget().GetSizeY() * ( ConstantTable.LookupDouble(39582) + ConstantTable.LookupDouble(39590) * RandomHelper.Generator.NextDouble() ) ) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() * ConstantTable.LookupDouble(39574) ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ConstantTable.LookupDouble(39582) + ConstantTable.LookupDouble(39590) * RandomHelper.Generator.NextDouble() ) ) ));
 			}
 		}
 		

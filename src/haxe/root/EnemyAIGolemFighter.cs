@@ -39,18 +39,18 @@ namespace haxe.root
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
-			if (( this.HasAction(StringTable.Resolve(43465)) && ( movementType == ConstantTable.Lookup(39642) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			int movementType = this.GetStateAge();
+			if (( this.IsState(StringTable.Resolve(43465)) && ( movementType == ConstantTable.Lookup(39642) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(43465), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
 				// Only the target width is scaled; own width is added in full, and Y matches the
 				// target exactly.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39646) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetPosY());
+				this.MoveTo(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39646) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), this.GetTarget().GetDepth());
 			}
 		}
 		

@@ -39,18 +39,18 @@ namespace haxe.root
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
-			if (( this.HasAction(StringTable.Resolve(39621)) && ( movementType <= ConstantTable.Lookup(39674) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			int movementType = this.GetStateAge();
+			if (( this.IsState(StringTable.Resolve(39621)) && ( movementType <= ConstantTable.Lookup(39674) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(39621), ConstantTable.Lookup(39678), ConstantTable.Lookup(39682));
+				this.SetState(StringTable.Resolve(39621), ConstantTable.Lookup(39678), ConstantTable.Lookup(39682));
 			}
 			else
 			{
 				// Aims one own-width beside the target and one full target height above its Y,
 				// with no randomness.
-				this.MoveTowards(( this.GetTarget().GetPosX() + this.GetSelf().GetSizeX() * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + this.GetTarget().GetSizeY() ));
+				this.MoveTo(( this.GetTarget().GetWidth() + this.GetOwner().GetRadius() * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() ));
 			}
 		}
 		

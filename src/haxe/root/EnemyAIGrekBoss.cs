@@ -44,52 +44,52 @@ namespace haxe.root
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
+			int movementType = this.GetStateAge();
 			// This branch beats every health phase whenever its action is available in range.
-			if (( this.HasAction(StringTable.Resolve(42701)) && ( movementType <= ConstantTable.Lookup(39706) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			if (( this.IsState(StringTable.Resolve(42701)) && ( movementType <= ConstantTable.Lookup(39706) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(42701), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(42701), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (( this.GetSelf().GetHealthRatio() < ConstantTable.LookupDouble(39710) ))
+			else if (( this.GetOwner().GetLength() < ConstantTable.LookupDouble(39710) ))
 			{
-				if (this.HasAction(StringTable.Resolve(42847)))
+				if (this.IsState(StringTable.Resolve(42847)))
 				{
 					// Turns to face the target first, so the move is aimed even when it is not at
 					// a stand-off spot.
-					this.GetSelf().FaceTowards(this.GetTarget());
+					this.GetOwner().CopyFrom(this.GetTarget());
 					// A random duration from the animation value makes each move's timing vary.
-					this.PerformAction(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimDuration()), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimStartFrame()), this.GetAnimFrames());
 				}
 				else
 				{
-					this.MoveTowardsWithAction(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39718) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + this.GetTarget().GetSizeY() * ConstantTable.LookupDouble(39726) ), ( ConstantTable.Lookup(39734) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39738), ConstantTable.LookupDouble(39742));
+					this.Configure(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39718) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * ConstantTable.LookupDouble(39726) ), ( ConstantTable.Lookup(39734) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39738), ConstantTable.LookupDouble(39742));
 				}
 			}
-			else if (( this.GetSelf().GetHealthRatio() < ConstantTable.LookupDouble(39750) ))
+			else if (( this.GetOwner().GetLength() < ConstantTable.LookupDouble(39750) ))
 			{
-				if (this.HasAction(StringTable.Resolve(42847)))
+				if (this.IsState(StringTable.Resolve(42847)))
 				{
-					this.GetSelf().FaceTowards(this.GetTarget());
+					this.GetOwner().CopyFrom(this.GetTarget());
 					// The scaled duration gives this phase a different timing spread; e.g.
 					// duration 30 times 1.5 draws from 45.
-					this.PerformAction(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimDuration() * ConstantTable.LookupDouble(39758)), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimStartFrame() * ConstantTable.LookupDouble(39758)), this.GetAnimFrames());
 				}
 				else
 				{
-					this.MoveTowardsWithAction(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39766) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + this.GetTarget().GetSizeY() * ConstantTable.LookupDouble(39774) ), ( ConstantTable.Lookup(39782) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39786), ConstantTable.LookupDouble(39790));
+					this.Configure(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39766) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * ConstantTable.LookupDouble(39774) ), ( ConstantTable.Lookup(39782) != 0 ), StringTable.Resolve(42297), ConstantTable.Lookup(39786), ConstantTable.LookupDouble(39790));
 				}
 			}
-			else if (this.HasAction(StringTable.Resolve(42847)))
+			else if (this.IsState(StringTable.Resolve(42847)))
 			{
-				this.GetSelf().FaceTowards(this.GetTarget());
+				this.GetOwner().CopyFrom(this.GetTarget());
 				// Uses an integer constant here, unlike the double used in the middle phase.
-				this.PerformAction(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimDuration() * ConstantTable.Lookup(39798)), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(42847), RandomHelper.RandomInt(this.GetAnimStartFrame() * ConstantTable.Lookup(39798)), this.GetAnimFrames());
 			}
 			else
 			{
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39802) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + this.GetTarget().GetSizeY() * ConstantTable.LookupDouble(39810) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39802) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * ConstantTable.LookupDouble(39810) ));
 			}
 		}
 		

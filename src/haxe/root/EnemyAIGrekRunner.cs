@@ -42,7 +42,7 @@ namespace haxe.root
 		/// Returns a fixed value, overriding whatever the base computes, so every action here using
 		/// it gets the same timing.
 		/// </summary>
-		public override int GetAnimDuration()
+		public override int GetAnimStartFrame()
 		{
 			return ConstantTable.Lookup(39846);
 		}
@@ -59,22 +59,22 @@ namespace haxe.root
 		}
 		
 		
-		public override void UpdateCombat()
+		public override void Think()
 		{
-			int movementType = this.GetMovementType();
+			int movementType = this.GetStateAge();
 			// Tested first, so this move wins whenever both tests could pass.
-			if (( this.HasAction(StringTable.Resolve(42847)) && ( movementType >= ConstantTable.Lookup(39854) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			if (( this.IsState(StringTable.Resolve(42847)) && ( movementType >= ConstantTable.Lookup(39854) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(42847), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(42847), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (( this.HasAction(StringTable.Resolve(42847)) && this.HasAction(StringTable.Resolve(39710)) && ( movementType <= ConstantTable.Lookup(39858) ) && ( ! (this.IsOutOfRangeX()) ) ))
+			else if (( this.IsState(StringTable.Resolve(42847)) && this.IsState(StringTable.Resolve(39710)) && ( movementType <= ConstantTable.Lookup(39858) ) && ( ! (this.IsOutOfRangeX()) ) ))
 			{
-				this.PerformAction(StringTable.Resolve(39710), this.GetAnimDuration(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
 				// Aims beside the target at a scaled fraction of its height.
-				this.MoveTowards(( this.GetTarget().GetPosX() + ( ( this.GetTarget().GetSizeX() * ConstantTable.LookupDouble(39862) ) + this.GetSelf().GetSizeX() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetPosY() + this.GetTarget().GetSizeY() * ConstantTable.LookupDouble(39870) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() * ConstantTable.LookupDouble(39862) ) + this.GetOwner().GetRadius() ) * - this.GetHorizontalDirection() ), ( this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * ConstantTable.LookupDouble(39870) ));
 			}
 		}
 		

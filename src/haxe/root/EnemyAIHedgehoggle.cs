@@ -21,12 +21,12 @@ namespace haxe.root {
         /// Either uses the skill or moves this frame, never both.
         /// </summary>
         public override void Think() {
-            if (this.IsSkillReady(App.StringTable.Resolve(43022))) {
-                this.UseSkill(App.StringTable.Resolve(43022), this.GetSkillWindup(), this.GetAnimFrames());
+            if (this.IsState(App.StringTable.Resolve(43022))) {
+                this.SetState(App.StringTable.Resolve(43022), this.GetAnimStartFrame(), this.GetAnimFrames());
             } else {
                 // Y is the target's y plus its height times a random factor. NextDouble returns a
                 // value in [0,1), so the factor spans [a, a+b) for the two constants a and b.
-                this.MoveToAnimated(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40050) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40058) + App.ConstantTable.LookupDouble(40066) * App.RandomHelper.Generator.NextDouble()), App.ConstantTable.Lookup(40074) != 0, App.StringTable.Resolve(39650));
+                this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * App.ConstantTable.LookupDouble(40050) + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40058) + App.ConstantTable.LookupDouble(40066) * App.RandomHelper.Generator.NextDouble()), App.ConstantTable.Lookup(40074) != 0, App.StringTable.Resolve(39650));
             }
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

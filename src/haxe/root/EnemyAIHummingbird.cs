@@ -24,7 +24,7 @@ namespace haxe.root {
         public override void Think() {
             // The x offset is the sum of both widths, scaled by a random factor in [a, a+b), and
             // pointed opposite to the facing.
-            this.MoveToAnimated(this.GetTarget().GetX() + (this.GetTarget().GetWidth() + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection() * (App.ConstantTable.LookupDouble(40098) + App.ConstantTable.LookupDouble(40106) * App.RandomHelper.Generator.NextDouble()), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40114) + App.ConstantTable.LookupDouble(40122) * App.RandomHelper.Generator.NextDouble()), App.ConstantTable.Lookup(40130) != 0, App.StringTable.Resolve(42297));
+            this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection() * (App.ConstantTable.LookupDouble(40098) + App.ConstantTable.LookupDouble(40106) * App.RandomHelper.Generator.NextDouble()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40114) + App.ConstantTable.LookupDouble(40122) * App.RandomHelper.Generator.NextDouble()), App.ConstantTable.Lookup(40130) != 0, App.StringTable.Resolve(42297));
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40134)) {

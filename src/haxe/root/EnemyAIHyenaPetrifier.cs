@@ -22,32 +22,32 @@ namespace haxe.root {
         /// readiness check, unlike Think.
         /// </summary>
         public override void UpdateBehavior() {
-            int timer = this.GetTimer();
+            int timer = this.GetStateAge();
             if (timer <= App.ConstantTable.Lookup(40154)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(43528), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
                 }
             }
         }
         public override void Think() {
-            int timer = this.GetTimer();
+            int timer = this.GetStateAge();
             // First skill. Any timer at or below the bound qualifies, so this one is checked ahead
             // of the exact-value skill.
-            if (this.IsSkillReady(App.StringTable.Resolve(43528)) && timer <= App.ConstantTable.Lookup(40158)) {
+            if (this.IsState(App.StringTable.Resolve(43528)) && timer <= App.ConstantTable.Lookup(40158)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(43528), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // Reached only when the first skill did not fire. It needs an exact timer match.
-            if (this.IsSkillReady(App.StringTable.Resolve(43559)) && timer == App.ConstantTable.Lookup(40162)) {
+            if (this.IsState(App.StringTable.Resolve(43559)) && timer == App.ConstantTable.Lookup(40162)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(43559), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(43559), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // The move runs when neither skill fired, including when the enemy is out of range.
-            this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40166) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40174) + App.ConstantTable.LookupDouble(40182) * App.RandomHelper.Generator.NextDouble()));
+            this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * App.ConstantTable.LookupDouble(40166) + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40174) + App.ConstantTable.LookupDouble(40182) * App.RandomHelper.Generator.NextDouble()));
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40190)) {

@@ -22,27 +22,27 @@ namespace haxe.root {
         /// checking readiness.
         /// </summary>
         public override void UpdateBehavior() {
-            int timer = this.GetTimer();
+            int timer = this.GetStateAge();
             if (timer <= App.ConstantTable.Lookup(40218)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(43053), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(43053), this.GetAnimStartFrame(), this.GetAnimFrames());
                 }
             }
         }
         public override void Think() {
-            int timer = this.GetTimer();
+            int timer = this.GetStateAge();
             // Needs readiness, a low enough timer and horizontal range all at once. Otherwise the
             // enemy moves.
-            if (this.IsSkillReady(App.StringTable.Resolve(43053))) {
+            if (this.IsState(App.StringTable.Resolve(43053))) {
                 if (timer <= App.ConstantTable.Lookup(40222)) {
                     if (!this.IsOutOfRangeX()) {
-                        this.UseSkill(App.StringTable.Resolve(43053), this.GetSkillWindup(), this.GetAnimFrames());
+                        this.SetState(App.StringTable.Resolve(43053), this.GetAnimStartFrame(), this.GetAnimFrames());
                         return;
                     }
                 }
             }
             // The y offset is randomized within the target's height, as a fraction in [a, a+b).
-            this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40226) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40234) + App.ConstantTable.LookupDouble(40242) * App.RandomHelper.Generator.NextDouble()));
+            this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * App.ConstantTable.LookupDouble(40226) + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40234) + App.ConstantTable.LookupDouble(40242) * App.RandomHelper.Generator.NextDouble()));
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40250)) {

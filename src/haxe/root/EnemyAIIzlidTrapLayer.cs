@@ -21,20 +21,20 @@ namespace haxe.root {
         /// Uses its skill whenever the timer is at or below the bound and the enemy is in range.
         /// </summary>
         public override void UpdateBehavior() {
-            int timer = this.GetTimer();
+            int timer = this.GetStateAge();
             if (timer <= App.ConstantTable.Lookup(40278)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(42226), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
                 }
             }
         }
         public override void Think() {
             // The skill here has no timer or range gate, so only readiness decides whether it
             // fires.
-            if (this.IsSkillReady(App.StringTable.Resolve(43592))) {
-                this.UseSkill(App.StringTable.Resolve(43592), this.GetSkillWindup(), this.GetAnimFrames());
+            if (this.IsState(App.StringTable.Resolve(43592))) {
+                this.SetState(App.StringTable.Resolve(43592), this.GetAnimStartFrame(), this.GetAnimFrames());
             } else {
-                this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40282) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40290) + App.ConstantTable.LookupDouble(40298) * App.RandomHelper.Generator.NextDouble()));
+                this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * App.ConstantTable.LookupDouble(40282) + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40290) + App.ConstantTable.LookupDouble(40298) * App.RandomHelper.Generator.NextDouble()));
             }
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -59,7 +59,7 @@ namespace haxe.root {
         /// Pursuit only turns the owner to face the target. Nothing in this override moves it.
         /// </summary>
         public override void ApplyPursuit() {
-            this.GetOwner().FaceTowards(this.GetTarget());
+            this.GetOwner().CopyFrom(this.GetTarget());
         }
         /// <summary>
         /// Maps eleven hashes to named field accessors and sends any other hash to the base lookup.

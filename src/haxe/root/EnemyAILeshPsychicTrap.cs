@@ -18,18 +18,18 @@ namespace haxe.root {
             return new haxe.root.EnemyAILeshPsychicTrap();
         }
         public override void Think() {
-            int timer = this.GetTimer();
-            if (this.IsSkillReady(App.StringTable.Resolve(39621))) {
+            int timer = this.GetStateAge();
+            if (this.IsState(App.StringTable.Resolve(39621))) {
                 if (timer == App.ConstantTable.Lookup(40486) && !this.IsOutOfRangeX()) {
                     // Passes fixed windup and frame values from the table, not the getters used
                     // elsewhere.
-                    this.UseSkill(App.StringTable.Resolve(39621), App.ConstantTable.Lookup(40490), App.ConstantTable.Lookup(40494));
+                    this.SetState(App.StringTable.Resolve(39621), App.ConstantTable.Lookup(40490), App.ConstantTable.Lookup(40494));
                     return;
                 }
             }
             // X offset is based only on the owner's width. Y is the target's y plus its full
             // height.
-            this.MoveTo(this.GetTarget().GetX() + this.GetOwner().GetWidth() * App.ConstantTable.LookupDouble(40498) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight());
+            this.MoveTo(this.GetTarget().GetWidth() + this.GetOwner().GetRadius() * App.ConstantTable.LookupDouble(40498) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed());
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40506)) {

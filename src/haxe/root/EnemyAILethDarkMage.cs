@@ -18,25 +18,25 @@ namespace haxe.root {
             return new haxe.root.EnemyAILethDarkMage();
         }
         public override void Think() {
-            int timer = this.GetTimer();
-            if (this.IsSkillReady(App.StringTable.Resolve(39710))) {
+            int timer = this.GetStateAge();
+            if (this.IsState(App.StringTable.Resolve(39710))) {
                 // Uses at or below this bound. The second skill uses at or above another bound.
                 if (timer <= App.ConstantTable.Lookup(40658)) {
                     if (!this.IsOutOfRangeX()) {
-                        this.UseSkill(App.StringTable.Resolve(39710), this.GetSkillWindup(), this.GetAnimFrames());
+                        this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
                         return;
                     }
                 }
             }
             // Checked only when the first skill did not fire, so the first skill wins if both
             // windows overlap.
-            if (this.IsSkillReady(App.StringTable.Resolve(43615)) && timer >= App.ConstantTable.Lookup(40662)) {
+            if (this.IsState(App.StringTable.Resolve(43615)) && timer >= App.ConstantTable.Lookup(40662)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(43615), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(43615), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
-            this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() * App.ConstantTable.LookupDouble(40666) + this.GetOwner().GetWidth()) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40674) + App.ConstantTable.LookupDouble(40682) * App.RandomHelper.Generator.NextDouble()));
+            this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * App.ConstantTable.LookupDouble(40666) + this.GetOwner().GetRadius()) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40674) + App.ConstantTable.LookupDouble(40682) * App.RandomHelper.Generator.NextDouble()));
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40690)) {

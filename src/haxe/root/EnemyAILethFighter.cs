@@ -18,16 +18,16 @@ namespace haxe.root {
             return new haxe.root.EnemyAILethFighter();
         }
         public override void Think() {
-            int timer = this.GetTimer();
-            if (this.IsSkillReady(App.StringTable.Resolve(39710)) && timer == App.ConstantTable.Lookup(40710)) {
+            int timer = this.GetStateAge();
+            if (this.IsState(App.StringTable.Resolve(39710)) && timer == App.ConstantTable.Lookup(40710)) {
                 if (!this.IsOutOfRangeX()) {
-                    this.UseSkill(App.StringTable.Resolve(39710), this.GetSkillWindup(), this.GetAnimFrames());
+                    this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // Here the owner's width is scaled, not the target's width. This is the reverse of the
             // other enemies.
-            this.MoveTo(this.GetTarget().GetX() + (this.GetTarget().GetWidth() + this.GetOwner().GetWidth() * App.ConstantTable.LookupDouble(40714)) * -this.GetHorizontalDirection(), this.GetTarget().GetY() + this.GetTarget().GetHeight() * (App.ConstantTable.LookupDouble(40722) + App.ConstantTable.LookupDouble(40730) * App.RandomHelper.Generator.NextDouble()));
+            this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius() * App.ConstantTable.LookupDouble(40714)) * -this.GetHorizontalDirection(), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (App.ConstantTable.LookupDouble(40722) + App.ConstantTable.LookupDouble(40730) * App.RandomHelper.Generator.NextDouble()));
         }
         public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
             if (hash == App.ConstantTable.Lookup(40738)) {

@@ -33,14 +33,14 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// The check is for an exact age, so the switch fires on at most one tick of the state;
 			// if the enemy is out of horizontal range on that tick, the chance is lost until the
 			// state is entered again.
-			if (this.isState(global::App.StringTable.Resolve(43692)) && ( age == global::App.ConstantTable.Lookup(40918) )) {
+			if (this.IsState(global::App.StringTable.Resolve(43692)) && ( age == global::App.ConstantTable.Lookup(40918) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43692), global::App.ConstantTable.Lookup(40922), global::App.ConstantTable.Lookup(40926));
+					this.SetState(global::App.StringTable.Resolve(43692), global::App.ConstantTable.Lookup(40922), global::App.ConstantTable.Lookup(40926));
 					return;
 				}
 			}
@@ -48,7 +48,7 @@ namespace haxe.root {
 			// Target x sits on the side opposite the facing direction: pos depth scaled, plus
 			// delta depth, times minus the direction. Target y adds speed times (a + b * r), with
 			// r taken from NextDouble in [0, 1), so the vertical offset varies each tick.
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(40930) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(40938) + ( global::App.ConstantTable.LookupDouble(40946) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(40930) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(40938) + ( global::App.ConstantTable.LookupDouble(40946) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

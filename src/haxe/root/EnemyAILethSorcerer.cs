@@ -41,23 +41,23 @@ namespace haxe.root {
 		/// This re-enters the state only while the state is still young; once age reaches the
 		/// limit, onIdle does nothing.
 		/// </summary>
-		public override void onIdle() {
-			int age = this.getStateAge();
+		public override void OnTick() {
+			int age = this.GetStateAge();
 			if (( age < global::App.ConstantTable.Lookup(40974) )) {
-				this.switchState(global::App.StringTable.Resolve(43255), this.getAnimStart(), this.GetAnimFrames());
+				this.SetState(global::App.StringTable.Resolve(43255), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
-			if (this.isState(global::App.StringTable.Resolve(43255))) {
+		public override void Think() {
+			int age = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(43255))) {
 				// The exact-age test means the state restarts on a single tick, and only when the
 				// enemy is within horizontal range.
 				if (( age == global::App.ConstantTable.Lookup(40978) )) {
 					if (( !( this.IsOutOfRangeX() ) )) {
-						this.switchState(global::App.StringTable.Resolve(43255), this.getAnimStart(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(43255), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 					
@@ -67,21 +67,21 @@ namespace haxe.root {
 			
 			// The second state repeats once its age reaches the limit. Because this is an if/else,
 			// no movement happens on that tick.
-			if (this.isState(global::App.StringTable.Resolve(43711)) && ( age >= global::App.ConstantTable.Lookup(40982) )) {
-				this.switchState(global::App.StringTable.Resolve(43711), this.getAnimStart(), this.GetAnimFrames());
+			if (this.IsState(global::App.StringTable.Resolve(43711)) && ( age >= global::App.ConstantTable.Lookup(40982) )) {
+				this.SetState(global::App.StringTable.Resolve(43711), this.GetAnimStartFrame(), this.GetAnimFrames());
 			} else {
 				// The delta length picks the mode. Below the first threshold it wanders with one
 				// set of parameters, below the second with another, and beyond both it moves
 				// straight toward the target. The thresholds are tested in order, so the first
 				// should stay the smaller.
-				if (( this.getDelta().GetLength() < global::App.ConstantTable.LookupDouble(40986) )) {
-					this.wanderTo(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + ( this.getDelta().GetDepth() * global::App.ConstantTable.LookupDouble(40994) )) * -( this.GetHorizontalDirection() ) ) ), this.getPos().GetHeight(), ( global::App.ConstantTable.Lookup(41002) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(41006), global::App.ConstantTable.LookupDouble(41010));
+				if (( this.GetOwner().GetLength() < global::App.ConstantTable.LookupDouble(40986) )) {
+					this.Configure(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(40994) )) * -( this.GetHorizontalDirection() ) ) ), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(41002) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(41006), global::App.ConstantTable.LookupDouble(41010));
 				} else {
-					if (( this.getDelta().GetLength() < global::App.ConstantTable.LookupDouble(41018) )) {
-						this.wanderTo(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + ( this.getDelta().GetDepth() * global::App.ConstantTable.LookupDouble(41026) )) * -( this.GetHorizontalDirection() ) ) ), this.getPos().GetHeight(), ( global::App.ConstantTable.Lookup(41034) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(41038), global::App.ConstantTable.LookupDouble(41042));
+					if (( this.GetOwner().GetLength() < global::App.ConstantTable.LookupDouble(41018) )) {
+						this.Configure(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(41026) )) * -( this.GetHorizontalDirection() ) ) ), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(41034) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(41038), global::App.ConstantTable.LookupDouble(41042));
 					} else {
 						// No random term is used here: the target y is the current height.
-						this.moveTowards(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + ( this.getDelta().GetDepth() * global::App.ConstantTable.LookupDouble(41050) )) * -( this.GetHorizontalDirection() ) ) ), this.getPos().GetHeight());
+						this.MoveTo(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(41050) )) * -( this.GetHorizontalDirection() ) ) ), this.GetTarget().GetDepth());
 					}
 					
 				}

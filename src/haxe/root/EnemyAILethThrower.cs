@@ -29,20 +29,20 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// An exact age match is needed, and the enemy must be within horizontal range, or the
 			// tick falls through to movement.
-			if (this.isState(global::App.StringTable.Resolve(43740)) && ( age == global::App.ConstantTable.Lookup(41094) )) {
+			if (this.IsState(global::App.StringTable.Resolve(43740)) && ( age == global::App.ConstantTable.Lookup(41094) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43740), global::App.ConstantTable.Lookup(41098), global::App.ConstantTable.Lookup(41102));
+					this.SetState(global::App.StringTable.Resolve(43740), global::App.ConstantTable.Lookup(41098), global::App.ConstantTable.Lookup(41102));
 					return;
 				}
 			}
 			
 			// The target x lies behind the facing direction (minus direction). The height offset
 			// is speed times a random factor in [a, a + b).
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41106) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41114) + ( global::App.ConstantTable.LookupDouble(41122) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41106) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41114) + ( global::App.ConstantTable.LookupDouble(41122) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

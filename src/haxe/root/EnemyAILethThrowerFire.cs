@@ -29,14 +29,14 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// Two states are checked in turn, each with its own exact age. A successful switch
 			// returns, so at most one switch happens per tick.
-			if (this.isState(global::App.StringTable.Resolve(39710))) {
+			if (this.IsState(global::App.StringTable.Resolve(39710))) {
 				if (( age == global::App.ConstantTable.Lookup(41150) )) {
 					if (( !( this.IsOutOfRangeX() ) )) {
-						this.switchState(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(41154), global::App.ConstantTable.Lookup(41158));
+						this.SetState(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(41154), global::App.ConstantTable.Lookup(41158));
 						return;
 					}
 					
@@ -44,9 +44,9 @@ namespace haxe.root {
 				
 			}
 			
-			if (( this.isState(global::App.StringTable.Resolve(43663)) && ( age == global::App.ConstantTable.Lookup(41162) ) )) {
+			if (( this.IsState(global::App.StringTable.Resolve(43663)) && ( age == global::App.ConstantTable.Lookup(41162) ) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43663), global::App.ConstantTable.Lookup(41166), global::App.ConstantTable.Lookup(41170));
+					this.SetState(global::App.StringTable.Resolve(43663), global::App.ConstantTable.Lookup(41166), global::App.ConstantTable.Lookup(41170));
 					return;
 				}
 				
@@ -54,7 +54,7 @@ namespace haxe.root {
 			
 			// Unlike its siblings, the depth here is not scaled: the x offset is (depth + delta
 			// depth) times minus the direction.
-			this.moveTowards(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41174) + ( global::App.ConstantTable.LookupDouble(41182) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41174) + ( global::App.ConstantTable.LookupDouble(41182) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

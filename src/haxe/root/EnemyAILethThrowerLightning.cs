@@ -29,20 +29,20 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// The switch fires only on the tick where age equals the constant exactly, and only
 			// while within horizontal range.
-			if (this.isState(global::App.StringTable.Resolve(43767)) && ( age == global::App.ConstantTable.Lookup(41210) )) {
+			if (this.IsState(global::App.StringTable.Resolve(43767)) && ( age == global::App.ConstantTable.Lookup(41210) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43767), global::App.ConstantTable.Lookup(41214), global::App.ConstantTable.Lookup(41218));
+					this.SetState(global::App.StringTable.Resolve(43767), global::App.ConstantTable.Lookup(41214), global::App.ConstantTable.Lookup(41218));
 					return;
 				}
 			}
 			
 			// This has the same form as the other Leth types, with its own scale and random band
 			// for the height offset.
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41222) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41230) + ( global::App.ConstantTable.LookupDouble(41238) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41222) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41230) + ( global::App.ConstantTable.LookupDouble(41238) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

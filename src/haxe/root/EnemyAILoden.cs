@@ -32,26 +32,26 @@ namespace haxe.root {
 		/// <summary>
 		/// Idle always switches state, with no age condition.
 		/// </summary>
-		public override void onIdle() {
-			this.switchState(global::App.StringTable.Resolve(43804), this.getAnimStart(), this.GetAnimFrames());
+		public override void OnTick() {
+			this.SetState(global::App.StringTable.Resolve(43804), this.GetAnimStartFrame(), this.GetAnimFrames());
 		}
 		
 		
 		/// <summary>
 		/// A move request always turns into a state switch rather than direct movement.
 		/// </summary>
-		public override void doMove() {
-			this.switchState(global::App.StringTable.Resolve(43825), this.getAnimStart(), this.GetAnimFrames());
+		public override void OnAttackEffect() {
+			this.SetState(global::App.StringTable.Resolve(43825), this.GetAnimStartFrame(), this.GetAnimFrames());
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// The first state restarts once age exceeds the limit. This repeats after every reset
 			// as long as the enemy stays in range.
-			if (( this.isState(global::App.StringTable.Resolve(39671)) && ( age > global::App.ConstantTable.Lookup(41266) ) )) {
+			if (( this.IsState(global::App.StringTable.Resolve(39671)) && ( age > global::App.ConstantTable.Lookup(41266) ) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(39671), this.getAnimStart(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(39671), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 				
@@ -59,9 +59,9 @@ namespace haxe.root {
 			
 			// The second state restarts while age is at or below the limit. Since the switch
 			// likely resets the age, this can retrigger on each tick.
-			if (( this.isState(global::App.StringTable.Resolve(43465)) && ( age <= global::App.ConstantTable.Lookup(41270) ) )) {
+			if (( this.IsState(global::App.StringTable.Resolve(43465)) && ( age <= global::App.ConstantTable.Lookup(41270) ) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43465), this.getAnimStart(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 				
@@ -69,7 +69,7 @@ namespace haxe.root {
 			
 			// The height offset is fixed (speed times a constant), with no random variation,
 			// unlike the other types.
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41274) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * global::App.ConstantTable.LookupDouble(41282) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41274) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * global::App.ConstantTable.LookupDouble(41282) ) ));
 		}
 		
 		

@@ -29,20 +29,20 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// The switch fires only at an exact age while within horizontal range, using constant
 			// animation bounds.
-			if (this.isState(global::App.StringTable.Resolve(43255)) && ( age == global::App.ConstantTable.Lookup(41326) )) {
+			if (this.IsState(global::App.StringTable.Resolve(43255)) && ( age == global::App.ConstantTable.Lookup(41326) )) {
 				if (( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43255), global::App.ConstantTable.Lookup(41330), global::App.ConstantTable.Lookup(41334));
+					this.SetState(global::App.StringTable.Resolve(43255), global::App.ConstantTable.Lookup(41330), global::App.ConstantTable.Lookup(41334));
 					return;
 				}
 			}
 			
 			// Depth is not scaled: x is offset by (depth + delta depth) behind the facing
 			// direction, and y gets a random band.
-			this.moveTowards(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41338) + ( global::App.ConstantTable.LookupDouble(41346) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41338) + ( global::App.ConstantTable.LookupDouble(41346) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

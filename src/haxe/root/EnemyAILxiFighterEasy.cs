@@ -29,14 +29,14 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
+		public override void Think() {
+			int age = this.GetStateAge();
 			// This uses the current animation start and frame count instead of constants, unlike
 			// LxiFighter.
-			if (this.isState(global::App.StringTable.Resolve(39537))) {
+			if (this.IsState(global::App.StringTable.Resolve(39537))) {
 				if (( age == global::App.ConstantTable.Lookup(41374) )) {
 					if (( !( this.IsOutOfRangeX() ) )) {
-						this.switchState(global::App.StringTable.Resolve(39537), this.getAnimStart(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 					
@@ -46,7 +46,7 @@ namespace haxe.root {
 			
 			// The target x is behind the facing direction, and y is height plus speed times a
 			// random factor.
-			this.moveTowards(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41378) + ( global::App.ConstantTable.LookupDouble(41386) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41378) + ( global::App.ConstantTable.LookupDouble(41386) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

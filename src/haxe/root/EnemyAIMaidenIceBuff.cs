@@ -29,16 +29,16 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
+		public override void Think() {
 			// The projectile is spawned on every tick, before any state check, so it is created
 			// even on ticks that return early.
 			global::App.IScriptValue duck = this.SpawnProjectile(global::App.StringTable.Resolve(42255), global::App.ConstantTable.LookupDouble(41574), global::App.ConstantTable.LookupDouble(41582), ( global::App.ConstantTable.Lookup(41590) != 0 ), ( global::App.ConstantTable.Lookup(41594) != 0 ));
-			int age = this.getStateAge();
-			if (this.isState(global::App.StringTable.Resolve(39710))) {
+			int age = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(39710))) {
 				// The state restarts while age is at or below the limit and the enemy is in range.
 				if (( age <= global::App.ConstantTable.Lookup(41598) )) {
 					if (( !( this.IsOutOfRangeX() ) )) {
-						this.switchState(global::App.StringTable.Resolve(39710), this.getAnimStart(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 					
@@ -49,20 +49,20 @@ namespace haxe.root {
 			// A non-null projectile result overwrites the delta, so the movement below aims using
 			// the copied values.
 			if (( duck != null )) {
-				this.getDelta().CopyFrom(duck);
-				if (( this.isState(global::App.StringTable.Resolve(42272)) && ( age > global::App.ConstantTable.Lookup(41622) ) )) {
+				this.GetOwner().CopyFrom(duck);
+				if (( this.IsState(global::App.StringTable.Resolve(42272)) && ( age > global::App.ConstantTable.Lookup(41622) ) )) {
 					// The animation start is multiplied by a constant before the switch.
-					this.switchState(global::App.StringTable.Resolve(42272), ( this.getAnimStart() * global::App.ConstantTable.Lookup(41626) ), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(42272), ( this.GetAnimStartFrame() * global::App.ConstantTable.Lookup(41626) ), this.GetAnimFrames());
 				}
 				else {
-					this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41630) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41638) + ( global::App.ConstantTable.LookupDouble(41646) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+					this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41630) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41638) + ( global::App.ConstantTable.LookupDouble(41646) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 				}
 				
 			}
 			else {
 				// With no projectile, the x offset is scaled by a constant and there is no
 				// vertical variation.
-				this.moveTowards(( this.getPos().GetWidth() + ( (this.getPos().GetDepth() + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) * global::App.ConstantTable.LookupDouble(41654) ) ), this.getPos().GetHeight());
+				this.MoveTo(( this.GetTarget().GetWidth() + ( (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) * global::App.ConstantTable.LookupDouble(41654) ) ), this.GetTarget().GetDepth());
 			}
 			
 		}

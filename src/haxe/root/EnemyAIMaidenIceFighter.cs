@@ -29,13 +29,13 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
-			if (this.isState(global::App.StringTable.Resolve(43465))) {
+		public override void Think() {
+			int age = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(43465))) {
 				// Exact age and horizontal range are tested together; if either fails, the tick
 				// moves instead.
 				if (( age == global::App.ConstantTable.Lookup(41682) ) && ( !( this.IsOutOfRangeX() ) )) {
-					this.switchState(global::App.StringTable.Resolve(43465), this.getAnimStart(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 				
@@ -43,7 +43,7 @@ namespace haxe.root {
 			
 			// The target x is behind the facing direction with scaled depth. The y offset is speed
 			// times a random factor in [a, a + b).
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41686) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41694) + ( global::App.ConstantTable.LookupDouble(41702) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41686) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41694) + ( global::App.ConstantTable.LookupDouble(41702) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

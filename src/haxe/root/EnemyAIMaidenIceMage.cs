@@ -29,13 +29,13 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
-			if (this.isState(global::App.StringTable.Resolve(39710))) {
+		public override void Think() {
+			int age = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(39710))) {
 				// The state restarts while age is at or below the limit and the enemy is in range.
 				if (( age <= global::App.ConstantTable.Lookup(41730) )) {
 					if (( !( this.IsOutOfRangeX() ) )) {
-						this.switchState(global::App.StringTable.Resolve(39710), this.getAnimStart(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 					
@@ -46,42 +46,42 @@ namespace haxe.root {
 			// Each of the four blocks below switches only when isState matches both the outer and
 			// the inner name together. Those blocks fire only if isState can report more than one
 			// state at once.
-			if (this.isState(global::App.StringTable.Resolve(43926))) {
-				if (( this.isState(global::App.StringTable.Resolve(43955)) && ( age > global::App.ConstantTable.Lookup(41734) ) )) {
+			if (this.IsState(global::App.StringTable.Resolve(43926))) {
+				if (( this.IsState(global::App.StringTable.Resolve(43955)) && ( age > global::App.ConstantTable.Lookup(41734) ) )) {
 					// The animation start is scaled by a constant, and the switch returns to skip
 					// movement.
-					this.switchState(global::App.StringTable.Resolve(43926), ( this.getAnimStart() * global::App.ConstantTable.Lookup(41738) ), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43926), ( this.GetAnimStartFrame() * global::App.ConstantTable.Lookup(41738) ), this.GetAnimFrames());
 					return;
 				}
 				
 			}
 			
-			if (this.isState(global::App.StringTable.Resolve(43984))) {
-				if (( this.isState(global::App.StringTable.Resolve(44013)) && ( age > global::App.ConstantTable.Lookup(41742) ) )) {
-					this.switchState(global::App.StringTable.Resolve(43984), ( this.getAnimStart() * global::App.ConstantTable.Lookup(41746) ), this.GetAnimFrames());
+			if (this.IsState(global::App.StringTable.Resolve(43984))) {
+				if (( this.IsState(global::App.StringTable.Resolve(44013)) && ( age > global::App.ConstantTable.Lookup(41742) ) )) {
+					this.SetState(global::App.StringTable.Resolve(43984), ( this.GetAnimStartFrame() * global::App.ConstantTable.Lookup(41746) ), this.GetAnimFrames());
 					return;
 				}
 				
 			}
 			
-			if (this.isState(global::App.StringTable.Resolve(43955))) {
-				if (( this.isState(global::App.StringTable.Resolve(43926)) && ( age > global::App.ConstantTable.Lookup(41750) ) )) {
-					this.switchState(global::App.StringTable.Resolve(43955), ( this.getAnimStart() * global::App.ConstantTable.Lookup(41754) ), this.GetAnimFrames());
+			if (this.IsState(global::App.StringTable.Resolve(43955))) {
+				if (( this.IsState(global::App.StringTable.Resolve(43926)) && ( age > global::App.ConstantTable.Lookup(41750) ) )) {
+					this.SetState(global::App.StringTable.Resolve(43955), ( this.GetAnimStartFrame() * global::App.ConstantTable.Lookup(41754) ), this.GetAnimFrames());
 					return;
 				}
 				
 			}
 			
-			if (this.isState(global::App.StringTable.Resolve(44013))) {
-				if (( this.isState(global::App.StringTable.Resolve(43984)) && ( age > global::App.ConstantTable.Lookup(41758) ) )) {
-					this.switchState(global::App.StringTable.Resolve(44013), ( this.getAnimStart() * global::App.ConstantTable.Lookup(41762) ), this.GetAnimFrames());
+			if (this.IsState(global::App.StringTable.Resolve(44013))) {
+				if (( this.IsState(global::App.StringTable.Resolve(43984)) && ( age > global::App.ConstantTable.Lookup(41758) ) )) {
+					this.SetState(global::App.StringTable.Resolve(44013), ( this.GetAnimStartFrame() * global::App.ConstantTable.Lookup(41762) ), this.GetAnimFrames());
 					return;
 				}
 				
 			}
 			
 			// This movement runs when none of the switches above fired.
-			this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41766) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41774) + ( global::App.ConstantTable.LookupDouble(41782) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+			this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41766) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41774) + ( global::App.ConstantTable.LookupDouble(41782) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 		}
 		
 		

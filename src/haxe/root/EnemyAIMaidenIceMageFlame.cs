@@ -29,13 +29,13 @@ namespace haxe.root {
 		}
 		
 		
-		public override void RunAiTick() {
-			int age = this.getStateAge();
-			if (this.isState(global::App.StringTable.Resolve(43465))) {
+		public override void Think() {
+			int age = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(43465))) {
 				// The range is checked before age here; both must hold, so the order does not
 				// change the result.
 				if (( !( this.IsOutOfRangeX() ) ) && ( age <= global::App.ConstantTable.Lookup(41810) )) {
-					this.switchState(global::App.StringTable.Resolve(43465), this.getAnimStart(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 				
@@ -43,11 +43,11 @@ namespace haxe.root {
 			
 			// This is an if/else, so the tick where the switch happens at the exact age does no
 			// movement.
-			if (( this.isState(global::App.StringTable.Resolve(44042)) && ( age == global::App.ConstantTable.Lookup(41814) ) )) {
-				this.switchState(global::App.StringTable.Resolve(44042), this.getAnimStart(), this.GetAnimFrames());
+			if (( this.IsState(global::App.StringTable.Resolve(44042)) && ( age == global::App.ConstantTable.Lookup(41814) ) )) {
+				this.SetState(global::App.StringTable.Resolve(44042), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
-				this.moveTowards(( this.getPos().GetWidth() + ( (( this.getPos().GetDepth() * global::App.ConstantTable.LookupDouble(41818) ) + this.getDelta().GetDepth()) * -( this.GetHorizontalDirection() ) ) ), ( this.getPos().GetHeight() + ( this.getPos().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41826) + ( global::App.ConstantTable.LookupDouble(41834) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
+				this.MoveTo(( this.GetTarget().GetWidth() + ( (( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41818) ) + this.GetOwner().GetRadius()) * -( this.GetHorizontalDirection() ) ) ), ( this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( global::App.ConstantTable.LookupDouble(41826) + ( global::App.ConstantTable.LookupDouble(41834) * global::App.RandomHelper.Generator.NextDouble() ) ) ) ));
 			}
 			
 		}

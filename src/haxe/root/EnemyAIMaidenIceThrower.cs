@@ -43,7 +43,7 @@ namespace haxe.root {
 		/// two stay in step.
 		/// </summary>
 		public override void UpdateBehavior() {
-			this.attackInitiate(global::App.StringTable.Resolve(43465), this.getXOffset(), this.GetAnimFrames());
+			this.SetState(global::App.StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 		}
 		
 		
@@ -52,16 +52,16 @@ namespace haxe.root {
 		/// does the enemy move.
 		/// </summary>
 		public override void Think() {
-			int menaceIntensity = this.getMenaceIntensity();
-			if (( this.attackIsDone(global::App.StringTable.Resolve(43465)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(41862) ) )) {
-				this.attackInitiate(global::App.StringTable.Resolve(43465), this.getXOffset(), this.GetAnimFrames());
+			int menaceIntensity = this.GetStateAge();
+			if (( this.IsState(global::App.StringTable.Resolve(43465)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(41862) ) )) {
+				this.SetState(global::App.StringTable.Resolve(43465), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
-				if (this.attackIsDone(global::App.StringTable.Resolve(44073))) {
+				if (this.IsState(global::App.StringTable.Resolve(44073))) {
 					// The second attack needs the target inside horizontal range and an exact
 					// menace level, not just a bound on it.
 					if (( ( ! (this.IsOutOfRangeX()) ) && ( menaceIntensity == global::App.ConstantTable.Lookup(41866) ) )) {
-						this.attackInitiate(global::App.StringTable.Resolve(44073), this.getXOffset(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(44073), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
@@ -70,7 +70,7 @@ namespace haxe.root {
 				// so the spot is on the side away from the facing direction. The y offset picks a
 				// random height share each tick, for example 0.2 plus 0.3 times a draw of 0.5
 				// gives 0.35 of the target height.
-				this.attackRunPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(41870) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + ( this.getTarget().getHeight() * ( ( global::App.ConstantTable.LookupDouble(41878) + ( global::App.ConstantTable.LookupDouble(41886) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )));
+				this.MoveTo((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(41870) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ( global::App.ConstantTable.LookupDouble(41878) + ( global::App.ConstantTable.LookupDouble(41886) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )));
 			}
 			
 		}

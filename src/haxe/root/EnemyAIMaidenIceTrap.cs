@@ -40,19 +40,19 @@ namespace haxe.root {
 		/// in horizontal range; otherwise it moves.
 		/// </summary>
 		public override void Think() {
-			int menaceIntensity = this.getMenaceIntensity();
-			if (this.attackIsDone(global::App.StringTable.Resolve(39621))) {
+			int menaceIntensity = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(39621))) {
 				if (( ( menaceIntensity == global::App.ConstantTable.Lookup(41922) ) && ( ! (this.IsOutOfRangeX()) ) )) {
 					// Unlike most enemies here, both position arguments come from the constant
 					// table and do not follow the target.
-					this.attackInitiate(global::App.StringTable.Resolve(39621), global::App.ConstantTable.Lookup(41926), global::App.ConstantTable.Lookup(41930));
+					this.SetState(global::App.StringTable.Resolve(39621), global::App.ConstantTable.Lookup(41926), global::App.ConstantTable.Lookup(41930));
 					return;
 				}
 			}
 			
 			// The y target is the target's y plus its full height, with no random share, so the
 			// trap aims at a fixed height.
-			this.attackRunPosition((this.getTarget().getX() + ( ( this.getTarget().getWidth() + ( this.getSelf().getWidth() * global::App.ConstantTable.LookupDouble(41934) ) ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + this.getTarget().getHeight()));
+			this.MoveTo((this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(41934) ) ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + this.GetTarget().GetSpeed()));
 		}
 		
 		

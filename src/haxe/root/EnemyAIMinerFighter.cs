@@ -35,11 +35,11 @@ namespace haxe.root {
 		/// exact value and the target is in horizontal range.
 		/// </summary>
 		public override void Think() {
-			int menaceIntensity = this.getMenaceIntensity();
-			if (this.attackIsDone(global::App.StringTable.Resolve(43384))) {
+			int menaceIntensity = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(43384))) {
 				if (( menaceIntensity == global::App.ConstantTable.Lookup(42462) )) {
 					if (( ! (this.IsOutOfRangeX()) )) {
-						this.attackInitiate(global::App.StringTable.Resolve(43384), this.getXOffset(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(43384), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
@@ -48,7 +48,7 @@ namespace haxe.root {
 			// Standing off by the target's width plus its own keeps a full body width between the
 			// two. The height share is random each tick, between the base value and the base value
 			// plus the spread.
-			this.attackRunPosition((this.getTarget().getX() + ( ( this.getTarget().getWidth() + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + ( this.getTarget().getHeight() * ( ( global::App.ConstantTable.LookupDouble(42466) + ( global::App.ConstantTable.LookupDouble(42474) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )));
+			this.MoveTo((this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ( global::App.ConstantTable.LookupDouble(42466) + ( global::App.ConstantTable.LookupDouble(42474) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )));
 		}
 		
 		

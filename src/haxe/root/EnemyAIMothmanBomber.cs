@@ -47,10 +47,10 @@ namespace haxe.root {
 		/// the target in horizontal range.
 		/// </summary>
 		public override void UpdateBehavior() {
-			int menaceIntensity = this.getMenaceIntensity();
+			int menaceIntensity = this.GetStateAge();
 			if (( ( ! (this.IsCharging) ) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42506) ) )) {
 				if (( ! (this.IsOutOfRangeX()) )) {
-					this.attackInitiate(global::App.StringTable.Resolve(43528), this.getXOffset(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 			}
 			
@@ -61,7 +61,7 @@ namespace haxe.root {
 		/// An interruption resets the flag to a table value and then re-evaluates at once, so a
 		/// broken charge does not leave a stale phase.
 		/// </summary>
-		public override void onInterrupted() {
+		public override void OnTick() {
 			if (this.IsCharging) {
 				this.IsCharging = ( global::App.ConstantTable.Lookup(42510) != 0 );
 			}
@@ -73,7 +73,7 @@ namespace haxe.root {
 		/// <summary>
 		/// Same recovery as for an interruption.
 		/// </summary>
-		public override void onStunned() {
+		public override void OnAttackEffect() {
 			if (this.IsCharging) {
 				this.IsCharging = ( global::App.ConstantTable.Lookup(42514) != 0 );
 			}
@@ -87,47 +87,47 @@ namespace haxe.root {
 		/// attack, then the charged attack, then starting a new charge, and moving comes last.
 		/// </summary>
 		public override void Think() {
-			int menaceIntensity = this.getMenaceIntensity();
-			if (this.attackIsDone(global::App.StringTable.Resolve(42874))) {
+			int menaceIntensity = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(42874))) {
 				// The flag is updated before the follow-up attack starts, so a later tick does not
 				// fire the follow-up again.
 				if (this.IsCharging) {
 					this.IsCharging = ( global::App.ConstantTable.Lookup(42518) != 0 );
-					this.attackInitiate(global::App.StringTable.Resolve(42755), this.getThisX(), this.getThisY());
+					this.SetState(global::App.StringTable.Resolve(42755), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			
 			if (( ! (this.IsCharging) )) {
-				if (( this.attackIsDone(global::App.StringTable.Resolve(43528)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42522) ) )) {
+				if (( this.IsState(global::App.StringTable.Resolve(43528)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42522) ) )) {
 					if (( ! (this.IsOutOfRangeX()) )) {
-						this.attackInitiate(global::App.StringTable.Resolve(43528), this.getXOffset(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
 			}
 			
-			if (( this.attackIsDone(global::App.StringTable.Resolve(44098)) && this.IsCharging )) {
-				this.attackInitiate(global::App.StringTable.Resolve(44098), this.getXOffset(), this.GetAnimFrames());
+			if (( this.IsState(global::App.StringTable.Resolve(44098)) && this.IsCharging )) {
+				this.SetState(global::App.StringTable.Resolve(44098), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
-				if (this.attackIsDone(global::App.StringTable.Resolve(42755))) {
-					if (( this.attackIsDone(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
+				if (this.IsState(global::App.StringTable.Resolve(42755))) {
+					if (( this.IsState(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
 						// The flag is set before the charge attack starts, so the next tick sees
 						// the charged phase.
 						this.IsCharging = ( global::App.ConstantTable.Lookup(42526) != 0 );
-						this.attackInitiate(global::App.StringTable.Resolve(42874), this.getThisX(), this.getEscapeOffset());
+						this.SetState(global::App.StringTable.Resolve(42874), this.GetAnimStartFrame(), this.getEscapeOffset());
 						return;
 					}
 				}
 				
 				// While the charge attack is still running and the flag is set, it moves with
 				// extra movement parameters; otherwise it runs to the plain offset position.
-				if (( ( ! (this.attackIsDone(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
-					this.attackMoveToPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(42530) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), this.getTarget().getY(), ( global::App.ConstantTable.Lookup(42538) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42542), global::App.ConstantTable.LookupDouble(42546));
+				if (( ( ! (this.IsState(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
+					this.Configure((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(42530) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(42538) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42542), global::App.ConstantTable.LookupDouble(42546));
 				}
 				else {
-					this.attackRunPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(42554) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), this.getTarget().getY());
+					this.MoveTo((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(42554) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), this.GetTarget().GetDepth());
 				}
 				
 			}

@@ -41,10 +41,10 @@ namespace haxe.root {
 		/// Same basic attack gate as Think uses, so an interruption can restart it at once.
 		/// </summary>
 		public override void UpdateBehavior() {
-			int menaceIntensity = this.getMenaceIntensity();
+			int menaceIntensity = this.GetStateAge();
 			if (( ( ! (this.IsCharging) ) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42618) ) )) {
 				if (( ! (this.IsOutOfRangeX()) )) {
-					this.attackInitiate(global::App.StringTable.Resolve(42226), this.getXOffset(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 			}
 			
@@ -54,7 +54,7 @@ namespace haxe.root {
 		/// <summary>
 		/// Resets the charged phase, then re-evaluates straight away.
 		/// </summary>
-		public override void onInterrupted() {
+		public override void OnTick() {
 			if (this.IsCharging) {
 				this.IsCharging = ( global::App.ConstantTable.Lookup(42622) != 0 );
 			}
@@ -63,7 +63,7 @@ namespace haxe.root {
 		}
 		
 		
-		public override void onStunned() {
+		public override void OnAttackEffect() {
 			if (this.IsCharging) {
 				this.IsCharging = ( global::App.ConstantTable.Lookup(42626) != 0 );
 			}
@@ -77,18 +77,18 @@ namespace haxe.root {
 		/// lowest band to the full-health branch.
 		/// </summary>
 		public override void Think() {
-			int menaceIntensity = this.getMenaceIntensity();
-			if (( this.attackIsDone(global::App.StringTable.Resolve(42874)) && this.IsCharging )) {
+			int menaceIntensity = this.GetStateAge();
+			if (( this.IsState(global::App.StringTable.Resolve(42874)) && this.IsCharging )) {
 				this.IsCharging = ( global::App.ConstantTable.Lookup(42630) != 0 );
-				this.attackInitiate(global::App.StringTable.Resolve(42755), this.getXOffset(), this.getYOffset());
+				this.SetState(global::App.StringTable.Resolve(42755), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
 				if (( ! (this.IsCharging) )) {
-					if (( this.attackIsDone(global::App.StringTable.Resolve(42226)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42634) ) )) {
+					if (( this.IsState(global::App.StringTable.Resolve(42226)) && ( menaceIntensity <= global::App.ConstantTable.Lookup(42634) ) )) {
 						// This IsCharging test repeats the enclosing check and never changes the
 						// result.
 						if (( ( ! (this.IsOutOfRangeX()) ) && ( ! (this.IsCharging) ) )) {
-							this.attackInitiate(global::App.StringTable.Resolve(42226), this.getXOffset(), this.GetAnimFrames());
+							this.SetState(global::App.StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 							return;
 						}
 					}
@@ -96,89 +96,89 @@ namespace haxe.root {
 				
 				// The lowest health band is checked first. If the two bounds were swapped, the
 				// else-if below could never be reached for low health.
-				if (( this.getSelf().getHealthPercents() < global::App.ConstantTable.LookupDouble(42638) )) {
+				if (( this.GetOwner().GetLength() < global::App.ConstantTable.LookupDouble(42638) )) {
 					// Menace must lie in a half-open range, with the lower bound included and the
 					// upper bound excluded.
-					if (( ( ( this.attackIsDone(global::App.StringTable.Resolve(44098)) && this.IsCharging ) && ( menaceIntensity >= global::App.ConstantTable.Lookup(42646) ) ) && ( menaceIntensity < global::App.ConstantTable.Lookup(42650) ) )) {
+					if (( ( ( this.IsState(global::App.StringTable.Resolve(44098)) && this.IsCharging ) && ( menaceIntensity >= global::App.ConstantTable.Lookup(42646) ) ) && ( menaceIntensity < global::App.ConstantTable.Lookup(42650) ) )) {
 						if (( ! (this.IsOutOfRangeX()) )) {
 							// In this band the attack goes to the escape offset; in the middle
 							// band it uses the usual offsets.
-							this.attackInitiate(global::App.StringTable.Resolve(44098), this.getEscapeOffset(), this.getYOffset());
+							this.SetState(global::App.StringTable.Resolve(44098), this.getEscapeOffset(), this.GetAnimFrames());
 							return;
 						}
 					}
 					
-					if (( this.attackIsDone(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
-						this.attackInitiate(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42654), global::App.ConstantTable.Lookup(42658));
+					if (( this.IsState(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
+						this.SetState(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42654), global::App.ConstantTable.Lookup(42658));
 					}
 					else {
-						if (this.attackIsDone(global::App.StringTable.Resolve(42755))) {
-							if (( this.attackIsDone(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
+						if (this.IsState(global::App.StringTable.Resolve(42755))) {
+							if (( this.IsState(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
 								// The flag is set before the charge attack starts, so the
 								// following ticks take the charged branches.
 								this.IsCharging = ( global::App.ConstantTable.Lookup(42662) != 0 );
-								this.attackInitiate(global::App.StringTable.Resolve(42874), this.getThisX(), global::App.ConstantTable.Lookup(42666));
+								this.SetState(global::App.StringTable.Resolve(42874), this.GetAnimStartFrame(), global::App.ConstantTable.Lookup(42666));
 								return;
 							}
 						}
 						
-						if (( ( ! (this.attackIsDone(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
-							this.attackMoveToPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(42670) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + ( this.getTarget().getHeight() * ( ( global::App.ConstantTable.LookupDouble(42678) + ( global::App.ConstantTable.LookupDouble(42686) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42694) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42698), global::App.ConstantTable.LookupDouble(42702));
+						if (( ( ! (this.IsState(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
+							this.Configure((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(42670) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ( global::App.ConstantTable.LookupDouble(42678) + ( global::App.ConstantTable.LookupDouble(42686) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42694) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42698), global::App.ConstantTable.LookupDouble(42702));
 						}
 						else {
-							this.attackMoveToPosition((this.getTarget().getX() + ( ( this.getTarget().getWidth() + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), this.getTarget().getY(), ( global::App.ConstantTable.Lookup(42710) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42714), global::App.ConstantTable.LookupDouble(42718));
+							this.Configure((this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(42710) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42714), global::App.ConstantTable.LookupDouble(42718));
 						}
 						
 					}
 					
 				}
-				else if (( this.getSelf().getHealthPercents() < global::App.ConstantTable.LookupDouble(42726) )) {
-					if (( ( ( this.attackIsDone(global::App.StringTable.Resolve(44098)) && this.IsCharging ) && ( menaceIntensity >= global::App.ConstantTable.Lookup(42734) ) ) && ( menaceIntensity < global::App.ConstantTable.Lookup(42738) ) )) {
+				else if (( this.GetOwner().GetLength() < global::App.ConstantTable.LookupDouble(42726) )) {
+					if (( ( ( this.IsState(global::App.StringTable.Resolve(44098)) && this.IsCharging ) && ( menaceIntensity >= global::App.ConstantTable.Lookup(42734) ) ) && ( menaceIntensity < global::App.ConstantTable.Lookup(42738) ) )) {
 						if (( ! (this.IsOutOfRangeX()) )) {
-							this.attackInitiate(global::App.StringTable.Resolve(44098), this.getXOffset(), this.GetAnimFrames());
+							this.SetState(global::App.StringTable.Resolve(44098), this.GetAnimStartFrame(), this.GetAnimFrames());
 							return;
 						}
 					}
 					
-					if (( this.attackIsDone(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
-						this.attackInitiate(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42742), global::App.ConstantTable.Lookup(42746));
+					if (( this.IsState(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
+						this.SetState(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42742), global::App.ConstantTable.Lookup(42746));
 					}
 					else {
-						if (this.attackIsDone(global::App.StringTable.Resolve(42755))) {
-							if (( this.attackIsDone(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
+						if (this.IsState(global::App.StringTable.Resolve(42755))) {
+							if (( this.IsState(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
 								this.IsCharging = ( global::App.ConstantTable.Lookup(42750) != 0 );
-								this.attackInitiate(global::App.StringTable.Resolve(42874), this.getThisX(), global::App.ConstantTable.Lookup(42754));
+								this.SetState(global::App.StringTable.Resolve(42874), this.GetAnimStartFrame(), global::App.ConstantTable.Lookup(42754));
 								return;
 							}
 						}
 						
-						if (( ( ! (this.attackIsDone(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
-							this.attackMoveToPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(42758) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + ( this.getTarget().getHeight() * ( ( global::App.ConstantTable.LookupDouble(42766) + ( global::App.ConstantTable.LookupDouble(42774) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42782) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42786), global::App.ConstantTable.LookupDouble(42790));
+						if (( ( ! (this.IsState(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
+							this.Configure((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(42758) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ( global::App.ConstantTable.LookupDouble(42766) + ( global::App.ConstantTable.LookupDouble(42774) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42782) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42786), global::App.ConstantTable.LookupDouble(42790));
 						}
 						else {
-							this.attackMoveToPosition((this.getTarget().getX() + ( ( this.getTarget().getWidth() + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), this.getTarget().getY(), ( global::App.ConstantTable.Lookup(42798) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42802), global::App.ConstantTable.LookupDouble(42806));
+							this.Configure((this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(42798) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42802), global::App.ConstantTable.LookupDouble(42806));
 						}
 						
 					}
 					
 				}
-				else if (( this.attackIsDone(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
-					this.attackInitiate(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42814), global::App.ConstantTable.Lookup(42818));
+				else if (( this.IsState(global::App.StringTable.Resolve(44125)) && this.IsCharging )) {
+					this.SetState(global::App.StringTable.Resolve(44125), global::App.ConstantTable.Lookup(42814), global::App.ConstantTable.Lookup(42818));
 				}
 				else {
-					if (this.attackIsDone(global::App.StringTable.Resolve(42755))) {
-						if (( this.attackIsDone(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
+					if (this.IsState(global::App.StringTable.Resolve(42755))) {
+						if (( this.IsState(global::App.StringTable.Resolve(42874)) && ( ! (this.IsCharging) ) )) {
 							this.IsCharging = ( global::App.ConstantTable.Lookup(42822) != 0 );
-							this.attackInitiate(global::App.StringTable.Resolve(42874), this.getThisX(), global::App.ConstantTable.Lookup(42826));
+							this.SetState(global::App.StringTable.Resolve(42874), this.GetAnimStartFrame(), global::App.ConstantTable.Lookup(42826));
 							return;
 						}
 					}
 					
-					if (( ( ! (this.attackIsDone(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
-						this.attackMoveToPosition((this.getTarget().getX() + ( ( ( this.getTarget().getWidth() * global::App.ConstantTable.LookupDouble(42830) ) + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), (this.getTarget().getY() + ( this.getTarget().getHeight() * ( ( global::App.ConstantTable.LookupDouble(42838) + ( global::App.ConstantTable.LookupDouble(42846) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42854) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42858), global::App.ConstantTable.LookupDouble(42862));
+					if (( ( ! (this.IsState(global::App.StringTable.Resolve(42874))) ) && this.IsCharging )) {
+						this.Configure((this.GetTarget().GetWidth() + ( ( ( this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(42830) ) + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), (this.GetTarget().GetDepth() + ( this.GetTarget().GetSpeed() * ( ( global::App.ConstantTable.LookupDouble(42838) + ( global::App.ConstantTable.LookupDouble(42846) * global::App.RandomHelper.Generator.NextDouble() ) ) ) )), ( global::App.ConstantTable.Lookup(42854) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42858), global::App.ConstantTable.LookupDouble(42862));
 					}
 					else {
-						this.attackMoveToPosition((this.getTarget().getX() + ( ( this.getTarget().getWidth() + this.getSelf().getWidth() ) * -this.GetHorizontalDirection() )), this.getTarget().getY(), ( global::App.ConstantTable.Lookup(42870) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42874), global::App.ConstantTable.LookupDouble(42878));
+						this.Configure((this.GetTarget().GetWidth() + ( ( this.GetTarget().GetRadius() + this.GetOwner().GetRadius() ) * -this.GetHorizontalDirection() )), this.GetTarget().GetDepth(), ( global::App.ConstantTable.Lookup(42870) != 0 ), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(42874), global::App.ConstantTable.LookupDouble(42878));
 					}
 					
 				}

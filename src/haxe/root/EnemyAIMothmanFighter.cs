@@ -42,14 +42,14 @@ namespace  haxe.root
 		
 		public override void  UpdateBehavior()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// The move is tried only at or below this mode and only while the enemy is within
 			// range on X.
 			if (mode <= ConstantTable.Lookup(42938))
 			{
 				if ( ! (this.IsOutOfRangeX()) )
 				{
-					this.idle(StringTable.Resolve(42226), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 				
 			}
@@ -57,19 +57,19 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
-			if ( this.isAttackAvailable(StringTable.Resolve(42226)) && mode <= ConstantTable.Lookup(42942) && ! (this.IsOutOfRangeX()) )
+			int mode = this.GetStateAge();
+			if ( this.IsState(StringTable.Resolve(42226)) && mode <= ConstantTable.Lookup(42942) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(42226), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The spot sits behind the target along the facing direction, offset by a scaled
 			// target width plus the enemy's own width. Z gets a random spread so several enemies
 			// do not stack on one line.
-			this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(42946) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(42954) + ConstantTable.LookupDouble(42962) * RandomHelper.Generator.NextDouble()));
+			this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(42946) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(42954) + ConstantTable.LookupDouble(42962) * RandomHelper.Generator.NextDouble()));
 		}
 		
 		

@@ -42,7 +42,7 @@ namespace  haxe.root
 		
 		public override void  UpdateBehavior()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// The ground move is only tried while not flying, so an airborne enemy never starts it
 			// from here.
 			if ( ! (this.IsFlying) )
@@ -51,7 +51,7 @@ namespace  haxe.root
 				{
 					if ( ! (this.IsOutOfRangeX()) )
 					{
-						this.idle(StringTable.Resolve(43528), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+						this.SetState(StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 					}
 					
 				}
@@ -61,7 +61,7 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			// A forced movement can change the flying flag before the behaviour is run again, so
 			// the rerun sees the new state.
@@ -74,7 +74,7 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
 			if (this.IsFlying)
 			{
@@ -85,50 +85,50 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// Landing is checked first, and the action returns before any airborne attack can be
 			// chosen on the same tick.
-			if ( this.isAttackAvailable(StringTable.Resolve(42874)) && this.IsFlying )
+			if ( this.IsState(StringTable.Resolve(42874)) && this.IsFlying )
 			{
 				this.IsFlying = ConstantTable.Lookup(43014) != 0;
-				this.idle(StringTable.Resolve(42755), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(42755), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The ground attack needs the enemy to be on the ground and within the mode limit.
-			if ( ! (this.IsFlying) && this.isAttackAvailable(StringTable.Resolve(43528)) && mode <= ConstantTable.Lookup(43018) && ! (this.IsOutOfRangeX()) )
+			if ( ! (this.IsFlying) && this.IsState(StringTable.Resolve(43528)) && mode <= ConstantTable.Lookup(43018) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(43528), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The airborne attack only fires inside the half-open mode range [low, high).
-			if ( this.isAttackAvailable(StringTable.Resolve(44098)) && this.IsFlying && mode >= ConstantTable.Lookup(43022) && mode < ConstantTable.Lookup(43026) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(44098)) && this.IsFlying && mode >= ConstantTable.Lookup(43022) && mode < ConstantTable.Lookup(43026) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(44098), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(44098), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// Take-off needs both the landing move and the take-off move to be ready, so the enemy
 			// cannot take off while it is unable to land again.
-			if ( this.isAttackAvailable(StringTable.Resolve(42755)) && this.isAttackAvailable(StringTable.Resolve(42874)) && ! (this.IsFlying) )
+			if ( this.IsState(StringTable.Resolve(42755)) && this.IsState(StringTable.Resolve(42874)) && ! (this.IsFlying) )
 			{
 				this.IsFlying = ConstantTable.Lookup(43030) != 0;
-				this.idle(StringTable.Resolve(42874), this.normalMinTimeBetweenBehaviourChanges(), this.alternateMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(42874), this.GetAnimStartFrame(), this.alternateMaxTimeBetweenBehaviourChanges());
 				return;
 			}
 			
 			// While flying without a ready landing move, it uses hack with extra arguments in
 			// place of a plain chase.
-			if ( ! (this.isAttackAvailable(StringTable.Resolve(42874))) && this.IsFlying )
+			if ( ! (this.IsState(StringTable.Resolve(42874))) && this.IsFlying )
 			{
-				this.hack(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43034) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ(), ConstantTable.Lookup(43042) != 0, StringTable.Resolve(42297), ConstantTable.Lookup(43046), ConstantTable.LookupDouble(43050));
+				this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43034) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth(), ConstantTable.Lookup(43042) != 0, StringTable.Resolve(42297), ConstantTable.Lookup(43046), ConstantTable.LookupDouble(43050));
 			}
 			else
 			{
-				this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43058) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ());
+				this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43058) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth());
 			}
 			
 		}

@@ -35,28 +35,28 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// At a low enough mode and within range it prefers the first move, then the second,
 			// and chases only if neither is ready.
 			if ( mode <= ConstantTable.Lookup(43118) && ! (this.IsOutOfRangeX()) )
 			{
-				if (this.isAttackAvailable(StringTable.Resolve(44150)))
+				if (this.IsState(StringTable.Resolve(44150)))
 				{
 					// The first move waits a multiple of the usual minimum time between behaviour
 					// changes.
-					this.idle(StringTable.Resolve(44150), this.targetMinTimeBetweenBehaviourChanges() * ConstantTable.Lookup(43122), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(44150), this.GetAnimStartFrame() * ConstantTable.Lookup(43122), this.GetAnimFrames());
 				}
 				else
 				{
-					if (this.isAttackAvailable(StringTable.Resolve(42889)))
+					if (this.IsState(StringTable.Resolve(42889)))
 					{
-						this.idle(StringTable.Resolve(42889), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+						this.SetState(StringTable.Resolve(42889), this.GetAnimStartFrame(), this.GetAnimFrames());
 					}
 					else
 					{
-						this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43126) + ConstantTable.LookupDouble(43134) * RandomHelper.Generator.NextDouble()));
+						this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43126) + ConstantTable.LookupDouble(43134) * RandomHelper.Generator.NextDouble()));
 					}
 					
 				}
@@ -66,7 +66,7 @@ namespace  haxe.root
 			
 			// Above the mode limit or out of range, it always chases. The Z spread comes from
 			// separate table entries.
-			this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43142) + ConstantTable.LookupDouble(43150) * RandomHelper.Generator.NextDouble()));
+			this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43142) + ConstantTable.LookupDouble(43150) * RandomHelper.Generator.NextDouble()));
 		}
 		
 		

@@ -37,13 +37,13 @@ namespace  haxe.root
 		
 		public override void  UpdateBehavior()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// The idle is triggered only when the mode equals this value.
 			if (mode == ConstantTable.Lookup(43178))
 			{
 				if ( ! (this.IsOutOfRangeX()) )
 				{
-					this.idle(StringTable.Resolve(39537), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 				
 			}
@@ -54,43 +54,43 @@ namespace  haxe.root
 		/// <summary>
 		/// Both forced-movement edges just rerun the behaviour check.
 		/// </summary>
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// The special move is checked first and does not need the range test.
-			if ( this.isAttackAvailable(StringTable.Resolve(44185)) && mode <= ConstantTable.Lookup(43182) )
+			if ( this.IsState(StringTable.Resolve(44185)) && mode <= ConstantTable.Lookup(43182) )
 			{
-				this.idle(StringTable.Resolve(44185), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(44185), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
-			if ( this.isAttackAvailable(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43186) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43186) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(39537), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// When the special move is not ready it uses hack with a scaled width offset.
 			// Otherwise it chases at a plain width offset.
-			if ( ! (this.isAttackAvailable(StringTable.Resolve(44185))) )
+			if ( ! (this.IsState(StringTable.Resolve(44185))) )
 			{
-				this.hack(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43190) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43198) + ConstantTable.LookupDouble(43206) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43214) != 0, StringTable.Resolve(42297));
+				this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43190) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43198) + ConstantTable.LookupDouble(43206) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43214) != 0, StringTable.Resolve(42297));
 			}
 			else
 			{
-				this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43218) + ConstantTable.LookupDouble(43226) * RandomHelper.Generator.NextDouble()));
+				this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43218) + ConstantTable.LookupDouble(43226) * RandomHelper.Generator.NextDouble()));
 			}
 			
 		}

@@ -37,14 +37,14 @@ namespace  haxe.root
 		
 		public override void  UpdateBehavior()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			if (mode == ConstantTable.Lookup(43278))
 			{
 				if ( ! (this.IsOutOfRangeX()) )
 				{
 					// The jump is started before idle so that idle plays the move from the jump.
-					this.selfEnemy().forcedJump(this.targetModel());
-					this.idle(StringTable.Resolve(39537), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+					this.GetOwner().CopyFrom(this.GetTarget());
+					this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 				
 			}
@@ -52,43 +52,43 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
-			if ( this.isAttackAvailable(StringTable.Resolve(44214)) && mode == ConstantTable.Lookup(43282) )
+			int mode = this.GetStateAge();
+			if ( this.IsState(StringTable.Resolve(44214)) && mode == ConstantTable.Lookup(43282) )
 			{
-				this.idle(StringTable.Resolve(44214), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(44214), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The jump branch does not return, but the else chain stops any later movement call on
 			// this tick.
-			if ( this.isAttackAvailable(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43286) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43286) && ! (this.IsOutOfRangeX()) )
 			{
-				this.selfEnemy().forcedJump(this.targetModel());
-				this.idle(StringTable.Resolve(39537), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.GetOwner().CopyFrom(this.GetTarget());
+				this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if ( ! (this.isAttackAvailable(StringTable.Resolve(44214))) )
+			else if ( ! (this.IsState(StringTable.Resolve(44214))) )
 			{
-				this.hack(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43290) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43298) + ConstantTable.LookupDouble(43306) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43314) != 0, StringTable.Resolve(42297));
+				this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43290) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43298) + ConstantTable.LookupDouble(43306) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43314) != 0, StringTable.Resolve(42297));
 			}
 			else
 			{
 				// Even with the special move ready it uses hack rather than chasePlayer, passing
 				// different move arguments.
-				this.hack(this.targetModel().getX() + (this.targetModel().getWidth() + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43318) + ConstantTable.LookupDouble(43326) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43334) != 0, StringTable.Resolve(39650), ConstantTable.Lookup(43338), ConstantTable.LookupDouble(43342));
+				this.Configure(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43318) + ConstantTable.LookupDouble(43326) * RandomHelper.Generator.NextDouble()), ConstantTable.Lookup(43334) != 0, StringTable.Resolve(39650), ConstantTable.Lookup(43338), ConstantTable.LookupDouble(43342));
 			}
 			
 		}

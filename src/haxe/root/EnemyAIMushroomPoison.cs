@@ -37,12 +37,12 @@ namespace  haxe.root
 		
 		public override void  UpdateBehavior()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			if (mode == ConstantTable.Lookup(43394))
 			{
 				if ( ! (this.IsOutOfRangeX()) )
 				{
-					this.idle(StringTable.Resolve(39537), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+					this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 				
 			}
@@ -50,37 +50,37 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// The special move wins at or below this mode whatever the range is.
-			if ( this.isAttackAvailable(StringTable.Resolve(44241)) && mode <= ConstantTable.Lookup(43398) )
+			if ( this.IsState(StringTable.Resolve(44241)) && mode <= ConstantTable.Lookup(43398) )
 			{
-				this.idle(StringTable.Resolve(44241), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(44241), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
-			if ( this.isAttackAvailable(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43402) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(39537)) && mode == ConstantTable.Lookup(43402) && ! (this.IsOutOfRangeX()) )
 			{
 				// This ground move waits the normal min/max delays, not the targeting ones used in
 				// UpdateBehavior.
-				this.idle(StringTable.Resolve(39537), this.normalMinTimeBetweenBehaviourChanges(), this.normalMaxTimeBetweenBehaviourChanges());
+				this.SetState(StringTable.Resolve(39537), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
-				this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43406) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43414) + ConstantTable.LookupDouble(43422) * RandomHelper.Generator.NextDouble()));
+				this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43406) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43414) + ConstantTable.LookupDouble(43422) * RandomHelper.Generator.NextDouble()));
 			}
 			
 		}

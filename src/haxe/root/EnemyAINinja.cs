@@ -35,17 +35,17 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			// The start and end of a forced movement each play their own move, scaled by separate
 			// table multipliers.
-			this.idle(StringTable.Resolve(43804), this.targetMinTimeBetweenBehaviourChanges() * ConstantTable.Lookup(43474), this.GetAnimFrames());
+			this.SetState(StringTable.Resolve(43804), this.GetAnimStartFrame() * ConstantTable.Lookup(43474), this.GetAnimFrames());
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
-			this.idle(StringTable.Resolve(43825), this.targetMinTimeBetweenBehaviourChanges() * ConstantTable.Lookup(43478), this.GetAnimFrames());
+			this.SetState(StringTable.Resolve(43825), this.GetAnimStartFrame() * ConstantTable.Lookup(43478), this.GetAnimFrames());
 		}
 		
 		
@@ -54,33 +54,33 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
+			int mode = this.GetStateAge();
 			// At high enough mode the first move wins, ahead of the combo checks below.
-			if ( this.isAttackAvailable(StringTable.Resolve(42847)) && mode >= ConstantTable.Lookup(43482) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(42847)) && mode >= ConstantTable.Lookup(43482) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(42847), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(42847), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The second move also needs the first move to be ready, so the two stay paired.
-			if ( this.isAttackAvailable(StringTable.Resolve(42847)) && this.isAttackAvailable(StringTable.Resolve(39710)) && mode <= ConstantTable.Lookup(43486) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(42847)) && this.IsState(StringTable.Resolve(39710)) && mode <= ConstantTable.Lookup(43486) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(39710), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// Starting the pair needs both the start and end moves to be ready, so the closing
 			// move is always ready when the opening one starts.
-			if ( this.isAttackAvailable(StringTable.Resolve(43804)) && this.isAttackAvailable(StringTable.Resolve(43825)) && mode <= ConstantTable.Lookup(43490) && ! (this.IsOutOfRangeX()) )
+			if ( this.IsState(StringTable.Resolve(43804)) && this.IsState(StringTable.Resolve(43825)) && mode <= ConstantTable.Lookup(43490) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(43804), this.targetMinTimeBetweenBehaviourChanges() * ConstantTable.Lookup(43494), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43804), this.GetAnimStartFrame() * ConstantTable.Lookup(43494), this.GetAnimFrames());
 				return;
 			}
 			
 			// The Z offset is fixed here, with no random spread.
-			this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43498) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * ConstantTable.LookupDouble(43506));
+			this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43498) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * ConstantTable.LookupDouble(43506));
 		}
 		
 		

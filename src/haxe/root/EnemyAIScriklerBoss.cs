@@ -36,7 +36,7 @@ namespace  haxe.root
 		}
 		
 		
-		public override void  Update()
+		public override void  Think()
 		{
 			base.Think(ConstantTable.Lookup(43558), ConstantTable.Lookup(43562), ConstantTable.Lookup(43566));
 		}

@@ -35,7 +35,7 @@ namespace  haxe.root
 		/// <summary>
 		/// Fixed timings replace the base values, and every idle call in this class uses them.
 		/// </summary>
-		public override  int targetMinTimeBetweenBehaviourChanges()
+		public override  int GetAnimStartFrame()
 		{
 			return ConstantTable.Lookup(43590);
 		}
@@ -51,39 +51,39 @@ namespace  haxe.root
 		{
 			// Plays its move unconditionally, with no mode or range check, each time the behaviour
 			// runs.
-			this.idle(StringTable.Resolve(43528), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+			this.SetState(StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 		}
 		
 		
-		public override void  manageForceMovementStart()
+		public override void  OnTick()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  manageForceMovementEnd()
+		public override void  OnAttackEffect()
 		{
 			this.UpdateBehavior();
 		}
 		
 		
-		public override void  UpdateAction()
+		public override void  Think()
 		{
-			int mode = this.getMode();
-			if ( this.isAttackAvailable(StringTable.Resolve(43528)) && mode <= ConstantTable.Lookup(43598) && ! (this.IsOutOfRangeX()) )
+			int mode = this.GetStateAge();
+			if ( this.IsState(StringTable.Resolve(43528)) && mode <= ConstantTable.Lookup(43598) && ! (this.IsOutOfRangeX()) )
 			{
-				this.idle(StringTable.Resolve(43528), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43528), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 			
 			// The second move needs one exact mode value and skips the range test.
-			if ( this.isAttackAvailable(StringTable.Resolve(43053)) && mode == ConstantTable.Lookup(43602) )
+			if ( this.IsState(StringTable.Resolve(43053)) && mode == ConstantTable.Lookup(43602) )
 			{
-				this.idle(StringTable.Resolve(43053), this.targetMinTimeBetweenBehaviourChanges(), this.GetAnimFrames());
+				this.SetState(StringTable.Resolve(43053), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else
 			{
-				this.chasePlayer(this.targetModel().getX() + (this.targetModel().getWidth() * ConstantTable.LookupDouble(43606) + this.selfEnemy().getWidth()) * -(this.GetHorizontalDirection()), this.targetModel().getZ() + this.targetModel().getZdirection() * (ConstantTable.LookupDouble(43614) + ConstantTable.LookupDouble(43622) * RandomHelper.Generator.NextDouble()));
+				this.MoveTo(this.GetTarget().GetWidth() + (this.GetTarget().GetRadius() * ConstantTable.LookupDouble(43606) + this.GetOwner().GetRadius()) * -(this.GetHorizontalDirection()), this.GetTarget().GetDepth() + this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(43614) + ConstantTable.LookupDouble(43622) * RandomHelper.Generator.NextDouble()));
 			}
 			
 		}

@@ -44,13 +44,13 @@ namespace haxe.root {
 		public override  void ApplyPursuit() {
 			// Attack timing comes from GetAttackDelay and GetAnimFrames, so subclasses or
 			// overrides there change this pursuit attack too.
-			this.StartAttack(global::App.StringTable.Resolve(44274), this.GetAttackDelay(), this.GetAnimFrames());
+			this.SetState(global::App.StringTable.Resolve(44274), this.GetAnimStartFrame(), this.GetAnimFrames());
 		}
 		
-		public override  void Update() {
+		public override  void Think() {
 			// Spawn height is the body's Y plus a random fraction of its height, between the first
 			// looked-up factor and that factor plus the second, since NextDouble is in [0, 1).
-			this.ThrowProjectile(this.GetBody().GetX() - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(43690) + global::App.ConstantTable.LookupDouble(43698) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43706) != 0, global::App.StringTable.Resolve(39650));
+			this.Configure(this.GetOwner().GetWidth() - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(43690) + global::App.ConstantTable.LookupDouble(43698) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43706) != 0, global::App.StringTable.Resolve(39650));
 		}
 		
 		/// <summary>

@@ -41,10 +41,10 @@ namespace haxe.root {
 		/// within horizontal range.
 		/// </summary>
 		public override  void UpdateBehavior() {
-			int state = this.GetState();
+			int state = this.GetStateAge();
 			if (state == global::App.ConstantTable.Lookup(43738)) {
 				if (!this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(39710), this.GetSecondaryAttackDelay(), this.GetSecondaryAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(39710), this.GetSecondaryAttackDelay(), this.GetSecondaryAnimFrames());
 				}
 			}
 		}
@@ -53,30 +53,30 @@ namespace haxe.root {
 		/// Checks run in order and each successful attack returns, so earlier branches win; the
 		/// final projectile chain runs only if no attack started.
 		/// </summary>
-		public override  void Update() {
-			int state = this.GetState();
-			if (this.HasAttack(global::App.StringTable.Resolve(42226)) && state == global::App.ConstantTable.Lookup(43742)) {
-				this.StartAttack(global::App.StringTable.Resolve(42226), this.GetSpecialAttackDelay(), this.GetSpecialAnimFrames());
+		public override  void Think() {
+			int state = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(42226)) && state == global::App.ConstantTable.Lookup(43742)) {
+				this.SetState(global::App.StringTable.Resolve(42226), this.GetSpecialAttackDelay(), this.GetSpecialAnimFrames());
 				return;
 			}
 			
-			if (this.HasAttack(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(43746)) {
+			if (this.IsState(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(43746)) {
 				if (!this.IsOutOfRangeX()) {
 					// The target is snapped to the boss body before the grab-style attack starts,
 					// so the attack begins with both aligned.
-					this.GetTarget().SnapTo(this.GetBody());
-					this.StartAttack(global::App.StringTable.Resolve(39710), this.GetSecondaryAttackDelay(), this.GetSecondaryAnimFrames());
+					this.GetTarget().CopyFrom(this.GetOwner());
+					this.SetState(global::App.StringTable.Resolve(39710), this.GetSecondaryAttackDelay(), this.GetSecondaryAnimFrames());
 					return;
 				}
 			}
 			
 			// The third attack is tried only when the special attack is unavailable, so it never
 			// preempts it.
-			if (!this.HasAttack(global::App.StringTable.Resolve(42226))) {
-				if (this.HasAttack(global::App.StringTable.Resolve(44293)) && state > global::App.ConstantTable.Lookup(43750)) {
+			if (!this.IsState(global::App.StringTable.Resolve(42226))) {
+				if (this.IsState(global::App.StringTable.Resolve(44293)) && state > global::App.ConstantTable.Lookup(43750)) {
 					if (!this.IsOutOfRangeX()) {
-						this.GetTarget().SnapTo(this.GetBody());
-						this.StartAttack(global::App.StringTable.Resolve(44293), this.GetAttackDelay(), this.GetAnimFrames());
+						this.GetTarget().CopyFrom(this.GetOwner());
+						this.SetState(global::App.StringTable.Resolve(44293), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
@@ -84,18 +84,18 @@ namespace haxe.root {
 			
 			// Exactly one of the three projectile variants is thrown; they differ in origin
 			// offset, height spread, flag, projectile name and the two trailing parameters.
-			if (this.HasAttack(global::App.StringTable.Resolve(42226)) && state >= global::App.ConstantTable.Lookup(43754)) {
+			if (this.IsState(global::App.StringTable.Resolve(42226)) && state >= global::App.ConstantTable.Lookup(43754)) {
 				// X origin is offset by the scaled boss width plus the target width, against the
 				// facing direction, keeping the spawn clear of both bodies.
-				this.ThrowProjectile(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(43758) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY(), global::App.ConstantTable.Lookup(43766) != 0, global::App.StringTable.Resolve(39650), global::App.ConstantTable.Lookup(43770), global::App.ConstantTable.LookupDouble(43774));
+				this.Configure(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(43758) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth(), global::App.ConstantTable.Lookup(43766) != 0, global::App.StringTable.Resolve(39650), global::App.ConstantTable.Lookup(43770), global::App.ConstantTable.LookupDouble(43774));
 			}
-			else if (!this.HasAttack(global::App.StringTable.Resolve(42226)) && state < global::App.ConstantTable.Lookup(43782)) {
+			else if (!this.IsState(global::App.StringTable.Resolve(42226)) && state < global::App.ConstantTable.Lookup(43782)) {
 				// Y here is randomised within a band of the body height; the first branch instead
 				// throws at the body's own Y.
-				this.ThrowProjectile(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(43786) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(43794) + global::App.ConstantTable.LookupDouble(43802) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43810) != 0, global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(43814), global::App.ConstantTable.LookupDouble(43818));
+				this.Configure(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(43786) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(43794) + global::App.ConstantTable.LookupDouble(43802) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43810) != 0, global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(43814), global::App.ConstantTable.LookupDouble(43818));
 			}
 			else {
-				this.ThrowProjectile(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(43826) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(43834) + global::App.ConstantTable.LookupDouble(43842) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43850) != 0, global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(43854), global::App.ConstantTable.LookupDouble(43858));
+				this.Configure(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(43826) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(43834) + global::App.ConstantTable.LookupDouble(43842) * global::App.RandomHelper.Generator.NextDouble() ), global::App.ConstantTable.Lookup(43850) != 0, global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(43854), global::App.ConstantTable.LookupDouble(43858));
 			}
 		}
 		

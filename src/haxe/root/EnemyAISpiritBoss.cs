@@ -37,7 +37,7 @@ namespace haxe.root {
 		/// Overrides the base delay, which also sets the timing of the attacks started in
 		/// OnActivate and Update.
 		/// </summary>
-		public override  int GetAttackDelay() {
+		public override  int GetAnimStartFrame() {
 			return global::App.ConstantTable.Lookup(43894);
 		}
 		
@@ -49,43 +49,43 @@ namespace haxe.root {
 		/// On activation attacks at once only in a given state and within horizontal range;
 		/// otherwise does nothing.
 		/// </summary>
-		public override  void OnActivate() {
-			int state = this.GetState();
+		public override  void OnTick() {
+			int state = this.GetStateAge();
 			if (state == global::App.ConstantTable.Lookup(43902)) {
 				if (!this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(42226), this.GetAttackDelay(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 				}
 			}
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// Compared by name through string.Equals, so a null state name simply fails the check.
-			if (string.Equals(this.GetTarget().GetStateName(), global::App.StringTable.Resolve(44326))) {
+			if (string.Equals(this.GetTarget().GetLabel(), global::App.StringTable.Resolve(44326))) {
 				// When the first attack is unavailable a projectile is thrown instead; once
 				// available, the other attack starts with table timings rather than
 				// GetAttackDelay.
-				if (!this.HasAttack(global::App.StringTable.Resolve(44353))) {
-					this.ThrowProjectile(this.GetBody().GetX() + ( this.GetBody().GetWidth() + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY(), global::App.ConstantTable.Lookup(43906) != 0, global::App.StringTable.Resolve(39650));
+				if (!this.IsState(global::App.StringTable.Resolve(44353))) {
+					this.Configure(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth(), global::App.ConstantTable.Lookup(43906) != 0, global::App.StringTable.Resolve(39650));
 				}
 				else {
-					this.StartAttack(global::App.StringTable.Resolve(44374), global::App.ConstantTable.Lookup(43910), global::App.ConstantTable.Lookup(43914));
+					this.SetState(global::App.StringTable.Resolve(44374), global::App.ConstantTable.Lookup(43910), global::App.ConstantTable.Lookup(43914));
 				}
 			}
-			else if (this.HasAttack(global::App.StringTable.Resolve(44374))) {
-				this.StartAttack(global::App.StringTable.Resolve(44353), global::App.ConstantTable.Lookup(43918), global::App.ConstantTable.Lookup(43922));
+			else if (this.IsState(global::App.StringTable.Resolve(44374))) {
+				this.SetState(global::App.StringTable.Resolve(44353), global::App.ConstantTable.Lookup(43918), global::App.ConstantTable.Lookup(43922));
 			}
 			else {
-				if (this.HasAttack(global::App.StringTable.Resolve(42226)) && state == global::App.ConstantTable.Lookup(43926)) {
+				if (this.IsState(global::App.StringTable.Resolve(42226)) && state == global::App.ConstantTable.Lookup(43926)) {
 					if (!this.IsOutOfRangeX()) {
-						this.StartAttack(global::App.StringTable.Resolve(42226), this.GetAttackDelay(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(42226), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
 				
 				// Fallback move to a point one body width plus target width away on the opposite
 				// side of the facing direction, at the current height.
-				this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY());
+				this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth());
 			}
 		}
 		

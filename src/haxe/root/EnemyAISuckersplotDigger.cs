@@ -38,39 +38,39 @@ namespace haxe.root {
 		/// <summary>
 		/// StartAttack precedes SetAnimTrigger so the trigger fires with the attack already begun.
 		/// </summary>
-		public override  void OnActivate() {
-			this.StartAttack(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44106), global::App.ConstantTable.Lookup(44110));
-			this.SetAnimTrigger(global::App.StringTable.Resolve(44418));
+		public override  void OnTick() {
+			this.SetState(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44106), global::App.ConstantTable.Lookup(44110));
+			this.Open(global::App.StringTable.Resolve(44418));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// When the target moves slower than the table threshold only the trigger is set and
 			// every other decision is skipped for this update.
 			if (this.GetTarget().GetSpeed() < global::App.ConstantTable.LookupDouble(44114)) {
-				this.SetAnimTrigger(global::App.StringTable.Resolve(44479));
+				this.Open(global::App.StringTable.Resolve(44479));
 				return;
 			}
 			
 			// Re-entering the first attack requires both named attacks to be available.
-			if (this.HasAttack(global::App.StringTable.Resolve(44374))) {
-				if (this.HasAttack(global::App.StringTable.Resolve(44403))) {
-					this.StartAttack(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44122), global::App.ConstantTable.Lookup(44126));
-					this.SetAnimTrigger(global::App.StringTable.Resolve(44418));
+			if (this.IsState(global::App.StringTable.Resolve(44374))) {
+				if (this.IsState(global::App.StringTable.Resolve(44403))) {
+					this.SetState(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44122), global::App.ConstantTable.Lookup(44126));
+					this.Open(global::App.StringTable.Resolve(44418));
 					return;
 				}
 			}
 			
-			if (this.HasAttack(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(44130)) {
+			if (this.IsState(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(44130)) {
 				if (!this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(44134), global::App.ConstantTable.Lookup(44138));
+					this.SetState(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(44134), global::App.ConstantTable.Lookup(44138));
 					return;
 				}
 			}
 			
 			// The target width is scaled by a table factor here, unlike the unscaled width used by
 			// the spirit boss.
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() + this.GetTarget().GetWidth() * global::App.ConstantTable.LookupDouble(44142) ) * - this.GetHorizontalDirection(), this.GetBody().GetY());
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() + this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44142) ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth());
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

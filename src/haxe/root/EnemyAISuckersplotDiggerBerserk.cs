@@ -33,39 +33,39 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotDiggerBerserk();
 		}
 		
-		public override  void OnActivate() {
-			this.StartAttack(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44210), global::App.ConstantTable.Lookup(44214));
-			this.SetAnimTrigger(global::App.StringTable.Resolve(44591));
+		public override  void OnTick() {
+			this.SetState(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44210), global::App.ConstantTable.Lookup(44214));
+			this.Open(global::App.StringTable.Resolve(44591));
 		}
 		
 		/// <summary>
 		/// Pursuit is handled by a named projectile rather than an attack.
 		/// </summary>
 		public override  void ApplyPursuit() {
-			this.ThrowProjectile(global::App.StringTable.Resolve(44666));
+			this.ShootOrIdle(global::App.StringTable.Resolve(44666));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// Same order as the plain digger: dig attack first, then ranged attack within range,
 			// then move; each successful attack returns.
-			if (this.HasAttack(global::App.StringTable.Resolve(44374))) {
-				if (this.HasAttack(global::App.StringTable.Resolve(44403))) {
-					this.StartAttack(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44218), global::App.ConstantTable.Lookup(44222));
-					this.SetAnimTrigger(global::App.StringTable.Resolve(44591));
+			if (this.IsState(global::App.StringTable.Resolve(44374))) {
+				if (this.IsState(global::App.StringTable.Resolve(44403))) {
+					this.SetState(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44218), global::App.ConstantTable.Lookup(44222));
+					this.Open(global::App.StringTable.Resolve(44591));
 					return;
 				}
 			}
 			
-			if (this.HasAttack(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(44226)) {
+			if (this.IsState(global::App.StringTable.Resolve(39710)) && state == global::App.ConstantTable.Lookup(44226)) {
 				if (!this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(44230), global::App.ConstantTable.Lookup(44234));
+					this.SetState(global::App.StringTable.Resolve(39710), global::App.ConstantTable.Lookup(44230), global::App.ConstantTable.Lookup(44234));
 					return;
 				}
 			}
 			
 			// Movement target uses its own width factor, separate from the plain digger's.
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() + this.GetTarget().GetWidth() * global::App.ConstantTable.LookupDouble(44238) ) * - this.GetHorizontalDirection(), this.GetBody().GetY());
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() + this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44238) ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth());
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -33,16 +33,16 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotDiggerHidden();
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// While the attack is unavailable it throws a projectile from beside its body; once
 			// available it switches attack and sets a different trigger.
-			if (!this.HasAttack(global::App.StringTable.Resolve(44403))) {
-				this.ThrowProjectile(this.GetBody().GetX() + ( this.GetBody().GetWidth() + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY(), global::App.ConstantTable.Lookup(44178) != 0, global::App.StringTable.Resolve(39650));
+			if (!this.IsState(global::App.StringTable.Resolve(44403))) {
+				this.Configure(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth(), global::App.ConstantTable.Lookup(44178) != 0, global::App.StringTable.Resolve(39650));
 			}
 			else {
-				this.StartAttack(global::App.StringTable.Resolve(44374), global::App.ConstantTable.Lookup(44182), global::App.ConstantTable.Lookup(44186));
-				this.SetAnimTrigger(global::App.StringTable.Resolve(44542));
+				this.SetState(global::App.StringTable.Resolve(44374), global::App.ConstantTable.Lookup(44182), global::App.ConstantTable.Lookup(44186));
+				this.Open(global::App.StringTable.Resolve(44542));
 			}
 		}
 		

@@ -33,24 +33,24 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotFighter();
 		}
 		
-		public override  void OnActivate() {
-			this.ThrowProjectile(global::App.StringTable.Resolve(42847));
+		public override  void OnTick() {
+			this.ShootOrIdle(global::App.StringTable.Resolve(42847));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// Attack timing comes from the inherited GetAttackDelay and GetAnimFrames, not from
 			// table entries.
-			if (this.HasAttack(global::App.StringTable.Resolve(44691)) && state == global::App.ConstantTable.Lookup(44314)) {
+			if (this.IsState(global::App.StringTable.Resolve(44691)) && state == global::App.ConstantTable.Lookup(44314)) {
 				if (!this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(44691), this.GetAttackDelay(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(44691), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			
 			// Move target is offset horizontally past both bodies and vertically to a random
 			// fraction of the body height, so repeated moves vary in height.
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(44318) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(44326) + global::App.ConstantTable.LookupDouble(44334) * global::App.RandomHelper.Generator.NextDouble() ));
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(44318) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(44326) + global::App.ConstantTable.LookupDouble(44334) * global::App.RandomHelper.Generator.NextDouble() ));
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

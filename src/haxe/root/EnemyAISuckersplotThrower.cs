@@ -33,24 +33,24 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotThrower();
 		}
 		
-		public override  void OnAttackStart() {
-			this.ThrowProjectile(global::App.StringTable.Resolve(42404));
+		public override  void Spit() {
+			this.ShootOrIdle(global::App.StringTable.Resolve(42404));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
-			if (this.HasAttack(global::App.StringTable.Resolve(43692))) {
+		public override  void Think() {
+			int state = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(43692))) {
 				// Requires both the matching state and the target within horizontal range before
 				// attacking.
 				if (state == global::App.ConstantTable.Lookup(44370) && !this.IsOutOfRangeX()) {
-					this.StartAttack(global::App.StringTable.Resolve(43692), this.GetAttackDelay(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(43692), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			
 			// While not attacking it repositions beside the target at a random height within the
 			// body band.
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(44374) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(44382) + global::App.ConstantTable.LookupDouble(44390) * global::App.RandomHelper.Generator.NextDouble() ));
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(44374) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(44382) + global::App.ConstantTable.LookupDouble(44390) * global::App.RandomHelper.Generator.NextDouble() ));
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

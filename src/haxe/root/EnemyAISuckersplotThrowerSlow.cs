@@ -32,24 +32,24 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotThrowerSlow();
 		}
 		
-		public override  void OnAttackStart() {
-			this.ThrowProjectile(global::App.StringTable.Resolve(42404));
+		public override  void Spit() {
+			this.ShootOrIdle(global::App.StringTable.Resolve(42404));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
+		public override  void Think() {
+			int state = this.GetStateAge();
 			// Attacks only when the attack is available, the state matches and the target is in
 			// horizontal range; any failure falls through to moving.
-			if (this.HasAttack(global::App.StringTable.Resolve(44720))) {
+			if (this.IsState(global::App.StringTable.Resolve(44720))) {
 				if (state == global::App.ConstantTable.Lookup(44426)) {
 					if (!this.IsOutOfRangeX()) {
-						this.StartAttack(global::App.StringTable.Resolve(44720), this.GetAttackDelay(), this.GetAnimFrames());
+						this.SetState(global::App.StringTable.Resolve(44720), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
 			}
 			
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(44430) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(44438) + global::App.ConstantTable.LookupDouble(44446) * global::App.RandomHelper.Generator.NextDouble() ));
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(44430) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(44438) + global::App.ConstantTable.LookupDouble(44446) * global::App.RandomHelper.Generator.NextDouble() ));
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

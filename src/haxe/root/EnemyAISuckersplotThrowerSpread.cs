@@ -32,23 +32,23 @@ namespace haxe.root {
 			return new global::haxe.root.EnemyAISuckersplotThrowerSpread();
 		}
 		
-		public override  void OnAttackStart() {
-			this.ThrowProjectile(global::App.StringTable.Resolve(42404));
+		public override  void Spit() {
+			this.ShootOrIdle(global::App.StringTable.Resolve(42404));
 		}
 		
-		public override  void Update() {
-			int state = this.GetState();
-			if (this.HasAttack(global::App.StringTable.Resolve(44747))) {
+		public override  void Think() {
+			int state = this.GetStateAge();
+			if (this.IsState(global::App.StringTable.Resolve(44747))) {
 				// Starts as soon as the state matches, even if the target is out of horizontal
 				// range.
 				if (state == global::App.ConstantTable.Lookup(44482)) {
-					this.StartAttack(global::App.StringTable.Resolve(44747), this.GetAttackDelay(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(44747), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			
 			// Repositions with its own width factor and a randomised height in the body band.
-			this.MoveTo(this.GetBody().GetX() + ( this.GetBody().GetWidth() * global::App.ConstantTable.LookupDouble(44486) + this.GetTarget().GetWidth() ) * - this.GetHorizontalDirection(), this.GetBody().GetY() + this.GetBody().GetHeight() * ( global::App.ConstantTable.LookupDouble(44494) + global::App.ConstantTable.LookupDouble(44502) * global::App.RandomHelper.Generator.NextDouble() ));
+			this.MoveTo(this.GetOwner().GetWidth() + ( this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(44486) + this.GetTarget().GetRadius() ) * - this.GetHorizontalDirection(), this.GetOwner().GetDepth() + this.GetOwner().GetSpeed() * ( global::App.ConstantTable.LookupDouble(44494) + global::App.ConstantTable.LookupDouble(44502) * global::App.RandomHelper.Generator.NextDouble() ));
 		}
 		
 		public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

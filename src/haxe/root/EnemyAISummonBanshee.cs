@@ -27,20 +27,20 @@ public class EnemyAISummonBanshee : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAISummonBanshee();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int phase = this.GetPhase();
 		// The action runs only when its ability is ready, the enemy is not out of range on X, and
 		// the phase is at or below the limit; failing any of these falls through to movement.
-		if (this.IsActionReady(global::App.StringTable.Resolve(43465))) {
+		if (this.IsState(global::App.StringTable.Resolve(43465))) {
 			if ((! (this.IsOutOfRangeX()) && (phase <= global::App.ConstantTable.Lookup(44598)))) {
-				this.StartAction(global::App.StringTable.Resolve(43465), global::App.ConstantTable.Lookup(44602), global::App.ConstantTable.Lookup(44606));
+				this.SetState(global::App.StringTable.Resolve(43465), global::App.ConstantTable.Lookup(44602), global::App.ConstantTable.Lookup(44606));
 				return;
 			}
 		}
 		
 		// The standoff distance is the target radius scaled by a tuning factor, plus this body's
 		// radius, placed on the side opposite the current facing.
-		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44610)) + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetPositionY());
+		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44610)) + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetDepth());
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -27,33 +27,33 @@ public class EnemyAISummonDragon : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAISummonDragon();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		// The spawn runs before any check, so it happens each tick whatever the phase or
 		// readiness.
 		global::App.IScriptValue currentTarget = this.SpawnProjectile(global::App.StringTable.Resolve(42345), global::App.ConstantTable.LookupDouble(44638), global::App.ConstantTable.LookupDouble(44646), (global::App.ConstantTable.Lookup(44654) != 0), (global::App.ConstantTable.Lookup(44658) != 0));
 		int phase = this.GetPhase();
 		// A null result skips all further logic this tick, including movement.
 		if (currentTarget != null) {
-			if (this.IsActionReady(global::App.StringTable.Resolve(42373))) {
+			if (this.IsState(global::App.StringTable.Resolve(42373))) {
 				// The phase must lie strictly between two bounds; both ends are excluded.
 				if ((! (this.IsOutOfRangeX()) && (phase > global::App.ConstantTable.Lookup(44662)) && (phase < global::App.ConstantTable.Lookup(44666)))) {
 					// Animation delay and frame count are scaled into milliseconds and truncated
 					// toward zero by the int cast.
-					int startMS = ((int) ((this.GetAnimDelay() * global::App.ConstantTable.LookupDouble(44674))) );
+					int startMS = ((int) ((this.GetAnimStartFrame() * global::App.ConstantTable.LookupDouble(44674))) );
 					int playMS = ((int) ((this.GetAnimFrames() * global::App.ConstantTable.LookupDouble(44686))) );
-					this.StartAction(global::App.StringTable.Resolve(42373), startMS, playMS);
+					this.SetState(global::App.StringTable.Resolve(42373), startMS, playMS);
 					return;
 				}
 			}
 			
 			// This re-checks readiness, so a ready ability blocked only by range or phase takes
 			// the else branch and moves relative to GetTarget instead of the spawned target.
-			if ( ! (this.IsActionReady(global::App.StringTable.Resolve(42373))) ) {
+			if ( ! (this.IsState(global::App.StringTable.Resolve(42373))) ) {
 				// The Y offset is the target speed times a random factor between the base constant
 				// and the base plus the spread, since NextDouble returns a value in [0, 1).
-				this.TriggerAction((currentTarget.GetWidth() + (((currentTarget.GetRadius() * global::App.ConstantTable.LookupDouble(44694)) + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), (currentTarget.GetPositionY() + (currentTarget.GetSpeed() * (global::App.ConstantTable.LookupDouble(44702) + (global::App.ConstantTable.LookupDouble(44710) * global::App.RandomHelper.SharedRandom.NextDouble())))), (global::App.ConstantTable.Lookup(44718) != 0), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(44722), global::App.ConstantTable.LookupDouble(44726));
+				this.Configure((currentTarget.GetWidth() + (((currentTarget.GetRadius() * global::App.ConstantTable.LookupDouble(44694)) + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), (currentTarget.GetDepth() + (currentTarget.GetSpeed() * (global::App.ConstantTable.LookupDouble(44702) + (global::App.ConstantTable.LookupDouble(44710) * global::App.RandomHelper.Generator.NextDouble())))), (global::App.ConstantTable.Lookup(44718) != 0), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(44722), global::App.ConstantTable.LookupDouble(44726));
 			} else {
-				this.TriggerAction((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44734)) + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetPositionY(), (global::App.ConstantTable.Lookup(44742) != 0), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(44746), global::App.ConstantTable.LookupDouble(44750));
+				this.Configure((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44734)) + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetDepth(), (global::App.ConstantTable.Lookup(44742) != 0), global::App.StringTable.Resolve(42297), global::App.ConstantTable.Lookup(44746), global::App.ConstantTable.LookupDouble(44750));
 			}
 		}
 	}

@@ -27,21 +27,21 @@ public class EnemyAISylphSummon : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAISylphSummon();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int phase = this.GetPhase();
-		if (this.IsActionReady(global::App.StringTable.Resolve(43692))) {
+		if (this.IsState(global::App.StringTable.Resolve(43692))) {
 			// The comparison is strict, so a phase equal to the limit does not trigger the action.
 			if ((! (this.IsOutOfRangeX()) && (phase < global::App.ConstantTable.Lookup(44778)))) {
 				// The raw animation delay and frame count are passed unscaled, unlike the dragon,
 				// which converts them first.
-				this.StartAction(global::App.StringTable.Resolve(43692), this.GetAnimDelay(), this.GetAnimFrames());
+				this.SetState(global::App.StringTable.Resolve(43692), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 		}
 		
 		// X is the target reference point, offset by the scaled target radius plus own radius,
 		// away from the facing direction.
-		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44782)) + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetPositionY());
+		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(44782)) + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetDepth());
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

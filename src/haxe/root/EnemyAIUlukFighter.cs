@@ -27,19 +27,19 @@ public class EnemyAIUlukFighter : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAIUlukFighter();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
-		if (this.IsActionReady(global::App.StringTable.Resolve(43384))) {
+		if (this.IsState(global::App.StringTable.Resolve(43384))) {
 			// The phase must equal one value exactly; every other phase moves instead.
 			if ((process == global::App.ConstantTable.Lookup(44966)) && ! (this.IsOutOfRangeX())) {
-				this.StartAction(global::App.StringTable.Resolve(43384), this.GetAnimDelay(), this.GetAnimFrames());
+				this.SetState(global::App.StringTable.Resolve(43384), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 		}
 		
 		// The X offset is the sum of the two radii with no scaling, so the bodies sit just edge to
 		// edge beside the target.
-		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetPositionY() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(44970) + (global::App.ConstantTable.LookupDouble(44978) * global::App.RandomHelper.SharedRandom.NextDouble())))));
+		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(44970) + (global::App.ConstantTable.LookupDouble(44978) * global::App.RandomHelper.Generator.NextDouble())))));
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

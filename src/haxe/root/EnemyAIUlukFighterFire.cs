@@ -36,29 +36,29 @@ public class EnemyAIUlukFighterFire : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAIUlukFighterFire();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
 		// This fires only while the timer is exactly zero and the body length is below a
 		// threshold, and it ends the tick.
 		if (this.FireTimer == 0) {
-			if (this.GetBody().GetLength() < global::App.ConstantTable.LookupDouble(45010)) {
+			if (this.GetOwner().GetLength() < global::App.ConstantTable.LookupDouble(45010)) {
 				this.FireTimer += global::App.ConstantTable.Lookup(45018);
-				this.TriggerAction(global::App.StringTable.Resolve(44780));
+				this.ShootOrIdle(global::App.StringTable.Resolve(44780));
 				return;
 			}
 		}
 		
 		if (process == global::App.ConstantTable.Lookup(45022)) {
-			if (this.IsActionReady(global::App.StringTable.Resolve(39710))) {
+			if (this.IsState(global::App.StringTable.Resolve(39710))) {
 				// The body copies the target's state before the action starts, so the action
 				// begins from the target's values.
-				this.GetBody().CopyFrom(this.GetTarget());
-				this.StartAction(global::App.StringTable.Resolve(39710), this.GetAnimDelay(), this.GetAnimFrames());
+				this.GetOwner().CopyFrom(this.GetTarget());
+				this.SetState(global::App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 		}
 		
-		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetPositionY() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45026) + (global::App.ConstantTable.LookupDouble(45034) * global::App.RandomHelper.SharedRandom.NextDouble())))));
+		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45026) + (global::App.ConstantTable.LookupDouble(45034) * global::App.RandomHelper.Generator.NextDouble())))));
 	}
 	
 	/// <summary>

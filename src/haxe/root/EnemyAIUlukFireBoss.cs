@@ -27,40 +27,40 @@ public class EnemyAIUlukFireBoss : global::haxe.root.EnemyAIUlukBase {
 		return new global::haxe.root.EnemyAIUlukFireBoss();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
 		// The first two checks use the same ability but different phases and timings, so each
 		// phase gets its own start and play durations.
-		if (this.IsActionReady(global::App.StringTable.Resolve(44807))) {
+		if (this.IsState(global::App.StringTable.Resolve(44807))) {
 			if ((process == global::App.ConstantTable.Lookup(45078)) && ! (this.IsOutOfRangeX())) {
-				this.StartAction(global::App.StringTable.Resolve(44807), global::App.ConstantTable.Lookup(45082), global::App.ConstantTable.Lookup(45086));
+				this.SetState(global::App.StringTable.Resolve(44807), global::App.ConstantTable.Lookup(45082), global::App.ConstantTable.Lookup(45086));
 				return;
 			}
 		}
 		
-		if ((this.IsActionReady(global::App.StringTable.Resolve(44807)) && (process == global::App.ConstantTable.Lookup(45090)))) {
+		if ((this.IsState(global::App.StringTable.Resolve(44807)) && (process == global::App.ConstantTable.Lookup(45090)))) {
 			if ( ! (this.IsOutOfRangeX()) ) {
-				this.StartAction(global::App.StringTable.Resolve(44807), global::App.ConstantTable.Lookup(45094), global::App.ConstantTable.Lookup(45098));
+				this.SetState(global::App.StringTable.Resolve(44807), global::App.ConstantTable.Lookup(45094), global::App.ConstantTable.Lookup(45098));
 				return;
 			}
 		}
 		
 		// This action ignores the range check and can start while the enemy is out of range on X.
-		if ((this.IsActionReady(global::App.StringTable.Resolve(43228)) && (process == global::App.ConstantTable.Lookup(45102)))) {
-			this.StartAction(global::App.StringTable.Resolve(43228), global::App.ConstantTable.Lookup(45106), global::App.ConstantTable.Lookup(45110));
+		if ((this.IsState(global::App.StringTable.Resolve(43228)) && (process == global::App.ConstantTable.Lookup(45102)))) {
+			this.SetState(global::App.StringTable.Resolve(43228), global::App.ConstantTable.Lookup(45106), global::App.ConstantTable.Lookup(45110));
 			return;
 		}
 		
-		if ((this.IsActionReady(global::App.StringTable.Resolve(44838)) && (process == global::App.ConstantTable.Lookup(45114)))) {
+		if ((this.IsState(global::App.StringTable.Resolve(44838)) && (process == global::App.ConstantTable.Lookup(45114)))) {
 			if ( ! (this.IsOutOfRangeX()) ) {
-				this.StartAction(global::App.StringTable.Resolve(44838), global::App.ConstantTable.Lookup(45118), global::App.ConstantTable.Lookup(45122));
+				this.SetState(global::App.StringTable.Resolve(44838), global::App.ConstantTable.Lookup(45118), global::App.ConstantTable.Lookup(45122));
 				return;
 			}
 		}
 		
 		// Here it is this body's radius that is scaled, not the target's, which changes the
 		// standoff distance compared with the fighters.
-		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + (this.GetBody().GetRadius() * global::App.ConstantTable.LookupDouble(45126))) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetPositionY());
+		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + (this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(45126))) * (- (this.GetHorizontalDirection())))), this.GetTarget().GetDepth());
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -27,20 +27,20 @@ public class EnemyAIUlukFodder : global::haxe.root.EnemyAIUlukBase {
 		return new global::haxe.root.EnemyAIUlukFodder();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
-		if (this.IsActionReady(global::App.StringTable.Resolve(39710))) {
+		if (this.IsState(global::App.StringTable.Resolve(39710))) {
 			// Both the exact phase and being in range are required; otherwise the enemy falls
 			// through to movement.
 			if ((process == global::App.ConstantTable.Lookup(45154)) && ! (this.IsOutOfRangeX())) {
-				this.StartAction(global::App.StringTable.Resolve(39710), this.GetAnimDelay(), this.GetAnimFrames());
+				this.SetState(global::App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 				return;
 			}
 		}
 		
 		// The lead is speed times (base + spread * r), where r is in [0, 1); for example, base
 		// 0.5, spread 1, r 0.2 gives 0.7 times speed.
-		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetPositionY() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45158) + (global::App.ConstantTable.LookupDouble(45166) * global::App.RandomHelper.SharedRandom.NextDouble())))));
+		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45158) + (global::App.ConstantTable.LookupDouble(45166) * global::App.RandomHelper.Generator.NextDouble())))));
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -27,17 +27,17 @@ public class EnemyAIUlukFodderTutorial : global::haxe.root.EnemyAIUlukBase {
 		return new global::haxe.root.EnemyAIUlukFodderTutorial();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
 		// The copy happens every tick before any branch, so all three branches see the body
 		// already synced to the target.
-		this.GetBody().CopyFrom(this.GetTarget());
+		this.GetOwner().CopyFrom(this.GetTarget());
 		// Once the phase is past the limit, the trigger fires every tick and readiness is never
 		// checked.
 		if (process > global::App.ConstantTable.Lookup(45194)) {
-			this.TriggerAction(global::App.StringTable.Resolve(42404));
-		} else if (this.IsActionReady(global::App.StringTable.Resolve(44865))) {
-			this.StartAction(global::App.StringTable.Resolve(44865), this.GetAnimDelay(), this.GetAnimFrames());
+			this.ShootOrIdle(global::App.StringTable.Resolve(42404));
+		} else if (this.IsState(global::App.StringTable.Resolve(44865))) {
+			this.SetState(global::App.StringTable.Resolve(44865), this.GetAnimStartFrame(), this.GetAnimFrames());
 		} else {
 			// Movement uses the base helpers rather than a target-relative offset.
 			this.MoveTo(this.ComputeRetreatX(), this.ComputeWanderX());

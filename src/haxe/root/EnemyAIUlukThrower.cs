@@ -26,14 +26,14 @@ public class EnemyAIUlukThrower : global::haxe.root.EnemyAIUlukBase {
 		return new global::haxe.root.EnemyAIUlukThrower();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
-		if (this.IsActionReady(global::App.StringTable.Resolve(44898))) {
+		if (this.IsState(global::App.StringTable.Resolve(44898))) {
 			// Range is checked before phase; both must pass, so the order only affects which call
 			// is made first.
 			if ( ! (this.IsOutOfRangeX()) ) {
 				if (process == global::App.ConstantTable.Lookup(45218)) {
-					this.StartAction(global::App.StringTable.Resolve(44898), this.GetAnimDelay(), this.GetAnimFrames());
+					this.SetState(global::App.StringTable.Resolve(44898), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
@@ -41,7 +41,7 @@ public class EnemyAIUlukThrower : global::haxe.root.EnemyAIUlukBase {
 		
 		// Both offsets are tuned: the target radius is scaled on X, and Y gets a randomized
 		// speed-based lead.
-		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(45222)) + this.GetBody().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetPositionY() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45230) + (global::App.ConstantTable.LookupDouble(45238) * global::App.RandomHelper.SharedRandom.NextDouble())))));
+		this.MoveTo((this.GetTarget().GetWidth() + (((this.GetTarget().GetRadius() * global::App.ConstantTable.LookupDouble(45222)) + this.GetOwner().GetRadius()) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (global::App.ConstantTable.LookupDouble(45230) + (global::App.ConstantTable.LookupDouble(45238) * global::App.RandomHelper.Generator.NextDouble())))));
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

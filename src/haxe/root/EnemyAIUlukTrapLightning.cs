@@ -26,19 +26,19 @@ public class EnemyAIUlukTrapLightning : global::haxe.root.EnemyAIBase {
 		return new global::haxe.root.EnemyAIUlukTrapLightning();
 	}
 	
-	public override void Update() {
+	public override void Think() {
 		int process = this.GetPhase();
-		if (this.IsActionReady(global::App.StringTable.Resolve(39621))) {
+		if (this.IsState(global::App.StringTable.Resolve(39621))) {
 			if ((process == global::App.ConstantTable.Lookup(45266)) && ! (this.IsOutOfRangeX())) {
 				// The start and play durations are fixed constants, not taken from the animation.
-				this.StartAction(global::App.StringTable.Resolve(39621), global::App.ConstantTable.Lookup(45270), global::App.ConstantTable.Lookup(45274));
+				this.SetState(global::App.StringTable.Resolve(39621), global::App.ConstantTable.Lookup(45270), global::App.ConstantTable.Lookup(45274));
 				return;
 			}
 		}
 		
 		// Y leads by exactly one unit of target speed, with no random factor, and X scales this
 		// body's radius.
-		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + (this.GetBody().GetRadius() * global::App.ConstantTable.LookupDouble(45278))) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetPositionY() + this.GetTarget().GetSpeed()));
+		this.MoveTo((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() + (this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(45278))) * (- (this.GetHorizontalDirection())))), (this.GetTarget().GetDepth() + this.GetTarget().GetSpeed()));
 	}
 	
 	public override object __hx_getField(string @field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

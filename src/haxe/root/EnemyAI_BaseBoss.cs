@@ -19,11 +19,11 @@ namespace haxe.root {
 		{
 			this.Think((object)null, (object)null, (object)null);
 		}
-		public override void React()
+		public override void OnTick()
 		{
-			int a = this.RollChance();
+			int a = this.GetStateAge();
 			if (a <= App.ConstantTable.Lookup(45306)) {
-				this.PlayAction(App.StringTable.Resolve(44923), this.GetAttackPower(), this.GetAnimFrames());
+				this.SetState(App.StringTable.Resolve(44923), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 		}
 		/// <summary>
@@ -46,56 +46,56 @@ namespace haxe.root {
 			int i = x;
 			// The first action takes priority over every other branch and is played with both
 			// power and frame count scaled.
-			if (this.CanPlayAction(App.StringTable.Resolve(44954))) {
-				this.PlayAction(App.StringTable.Resolve(44954), this.GetAttackPower() * App.ConstantTable.Lookup(45322), this.GetAnimFrames() * App.ConstantTable.Lookup(45326));
+			if (this.IsState(App.StringTable.Resolve(44954))) {
+				this.SetState(App.StringTable.Resolve(44954), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45322), this.GetAnimFrames() * App.ConstantTable.Lookup(45326));
 			}
 			else {
 				// One roll is taken per tick and reused, so each chance check in this pass sees
 				// the same value.
-				int r = this.RollChance();
-				if (this.CanPlayAction(App.StringTable.Resolve(39710))) {
+				int r = this.GetStateAge();
+				if (this.IsState(App.StringTable.Resolve(39710))) {
 					if (!this.IsOutOfRangeX() && r <= App.ConstantTable.Lookup(45330)) {
 						// The tracked target is snapshotted before each attack, so later distance
 						// checks use the position at that attack's start.
-						this.GetTrackedTarget().CopyFrom(this.GetTarget());
-						this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+						this.GetOwner().CopyFrom(this.GetTarget());
+						this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
 				// Distance gates are checked in order, so if both apply, the nearer-range action
 				// wins over the wider one.
-				if (this.GetTrackedTarget().GetLength() <= App.ConstantTable.LookupDouble(45334)) {
-					if (this.CanPlayAction(App.StringTable.Resolve(44985))) {
-						this.GetTrackedTarget().CopyFrom(this.GetTarget());
-						this.PlayAction(App.StringTable.Resolve(44985), this.GetAttackPower() * App.ConstantTable.Lookup(45342), this.GetAnimFrames());
+				if (this.GetOwner().GetLength() <= App.ConstantTable.LookupDouble(45334)) {
+					if (this.IsState(App.StringTable.Resolve(44985))) {
+						this.GetOwner().CopyFrom(this.GetTarget());
+						this.SetState(App.StringTable.Resolve(44985), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45342), this.GetAnimFrames());
 						return;
 					}
 				}
-				if (this.GetTrackedTarget().GetLength() <= App.ConstantTable.LookupDouble(45346)) {
-					if (this.CanPlayAction(App.StringTable.Resolve(45016))) {
-						this.GetTrackedTarget().CopyFrom(this.GetTarget());
-						this.PlayAction(App.StringTable.Resolve(45016), this.GetAttackPower() * App.ConstantTable.Lookup(45354), this.GetAnimFrames());
+				if (this.GetOwner().GetLength() <= App.ConstantTable.LookupDouble(45346)) {
+					if (this.IsState(App.StringTable.Resolve(45016))) {
+						this.GetOwner().CopyFrom(this.GetTarget());
+						this.SetState(App.StringTable.Resolve(45016), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45354), this.GetAnimFrames());
 						return;
 					}
 				}
-				if (this.CanPlayAction(App.StringTable.Resolve(45047))) {
+				if (this.IsState(App.StringTable.Resolve(45047))) {
 					if (!this.IsOutOfRangeX()) {
-						this.GetTrackedTarget().CopyFrom(this.GetTarget());
-						this.PlayAction(App.StringTable.Resolve(45047), this.GetAttackPower(), this.GetAnimFrames());
+						this.GetOwner().CopyFrom(this.GetTarget());
+						this.SetState(App.StringTable.Resolve(45047), this.GetAnimStartFrame(), this.GetAnimFrames());
 						return;
 					}
 				}
 				// When nothing attacks, the boss approaches while the first action is unavailable
 				// and flees once it is ready again.
-				if (!this.CanPlayAction(App.StringTable.Resolve(39710))) {
-					this.MoveTo(this.ComputeApproachX(), this.ComputeHoverY());
+				if (!this.IsState(App.StringTable.Resolve(39710))) {
+					this.MoveTo(this.ComputeApproachX(), this.ComputeWanderX());
 				}
 				else {
-					this.MoveTo(this.ComputeFleeX(), this.ComputeHoverY());
+					this.MoveTo(this.ComputeFleeX(), this.ComputeWanderX());
 				}
 			}
 		}
-		public override void Update()
+		public override void Think()
 		{
 			this.Think((object)null, (object)null, (object)null);
 		}

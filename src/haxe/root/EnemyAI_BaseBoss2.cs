@@ -20,36 +20,36 @@ namespace haxe.root {
 		public override void UpdateBehavior()
 		{
 		}
-		public override void Update()
+		public override void Think()
 		{
-			int a = this.RollChance();
-			if (this.CanPlayAction(App.StringTable.Resolve(39710))) {
+			int a = this.GetStateAge();
+			if (this.IsState(App.StringTable.Resolve(39710))) {
 				if (!this.IsOutOfRangeX() && a <= App.ConstantTable.Lookup(45430)) {
-					this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+					this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			// Unlike the first boss, the tracked target is not refreshed here, so distance uses
 			// whatever was last stored.
-			if (this.GetTrackedTarget().GetLength() <= App.ConstantTable.LookupDouble(45434)) {
-				if (this.CanPlayAction(App.StringTable.Resolve(44985))) {
-					this.PlayAction(App.StringTable.Resolve(44985), this.GetAttackPower(), this.GetAnimFrames());
+			if (this.GetOwner().GetLength() <= App.ConstantTable.LookupDouble(45434)) {
+				if (this.IsState(App.StringTable.Resolve(44985))) {
+					this.SetState(App.StringTable.Resolve(44985), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
-			if (this.GetTrackedTarget().GetLength() <= App.ConstantTable.LookupDouble(45442)) {
-				if (this.CanPlayAction(App.StringTable.Resolve(45016))) {
-					this.PlayAction(App.StringTable.Resolve(45016), this.GetAttackPower() * App.ConstantTable.Lookup(45450), this.GetAnimFrames());
+			if (this.GetOwner().GetLength() <= App.ConstantTable.LookupDouble(45442)) {
+				if (this.IsState(App.StringTable.Resolve(45016))) {
+					this.SetState(App.StringTable.Resolve(45016), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45450), this.GetAnimFrames());
 					return;
 				}
 			}
 			// The last action ignores range and chance, and movement happens only when it cannot
 			// be played.
-			if (this.CanPlayAction(App.StringTable.Resolve(45047))) {
-				this.PlayAction(App.StringTable.Resolve(45047), this.GetAttackPower() * App.ConstantTable.Lookup(45454), this.GetAnimFrames());
+			if (this.IsState(App.StringTable.Resolve(45047))) {
+				this.SetState(App.StringTable.Resolve(45047), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45454), this.GetAnimFrames());
 			}
 			else {
-				this.MoveTo(this.ComputeRetreatX(), this.ComputeHoverY());
+				this.MoveTo(this.ComputeRetreatX(), this.ComputeWanderX());
 			}
 		}
 		public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

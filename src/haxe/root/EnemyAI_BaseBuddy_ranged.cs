@@ -22,28 +22,28 @@ namespace haxe.root {
 		public override void IdleUpdate()
 		{
 			if (this.GetTarget() == null) {
-				this.Update();
+				this.Think();
 			}
 		}
-		public override void Update()
+		public override void Think()
 		{
 			// The projectile spawn happens on every Update, before the target check, so it also
 			// runs in the targeted case.
 			App.IScriptValue a = this.SpawnProjectile(App.StringTable.Resolve(42345), App.ConstantTable.LookupDouble(45486), App.ConstantTable.LookupDouble(45494), App.ConstantTable.Lookup(45502) != 0, App.ConstantTable.Lookup(45506) != 0);
 			if (this.GetTarget() == null) {
 				if (a != null) {
-					if (this.CanPlayAction(App.StringTable.Resolve(43022))) {
-						this.PlayAction(App.StringTable.Resolve(43022), this.GetAttackPower(), this.GetAnimFrames());
+					if (this.IsState(App.StringTable.Resolve(43022))) {
+						this.SetState(App.StringTable.Resolve(43022), this.GetAnimStartFrame(), this.GetAnimFrames());
 					}
 					else {
 						// Stands at the reference's width offset by its reach on the side away
 						// from ChooseSide, lifted by its speed.
-						this.MoveTo(a.GetWidth() + a.GetReach() * -this.ChooseSide(a), a.GetBaseY() + a.GetSpeed());
+						this.MoveTo(a.GetWidth() + a.GetRadius() * -this.ChooseSide(a), a.GetDepth() + a.GetSpeed());
 					}
 				}
 			}
 			else {
-				base.Update();
+				base.Think();
 			}
 		}
 		/// <summary>
@@ -52,7 +52,7 @@ namespace haxe.root {
 		/// </summary>
 		public virtual int ChooseSide(App.IScriptValue a)
 		{
-			if ((a.GetWidth() - this.GetTrackedTarget().GetWidth()) > App.ConstantTable.LookupDouble(45510)) {
+			if ((a.GetWidth() - this.GetOwner().GetWidth()) > App.ConstantTable.LookupDouble(45510)) {
 				return App.ConstantTable.Lookup(45518);
 			}
 			return App.ConstantTable.Lookup(45522);

@@ -19,25 +19,25 @@ namespace haxe.root {
 		{
 			return App.StringTable.Resolve(45165);
 		}
-		public override void Update()
+		public override void Think()
 		{
-			int a = this.RollChance();
-			if (this.CanPlayAction(App.StringTable.Resolve(45184))) {
+			int a = this.GetStateAge();
+			if (this.IsState(App.StringTable.Resolve(45184))) {
 				if (!this.IsOutOfRangeX() && a <= App.ConstantTable.Lookup(45578)) {
-					this.GetTrackedTarget().CopyFrom(this.GetTarget());
-					this.PlayAction(App.StringTable.Resolve(45184), this.GetAttackPower() * App.ConstantTable.Lookup(45582), this.GetAnimFrames() * App.ConstantTable.Lookup(45586));
+					this.GetOwner().CopyFrom(this.GetTarget());
+					this.SetState(App.StringTable.Resolve(45184), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45582), this.GetAnimFrames() * App.ConstantTable.Lookup(45586));
 					return;
 				}
 			}
 			// The labelled action needs an exact roll match, so it fires on one roll value only,
 			// not a range.
-			if (this.CanPlayAction(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45590)) {
-				this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+			if (this.IsState(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45590)) {
+				this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (this.CanPlayAction(this.GetLabel()) && a == App.ConstantTable.Lookup(45594)) {
-				this.PlayAction(this.GetLabel(), this.GetAttackPower(), this.GetAnimFrames());
+			else if (this.IsState(this.GetLabel()) && a == App.ConstantTable.Lookup(45594)) {
+				this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (!this.CanPlayAction(App.StringTable.Resolve(39710))) {
+			else if (!this.IsState(App.StringTable.Resolve(39710))) {
 				this.MoveTo(this.ComputeApproachX(), this.ComputeWanderX());
 			}
 			else {

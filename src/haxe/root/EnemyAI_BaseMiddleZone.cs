@@ -19,23 +19,23 @@ namespace haxe.root {
 		{
 			return App.StringTable.Resolve(45219);
 		}
-		public override void Update()
+		public override void Think()
 		{
 			// The same roll serves all three gates, so the thresholds overlap and the earlier
 			// branch takes the shared values.
-			int a = this.RollChance();
-			if (this.CanPlayAction(App.StringTable.Resolve(45184))) {
+			int a = this.GetStateAge();
+			if (this.IsState(App.StringTable.Resolve(45184))) {
 				if (!this.IsOutOfRangeX() && a <= App.ConstantTable.Lookup(45626)) {
-					this.GetTrackedTarget().CopyFrom(this.GetTarget());
-					this.PlayAction(App.StringTable.Resolve(45184), this.GetAttackPower() * App.ConstantTable.Lookup(45630), this.GetAnimFrames() * App.ConstantTable.Lookup(45634));
+					this.GetOwner().CopyFrom(this.GetTarget());
+					this.SetState(App.StringTable.Resolve(45184), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45630), this.GetAnimFrames() * App.ConstantTable.Lookup(45634));
 					return;
 				}
 			}
-			if (this.CanPlayAction(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45638)) {
-				this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+			if (this.IsState(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45638)) {
+				this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (this.CanPlayAction(this.GetLabel()) && a <= App.ConstantTable.Lookup(45642)) {
-				this.PlayAction(this.GetLabel(), this.GetAttackPower(), this.GetAnimFrames());
+			else if (this.IsState(this.GetLabel()) && a <= App.ConstantTable.Lookup(45642)) {
+				this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
 				this.MoveTo(this.ComputeRetreatX(), this.ComputeWanderX());

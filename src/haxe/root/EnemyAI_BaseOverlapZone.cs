@@ -19,19 +19,19 @@ namespace haxe.root {
 		{
 			return App.StringTable.Resolve(45240);
 		}
-		public override void Update()
+		public override void Think()
 		{
-			int a = this.RollChance();
-			if (this.CanPlayAction(App.StringTable.Resolve(39710))) {
+			int a = this.GetStateAge();
+			if (this.IsState(App.StringTable.Resolve(39710))) {
 				// The action fires on chance alone, even when the target is out of range.
 				if (a <= App.ConstantTable.Lookup(45674)) {
-					this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+					this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 					return;
 				}
 			}
 			// Exact roll match, as in the melee zone, makes this labelled action rare.
-			if (this.CanPlayAction(this.GetLabel()) && a == App.ConstantTable.Lookup(45678)) {
-				this.PlayAction(this.GetLabel(), this.GetAttackPower(), this.GetAnimFrames());
+			if (this.IsState(this.GetLabel()) && a == App.ConstantTable.Lookup(45678)) {
+				this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
 				this.MoveTo(this.GetTargetX(), this.ComputeWanderX());

@@ -18,23 +18,23 @@ namespace haxe.root {
 		{
 			return App.StringTable.Resolve(45263);
 		}
-		public override void Update()
+		public override void Think()
 		{
-			int a = this.RollChance();
-			if (this.CanPlayAction(App.StringTable.Resolve(45184))) {
+			int a = this.GetStateAge();
+			if (this.IsState(App.StringTable.Resolve(45184))) {
 				if (!this.IsOutOfRangeX() && a <= App.ConstantTable.Lookup(45710)) {
 					// Stores the target before the charged action so the stored position matches
 					// its start.
-					this.GetTrackedTarget().CopyFrom(this.GetTarget());
-					this.PlayAction(App.StringTable.Resolve(45184), this.GetAttackPower() * App.ConstantTable.Lookup(45714), this.GetAnimFrames() * App.ConstantTable.Lookup(45718));
+					this.GetOwner().CopyFrom(this.GetTarget());
+					this.SetState(App.StringTable.Resolve(45184), this.GetAnimStartFrame() * App.ConstantTable.Lookup(45714), this.GetAnimFrames() * App.ConstantTable.Lookup(45718));
 					return;
 				}
 			}
-			if (this.CanPlayAction(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45722)) {
-				this.PlayAction(App.StringTable.Resolve(39710), this.GetAttackPower(), this.GetAnimFrames());
+			if (this.IsState(App.StringTable.Resolve(39710)) && a <= App.ConstantTable.Lookup(45722)) {
+				this.SetState(App.StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
-			else if (this.CanPlayAction(this.GetLabel()) && a <= App.ConstantTable.Lookup(45726)) {
-				this.PlayAction(this.GetLabel(), this.GetAttackPower(), this.GetAnimFrames());
+			else if (this.IsState(this.GetLabel()) && a <= App.ConstantTable.Lookup(45726)) {
+				this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
 			}
 			else {
 				this.MoveTo(this.ComputeApproachX(), this.ComputeWanderX());

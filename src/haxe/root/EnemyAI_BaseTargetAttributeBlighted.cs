@@ -20,7 +20,7 @@ namespace haxe.root {
 		/// </summary>
 		public virtual int ChooseSide(App.IScriptValue a)
 		{
-			if ((a.GetWidth() - this.GetTrackedTarget().GetWidth()) > App.ConstantTable.LookupDouble(45882)) {
+			if ((a.GetWidth() - this.GetOwner().GetWidth()) > App.ConstantTable.LookupDouble(45882)) {
 				return App.ConstantTable.Lookup(45890);
 			}
 			return App.ConstantTable.Lookup(45894);

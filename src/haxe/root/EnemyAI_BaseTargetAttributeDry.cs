@@ -21,7 +21,7 @@ namespace haxe.root {
 		public override void IdleUpdate()
 		{
 			if (this.GetTarget() == null) {
-				this.Update();
+				this.Think();
 			}
 		}
 		/// <summary>
@@ -30,7 +30,7 @@ namespace haxe.root {
 		/// </summary>
 		public virtual int ChooseSide(App.IScriptValue a)
 		{
-			if ((a.GetWidth() - this.GetTrackedTarget().GetWidth()) > App.ConstantTable.LookupDouble(46094)) {
+			if ((a.GetWidth() - this.GetOwner().GetWidth()) > App.ConstantTable.LookupDouble(46094)) {
 				return App.ConstantTable.Lookup(46102);
 			}
 			return App.ConstantTable.Lookup(46106);
@@ -53,8 +53,8 @@ namespace haxe.root {
 			if (hash1 == App.ConstantTable.Lookup(46134)) {
 				return App.ValueConverter.ToDouble((object) this, field, dynargs);
 			}
-			// Two hashes route to the same numeric conversion; each maps a different field name
-			// onto one handler.
+			// Two hashes route to the same call by name through reflection; each passes its own
+			// field name on.
 			if (hash1 == App.ConstantTable.Lookup(46138)) {
 				return App.ValueConverter.ToDouble((object) this, field, dynargs);
 			}

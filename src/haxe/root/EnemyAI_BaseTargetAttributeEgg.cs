@@ -16,14 +16,14 @@ namespace haxe.root {
 		}
 		public override void OnIdle()
 		{
-			if (this.CanPlayAction(App.StringTable.Resolve(43022))) {
+			if (this.IsState(App.StringTable.Resolve(43022))) {
 				// The timed play takes four table parameters instead of power and frames.
-				this.PlayActionTimed(App.StringTable.Resolve(43022), App.ConstantTable.Lookup(46242), App.ConstantTable.Lookup(46246), App.ConstantTable.Lookup(46250), App.ConstantTable.Lookup(46254));
+				this.SetRect(App.StringTable.Resolve(43022), App.ConstantTable.Lookup(46242), App.ConstantTable.Lookup(46246), App.ConstantTable.Lookup(46250), App.ConstantTable.Lookup(46254));
 			}
 			else {
 				// This roll is unused; the retreat happens whatever it returns.
-				int a = this.RollChance();
-				this.MoveWithAnimation(this.ComputeRetreatX(), this.ComputeWanderX(), App.ConstantTable.Lookup(46258) != 0, App.StringTable.Resolve(42297));
+				int a = this.GetStateAge();
+				this.Configure(this.ComputeRetreatX(), this.ComputeWanderX(), App.ConstantTable.Lookup(46258) != 0, App.StringTable.Resolve(42297));
 			}
 		}
 		public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

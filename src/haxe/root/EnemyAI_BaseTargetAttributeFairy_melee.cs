@@ -20,7 +20,7 @@ namespace haxe.root {
 		/// </summary>
 		public virtual int ChooseSide(App.IScriptValue a)
 		{
-			if ((a.GetWidth() - this.GetTrackedTarget().GetWidth()) > App.ConstantTable.LookupDouble(46394)) {
+			if ((a.GetWidth() - this.GetOwner().GetWidth()) > App.ConstantTable.LookupDouble(46394)) {
 				return App.ConstantTable.Lookup(46402);
 			}
 			return App.ConstantTable.Lookup(46406);

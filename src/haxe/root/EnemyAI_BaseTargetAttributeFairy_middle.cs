@@ -40,7 +40,7 @@ namespace haxe.root {
         /// limit.
         /// </summary>
         public virtual int EvaluateTimeLimit(IScriptValue eo) {
-            if (eo.GetWidth() - this.GetTargetPlayer().GetWidth() > ConstantTable.LookupDouble(46554)) {
+            if (eo.GetWidth() - this.GetOwner().GetWidth() > ConstantTable.LookupDouble(46554)) {
                 return ConstantTable.Lookup(46562);
             }
             else {

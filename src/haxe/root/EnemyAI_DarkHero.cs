@@ -27,55 +27,55 @@ namespace haxe.root {
         /// Refreshes the target player from the current target before the opening behaviour so its
         /// offsets are computed against fresh data.
         /// </summary>
-        public override void OnStart() {
-            this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-            this.ChangeBehavior(StringTable.Resolve(45454), this.GetRandomOffsetX(), this.GetAnimFrames());
+        public override void OnTick() {
+            this.GetOwner().CopyFrom(this.GetTarget());
+            this.SetState(StringTable.Resolve(45454), this.GetAnimStartFrame(), this.GetAnimFrames());
         }
         /// <summary>
         /// Each behaviour has its own distance limit. The first match restarts that behaviour and
         /// returns, so the order of the checks sets priority when limits overlap.
         /// </summary>
-        public override void Update() {
-            int distance = this.GetDistanceToTarget();
-            if (this.IsCurrentBehavior(StringTable.Resolve(45184))) {
+        public override void Think() {
+            int distance = this.GetStateAge();
+            if (this.IsState(StringTable.Resolve(45184))) {
                 if ((!(this.IsOutOfRangeX()) && (distance <= ConstantTable.Lookup(46610)))) {
-                    this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
+                    this.GetOwner().CopyFrom(this.GetTarget());
                     // This behaviour alone scales both the random X offset and the frame count by
                     // table constants.
-                    this.ChangeBehavior(StringTable.Resolve(45184), (this.GetRandomOffsetX() * ConstantTable.Lookup(46614)), (this.GetAnimFrames() * ConstantTable.Lookup(46618)));
+                    this.SetState(StringTable.Resolve(45184), (this.GetAnimStartFrame() * ConstantTable.Lookup(46614)), (this.GetAnimFrames() * ConstantTable.Lookup(46618)));
                     return;
                 }
             }
-            if (this.IsCurrentBehavior(StringTable.Resolve(45165))) {
+            if (this.IsState(StringTable.Resolve(45165))) {
                 if ((!(this.IsOutOfRangeX()) && (distance <= ConstantTable.Lookup(46622)))) {
-                    this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-                    this.ChangeBehavior(StringTable.Resolve(45165), this.GetRandomOffsetX(), this.GetAnimFrames());
+                    this.GetOwner().CopyFrom(this.GetTarget());
+                    this.SetState(StringTable.Resolve(45165), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
-            if (this.IsCurrentBehavior(StringTable.Resolve(45219))) {
+            if (this.IsState(StringTable.Resolve(45219))) {
                 if ((!(this.IsOutOfRangeX()) && (distance <= ConstantTable.Lookup(46626)))) {
-                    this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-                    this.ChangeBehavior(StringTable.Resolve(45219), this.GetRandomOffsetX(), this.GetAnimFrames());
+                    this.GetOwner().CopyFrom(this.GetTarget());
+                    this.SetState(StringTable.Resolve(45219), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
-            if (this.IsCurrentBehavior(StringTable.Resolve(39710))) {
+            if (this.IsState(StringTable.Resolve(39710))) {
                 if ((!(this.IsOutOfRangeX()) && (distance <= ConstantTable.Lookup(46630)))) {
-                    this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-                    this.ChangeBehavior(StringTable.Resolve(39710), this.GetRandomOffsetX(), this.GetAnimFrames());
+                    this.GetOwner().CopyFrom(this.GetTarget());
+                    this.SetState(StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // Fallback when no behaviour restarted. Running the last-checked behaviour while out
             // of range makes it flee on both axes; any other state retreats on X and wanders.
-            if (!(this.IsCurrentBehavior(StringTable.Resolve(39710)))) {
-                this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-                this.MoveToward(this.ComputeRetreatX(), this.ComputeWanderX());
+            if (!(this.IsState(StringTable.Resolve(39710)))) {
+                this.GetOwner().CopyFrom(this.GetTarget());
+                this.MoveTo(this.ComputeRetreatX(), this.ComputeWanderX());
             }
             else {
-                this.GetTargetPlayer().CopyFrom(this.GetCurrentTarget());
-                this.MoveToward(this.ComputeFleeX(), this.ComputeFleeY());
+                this.GetOwner().CopyFrom(this.GetTarget());
+                this.MoveTo(this.ComputeFleeX(), this.ComputeWanderLimit());
             }
         }
         /// <summary>

@@ -20,11 +20,11 @@ namespace haxe.root {
         public static object CreateFromArray(DynamicArray arr) {
             return new haxe.root.EnemyAI_FairyFlavor();
         }
-        public override void Update() {
+        public override void Think() {
             // While the looping behaviour runs it is restarted with two random X offsets, one used
             // in place of a frame count.
-            if (this.IsCurrentBehavior(StringTable.Resolve(43022))) {
-                this.ChangeBehavior(StringTable.Resolve(43022), this.GetRandomOffsetX(), this.GetRandomOffsetX());
+            if (this.IsState(StringTable.Resolve(43022))) {
+                this.SetState(StringTable.Resolve(43022), this.GetAnimStartFrame(), this.GetAnimStartFrame());
             }
             else {
                 // Attack X is the target width plus a fixed share of the target extent and a
@@ -32,7 +32,7 @@ namespace haxe.root {
                 // direction. Y leads the target by its speed times a random factor. With factors
                 // 0.5 and 1+0.5r, extent 10, width 100, r=0 and facing +1, X = 100 + (5 + 10)*(-1)
                 // = 85.
-                this.AddAttack((this.GetCurrentTarget().GetWidth() + ((this.GetCurrentTarget().GetExtent() * ConstantTable.LookupDouble(46662)) + (this.GetTargetPlayer().GetExtent() * (ConstantTable.LookupDouble(46670) + (ConstantTable.LookupDouble(46678) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetCurrentTarget().GetPositionY() + (this.GetCurrentTarget().GetSpeed() * (ConstantTable.LookupDouble(46686) + (ConstantTable.LookupDouble(46694) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46702) != 0, StringTable.Resolve(42297));
+                this.Configure((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() * ConstantTable.LookupDouble(46662)) + (this.GetOwner().GetRadius() * (ConstantTable.LookupDouble(46670) + (ConstantTable.LookupDouble(46678) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(46686) + (ConstantTable.LookupDouble(46694) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46702) != 0, StringTable.Resolve(42297));
             }
         }
         public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

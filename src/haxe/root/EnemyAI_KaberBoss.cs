@@ -31,7 +31,7 @@ namespace haxe.root {
         /// <summary>
         /// Every frame delegates to ShootOrIdle with a fixed behaviour name.
         /// </summary>
-        public override void Update() {
+        public override void Think() {
             this.ShootOrIdle(StringTable.Resolve(45489));
         }
         public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -26,23 +26,23 @@ namespace haxe.root {
         public override string GetLabel() {
             return StringTable.Resolve(45263);
         }
-        public override void Update() {
-            int distance = this.GetDistanceToTarget();
+        public override void Think() {
+            int distance = this.GetStateAge();
             // The first behaviour is checked first and returns, so it wins when both distance
             // limits hold.
-            if (this.IsCurrentBehavior(StringTable.Resolve(39710))) {
+            if (this.IsState(StringTable.Resolve(39710))) {
                 if (distance <= ConstantTable.Lookup(46794)) {
-                    this.ChangeBehavior(StringTable.Resolve(39710), this.GetRandomOffsetX(), this.GetAnimFrames());
+                    this.SetState(StringTable.Resolve(39710), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // Unlike the other AIs there is no horizontal range test; only distance gates the
             // restart.
-            if ((this.IsCurrentBehavior(this.GetLabel()) && (distance <= ConstantTable.Lookup(46798)))) {
-                this.ChangeBehavior(this.GetLabel(), this.GetRandomOffsetX(), this.GetAnimFrames());
+            if ((this.IsState(this.GetLabel()) && (distance <= ConstantTable.Lookup(46798)))) {
+                this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
             }
             else {
-                this.MoveToward(this.ComputeApproachX(), this.ComputeWanderX());
+                this.MoveTo(this.ComputeApproachX(), this.ComputeWanderX());
             }
         }
         public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

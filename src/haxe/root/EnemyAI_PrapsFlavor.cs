@@ -20,23 +20,23 @@ namespace haxe.root {
         public static object CreateFromArray(DynamicArray arr) {
             return new haxe.root.EnemyAI_PrapsFlavor();
         }
-        public override void Update() {
-            int distance = this.GetDistanceToTarget();
+        public override void Think() {
+            int distance = this.GetStateAge();
             // Distance at or under the limit takes the near attack; its two trailing arguments are
             // present only on this call.
             if (distance <= ConstantTable.Lookup(46830)) {
                 // Aim uses the same shape as the far attack but its own table factors, so near and
                 // far tuning stay separate.
-                this.AddAttack((this.GetCurrentTarget().GetWidth() + ((this.GetCurrentTarget().GetExtent() * ConstantTable.LookupDouble(46834)) + (this.GetTargetPlayer().GetExtent() * (ConstantTable.LookupDouble(46842) + (ConstantTable.LookupDouble(46850) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetCurrentTarget().GetPositionY() + (this.GetCurrentTarget().GetSpeed() * (ConstantTable.LookupDouble(46858) + (ConstantTable.LookupDouble(46866) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46874) != 0, StringTable.Resolve(39650), ConstantTable.Lookup(46878), ConstantTable.LookupDouble(46882));
+                this.Configure((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() * ConstantTable.LookupDouble(46834)) + (this.GetOwner().GetRadius() * (ConstantTable.LookupDouble(46842) + (ConstantTable.LookupDouble(46850) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(46858) + (ConstantTable.LookupDouble(46866) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46874) != 0, StringTable.Resolve(39650), ConstantTable.Lookup(46878), ConstantTable.LookupDouble(46882));
             }
             else {
                 // Out of range, a running looping behaviour is restarted with two random offsets
                 // instead of attacking.
-                if (this.IsCurrentBehavior(StringTable.Resolve(44865))) {
-                    this.ChangeBehavior(StringTable.Resolve(44865), this.GetRandomOffsetX(), this.GetRandomOffsetX());
+                if (this.IsState(StringTable.Resolve(44865))) {
+                    this.SetState(StringTable.Resolve(44865), this.GetAnimStartFrame(), this.GetAnimStartFrame());
                 }
                 else {
-                    this.AddAttack((this.GetCurrentTarget().GetWidth() + ((this.GetCurrentTarget().GetExtent() * ConstantTable.LookupDouble(46890)) + (this.GetTargetPlayer().GetExtent() * (ConstantTable.LookupDouble(46898) + (ConstantTable.LookupDouble(46906) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetCurrentTarget().GetPositionY() + (this.GetCurrentTarget().GetSpeed() * (ConstantTable.LookupDouble(46914) + (ConstantTable.LookupDouble(46922) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46930) != 0, StringTable.Resolve(39650));
+                    this.Configure((this.GetTarget().GetWidth() + ((this.GetTarget().GetRadius() * ConstantTable.LookupDouble(46890)) + (this.GetOwner().GetRadius() * (ConstantTable.LookupDouble(46898) + (ConstantTable.LookupDouble(46906) * RandomHelper.Generator.NextDouble())))) * -this.GetHorizontalDirection()), (this.GetTarget().GetDepth() + (this.GetTarget().GetSpeed() * (ConstantTable.LookupDouble(46914) + (ConstantTable.LookupDouble(46922) * RandomHelper.Generator.NextDouble())))), ConstantTable.Lookup(46930) != 0, StringTable.Resolve(39650));
                 }
             }
         }

@@ -27,19 +27,19 @@ namespace haxe.root {
         /// Called through ShootOrIdle when not shooting.
         /// </summary>
         public override void OnIdle() {
-            int distance = this.GetDistanceToTarget();
-            if (this.IsCurrentBehavior(this.GetLabel())) {
+            int distance = this.GetStateAge();
+            if (this.IsState(this.GetLabel())) {
                 // Equality, not a limit: any other integer distance, even one step off, falls
                 // through to movement.
                 if ((!(this.IsOutOfRangeX()) && (distance == ConstantTable.Lookup(46954)))) {
-                    this.ChangeBehavior(this.GetLabel(), this.GetRandomOffsetX(), this.GetAnimFrames());
+                    this.SetState(this.GetLabel(), this.GetAnimStartFrame(), this.GetAnimFrames());
                     return;
                 }
             }
             // Moves toward the target X and wanders vertically.
-            this.MoveToward(this.GetTargetX(), this.ComputeWanderX());
+            this.MoveTo(this.GetTargetX(), this.ComputeWanderX());
         }
-        public override void Update() {
+        public override void Think() {
             this.ShootOrIdle(StringTable.Resolve(45489));
         }
         public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -1,0 +1,93 @@
+// Does the engine's part for a run outside Unity, and no more: it creates the scene's objects
+// (PluginsMgr with its UserGui, and Stub once it is in the build), then calls their message methods by name as Unity does:
+// Awake, then Start, then FixedUpdate and Update once a frame until Application.Quit has been asked
+// for or the frame count given on the command line (default 60) is reached. An exception thrown by
+// a message method is logged with its message and the run goes on.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+public static class Host
+{
+	public static int Main(string[] args)
+	{
+		int frames = args.Length > 0 ? int.Parse(args[0]) : 60;
+		// The engine loads the game's data before the scene: the hidden tables come first.
+		App.Bootstrap.Init();
+		List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+
+		GameObject plugins = new GameObject("PluginsMgr");
+		UserGui userGui = plugins.AddComponent<UserGui>();
+		userGui.engageGui = new GameObject("EngageGui");
+		userGui.reengageGui = new GameObject("ReengageGui");
+		userGui.userGui = new GameObject("UserGui");
+		userGui.userSwap = new GameObject("UserSwap");
+		PluginsMgr pluginsMgr = plugins.AddComponent<PluginsMgr>();
+		pluginsMgr.m_userGui = userGui;
+		behaviours.Add(pluginsMgr);
+
+		// Stub is looked up by name: while it is left out of the build, the run goes on without it.
+		Type stubType = typeof(PluginsMgr).Assembly.GetType("Stub");
+		if (stubType == null)
+		{
+			Debug.LogWarning("Host: Stub is not in this build");
+		}
+		else
+		{
+			try
+			{
+				MethodInfo addComponent = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(stubType);
+				behaviours.Add((MonoBehaviour) addComponent.Invoke(new GameObject("Stub"), null));
+			}
+			catch (TargetInvocationException exception)
+			{
+				Debug.LogError("Host: Stub could not be created: " + Describe(exception.InnerException));
+			}
+		}
+
+		Send(behaviours, "Awake");
+		Send(behaviours, "Start");
+		int frame = 0;
+		while (frame < frames && !Application.QuitRequested)
+		{
+			Send(behaviours, "FixedUpdate");
+			Send(behaviours, "Update");
+			frame++;
+		}
+		Debug.Log("Host: stopped after " + frame + " frame(s)" + (Application.QuitRequested ? "; Application.Quit was asked for" : ""));
+		return 0;
+	}
+
+	private static void Send(List<MonoBehaviour> behaviours, string message)
+	{
+		foreach (MonoBehaviour behaviour in behaviours)
+		{
+			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			if (method == null)
+			{
+				continue;
+			}
+			try
+			{
+				method.Invoke(behaviour, null);
+			}
+			catch (TargetInvocationException exception)
+			{
+				Debug.LogError("Host: " + behaviour.GetType().Name + "." + message + " stopped: " + Describe(exception.InnerException));
+			}
+		}
+	}
+
+	/// <summary>Follows the chain of inner exceptions, so a failed type initializer shows its cause.</summary>
+	private static string Describe(Exception exception)
+	{
+		string text = exception.GetType().Name + ": " + exception.Message;
+		while (exception.InnerException != null)
+		{
+			exception = exception.InnerException;
+			text += " <- " + exception.GetType().Name + ": " + exception.Message;
+		}
+		return text;
+	}
+}

@@ -1,0 +1,7 @@
+namespace App {
+	/// <summary>
+	/// The situation in which an IResolver resolves an action.
+	/// </summary>
+	public class InputContext {
+	}
+}

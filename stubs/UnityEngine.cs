@@ -1,0 +1,947 @@
+// Stand-in for the Unity engine's UnityEngine namespace (the engine is not rebuilt): the objects,
+// settings and services that the scripts call, for a run in a console host with no window or keyboard.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Runtime.InteropServices;
+using System.Text.Json;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+	/// <summary>
+	/// Base of every engine object. A destroyed object compares equal to null, as in Unity.
+	/// </summary>
+	public class Object
+	{
+		private static int nextInstanceId = 0;
+
+		private int instanceId = System.Threading.Interlocked.Increment(ref nextInstanceId);
+
+		private string objectName = string.Empty;
+
+		internal bool destroyed;
+
+		public virtual string name
+		{
+			get { return objectName; }
+			set { objectName = value; }
+		}
+
+		public int GetInstanceID()
+		{
+			return instanceId;
+		}
+
+		private static bool IsNull(Object obj)
+		{
+			return (object)obj == null || obj.destroyed;
+		}
+
+		public static bool operator ==(Object a, Object b)
+		{
+			bool aNull = IsNull(a);
+			bool bNull = IsNull(b);
+			if (aNull || bNull)
+			{
+				return aNull && bNull;
+			}
+			return ReferenceEquals(a, b);
+		}
+
+		public static bool operator !=(Object a, Object b)
+		{
+			return !(a == b);
+		}
+
+		/// <summary>Objects of type T on active GameObjects, in the order they were created.</summary>
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			List<T> found = new List<T>();
+			foreach (GameObject go in GameObject.Live)
+			{
+				if (!go.activeSelf)
+				{
+					continue;
+				}
+				if (go is T asT)
+				{
+					found.Add(asT);
+				}
+				foreach (Component component in go.Components)
+				{
+					if (component is T match)
+					{
+						found.Add(match);
+					}
+				}
+			}
+			return found.ToArray();
+		}
+
+		/// <summary>A copy named "(Clone)"; a GameObject is copied with all its components.</summary>
+		public static T Instantiate<T>(T original) where T : Object
+		{
+			if (IsNull(original))
+			{
+				throw new ArgumentException("The Object you want to instantiate is null.");
+			}
+			if (original is GameObject go)
+			{
+				return (T)(Object)go.Clone();
+			}
+			if (original is Component component)
+			{
+				GameObject copy = component.gameObject.Clone();
+				return (T)(Object)copy.Components[component.gameObject.Components.IndexOf(component)];
+			}
+			Object clone = original.CloneObject();
+			clone.name = original.name + "(Clone)";
+			return (T)clone;
+		}
+
+		public static void DestroyImmediate(Object obj)
+		{
+			if (IsNull(obj))
+			{
+				return;
+			}
+			if (obj is GameObject go)
+			{
+				foreach (Component component in go.Components)
+				{
+					component.destroyed = true;
+				}
+				go.Components.Clear();
+				GameObject.Live.Remove(go);
+			}
+			else if (obj is Component component && (object)component.gameObject != null)
+			{
+				component.gameObject.Components.Remove(component);
+			}
+			obj.destroyed = true;
+		}
+
+		internal Object CloneObject()
+		{
+			Object clone = (Object)MemberwiseClone();
+			clone.instanceId = System.Threading.Interlocked.Increment(ref nextInstanceId);
+			return clone;
+		}
+	}
+
+	/// <summary>Something attached to a GameObject; its name is the GameObject's name.</summary>
+	public class Component : Object
+	{
+		public GameObject gameObject { get; internal set; }
+
+		public override string name
+		{
+			get { return (object)gameObject != null ? gameObject.name : base.name; }
+			set
+			{
+				if ((object)gameObject != null)
+				{
+					gameObject.name = value;
+				}
+				else
+				{
+					base.name = value;
+				}
+			}
+		}
+
+		/// <summary>The component of the given class name on the same GameObject, or null.</summary>
+		public Component GetComponent(string type)
+		{
+			return gameObject.GetComponent(type);
+		}
+	}
+
+	/// <summary>
+	/// Base of the scripts. The engine (here the host) calls their message methods (Awake, Start,
+	/// Update, FixedUpdate, ...) by name.
+	/// </summary>
+	public class MonoBehaviour : Component
+	{
+	}
+
+	public sealed class GameObject : Object
+	{
+		/// <summary>Every GameObject created and not destroyed, in creation order.</summary>
+		internal static readonly List<GameObject> Live = new List<GameObject>();
+
+		internal readonly List<Component> Components = new List<Component>();
+
+		private bool isActive = true;
+
+		public GameObject() : this("New Game Object")
+		{
+		}
+
+		public GameObject(string name)
+		{
+			this.name = name;
+			Live.Add(this);
+		}
+
+		public bool activeSelf
+		{
+			get { return isActive; }
+		}
+
+		/// <summary>The Unity 4 name of activeSelf/SetActive.</summary>
+		public bool active
+		{
+			get { return activeSelf; }
+			set { SetActive(value); }
+		}
+
+		public void SetActive(bool value)
+		{
+			isActive = value;
+		}
+
+		/// <summary>Creates the component with its parameterless constructor (public or not) and attaches it.</summary>
+		public T AddComponent<T>() where T : Component
+		{
+			T component = (T)Activator.CreateInstance(typeof(T), true);
+			component.gameObject = this;
+			Components.Add(component);
+			return component;
+		}
+
+		public T GetComponent<T>()
+		{
+			foreach (Component component in Components)
+			{
+				if (component is T match)
+				{
+					return match;
+				}
+			}
+			return default(T);
+		}
+
+		internal Component GetComponent(string type)
+		{
+			foreach (Component component in Components)
+			{
+				if (component.GetType().Name == type)
+				{
+					return component;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The first active GameObject with this name, or null.</summary>
+		public static GameObject Find(string name)
+		{
+			foreach (GameObject go in Live)
+			{
+				if (go.isActive && go.name == name)
+				{
+					return go;
+				}
+			}
+			return null;
+		}
+
+		internal GameObject Clone()
+		{
+			GameObject copy = new GameObject(name + "(Clone)");
+			copy.isActive = isActive;
+			foreach (Component component in Components)
+			{
+				Component componentCopy = (Component)component.CloneObject();
+				componentCopy.gameObject = copy;
+				copy.Components.Add(componentCopy);
+			}
+			return copy;
+		}
+	}
+
+	/// <summary>A camera component. There are no tags here, so the first camera counts as the main one.</summary>
+	public class Camera : Component
+	{
+		public static Camera main
+		{
+			get
+			{
+				Camera[] cameras = allCameras;
+				return cameras.Length > 0 ? cameras[0] : null;
+			}
+		}
+
+		public static Camera[] allCameras
+		{
+			get { return FindObjectsOfType<Camera>(); }
+		}
+	}
+
+	public class Texture2D : Object
+	{
+		public Texture2D(int width, int height)
+		{
+			this.width = width;
+			this.height = height;
+		}
+
+		public int width { get; private set; }
+
+		public int height { get; private set; }
+	}
+
+	public class Material : Object
+	{
+	}
+
+	public class TextAsset : Object
+	{
+	}
+
+	public class Mesh : Object
+	{
+	}
+
+	public class AudioClip : Object
+	{
+	}
+
+	public class AudioSource : Component
+	{
+	}
+
+	public class ScriptableObject : Object
+	{
+	}
+
+	public class AssetBundleRequest
+	{
+		public Object asset { get; internal set; }
+	}
+
+	public struct Vector2
+	{
+		public float x;
+
+		public float y;
+
+		public Vector2(float x, float y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public struct Vector3
+	{
+		public float x;
+
+		public float y;
+
+		public float z;
+	}
+
+	public struct Color
+	{
+		public float r;
+
+		public float g;
+
+		public float b;
+
+		public float a;
+	}
+
+	/// <summary>Writes to the console; the context object is named after the message.</summary>
+	public static class Debug
+	{
+		public static void Log(object message)
+		{
+			Write(string.Empty, message, null);
+		}
+
+		public static void Log(object message, Object context)
+		{
+			Write(string.Empty, message, context);
+		}
+
+		public static void LogWarning(object message)
+		{
+			Write("Warning: ", message, null);
+		}
+
+		public static void LogWarning(object message, Object context)
+		{
+			Write("Warning: ", message, context);
+		}
+
+		public static void LogError(object message)
+		{
+			Write("Error: ", message, null);
+		}
+
+		public static void LogError(object message, Object context)
+		{
+			Write("Error: ", message, context);
+		}
+
+		private static void Write(string level, object message, Object context)
+		{
+			string text = message == null ? "Null" : message.ToString();
+			if ((object)context != null)
+			{
+				text += " (" + context.name + ")";
+			}
+			Console.WriteLine(level + text);
+		}
+	}
+
+	public static class Application
+	{
+		/// <summary>Set once Quit has been called; the host ends the run at the end of that frame.</summary>
+		public static bool QuitRequested { get; private set; }
+
+		public static void Quit()
+		{
+			QuitRequested = true;
+		}
+
+		public static bool isEditor
+		{
+			get { return false; }
+		}
+
+		/// <summary>The standalone player of the operating system the host runs on.</summary>
+		public static RuntimePlatform platform
+		{
+			get
+			{
+				if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
+				{
+					return RuntimePlatform.WindowsPlayer;
+				}
+				if (RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
+				{
+					return RuntimePlatform.OSXPlayer;
+				}
+				return RuntimePlatform.LinuxPlayer;
+			}
+		}
+	}
+
+	/// <summary>Unity's numbering.</summary>
+	public enum RuntimePlatform
+	{
+		OSXEditor = 0,
+		OSXPlayer = 1,
+		WindowsPlayer = 2,
+		WindowsEditor = 7,
+		LinuxPlayer = 13,
+		LinuxEditor = 16,
+	}
+
+	public static class Time
+	{
+		/// <summary>Unity's default physics step.</summary>
+		public static float fixedDeltaTime { get; set; } = 0.02f;
+	}
+
+	public static class Mathf
+	{
+		public static int FloorToInt(float f)
+		{
+			return (int)Math.Floor(f);
+		}
+	}
+
+	/// <summary>The console host has no window: 0 by 0 pixels, not full screen.</summary>
+	public static class Screen
+	{
+		public static int width { get; private set; }
+
+		public static int height { get; private set; }
+
+		public static bool fullScreen { get; set; }
+	}
+
+	public static class QualitySettings
+	{
+		/// <summary>Unity's default quality levels wait for every vertical blank.</summary>
+		public static int vSyncCount { get; set; } = 1;
+	}
+
+	public static class Resources
+	{
+		/// <summary>No asset is packed with this build, so every path is not found and gives null, as in Unity.</summary>
+		public static T Load<T>(string path) where T : Object
+		{
+			return null;
+		}
+	}
+
+	/// <summary>There is no keyboard: no key is held or pressed.</summary>
+	public static class Input
+	{
+		public static bool GetKey(KeyCode key)
+		{
+			return false;
+		}
+
+		public static bool GetKeyDown(KeyCode key)
+		{
+			return false;
+		}
+	}
+
+	/// <summary>Unity's numbering.</summary>
+	public enum KeyCode
+	{
+		None = 0,
+		Backspace = 8,
+		Tab = 9,
+		Clear = 12,
+		Return = 13,
+		Pause = 19,
+		Escape = 27,
+		Space = 32,
+		Exclaim = 33,
+		DoubleQuote = 34,
+		Hash = 35,
+		Dollar = 36,
+		Percent = 37,
+		Ampersand = 38,
+		Quote = 39,
+		LeftParen = 40,
+		RightParen = 41,
+		Asterisk = 42,
+		Plus = 43,
+		Comma = 44,
+		Minus = 45,
+		Period = 46,
+		Slash = 47,
+		Alpha0 = 48,
+		Alpha1 = 49,
+		Alpha2 = 50,
+		Alpha3 = 51,
+		Alpha4 = 52,
+		Alpha5 = 53,
+		Alpha6 = 54,
+		Alpha7 = 55,
+		Alpha8 = 56,
+		Alpha9 = 57,
+		Colon = 58,
+		Semicolon = 59,
+		Less = 60,
+		Equals = 61,
+		Greater = 62,
+		Question = 63,
+		At = 64,
+		LeftBracket = 91,
+		Backslash = 92,
+		RightBracket = 93,
+		Caret = 94,
+		Underscore = 95,
+		BackQuote = 96,
+		A = 97,
+		B = 98,
+		C = 99,
+		D = 100,
+		E = 101,
+		F = 102,
+		G = 103,
+		H = 104,
+		I = 105,
+		J = 106,
+		K = 107,
+		L = 108,
+		M = 109,
+		N = 110,
+		O = 111,
+		P = 112,
+		Q = 113,
+		R = 114,
+		S = 115,
+		T = 116,
+		U = 117,
+		V = 118,
+		W = 119,
+		X = 120,
+		Y = 121,
+		Z = 122,
+		LeftCurlyBracket = 123,
+		Pipe = 124,
+		RightCurlyBracket = 125,
+		Tilde = 126,
+		Delete = 127,
+		Keypad0 = 256,
+		Keypad1 = 257,
+		Keypad2 = 258,
+		Keypad3 = 259,
+		Keypad4 = 260,
+		Keypad5 = 261,
+		Keypad6 = 262,
+		Keypad7 = 263,
+		Keypad8 = 264,
+		Keypad9 = 265,
+		KeypadPeriod = 266,
+		KeypadDivide = 267,
+		KeypadMultiply = 268,
+		KeypadMinus = 269,
+		KeypadPlus = 270,
+		KeypadEnter = 271,
+		KeypadEquals = 272,
+		UpArrow = 273,
+		DownArrow = 274,
+		RightArrow = 275,
+		LeftArrow = 276,
+		Insert = 277,
+		Home = 278,
+		End = 279,
+		PageUp = 280,
+		PageDown = 281,
+		F1 = 282,
+		F2 = 283,
+		F3 = 284,
+		F4 = 285,
+		F5 = 286,
+		F6 = 287,
+		F7 = 288,
+		F8 = 289,
+		F9 = 290,
+		F10 = 291,
+		F11 = 292,
+		F12 = 293,
+		F13 = 294,
+		F14 = 295,
+		F15 = 296,
+		Numlock = 300,
+		CapsLock = 301,
+		ScrollLock = 302,
+		RightShift = 303,
+		LeftShift = 304,
+		RightControl = 305,
+		LeftControl = 306,
+		RightAlt = 307,
+		LeftAlt = 308,
+		RightCommand = 309,
+		RightApple = 309,
+		LeftCommand = 310,
+		LeftApple = 310,
+		LeftWindows = 311,
+		RightWindows = 312,
+		AltGr = 313,
+		Help = 315,
+		Print = 316,
+		SysReq = 317,
+		Break = 318,
+		Menu = 319,
+		Mouse0 = 323,
+		Mouse1 = 324,
+		Mouse2 = 325,
+		Mouse3 = 326,
+		Mouse4 = 327,
+		Mouse5 = 328,
+		Mouse6 = 329,
+		JoystickButton0 = 330,
+		JoystickButton1 = 331,
+		JoystickButton2 = 332,
+		JoystickButton3 = 333,
+		JoystickButton4 = 334,
+		JoystickButton5 = 335,
+		JoystickButton6 = 336,
+		JoystickButton7 = 337,
+		JoystickButton8 = 338,
+		JoystickButton9 = 339,
+		JoystickButton10 = 340,
+		JoystickButton11 = 341,
+		JoystickButton12 = 342,
+		JoystickButton13 = 343,
+		JoystickButton14 = 344,
+		JoystickButton15 = 345,
+		JoystickButton16 = 346,
+		JoystickButton17 = 347,
+		JoystickButton18 = 348,
+		JoystickButton19 = 349,
+		Joystick1Button0 = 350,
+		Joystick1Button1 = 351,
+		Joystick1Button2 = 352,
+		Joystick1Button3 = 353,
+		Joystick1Button4 = 354,
+		Joystick1Button5 = 355,
+		Joystick1Button6 = 356,
+		Joystick1Button7 = 357,
+		Joystick1Button8 = 358,
+		Joystick1Button9 = 359,
+		Joystick1Button10 = 360,
+		Joystick1Button11 = 361,
+		Joystick1Button12 = 362,
+		Joystick1Button13 = 363,
+		Joystick1Button14 = 364,
+		Joystick1Button15 = 365,
+		Joystick1Button16 = 366,
+		Joystick1Button17 = 367,
+		Joystick1Button18 = 368,
+		Joystick1Button19 = 369,
+		Joystick2Button0 = 370,
+		Joystick2Button1 = 371,
+		Joystick2Button2 = 372,
+		Joystick2Button3 = 373,
+		Joystick2Button4 = 374,
+		Joystick2Button5 = 375,
+		Joystick2Button6 = 376,
+		Joystick2Button7 = 377,
+		Joystick2Button8 = 378,
+		Joystick2Button9 = 379,
+		Joystick2Button10 = 380,
+		Joystick2Button11 = 381,
+		Joystick2Button12 = 382,
+		Joystick2Button13 = 383,
+		Joystick2Button14 = 384,
+		Joystick2Button15 = 385,
+		Joystick2Button16 = 386,
+		Joystick2Button17 = 387,
+		Joystick2Button18 = 388,
+		Joystick2Button19 = 389,
+		Joystick3Button0 = 390,
+		Joystick3Button1 = 391,
+		Joystick3Button2 = 392,
+		Joystick3Button3 = 393,
+		Joystick3Button4 = 394,
+		Joystick3Button5 = 395,
+		Joystick3Button6 = 396,
+		Joystick3Button7 = 397,
+		Joystick3Button8 = 398,
+		Joystick3Button9 = 399,
+		Joystick3Button10 = 400,
+		Joystick3Button11 = 401,
+		Joystick3Button12 = 402,
+		Joystick3Button13 = 403,
+		Joystick3Button14 = 404,
+		Joystick3Button15 = 405,
+		Joystick3Button16 = 406,
+		Joystick3Button17 = 407,
+		Joystick3Button18 = 408,
+		Joystick3Button19 = 409,
+		Joystick4Button0 = 410,
+		Joystick4Button1 = 411,
+		Joystick4Button2 = 412,
+		Joystick4Button3 = 413,
+		Joystick4Button4 = 414,
+		Joystick4Button5 = 415,
+		Joystick4Button6 = 416,
+		Joystick4Button7 = 417,
+		Joystick4Button8 = 418,
+		Joystick4Button9 = 419,
+		Joystick4Button10 = 420,
+		Joystick4Button11 = 421,
+		Joystick4Button12 = 422,
+		Joystick4Button13 = 423,
+		Joystick4Button14 = 424,
+		Joystick4Button15 = 425,
+		Joystick4Button16 = 426,
+		Joystick4Button17 = 427,
+		Joystick4Button18 = 428,
+		Joystick4Button19 = 429,
+		Joystick5Button0 = 430,
+		Joystick5Button1 = 431,
+		Joystick5Button2 = 432,
+		Joystick5Button3 = 433,
+		Joystick5Button4 = 434,
+		Joystick5Button5 = 435,
+		Joystick5Button6 = 436,
+		Joystick5Button7 = 437,
+		Joystick5Button8 = 438,
+		Joystick5Button9 = 439,
+		Joystick5Button10 = 440,
+		Joystick5Button11 = 441,
+		Joystick5Button12 = 442,
+		Joystick5Button13 = 443,
+		Joystick5Button14 = 444,
+		Joystick5Button15 = 445,
+		Joystick5Button16 = 446,
+		Joystick5Button17 = 447,
+		Joystick5Button18 = 448,
+		Joystick5Button19 = 449,
+		Joystick6Button0 = 450,
+		Joystick6Button1 = 451,
+		Joystick6Button2 = 452,
+		Joystick6Button3 = 453,
+		Joystick6Button4 = 454,
+		Joystick6Button5 = 455,
+		Joystick6Button6 = 456,
+		Joystick6Button7 = 457,
+		Joystick6Button8 = 458,
+		Joystick6Button9 = 459,
+		Joystick6Button10 = 460,
+		Joystick6Button11 = 461,
+		Joystick6Button12 = 462,
+		Joystick6Button13 = 463,
+		Joystick6Button14 = 464,
+		Joystick6Button15 = 465,
+		Joystick6Button16 = 466,
+		Joystick6Button17 = 467,
+		Joystick6Button18 = 468,
+		Joystick6Button19 = 469,
+		Joystick7Button0 = 470,
+		Joystick7Button1 = 471,
+		Joystick7Button2 = 472,
+		Joystick7Button3 = 473,
+		Joystick7Button4 = 474,
+		Joystick7Button5 = 475,
+		Joystick7Button6 = 476,
+		Joystick7Button7 = 477,
+		Joystick7Button8 = 478,
+		Joystick7Button9 = 479,
+		Joystick7Button10 = 480,
+		Joystick7Button11 = 481,
+		Joystick7Button12 = 482,
+		Joystick7Button13 = 483,
+		Joystick7Button14 = 484,
+		Joystick7Button15 = 485,
+		Joystick7Button16 = 486,
+		Joystick7Button17 = 487,
+		Joystick7Button18 = 488,
+		Joystick7Button19 = 489,
+		Joystick8Button0 = 490,
+		Joystick8Button1 = 491,
+		Joystick8Button2 = 492,
+		Joystick8Button3 = 493,
+		Joystick8Button4 = 494,
+		Joystick8Button5 = 495,
+		Joystick8Button6 = 496,
+		Joystick8Button7 = 497,
+		Joystick8Button8 = 498,
+		Joystick8Button9 = 499,
+		Joystick8Button10 = 500,
+		Joystick8Button11 = 501,
+		Joystick8Button12 = 502,
+		Joystick8Button13 = 503,
+		Joystick8Button14 = 504,
+		Joystick8Button15 = 505,
+		Joystick8Button16 = 506,
+		Joystick8Button17 = 507,
+		Joystick8Button18 = 508,
+		Joystick8Button19 = 509,
+	}
+
+	/// <summary>The fields of a form, sent URL-encoded.</summary>
+	public class WWWForm
+	{
+		internal readonly List<KeyValuePair<string, string>> Fields = new List<KeyValuePair<string, string>>();
+
+		public void AddField(string fieldName, string value)
+		{
+			Fields.Add(new KeyValuePair<string, string>(fieldName, value));
+		}
+	}
+
+	/// <summary>
+	/// A POST of the form's fields, started at construction. Until it is done, text is empty and
+	/// error is null; an HTTP failure status or a transport failure becomes the error.
+	/// </summary>
+	public class WWW
+	{
+		private static readonly HttpClient Client = new HttpClient();
+
+		private readonly Task request;
+
+		private string responseText = string.Empty;
+
+		private string responseError;
+
+		public WWW(string url, WWWForm form)
+		{
+			request = Send(url, form);
+		}
+
+		private async Task Send(string url, WWWForm form)
+		{
+			try
+			{
+				using (HttpResponseMessage response = await Client.PostAsync(url, new FormUrlEncodedContent(form.Fields)).ConfigureAwait(false))
+				{
+					responseText = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+					if (!response.IsSuccessStatusCode)
+					{
+						responseError = (int)response.StatusCode + " " + response.ReasonPhrase;
+					}
+				}
+			}
+			catch (Exception exception)
+			{
+				responseError = exception.Message;
+			}
+		}
+
+		public bool isDone
+		{
+			get { return request.IsCompleted; }
+		}
+
+		public string text
+		{
+			get { return isDone ? responseText : string.Empty; }
+		}
+
+		public string error
+		{
+			get { return isDone ? responseError : null; }
+		}
+	}
+
+	/// <summary>
+	/// A small key/value store. Save writes it to PlayerPrefs.txt in the working folder; the first
+	/// access of a run reads that file back.
+	/// </summary>
+	public static class PlayerPrefs
+	{
+		private const string FileName = "PlayerPrefs.txt";
+
+		private static readonly object Gate = new object();
+
+		private static Dictionary<string, string> values;
+
+		private static Dictionary<string, string> Values
+		{
+			get
+			{
+				if (values == null)
+				{
+					values = File.Exists(FileName)
+						? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FileName))
+						: new Dictionary<string, string>();
+				}
+				return values;
+			}
+		}
+
+		public static void SetString(string key, string value)
+		{
+			lock (Gate)
+			{
+				Values[key] = value;
+			}
+		}
+
+		public static string GetString(string key, string defaultValue)
+		{
+			lock (Gate)
+			{
+				string value;
+				return Values.TryGetValue(key, out value) ? value : defaultValue;
+			}
+		}
+
+		public static void Save()
+		{
+			lock (Gate)
+			{
+				File.WriteAllText(FileName, JsonSerializer.Serialize(Values, new JsonSerializerOptions { WriteIndented = true }));
+			}
+		}
+	}
+}
