@@ -438,6 +438,68 @@ namespace App{
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// Field setup: a view starts at full scale and full opacity; the rest keep their
+		/// defaults.
+		/// </summary>
+		public static void InitializeInstance(ViewSettings self) {
+			ConstantsHolder.InitializeInstance(self);
+			self.Scale = 1.0;
+			self.Opacity = 1.0;
+		}
+		
+		/// <summary>
+		/// Getters of the view's properties: U, V and W read OffsetX, OffsetY and Opacity; the
+		/// others read the field of the same name.
+		/// </summary>
+		public virtual double ComputeU() {
+			return this.OffsetX;
+		}
+		
+		public virtual double ComputeV() {
+			return this.OffsetY;
+		}
+		
+		public virtual double ComputeW() {
+			return this.Opacity;
+		}
+		
+		public virtual double ComputeX() {
+			return this.X;
+		}
+		
+		public virtual double ComputeY() {
+			return this.Y;
+		}
+		
+		public virtual double ComputeZ() {
+			return this.Z;
+		}
+		
+		public virtual double ComputeScale() {
+			return this.Scale;
+		}
+		
+		public virtual bool ComputeIsActive() {
+			return this.IsActive;
+		}
+		
+		public virtual string ComputeLabel() {
+			return this.Label;
+		}
+		
+		public virtual string ComputeTitle() {
+			return this.Title;
+		}
+		
+		/// <summary>
+		/// Reads the view back from its text form, which is its Title; gives back the value stored.
+		/// </summary>
+		public virtual string ApplyStringArgument(string text) {
+			this.Title = text;
+			return this.Title;
+		}
 	}
 	
 	
@@ -1111,6 +1173,127 @@ namespace App{
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// Field setup: every int array starts empty; the other fields keep their defaults.
+		/// </summary>
+		public static void InitializeInstance(TileLayer self) {
+			ConstantsHolder.InitializeInstance(self);
+			self.Frames = new int[0];
+			self.Cells = new int[0];
+			self.Rows = new int[0];
+			self.Columns = new int[0];
+			self.Offsets = new int[0];
+			self.Order = new int[0];
+		}
+		
+		/// <summary>
+		/// Getters of the layer's properties, each over the field of the same name; Summary reads
+		/// IsSolid and Status reads IsFlipped.
+		/// </summary>
+		public virtual int[] ComputeRows() {
+			return this.Rows;
+		}
+		
+		public virtual int[] ComputeColumns() {
+			return this.Columns;
+		}
+		
+		public virtual int[] ComputeOrder() {
+			return this.Order;
+		}
+		
+		public virtual int[] ComputeFrames() {
+			return this.Frames;
+		}
+		
+		public virtual int[] ComputeCells() {
+			return this.Cells;
+		}
+		
+		public virtual int[] ComputeOffsets() {
+			return this.Offsets;
+		}
+		
+		public virtual string ComputeAlias() {
+			return this.Alias;
+		}
+		
+		public virtual bool ComputeIsHidden() {
+			return this.IsHidden;
+		}
+		
+		public virtual string ComputeTag() {
+			return this.Tag;
+		}
+		
+		public virtual double ComputeLayer() {
+			return this.Layer;
+		}
+		
+		public virtual bool ComputeIsVisible() {
+			return this.IsVisible;
+		}
+		
+		public virtual bool ComputeIsLocked() {
+			return this.IsLocked;
+		}
+		
+		public virtual bool ComputeIsSelectable() {
+			return this.IsSelectable;
+		}
+		
+		public virtual bool ComputeIsAnimated() {
+			return this.IsAnimated;
+		}
+		
+		public virtual double ComputeHeight() {
+			return this.Height;
+		}
+		
+		public virtual string ComputeName() {
+			return this.Name;
+		}
+		
+		public virtual string ComputeCaption() {
+			return this.Caption;
+		}
+		
+		public virtual double ComputeDepth() {
+			return this.Depth;
+		}
+		
+		public virtual bool ComputeIsWrapped() {
+			return this.IsWrapped;
+		}
+		
+		public virtual double ComputeWidth() {
+			return this.Width;
+		}
+		
+		public virtual bool ComputeIsCollapsed() {
+			return this.IsCollapsed;
+		}
+		
+		public virtual string ComputeCategory() {
+			return this.Category;
+		}
+		
+		public virtual bool ComputeSummary() {
+			return this.IsSolid;
+		}
+		
+		public virtual bool ComputeStatus() {
+			return this.IsFlipped;
+		}
+		
+		/// <summary>
+		/// Reads the layer back from its text form, which is its Name; gives back the value stored.
+		/// </summary>
+		public virtual string ApplyStringArgument(string text) {
+			this.Name = text;
+			return this.Name;
+		}
 	}
 	
 	

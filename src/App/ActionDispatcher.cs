@@ -11,6 +11,15 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: it has no fields of its own, so the step of
+		/// DynamicObject runs.
+		/// </summary>
+		public static void Construct(global::App.ActionDispatcher instance) {
+			global::App.DynamicObject.Init(instance);
+		}
+		
+		
+		/// <summary>
 		/// Only one name is handled here; every other hash is passed to the base so subclasses can
 		/// add their own.
 		/// </summary>
@@ -33,6 +42,16 @@ namespace App {
 				return null;
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
+		}
+		
+		
+		/// <summary>
+		/// Runs the action called name on this dispatcher with the amount and the fighter as its
+		/// two arguments, so a subclass answers an action simply by having a public method of that
+		/// name. An unknown name throws MissingMethodException.
+		/// </summary>
+		public virtual void DispatchAction(string name, int amount, global::App.Fighter target) {
+			global::App.ValueConverter.CallFieldByReflection(this, name, new global::App.DynamicArray(new object[]{((object) (amount) ), target}));
 		}
 	}
 }

@@ -422,5 +422,12 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+
+		/// <summary>
+		/// Constructor body: the instance setup every script class shares.
+		/// </summary>
+		public static void ConstructActor(global::App.Actor3 self) {
+			global::App.ConstantsHolder.InitializeInstance(self);
+		}
 	}
 }

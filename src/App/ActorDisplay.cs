@@ -96,5 +96,40 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// Construction step of this level: the ViewState2 step only.
+		/// </summary>
+		public static void Construct(ActorDisplay instance) {
+			ViewState2.ConstructViewState(instance);
+		}
+		
+		/// <summary>
+		/// The displayed state, read from the view's values: the base value is Alpha; then Beta,
+		/// Gamma, the number of items, the sum of the three values and the bound document.
+		/// </summary>
+		public virtual object GetBaseStateValue() {
+			return this.Alpha;
+		}
+		
+		public virtual object GetStateValue1() {
+			return this.Beta;
+		}
+		
+		public virtual object GetStateValue2() {
+			return this.Gamma;
+		}
+		
+		public virtual object GetStateValue3() {
+			return (this.Items == null) ? 0 : this.Items.Length;
+		}
+		
+		public virtual object GetStateValue4() {
+			return this.Alpha + this.Beta + this.Gamma;
+		}
+		
+		public virtual object GetStateValue5() {
+			return this.Payload;
+		}
 	}
 }

@@ -222,5 +222,32 @@ namespace App
 			// Base names are appended after this type's eight entries.
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Getters of the four address properties.
+		/// </summary>
+		public virtual string Format()
+		{
+			return ZipCode;
+		}
+		public virtual string ToAddressRecord()
+		{
+			return City;
+		}
+		public virtual string Encode()
+		{
+			return Street;
+		}
+		public virtual string Describe()
+		{
+			return Country;
+		}
+		/// <summary>
+		/// Setter of the street property; gives back the value it stored.
+		/// </summary>
+		public virtual string ApplyText(string text)
+		{
+			Street = text;
+			return Street;
+		}
 	}
 }

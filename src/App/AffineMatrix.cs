@@ -355,5 +355,172 @@ public partial class AffineMatrix : DynamicBase2 {
 		base.__hx_getFields( baseArr);
 	}
 	
+	
+	
+	/// <summary>
+	/// A 2D affine transform: a point (x, y) goes to (M11*x + M21*y + Dx, M12*x + M22*y + Dy).
+	/// "Concat" applies another transform after this one, "Prepend" before it. A new matrix is
+	/// the identity.
+	/// </summary>
+	public static void InitAffineMatrix(AffineMatrix self) {
+		DynamicBase2.Init(self);
+		self.Reset();
+	}
+	
+	
+	public virtual void Reset() {
+		this.SetValues(1.0, 0.0, 0.0, 1.0, 0.0, 0.0);
+	}
+	
+	
+	public virtual AffineMatrix SetValues(double m11, double m12, double m21, double m22, double dx, double dy) {
+		this.M11 = m11;
+		this.M12 = m12;
+		this.M21 = m21;
+		this.M22 = m22;
+		this.Dx = dx;
+		this.Dy = dy;
+		return this;
+	}
+	
+	
+	public virtual void SetTranslation(double dx, double dy) {
+		this.Dx = dx;
+		this.Dy = dy;
+	}
+	
+	
+	public virtual void CopyFrom(AffineMatrix other) {
+		this.SetValues(other.M11, other.M12, other.M21, other.M22, other.Dx, other.Dy);
+	}
+	
+	
+	public virtual void CopyTo(AffineMatrix other) {
+		other.CopyFrom(this);
+	}
+	
+	
+	public virtual AffineMatrix Clone() {
+		AffineMatrix copy = new AffineMatrix();
+		copy.CopyFrom(this);
+		return copy;
+	}
+	
+	
+	/// <summary>
+	/// Sets this matrix to first then second: the result applies first, then second. Either
+	/// argument may be this matrix.
+	/// </summary>
+	public virtual void Multiply(AffineMatrix first, AffineMatrix second) {
+		this.SetValues(
+			first.M11 * second.M11 + first.M12 * second.M21,
+			first.M11 * second.M12 + first.M12 * second.M22,
+			first.M21 * second.M11 + first.M22 * second.M21,
+			first.M21 * second.M12 + first.M22 * second.M22,
+			first.Dx * second.M11 + first.Dy * second.M21 + second.Dx,
+			first.Dx * second.M12 + first.Dy * second.M22 + second.Dy);
+	}
+	
+	
+	public virtual void Concat(AffineMatrix other) {
+		this.Multiply(this, other);
+	}
+	
+	
+	public virtual void PrependConcat(AffineMatrix other) {
+		this.Multiply(other, this);
+	}
+	
+	
+	public virtual void Translate(double dx, double dy) {
+		this.Dx += dx;
+		this.Dy += dy;
+	}
+	
+	
+	public virtual void Scale(double sx, double sy) {
+		this.SetValues(this.M11 * sx, this.M12 * sy, this.M21 * sx, this.M22 * sy, this.Dx * sx, this.Dy * sy);
+	}
+	
+	
+	/// <summary>
+	/// Rotates by angle radians after this transform.
+	/// </summary>
+	public virtual void Rotate(double angle) {
+		AffineMatrix rotation = new AffineMatrix();
+		rotation.SetValues(System.Math.Cos(angle), System.Math.Sin(angle), -System.Math.Sin(angle), System.Math.Cos(angle), 0.0, 0.0);
+		this.Concat(rotation);
+	}
+	
+	
+	/// <summary>
+	/// Skews after this transform: x leans by the angle skewX (radians) along y, y by skewY
+	/// along x.
+	/// </summary>
+	public virtual void Skew(double skewX, double skewY) {
+		AffineMatrix skew = new AffineMatrix();
+		skew.SetValues(1.0, System.Math.Tan(skewY), System.Math.Tan(skewX), 1.0, 0.0, 0.0);
+		this.Concat(skew);
+	}
+	
+	
+	public virtual void PrependTranslate(double dx, double dy) {
+		this.Dx += this.M11 * dx + this.M21 * dy;
+		this.Dy += this.M12 * dx + this.M22 * dy;
+	}
+	
+	
+	public virtual void PrependScale(double sx, double sy) {
+		this.M11 *= sx;
+		this.M12 *= sx;
+		this.M21 *= sy;
+		this.M22 *= sy;
+	}
+	
+	
+	public virtual void PrependRotate(double angle) {
+		AffineMatrix rotation = new AffineMatrix();
+		rotation.SetValues(System.Math.Cos(angle), System.Math.Sin(angle), -System.Math.Sin(angle), System.Math.Cos(angle), 0.0, 0.0);
+		this.PrependConcat(rotation);
+	}
+	
+	
+	public virtual Vector23 TransformPoint(Vector23 point) {
+		return this.TransformPointInto(point, new Vector23());
+	}
+	
+	
+	/// <summary>
+	/// Writes the transformed point into result (which may be point itself) and returns result.
+	/// </summary>
+	public virtual Vector23 TransformPointInto(Vector23 point, Vector23 result) {
+		double x = point.X;
+		double y = point.Y;
+		result.X = this.M11 * x + this.M21 * y + this.Dx;
+		result.Y = this.M12 * x + this.M22 * y + this.Dy;
+		return result;
+	}
+	
+	
+	/// <summary>
+	/// Stores the six components (M11, M12, M21, M22, Dx, Dy) from offset on; returns the array.
+	/// </summary>
+	public virtual double[] WriteToArray(double[] target, int offset) {
+		target[offset] = this.M11;
+		target[offset + 1] = this.M12;
+		target[offset + 2] = this.M21;
+		target[offset + 3] = this.M22;
+		target[offset + 4] = this.Dx;
+		target[offset + 5] = this.Dy;
+		return target;
+	}
+	
+	
+	/// <summary>
+	/// Loads the six components in WriteToArray's order from offset on; returns this matrix.
+	/// </summary>
+	public virtual AffineMatrix ReadFromArray(double[] source, int offset) {
+		return this.SetValues(source[offset], source[offset + 1], source[offset + 2], source[offset + 3], source[offset + 4], source[offset + 5]);
+	}
 }
 }

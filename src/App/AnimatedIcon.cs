@@ -317,5 +317,94 @@ namespace App
 			baseArr.Push(((object) (global::App.StringTable.Resolve(64204)) ));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Construction step: the HeroStateBase step, then empty item, frame and sound lists.
+		/// </summary>
+		public static void Construct(global::App.AnimatedIcon instance)
+		{
+			global::App.HeroStateBase.InitializeHeroStateBase(instance);
+			instance.Items = new global::App.DynamicArray();
+			instance.Frames = new global::App.DynamicArray();
+			instance.Sounds = new global::App.DynamicArray();
+		}
+		/// <summary>
+		/// The drawn size: the icon size times its scale. Icons are square, so the height is the
+		/// width.
+		/// </summary>
+		public virtual double GetWidth()
+		{
+			return global::App.AnimatedIcon.IconSize * global::App.AnimatedIcon.IconScale;
+		}
+		public virtual double GetHeight()
+		{
+			return this.GetWidth();
+		}
+		public virtual global::App.ValueHolder3 GetIcon()
+		{
+			return this.IconSprite;
+		}
+		/// <summary>
+		/// Makes a new sprite for the icon, titled with the label and showing the first frame.
+		/// </summary>
+		public virtual global::App.ValueHolder3 CreateIcon()
+		{
+			global::App.ValueHolder3 sprite = new global::App.ValueHolder3();
+			sprite.Title = this.Label;
+			sprite.Count = 0;
+			sprite.Payload = ( this.Frames.Length > 0 ) ? this.Frames.Get(0) : null;
+			this.IconSprite = sprite;
+			return sprite;
+		}
+		/// <summary>
+		/// The icon's sprite, made on first use.
+		/// </summary>
+		public virtual global::App.ValueHolder3 LoadAssets()
+		{
+			if (( this.IconSprite == null ))
+			{
+				this.CreateIcon();
+			}
+			return this.IconSprite;
+		}
+		/// <summary>
+		/// Shows the next frame, going round to the first after the last; with no frames nothing
+		/// changes.
+		/// </summary>
+		public virtual void animateIcon()
+		{
+			global::App.ValueHolder3 sprite = this.LoadAssets();
+			if (( this.Frames.Length == 0 ))
+			{
+				return;
+			}
+			sprite.Count = ( sprite.Count + 1 ) % this.Frames.Length;
+			sprite.Payload = this.Frames.Get(sprite.Count);
+		}
+		/// <summary>
+		/// The sprite's title, or null before there is a sprite.
+		/// </summary>
+		public virtual string GetInfo()
+		{
+			return ( this.IconSprite == null ) ? null : this.IconSprite.Title;
+		}
+		/// <summary>
+		/// The popup text is the label; hiding the popup clears it.
+		/// </summary>
+		public virtual string GetPopup()
+		{
+			return this.Label;
+		}
+		public virtual void HidePopup()
+		{
+			this.Label = null;
+		}
+		/// <summary>
+		/// Sets the popup text to the profile's label and returns it.
+		/// </summary>
+		public virtual string Describe(global::App.PlayerProfile profile)
+		{
+			this.Label = profile.Context.Label;
+			return this.Label;
+		}
 	}
 }

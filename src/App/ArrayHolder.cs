@@ -180,6 +180,119 @@ namespace App
             baseArr.bof(((object) (StringTable.Resolve(53606)) ));
             base.__hx_getFields(baseArr);
         }
+        
+        /// <summary>
+        /// A table of int keys with a text each. Keys[i] is entry i's key and Values[i] the
+        /// position of its text in Extras; Node maps a text to its entry; Offsets[i] is where
+        /// entry i's text starts when all texts are laid end to end (see Rebuild).
+        /// </summary>
+        public static void InitArrayHolder(ArrayHolder self){
+            SceneObject.InitSceneObject(self);
+            self.Clear();
+        }
+        
+        public virtual int GetCount(){
+            return this.Size;
+        }
+        
+        /// <summary>
+        /// The text of entry index, or null outside the table.
+        /// </summary>
+        public virtual string GetAt(int index){
+            if (index < 0 || index >= this.Size)
+            {
+                return null;
+            }
+            return ValueConverter.ToStr(this.Extras.Get(this.Values[index]));
+        }
+        
+        /// <summary>
+        /// Adds an entry at the end and returns its index.
+        /// </summary>
+        public virtual int Insert(int key, string text){
+            if (this.Size == this.Keys.Length)
+            {
+                int capacity = this.Keys.Length * 2 + 1;
+                global::System.Array.Resize(ref this.Keys, capacity);
+                global::System.Array.Resize(ref this.Values, capacity);
+                global::System.Array.Resize(ref this.Offsets, capacity);
+            }
+            int index = this.Size;
+            this.Keys[index] = key;
+            this.Values[index] = this.Extras.Length;
+            this.Extras.Push(text);
+            this.Node.Set(text, index);
+            this.Size = index + 1;
+            return index;
+        }
+        
+        /// <summary>
+        /// The index of the first entry in [from, to) with this key, or -1.
+        /// </summary>
+        public virtual int Find(int key, int from, int to){
+            int end = global::System.Math.Min(to, this.Size);
+            for (int i = global::System.Math.Max(from, 0); i < end; i++)
+            {
+                if (this.Keys[i] == key)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+        
+        /// <summary>
+        /// The index of the entry with this key, or fallback when there is none.
+        /// </summary>
+        public virtual int Fetch(int key, int fallback){
+            int index = this.Find(key, 0, this.Size);
+            return (index < 0) ? fallback : index;
+        }
+        
+        /// <summary>
+        /// Moves entry from to position to; the entries between shift by one.
+        /// </summary>
+        public virtual void Move(int from, int to){
+            if (from < 0 || from >= this.Size || to < 0 || to >= this.Size || from == to)
+            {
+                return;
+            }
+            int key = this.Keys[from];
+            int value = this.Values[from];
+            int step = (to > from) ? 1 : -1;
+            for (int i = from; i != to; i += step)
+            {
+                this.Keys[i] = this.Keys[i + step];
+                this.Values[i] = this.Values[i + step];
+            }
+            this.Keys[to] = key;
+            this.Values[to] = value;
+            this.Rebuild();
+        }
+        
+        /// <summary>
+        /// Recomputes Node and Offsets from the entries in their current order.
+        /// </summary>
+        public virtual void Rebuild(){
+            this.Node = new Handle();
+            int offset = 0;
+            for (int i = 0; i < this.Size; i++)
+            {
+                string text = this.GetAt(i);
+                this.Node.Set(text, i);
+                this.Offsets[i] = offset;
+                offset += (text == null) ? 0 : text.Length;
+            }
+        }
+        
+        public virtual void Clear(){
+            this.Size = 0;
+            this.Keys = new int[0];
+            this.Values = new int[0];
+            this.Offsets = new int[0];
+            this.Extras = new DynamicArray();
+            this.Node = new Handle();
+        }
     }
     
 }

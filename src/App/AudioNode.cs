@@ -95,5 +95,27 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(96059));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Constructor body: the node carries the given name.
+		/// </summary>
+		public static void Construct(AudioNode self, string name) {
+			self.Name = name;
+		}
+		/// <summary>
+		/// Setter of Owner: the handler the node is sent to.
+		/// </summary>
+		public ClipHandler SetOwner(ClipHandler owner) {
+			this.Owner = owner;
+			return owner;
+		}
+		/// <summary>
+		/// The node as text: its name. Describe gives the same text.
+		/// </summary>
+		public string ToText() {
+			return this.Name;
+		}
+		public string Describe() {
+			return this.ToText();
+		}
 	}
 }

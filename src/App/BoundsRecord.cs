@@ -208,5 +208,21 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(170871));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The size of the box from its edges: width is Right - Left, height Bottom - Top, area
+		/// their product.
+		/// </summary>
+		public virtual double ComputeWidth() {
+			return Right - Left;
+		}
+
+		public virtual double ComputeHeight() {
+			return Bottom - Top;
+		}
+
+		public virtual double ComputeArea() {
+			return ComputeWidth() * ComputeHeight();
+		}
 	}
 }

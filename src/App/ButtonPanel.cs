@@ -4,7 +4,6 @@ namespace App
 	{
 		public static double DefaultAlpha;
 		public static int TypeHash;
-		public bool Enabled;
 		public bool Focusable;
 		public Widget4 OkButton;
 		public Widget4 CancelButton;
@@ -193,7 +192,6 @@ namespace App
 		public static void jam(ButtonPanel self) { ConstructWidget(self); }
 		public static void InitButtonPanel(ButtonPanel self) { ConstructWidget(self); }
 
-		public bool isShown() { return isVisible(); }
 
 		public bool SetReady(bool value) {
 			this.Ready = value;

@@ -480,5 +480,12 @@ namespace App {
             baseArr.Push(StringTable.Resolve(125270));
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Constructor body: a new character starts with an empty tag list; its stats stay 0.
+        /// </summary>
+        public static void ConstructCharacter(Character self) {
+            self.Tags = new DynamicArray();
+        }
     }
 }

@@ -68,6 +68,30 @@ namespace App {
 		}
 
 		/// <summary>
+		/// The script name of a class (the Haxe Type.getClassName role), the inverse of
+		/// ResolveClass: the name it was registered under with ConstantsHolder, otherwise its full
+		/// name, where a class of haxe.root goes without that prefix.
+		/// </summary>
+		public static string GetClassName(System.Type type) {
+			lock (ConstantsHolder.ClassesByName) {
+				foreach (KeyValuePair<string, System.Type> entry in ConstantsHolder.ClassesByName) {
+					if (entry.Value == type) {
+						return entry.Key;
+					}
+				}
+			}
+			return type.Namespace == "haxe.root" ? type.Name : type.FullName;
+		}
+
+		/// <summary>
+		/// Builds an instance of cls without running its construction step (the Haxe
+		/// Type.createEmptyInstance role), through the EmptyKind constructor every script class has.
+		/// </summary>
+		public static object CreateEmptyInstance(object cls) {
+			return System.Activator.CreateInstance((System.Type) cls, new object[] { EmptyKind.EMPTY });
+		}
+
+		/// <summary>
 		/// The type of an enum-like value (the Haxe Type.getEnum role); null gives null.
 		/// </summary>
 		public static object Evaluate(object value) {

@@ -123,7 +123,7 @@ namespace App {
 			foreach (object entry in listeners) {
 				PlayRequest request = (PlayRequest)entry;
 				if (string.Equals(request.Path, node.Name)) {
-					request.Callback.__hx_invoke1_o(0.0, node);
+					request.OnComplete(node);
 				}
 			}
 		}

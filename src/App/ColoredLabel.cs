@@ -553,7 +553,7 @@ namespace App
 			this.Text = text;
 			return text;
 		}
-		public string setText(string text) { return SetText(text); }
+		public string setText(object text) { return SetText(ValueConverter.ToStr(text)); }
 		public string set_text(string text) { return SetText(text); }
 		public string text(string text) { return SetText(text); }
 		public string SetLabel(string text) { return SetText(text); }

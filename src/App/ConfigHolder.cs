@@ -203,6 +203,17 @@ namespace App
 		}
 		
 		
+		
+		/// <summary>
+		/// Takes a counter pair for a profile: Level5 becomes the counted span (End minus Start),
+		/// and the holder is active while it has a profile.
+		/// </summary>
+		public virtual void Apply(global::App.CounterPairObject pair, global::App.PlayerProfile profile) {
+			this.Level5 = pair.End - pair.Start;
+			this.IsActive6 = profile != null;
+		}
+		
+		
 	}
 	
 	

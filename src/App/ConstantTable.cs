@@ -22,9 +22,9 @@ namespace App {
 			return Convert.ToInt32(Find("ConstantTable", Values, key));
 		}
 
-		/// <summary>Copies the int list stored under key into target.</summary>
-		public static void Lookup(int[] target, int key) {
-			int[] values = (int[]) Find("ConstantTable", Values, key);
+		/// <summary>Copies the list stored under key into target.</summary>
+		public static void Lookup(Array target, int key) {
+			Array values = (Array) Find("ConstantTable", Values, key);
 			Array.Copy(values, target, Math.Min(values.Length, target.Length));
 		}
 

@@ -54,5 +54,18 @@ namespace App {
 		public static void Initialize(global::App.ConstantsHolder instance) => InitializeInstance(instance);
 		
 		public static void InitInstance(global::App.ConstantsHolder instance) => InitializeInstance(instance);
+		
+		/// <summary>
+		/// The record's value under a field name: the public field or property of that name, else
+		/// the dynamic field stored under it; null when there is neither.
+		/// </summary>
+		public virtual object __ncda627efb8a1f140f4985464(string name) {
+			object value = global::App.ValueConverter.GetFieldByReflection(this, name, false);
+			if (value == null && this.DynamicValues != null) {
+				this.DynamicValues.TryGetValue(name, out value);
+			}
+			
+			return value;
+		}
 	}
 }

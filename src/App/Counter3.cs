@@ -142,5 +142,53 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(123918));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The two bounds are kept masked: each field holds its value XOR Step, a key drawn when
+        /// the counter is made, so the plain values never sit in memory (the same rule by which
+        /// the callers read Minimum ^ Step). Both bounds start at 0.
+        /// </summary>
+        public static void InitCounter(Counter3 instance) {
+            DynamicBase2.Init(instance);
+            lock (KeySource) {
+                instance.Step = KeySource.Next();
+            }
+            instance.Minimum = instance.Step;
+            instance.Maximum = instance.Step;
+        }
+        private static readonly System.Random KeySource = new System.Random();
+        public virtual int GetMinimum() {
+            return Minimum ^ Step;
+        }
+        public virtual int GetMaximum() {
+            return Maximum ^ Step;
+        }
+        /// <summary>
+        /// Sets the lower bound; gives back the value.
+        /// </summary>
+        public virtual int Assign(int value) {
+            Minimum = value ^ Step;
+            return value;
+        }
+        /// <summary>
+        /// Sets the upper bound.
+        /// </summary>
+        public virtual void Update(int value) {
+            Maximum = value ^ Step;
+        }
+        /// <summary>
+        /// The value brought into the bounds: below the lower bound gives the lower bound, above
+        /// the upper gives the upper (the upper wins when the bounds cross).
+        /// </summary>
+        public virtual int Restrict(int value) {
+            int min = GetMinimum();
+            int max = GetMaximum();
+            if (value < min) {
+                value = min;
+            }
+            if (value > max) {
+                value = max;
+            }
+            return value;
+        }
     }
 }

@@ -11,6 +11,14 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class; it runs the step of LevelIcon.
+		/// </summary>
+		public static void Construct(global::App.CounterIconBase instance) {
+			global::App.LevelIcon.dme(instance);
+		}
+		
+		
+		/// <summary>
 		/// Reads Text through a cast of iconThingData to Note; if the object is not a Note the cast
 		/// throws, and a null iconThingData throws on the Text access.
 		/// </summary>

@@ -11,5 +11,13 @@ namespace App {
 		public CounterIconPanel() : base(((global::App.EmptyKind) (global::HashLookup.Lookup(68764)) )) {
 			global::App.CounterIconPanel.Construct(this);
 		}
+		
+		
+		/// <summary>
+		/// The construction step of this class; it runs the step of CounterIconBase.
+		/// </summary>
+		public static void Construct(global::App.CounterIconPanel instance) {
+			global::App.CounterIconBase.Construct(instance);
+		}
 	}
 }

@@ -105,5 +105,32 @@ namespace App {
 			int _g3 = baseArr.Push(((object) (global::App.StringTable.Resolve(59447)) ));
 			base.__hx_getFields(baseArr);
 		}
+		
+		
+		/// <summary>
+		/// The primary counter is the record's Value; its data form is the counter as text.
+		/// </summary>
+		public virtual double GetPrimaryValue() {
+			return ((double) (this.Value) );
+		}
+		
+		
+		public virtual object GetPrimaryData() {
+			return global::App.ValueConverter.ToStr(this.Value);
+		}
+		
+		
+		/// <summary>
+		/// The secondary counter is the number of dynamic fields the panel carries; its data form
+		/// is that storage itself (null before construction).
+		/// </summary>
+		public virtual double GetSecondaryValue() {
+			return ( (( this.DynamicValues == null )) ? (((double) (0) )) : (((double) (this.DynamicValues.Count) )) );
+		}
+		
+		
+		public virtual object GetSecondaryData() {
+			return this.DynamicValues;
+		}
 	}
 }

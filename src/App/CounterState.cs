@@ -19,6 +19,15 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: LeftValue and RightValue start at 0, and the step
+		/// of ActionDispatcher runs.
+		/// </summary>
+		public static void Construct(global::App.CounterState instance) {
+			global::App.ActionDispatcher.Construct(instance);
+		}
+		
+		
+		/// <summary>
 		/// SharedState is created once per type and shared by every CounterState instance, so
 		/// changes through one instance are seen by all.
 		/// </summary>
@@ -192,6 +201,90 @@ namespace App {
 			int _g = baseArr.Push(((object) (global::App.StringTable.Resolve(60148)) ));
 			int _g1 = baseArr.Push(((object) (global::App.StringTable.Resolve(60165)) ));
 			base.__hx_getFields(baseArr);
+		}
+		
+		
+		/// <summary>
+		/// The handlers change one counter of the target fighter by amount. Damage and healing
+		/// keep Health within 0 and MaxHealth; a fighter brought to 0 is no longer alive.
+		/// </summary>
+		public virtual void HandleAction01(int amount, global::App.Fighter target) {
+			target.Health = global::System.Math.Max(0, ( target.Health - amount ));
+			if (( target.Health == 0 )) {
+				target.IsAlive = false;
+			}
+		}
+		
+		
+		public virtual void HandleAction02(int amount, global::App.Fighter target) {
+			target.Health = global::System.Math.Min(target.MaxHealth, ( target.Health + amount ));
+		}
+		
+		
+		/// <summary>
+		/// Sets how fast the fighter moves and whether it is moving.
+		/// </summary>
+		public virtual void HandleAction03(double speed, bool moving, global::App.Fighter target) {
+			target.Velocity = speed;
+			target.IsMoving = moving;
+		}
+		
+		
+		/// <summary>
+		/// Moves the fighter along direction, scaled by distance; the last direction used is kept
+		/// in SharedState. Positions are whole numbers, so the step truncates toward zero.
+		/// </summary>
+		public virtual void HandleAction04(global::App.Vector23 direction, double distance, global::App.Fighter target) {
+			target.PosX += ((int) (( direction.X * distance )) );
+			target.PosY += ((int) (( direction.Y * distance )) );
+			global::App.CounterState.SharedState.X = direction.X;
+			global::App.CounterState.SharedState.Y = direction.Y;
+		}
+		
+		
+		public virtual void HandleAction05(int amount, global::App.Fighter target) {
+			target.Mana = global::System.Math.Max(0, ( target.Mana + amount ));
+		}
+		
+		
+		public virtual void HandleAction06(int amount, global::App.Fighter target) {
+			target.Armor += amount;
+		}
+		
+		
+		public virtual void HandleAction07(int amount, global::App.Fighter target) {
+			target.Attack += amount;
+		}
+		
+		
+		public virtual void HandleAction08(int amount, global::App.Fighter target) {
+			target.Defense += amount;
+		}
+		
+		
+		public virtual void HandleAction09(int amount, global::App.Fighter target) {
+			target.Cooldown = amount;
+		}
+		
+		
+		public virtual void HandleAction10(int amount, global::App.Fighter target) {
+			target.Level2 += amount;
+		}
+		
+		
+		public virtual void HandleAction11(int amount, global::App.Fighter target) {
+			target.Rank = amount;
+		}
+		
+		
+		/// <summary>
+		/// Distance from the fighter's position to point. The horizontal and vertical parts are
+		/// kept in LeftValue and RightValue.
+		/// </summary>
+		public virtual double Evaluate(global::App.Fighter target, global::App.Vector23 point) {
+			this.LeftValue = ( point.X - target.PosX );
+			this.RightValue = ( point.Y - target.PosY );
+			return global::System.Math.Sqrt(( ( this.LeftValue * this.LeftValue ) + ( this.RightValue * this.RightValue ) ));
 		}
 	}
 }

@@ -236,5 +236,97 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// Construction step: the icon chain's step; Power, Range and Speed start at 0 until init
+		/// reads the setup data.
+		/// </summary>
+		public static void Construct(CustomIconThing instance) {
+			global::brawl.IconThing.__hx_ctor_brawl_IconThing(instance);
+		}
+		
+		/// <summary>
+		/// The ability's current speed, and the key of its summary text.
+		/// </summary>
+		public virtual int GetStatus() {
+			return this.Speed;
+		}
+		
+		public virtual string GetSummary() {
+			return this.iconThingData.Summary;
+		}
+		
+		/// <summary>
+		/// The ability works on a living fighter.
+		/// </summary>
+		public virtual bool CanApplyTo(Fighter target) {
+			return target != null && target.IsAlive;
+		}
+		
+		/// <summary>
+		/// Between two fighters it also needs both alive and the target within Range of the user
+		/// along x.
+		/// </summary>
+		public virtual bool CanApplyBetween(Fighter user, Fighter target) {
+			return this.CanApplyTo(user) && this.CanApplyTo(target) && System.Math.Abs(user.PosX - target.PosX) <= this.Range;
+		}
+		
+		/// <summary>
+		/// Takes Power off the target's health (not below 0); a target left at 0 is no longer
+		/// alive. Returns whether it applied.
+		/// </summary>
+		public virtual bool ApplyTo(Fighter target) {
+			if (!this.CanApplyTo(target)) {
+				return false;
+			}
+			target.Health = System.Math.Max(0, target.Health - this.Power);
+			if (target.Health == 0) {
+				target.IsAlive = false;
+			}
+			return true;
+		}
+		
+		/// <summary>
+		/// The user uses the ability on the target: the user takes it as its target, then the
+		/// ability applies. Returns whether it applied.
+		/// </summary>
+		public virtual bool ApplyBetween(Fighter user, Fighter target) {
+			if (!this.CanApplyBetween(user, target)) {
+				return false;
+			}
+			user.Target = target;
+			return this.ApplyTo(target);
+		}
+		
+		/// <summary>
+		/// Two fighters touched: the first uses the ability on the second.
+		/// </summary>
+		public virtual void HandleContact(Fighter first, Fighter second) {
+			this.ApplyBetween(first, second);
+		}
+		
+		/// <summary>
+		/// The fighter the ability would hit if the user used it now, or null.
+		/// </summary>
+		public virtual Fighter ResolveBetween(Fighter user, Fighter target) {
+			return this.CanApplyBetween(user, target) ? target : null;
+		}
+		
+		/// <summary>
+		/// Applies to the fighter on the profile's behalf; the profile must be set.
+		/// </summary>
+		public virtual bool ApplyForProfile(Fighter target, PlayerProfile profile) {
+			return profile != null && this.ApplyTo(target);
+		}
+		
+		/// <summary>
+		/// Fires the ability at a point: the fighter is put at (x, y), then the ability applies to
+		/// it for the profile. The last two arguments are passed on by the script and not used.
+		/// </summary>
+		public virtual void Trigger(PlayerProfile profile, Fighter target, double x, double y, object first, object second) {
+			target.PosX = (int)x;
+			target.PosY = (int)y;
+			this.ApplyForProfile(target, profile);
+		}
 	}
 }

@@ -852,6 +852,129 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// Construction step of this level: the TagList step; the record's own fields keep their
+		/// defaults until the data fills them.
+		/// </summary>
+		public static void Initialize(DataRecord instance) {
+			TagList.Construct(instance);
+		}
+		
+		/// <summary>
+		/// Getters of the record's properties, each over the field of the same name.
+		/// </summary>
+		public virtual double GetBias() {
+			return this.Bias;
+		}
+		
+		public virtual double GetFactor() {
+			return this.Factor;
+		}
+		
+		public virtual double GetGain() {
+			return this.Gain;
+		}
+		
+		public virtual int GetLevel() {
+			return this.Level;
+		}
+		
+		public virtual double GetLimit() {
+			return this.Limit;
+		}
+		
+		public virtual double GetMargin() {
+			return this.Margin;
+		}
+		
+		public virtual double GetOffset() {
+			return this.Offset;
+		}
+		
+		public virtual int GetOrder() {
+			return this.Order;
+		}
+		
+		public virtual double GetPadding() {
+			return this.Padding;
+		}
+		
+		public virtual double GetPrecision() {
+			return this.Precision;
+		}
+		
+		public virtual int GetRank4() {
+			return this.Rank4;
+		}
+		
+		public virtual double GetRate() {
+			return this.Rate;
+		}
+		
+		public virtual double GetRatio() {
+			return this.Ratio;
+		}
+		
+		public virtual double GetScale() {
+			return this.Scale;
+		}
+		
+		public virtual double GetSpeed() {
+			return this.Speed;
+		}
+		
+		public virtual double GetThreshold() {
+			return this.Threshold;
+		}
+		
+		public virtual int GetVersion2() {
+			return this.Version2;
+		}
+		
+		public virtual Measure[] GetChildren3() {
+			return this.Children3;
+		}
+		
+		public virtual string GetCode() {
+			return this.Code;
+		}
+		
+		public virtual bool GetEnabled() {
+			return this.Enabled;
+		}
+		
+		public virtual Measure[] GetEntries() {
+			return this.Entries;
+		}
+		
+		public virtual Tag2[] GetGroups() {
+			return this.Groups;
+		}
+		
+		public virtual int[] GetIndexes() {
+			return this.Indexes;
+		}
+		
+		public virtual Measure[] GetItems() {
+			return this.Items;
+		}
+		
+		public virtual string GetLabel() {
+			return this.Label;
+		}
+		
+		public virtual string[] GetNames2() {
+			return this.Names2;
+		}
+		
+		public virtual Tag2[] GetSections() {
+			return this.Sections;
+		}
+		
+		public virtual string GetTitle5() {
+			return this.Title5;
+		}
+		
 	}
 	
 	

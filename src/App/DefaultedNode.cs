@@ -145,5 +145,29 @@ namespace App
 			baseArr.bof(StringTable.Resolve(150942));
 			base.__hx_getFields(baseArr);
 		}
+		public static void Construct(DefaultedNode instance)
+		{
+			NamedNode.Construct(instance);
+		}
+		/// <summary>
+		/// The node's first and second values are the shared defaults at positions 0 and 1.
+		/// </summary>
+		public virtual double GetFirstValue()
+		{
+			return ValueConverter.ToDouble(DefaultedNode.DefaultArgs.Get(0));
+		}
+		public virtual double GetSecondValue()
+		{
+			return ValueConverter.ToDouble(DefaultedNode.DefaultArgs.Get(1));
+		}
+		/// <summary>
+		/// Applies the node to a record: the record's index takes the node's priority. Returns the
+		/// record.
+		/// </summary>
+		public virtual DynamicRecord10 Apply(DynamicRecord10 record)
+		{
+			record.IndexValue = this.Priority;
+			return record;
+		}
 	}
 }

@@ -461,5 +461,61 @@ namespace App
 			// The base is called last and appends its own names to the same array.
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Construction step of this level: the DataRecord step only.
+		/// </summary>
+		public static void gfw(global::App.DocumentOptions instance)
+		{
+			global::App.DataRecord.Initialize(instance);
+		}
+		
+		/// <summary>
+		/// Getters of the document's properties over the stored fields.
+		/// </summary>
+		public virtual string ggc()
+		{
+			return this.Summary2;
+		}
+		
+		public virtual string gfx()
+		{
+			return this.Title9;
+		}
+		
+		public virtual string ggb()
+		{
+			return this.Subtitle;
+		}
+		
+		public virtual string gfy()
+		{
+			return this.Notes;
+		}
+		
+		public virtual string gga()
+		{
+			return this.Author;
+		}
+		
+		public virtual string gfz()
+		{
+			return this.Caption3;
+		}
+		
+		public virtual string kzl()
+		{
+			return this.Label8;
+		}
+		
+		public virtual double kzn()
+		{
+			return this.Ratio2;
+		}
+		
+		public virtual double kzm()
+		{
+			return this.Weight;
+		}
+		
 	}
 }

@@ -239,5 +239,14 @@ namespace App {
         public DynamicArray ide {
             get { return this.FirstList; }
         }
+
+        /// <summary>
+        /// What the party member at an index holds (its hero profile), or null for an empty or
+        /// missing place.
+        /// </summary>
+        public object getEntry(int index) {
+            Player3 entry = (Player3)this.FirstList.Get(index);
+            return entry == null ? null : entry.Data;
+        }
     }
 }

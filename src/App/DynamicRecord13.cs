@@ -112,6 +112,20 @@ namespace App {
     		base.__hx_getFields(baseArr);
     	}
 		/// <summary>
+		/// The record's title: its only data, Value, as text.
+		/// </summary>
+		public virtual string GetTitle() {
+			return ValueConverter.ToStr(this.Value);
+		}
+		
+		/// <summary>
+		/// The summary shown for the record; it holds nothing beyond its title.
+		/// </summary>
+		public virtual string GetSummary() {
+			return this.GetTitle();
+		}
+		
+		/// <summary>
 		/// Makes this record the owner that the accessor's GetOwner returns.
 		/// </summary>
 		public virtual void Attach(IStreamAccessor accessor) {

@@ -189,5 +189,54 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 
+		/// <summary>
+		/// A timer of the game: count is how many times it runs (Level), kind tells timers apart
+		/// (Index). It starts stopped, with no parameters.
+		/// </summary>
+		public static void Construct(Entity instance, ActorState game, int count, int kind) {
+			DynamicBase2.Init(instance);
+			instance.Game = game;
+			instance.Level = count;
+			instance.Index = kind;
+			instance.Params = new DynamicArray();
+		}
+		/// <summary>
+		/// The running flag: the property the script reads and writes.
+		/// </summary>
+		public virtual bool SetFlag(bool running) {
+			IsActive = running;
+			return IsActive;
+		}
+		public virtual bool GetFlag() {
+			return IsActive;
+		}
+		/// <summary>
+		/// Starts the timer: delay is the time left (Depth), health the runs left (Health).
+		/// </summary>
+		public virtual void Execute1(int delay, int runs) {
+			Depth = delay;
+			Health = runs;
+			SetFlag(true);
+		}
+		/// <summary>
+		/// Adds a pair of parameters handed to the timer's owner when it fires.
+		/// </summary>
+		public virtual void Execute2(object first, object second) {
+			Params.Push(first);
+			Params.Push(second);
+		}
+		/// <summary>
+		/// Adds a text parameter.
+		/// </summary>
+		public virtual void Execute3(string text) {
+			Params.Push(text);
+		}
+		/// <summary>
+		/// Stops the timer and drops its parameters.
+		/// </summary>
+		public virtual void Execute4() {
+			SetFlag(false);
+			Params = new DynamicArray();
+		}
 	}
 }

@@ -354,5 +354,84 @@ namespace App {
 		}
 		
 		
+		
+		
+		/// <summary>
+		/// Where the pointer was last seen, and when it last went down and up (Clock.Now seconds).
+		/// The pointer is held while lastDownTime is later than lastUpTime.
+		/// </summary>
+		public Vector23 position;
+		public double lastDownTime;
+		public double lastUpTime;
+		
+		
+		/// <summary>
+		/// Construction step: the pointer starts at the origin, released.
+		/// </summary>
+		public static void doa(Entity2 instance) {
+			DynamicBase2.Init(instance);
+			instance.position = new Vector23();
+			instance.IsVisible = true;
+		}
+		
+		
+		/// <summary>
+		/// Ends a hold that is in progress, so a pointer that was down when the input was taken
+		/// away does not stay held.
+		/// </summary>
+		public virtual void Refresh() {
+			if (this.lastDownTime > this.lastUpTime) {
+				this.lastUpTime = Clock.Now();
+			}
+		}
+		
+		
+		/// <summary>
+		/// Pointer event handlers: the event's two values are the pointer's coordinates.
+		/// Pointer down.
+		/// </summary>
+		public virtual void __n7991e5727f4e5f4d6d8e679e(FadeSettings e) {
+			this.MoveTo(e);
+			this.lastDownTime = Clock.Now();
+		}
+		
+		
+		/// <summary>
+		/// Pointer up.
+		/// </summary>
+		public virtual void __n0dcf836e8c7001d0faf4a4b2(FadeSettings e) {
+			this.MoveTo(e);
+			this.lastUpTime = Clock.Now();
+		}
+		
+		
+		/// <summary>
+		/// Pointer move.
+		/// </summary>
+		public virtual void __nbe6554d953b60391e44550af(FadeSettings e) {
+			this.MoveTo(e);
+		}
+		
+		
+		/// <summary>
+		/// The pointer left the screen: a hold ends.
+		/// </summary>
+		public virtual void __n3c3698a1078c2cc4bd54577e() {
+			this.Refresh();
+		}
+		
+		
+		/// <summary>
+		/// A button took the press: the pointer no longer drags.
+		/// </summary>
+		public virtual void __ned84881810218c8698a054fd(AssetPath e) {
+			this.Refresh();
+		}
+		
+		
+		private void MoveTo(FadeSettings e) {
+			this.position.X = e.StartValue;
+			this.position.Y = e.EndValue;
+		}
 	}
 }

@@ -633,5 +633,226 @@ namespace App
 			base.__hx_getFields(@baseArr);
 		}
 		
+		
+		
+		/// <summary>
+		/// A builder of a list of parts for a target. Construction step: target, time and payload
+		/// as given; empty parts, listeners and events; active, enabled and visible.
+		/// </summary>
+		public static void Initialize(Entity3 instance, object target, double time, object payload)
+		{
+			DynamicBase2.Init(instance);
+			instance.Target = target;
+			instance.Time = time;
+			instance.Payload = payload;
+			instance.Children = new DynamicArray();
+			instance.Listeners = new DynamicArray();
+			instance.Events = new DynamicArray();
+			instance.IsActive = true;
+			instance.IsEnabled = true;
+			instance.IsVisible = true;
+		}
+		
+		
+		public static void Construct(Entity3 instance, object target, double time, object payload) => Initialize(instance, target, time, payload);
+		
+		
+		/// <summary>
+		/// Starts over with a payload and the given parts (none when args is null).
+		/// </summary>
+		public virtual IFluentBuilder Initialize(object payload, DynamicArray args)
+		{
+			this.Payload = payload;
+			this.Children = new DynamicArray();
+			if (args != null)
+			{
+				for (int i = 0; i < args.Length; i++)
+				{
+					this.Children.Push(args.Get(i));
+				}
+			}
+			return this;
+		}
+		
+		
+		public virtual IFluentBuilder Push(object value)
+		{
+			this.Children.Push(value);
+			return this;
+		}
+		
+		
+		public virtual IFluentBuilder Append(object value) => this.Push(value);
+		
+		
+		public virtual IFluentBuilder Insert(object value) => this.Push(value);
+		
+		
+		public virtual IFluentBuilder AppendNumber(double value) => this.Push(value);
+		
+		
+		/// <summary>
+		/// Appends the value and then each argument, in order.
+		/// </summary>
+		public virtual IFluentBuilder AppendWith(object value, DynamicArray args)
+		{
+			this.Children.Push(value);
+			if (args != null)
+			{
+				for (int i = 0; i < args.Length; i++)
+				{
+					this.Children.Push(args.Get(i));
+				}
+			}
+			return this;
+		}
+		
+		
+		public virtual IFluentBuilder AppendWithArgs(object value, DynamicArray args) => this.AppendWith(value, args);
+		
+		
+		public virtual IFluentBuilder AppendCall(object value, DynamicArray args) => this.AppendWith(value, args);
+		
+		
+		public virtual IFluentBuilder Prepend(object value)
+		{
+			this.Children.Unshift(value);
+			return this;
+		}
+		
+		
+		/// <summary>
+		/// Removes the first part equal to value.
+		/// </summary>
+		public virtual IFluentBuilder Remove(object value)
+		{
+			this.Children.Remove(value);
+			return this;
+		}
+		
+		
+		/// <summary>
+		/// The value becomes the only part.
+		/// </summary>
+		public virtual IFluentBuilder Replace(object value)
+		{
+			this.Children = new DynamicArray();
+			this.Children.Push(value);
+			return this;
+		}
+		
+		
+		public virtual IFluentBuilder SetShape(IBounds shape)
+		{
+			this.Shape = shape;
+			return this;
+		}
+		
+		
+		public virtual IFluentBuilder SetBounds(IBounds bounds) => this.SetShape(bounds);
+		
+		
+		public virtual bool Contains(object value)
+		{
+			return this.IndexOf(value) >= 0;
+		}
+		
+		
+		public virtual int IndexOf(object value)
+		{
+			return this.Children.IndexOf(value, null);
+		}
+		
+		
+		/// <summary>
+		/// The first part equal to value, or null.
+		/// </summary>
+		public virtual object Find(object value)
+		{
+			int index = this.IndexOf(value);
+			return (index < 0) ? null : this.Children.Get(index);
+		}
+		
+		
+		public virtual void Clear()
+		{
+			this.Children = new DynamicArray();
+		}
+		
+		
+		/// <summary>
+		/// Drops the parts and the recorded events; time starts again from 0.
+		/// </summary>
+		public virtual void Reset()
+		{
+			this.Clear();
+			this.Events = new DynamicArray();
+			this.Time = 0.0;
+		}
+		
+		
+		/// <summary>
+		/// Lets go of target and owner and stops.
+		/// </summary>
+		public virtual void Release()
+		{
+			this.Target = null;
+			this.Owner = null;
+			this.IsActive = false;
+		}
+		
+		
+		/// <summary>
+		/// Gives the builder an owner and sets its locked and selected flags.
+		/// </summary>
+		public virtual void Attach(object owner, bool locked, bool selected)
+		{
+			this.Owner = owner;
+			this.IsLocked = locked;
+			this.IsSelected = selected;
+		}
+		
+		
+		/// <summary>
+		/// Records an event and calls every listener with it, in order.
+		/// </summary>
+		public virtual void Notify(object e)
+		{
+			this.Events.Push(e);
+			this.Dispatch(e);
+		}
+		
+		
+		/// <summary>
+		/// While active, tells the listeners about this builder.
+		/// </summary>
+		public virtual void Update()
+		{
+			if (this.IsActive)
+			{
+				this.Dispatch(this);
+			}
+		}
+		
+		
+		/// <summary>
+		/// Sends every recorded event to the listeners again, without recording it twice.
+		/// </summary>
+		public virtual void Refresh()
+		{
+			for (int i = 0; i < this.Events.Length; i++)
+			{
+				this.Dispatch(this.Events.Get(i));
+			}
+		}
+		
+		
+		private void Dispatch(object e)
+		{
+			for (int i = 0; i < this.Listeners.Length; i++)
+			{
+				((FunctionBase) (this.Listeners.Get(i)) ).__hx_invoke1_o(0.0, e);
+			}
+		}
 	}
 }

@@ -121,5 +121,60 @@ namespace App
             base.__hx_getFields(baseArr);
         }
         
+        
+        /// <summary>
+        /// The item's display name, icon address and untranslated summary key.
+        /// </summary>
+        public virtual string GetName()
+        {
+            return this.name;
+        }
+        
+        public virtual string GetIcon()
+        {
+            return this.get_iconUrl64();
+        }
+        
+        public virtual string GetSummary()
+        {
+            return this.iconThingData.Summary;
+        }
+        
+        /// <summary>
+        /// Whether the profile holds this item: in its inventory or as its equipped item.
+        /// </summary>
+        public virtual bool IsOwned(PlayerProfile profile)
+        {
+            if (profile.EquippedItems == this)
+            {
+                return true;
+            }
+            return profile.Inventory != null && profile.Inventory.IndexOf(this, null) >= 0;
+        }
+        
+        /// <summary>
+        /// The profile can put the item on when it owns it and does not wear it already.
+        /// </summary>
+        public virtual bool CanUse(PlayerProfile profile)
+        {
+            return this.IsOwned(profile) && profile.EquippedItems != this;
+        }
+        
+        /// <summary>
+        /// Places the item in the profile's inventory grid, width cells wide and height cells
+        /// high, at column x and row y; a cell outside the grid is ignored.
+        /// </summary>
+        public virtual void Submit(PlayerProfile profile, int x, int y, int width, int height)
+        {
+            if (x < 0 || y < 0 || x >= width || y >= height)
+            {
+                return;
+            }
+            if (profile.Inventory == null)
+            {
+                profile.Inventory = new DynamicArray();
+            }
+            profile.Inventory.Set(y * width + x, this);
+        }
     }
 }

@@ -16,6 +16,31 @@ public partial class FieldAccessor2 : DynamicRecord9 {
 	}
 	
 	/// <summary>
+	/// The payload read as a number (ValueConverter.ToDouble rules: null gives 0).
+	/// </summary>
+	public virtual double ReadValue() {
+		return ValueConverter.ToDouble(Payload);
+	}
+	
+	/// <summary>
+	/// The first and second child records; null while Children is unset or too short.
+	/// </summary>
+	public virtual object ReadFirst() {
+		return (Children == null || Children.Length < 1) ? null : Children.GetAt(0);
+	}
+	
+	public virtual object ReadSecond() {
+		return (Children == null || Children.Length < 2) ? null : Children.GetAt(1);
+	}
+	
+	/// <summary>
+	/// The payload as text.
+	/// </summary>
+	public virtual string Describe() {
+		return ValueConverter.ToStr(Payload);
+	}
+	
+	/// <summary>
 	/// Some hashes return the current result of Describe, ReadValue, ReadFirst or ReadSecond, while
 	/// others return a FieldAccessor bound to this instance. Unmatched hashes go to DynamicRecord9.
 	/// </summary>

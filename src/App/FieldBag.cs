@@ -290,6 +290,45 @@ namespace App
             baseArr.bof(((object) (StringTable.Resolve(51462)) ));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// Construction step: the bag starts with no target, disabled, at level and index 0, with
+        /// its own payload point.
+        /// </summary>
+        public static void InitFieldBag(FieldBag instance){
+            PlayerProfile.ConstructInstance(instance);
+            instance.Payload = new Vector23();
+        }
+        /// <summary>
+        /// Sets the fighter the bag acts on and gives it back.
+        /// </summary>
+        public virtual Fighter SetTarget(Fighter target){
+            this.Target3 = target;
+            return target;
+        }
+        /// <summary>
+        /// Whether the bag is ready to act: enabled and with a target.
+        /// </summary>
+        public virtual bool Query(){
+            return this.IsEnabled2 && this.Target3 != null;
+        }
+        /// <summary>
+        /// Back to the starting state: no target, disabled, level and index 0.
+        /// </summary>
+        public virtual void Reset(){
+            this.Target3 = null;
+            this.IsEnabled2 = false;
+            this.Level4 = 0;
+            this.Index3 = 0;
+        }
+        public virtual void ApplyLevel(int level){
+            this.Level4 = level;
+        }
+        public virtual void SetEnabled(bool enabled){
+            this.IsEnabled2 = enabled;
+        }
+        public virtual void ApplyIndex(int index){
+            this.Index3 = index;
+        }
     }
     
 }

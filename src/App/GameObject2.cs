@@ -44,6 +44,14 @@ namespace App
 		{
 			InitializeInstance(this);
 		}
+		/// <summary>
+		/// The construction step of this class: the instance fields keep their defaults, and the
+		/// step of ObjectBase runs.
+		/// </summary>
+		public static void InitializeInstance(GameObject2 instance)
+		{
+			ObjectBase.InitializeBase(instance);
+		}
 		static GameObject2()
 		{
 			SeedOne = ConstantTable.Lookup(76274);

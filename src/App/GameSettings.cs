@@ -139,6 +139,13 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// Speaks a line: the named voice sound at a volume and pan.
+		/// </summary>
+		public void say(string line, double volume, double pan) {
+			this.playSound(line, volume, pan);
+		}
+		
+		/// <summary>
 		/// Stops every sound started by playSound.
 		/// </summary>
 		public void stopSound(int fadeSeconds, object unused) {

@@ -824,5 +824,35 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// Constructor body: a new object starts with an empty item list and its own bounds.
+		/// </summary>
+		public static void dqo(GameSettings2 self) {
+			self.Items = new DynamicArray();
+			self.Bounds = new Quad3();
+		}
+		
+		
+		/// <summary>
+		/// The value a fraction t of the way from start to end: t = 0 gives start, t = 1 gives
+		/// end, and t outside 0..1 goes past them.
+		/// </summary>
+		public static double Interpolate(double t, double start, double end) {
+			return start + (end - start) * t;
+		}
+		
+		
+		/// <summary>
+		/// An ease-out-back offset: the fraction eased so that it overshoots end a little before
+		/// settling on it, placed between start and end and cut to a whole number.
+		/// </summary>
+		public static int getOffsetBounceOutBack(double fraction, double start, double end) {
+			const double overshoot = 1.70158;
+			double t = fraction - 1.0;
+			double eased = t * t * ((overshoot + 1.0) * t + overshoot) + 1.0;
+			return (int) Interpolate(eased, start, end);
+		}
+		
+		
 	}
 }

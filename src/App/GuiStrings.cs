@@ -279,6 +279,13 @@ namespace App{
 			ejs(this);
 		}
 		/// <summary>
+		/// The construction step of this class: the strings are static, so only the step of
+		/// DynamicBase2 runs.
+		/// </summary>
+		public static void ejs(GuiStrings instance) {
+			DynamicBase2.Init(instance);
+		}
+		/// <summary>
 		/// The CLR runs this exactly once, before the first access to any static member. Each
 		/// string is resolved here from StringTable by its numeric id, so later reads do no lookup.
 		/// If an id has no entry, that only shows up when the text is displayed, not at startup.

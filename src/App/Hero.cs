@@ -25,6 +25,29 @@ namespace App
 		}
 		
 		/// <summary>
+		/// The construction step of this class: Level, Experience and Mana start at 0, and the step
+		/// of Actor3 runs.
+		/// </summary>
+		public static void ConstructHero(global::App.Hero self) {
+			global::App.Actor3.ConstructActor(self);
+		}
+		
+		/// <summary>
+		/// Getters of the hero's three numbers: level, experience and mana.
+		/// </summary>
+		public virtual double GetHeroMetricA() {
+			return ((double) (this.Level) );
+		}
+		
+		public virtual double GetBaseMetricB() {
+			return ((double) (this.Experience) );
+		}
+		
+		public virtual double GetHeroMetricB() {
+			return ((double) (this.Mana) );
+		}
+		
+		/// <summary>
 		/// Creating the prototype Hero here forces Actor3's static constructor to run before it, so
 		/// Actor3 is registered before Hero. HeroTypeId stays zero until registration returns.
 		/// </summary>

@@ -149,6 +149,111 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(58259));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then Content starts
+		/// as an empty map from entry id to StatsBlock.
+		/// </summary>
+		public static void Construct(Holder instance) {
+			DynamicBase2.Init(instance);
+			instance.Content = new Target();
+		}
+		/// <summary>
+		/// The method names here are the field names of StatsBlock: a Holder keeps one StatsBlock
+		/// per entry id in Content and reads or writes its fields by id. Reading an id that has no
+		/// entry gives null.
+		/// </summary>
+		public virtual object Find1(int id) {
+			return Content.getEntry(id);
+		}
+		/// <summary>
+		/// The entry for id, created and stored on first use.
+		/// </summary>
+		public virtual object Find2(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			if (entry == null) {
+				entry = new StatsBlock();
+				Content.Set(id, entry);
+			}
+			return entry;
+		}
+		public virtual object Find3(int id) {
+			return Content.Entries.ContainsKey(id);
+		}
+		public virtual object Query0(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.IsEnabled;
+		}
+		public virtual object Query1(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.Width;
+		}
+		public virtual object Query2(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.Height;
+		}
+		public virtual object Query3(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.PosX;
+		}
+		public virtual object Query4(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.PosY;
+		}
+		public virtual object Query5(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.Rotation;
+		}
+		public virtual object Query6(int id) {
+			StatsBlock entry = (StatsBlock)Content.getEntry(id);
+			return (entry == null) ? null : (object)entry.IsVisible;
+		}
+		/// <summary>
+		/// Sets the tint of the entry for id (created if missing).
+		/// </summary>
+		public virtual void Execute1(int id, int tint) {
+			((StatsBlock)Find2(id)).Tint = tint;
+		}
+		/// <summary>
+		/// Moves the entry for id to (x, y).
+		/// </summary>
+		public virtual void Execute2(int id, int x, int y) {
+			StatsBlock entry = (StatsBlock)Find2(id);
+			entry.PosX = x;
+			entry.PosY = y;
+		}
+		/// <summary>
+		/// Drops every entry.
+		/// </summary>
+		public virtual void Execute3() {
+			Content.Entries.Clear();
+		}
+		/// <summary>
+		/// Shows every enabled entry and hides the others.
+		/// </summary>
+		public virtual void Execute4() {
+			foreach (object value in Content.Entries.Values) {
+				StatsBlock entry = (StatsBlock)value;
+				entry.IsVisible = entry.IsEnabled;
+			}
+		}
+		/// <summary>
+		/// Hides every entry.
+		/// </summary>
+		public virtual void Execute5() {
+			foreach (object value in Content.Entries.Values) {
+				((StatsBlock)value).IsVisible = false;
+			}
+		}
+		/// <summary>
+		/// Resizes the entry for id to width by height.
+		/// </summary>
+		public virtual void Execute6(int id, int width, int height) {
+			StatsBlock entry = (StatsBlock)Find2(id);
+			entry.Width = width;
+			entry.Height = height;
+		}
+		public void Reset() => Execute3();
+		public void Refresh() => Execute4();
 
 	}
 }

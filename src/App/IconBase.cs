@@ -6,6 +6,12 @@ namespace App{
 			eka(this);
 		}
 		/// <summary>
+		/// The construction step of this class; it runs the step of LevelIcon.
+		/// </summary>
+		public static void eka(IconBase instance) {
+			LevelIcon.dme(instance);
+		}
+		/// <summary>
 		/// Some hashes act as computed properties. Reading them calls ekb, kjp, kjq or kjr and
 		/// returns the result, instead of returning a bound accessor. The same members also appear
 		/// in __hx_invokeField, so scripts can read them or call them.
@@ -78,7 +84,24 @@ namespace App{
 			int x = baseArr.bof(StringTable.Resolve(59172));
 			base.__hx_getFields(baseArr);
 		}
-	}
+			/// <summary>
+		/// The icon shows a FieldAccessor2 record, and these read it through the record: ekb its
+		/// description, kjr its value, kjp and kjq its first and second child. The cast throws if
+		/// Content is another kind of record, and a null Content throws on the call.
+		/// </summary>
+		public virtual string ekb() {
+			return ((FieldAccessor2) (this.Content)).Describe();
+		}
+		public virtual double kjr() {
+			return ((FieldAccessor2) (this.Content)).ReadValue();
+		}
+		public virtual object kjp() {
+			return ((FieldAccessor2) (this.Content)).ReadFirst();
+		}
+		public virtual object kjq() {
+			return ((FieldAccessor2) (this.Content)).ReadSecond();
+		}
+}
 	
 	
 }

@@ -10,6 +10,13 @@ namespace App {
 			global::App.IconLevelProvider.Construct(this);
 		}
 		
+		/// <summary>
+		/// The construction step of this class; it runs the step of Equipment.
+		/// </summary>
+		public static void Construct(global::App.IconLevelProvider instance) {
+			global::App.Equipment.Init(instance);
+		}
+		
 		
 		/// <summary>
 		/// Returns an empty string for every hero; the profile argument is ignored.

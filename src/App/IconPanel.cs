@@ -21,6 +21,14 @@ namespace App
 		
 		
 		/// <summary>
+		/// The construction step of this class: Content stays null, and the step of IconThing runs.
+		/// </summary>
+		public static void Initialize(global::App.IconPanel instance) {
+			global::brawl.IconThing.__hx_ctor_brawl_IconThing(instance);
+		}
+		
+		
+		/// <summary>
 		/// Content is cast directly: null passes, and another type throws InvalidCastException.
 		/// Other hashes go to the base.
 		/// </summary>

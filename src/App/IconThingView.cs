@@ -17,6 +17,25 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The construction step of this class: the step of PathFollower runs, then the view keeps
+		/// the icon thing it shows as Owner5.
+		/// </summary>
+		public static void Construct(IconThingView instance, CustomIconThing owner) {
+			PathFollower.Construct(instance);
+			instance.Owner5 = owner;
+		}
+		
+		/// <summary>
+		/// Aims the view at the player's fighter: Target becomes that fighter, TargetX the pair's
+		/// first value and Priority3 its second value.
+		/// </summary>
+		public virtual void HandlePair(Pair pair, PlayerProfile player) {
+			this.Target = player.GetFighter();
+			this.TargetX = pair.First;
+			this.Priority3 = pair.Second;
+		}
+		
+		/// <summary>
 		/// Speed5 is put back to a table constant after every base update, so anything the base
 		/// update did to it is lost each frame.
 		/// </summary>

@@ -1030,11 +1030,6 @@ namespace App
 		/// </summary>
 		public Target Get(int key)
 		{
-			if (key < 0 || key >= this.Arguments.Length)
-			{
-				return null;
-			}
-			
 			return ((Target) (this.Arguments.Get(key)) );
 		}
 		

@@ -18,6 +18,16 @@ namespace App {
 		}
 
 		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then the two values
+		/// are stored in argument order.
+		/// </summary>
+		public static void InitializePair(global::App.IntPair instance, int a, int b) {
+			global::App.DynamicBase2.Init(instance);
+			instance.FirstValue = a;
+			instance.SecondValue = b;
+		}
+
+		/// <summary>
 		/// Numeric setter: the value is converted from double to int. A fractional value truncates
 		/// toward zero (2.9 gives 2, -2.9 gives -2), but the untruncated value is what gets
 		/// returned.

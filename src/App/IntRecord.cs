@@ -16,6 +16,25 @@ namespace App
 		}
 
 		/// <summary>
+		/// The construction step of this class: the three values start at 0, and the step of
+		/// DynamicRecord9 runs.
+		/// </summary>
+		public static void hxk(IntRecord instance)
+		{
+			DynamicRecord9.iaz(instance);
+		}
+
+		/// <summary>
+		/// Stores the three values in argument order.
+		/// </summary>
+		public void __nba3d722a88cacce18f229626(int first, int second, int third)
+		{
+			this.FirstValue = first;
+			this.SecondValue = second;
+			this.ThirdValue = third;
+		}
+
+		/// <summary>
 		/// The double value is truncated toward zero by the int cast, so 2.9 stores 2 and -2.9
 		/// stores -2.
 		/// </summary>
@@ -124,7 +143,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(365428))
 			{
-				IntRecord.__nba3d722a88cacce18f229626(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365432))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365436))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365440))));
+				this.__nba3d722a88cacce18f229626(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365432))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365436))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365440))));
 				return null;
 			}
 			return base.__hx_invokeField(field, hash, dynargs);

@@ -157,5 +157,21 @@ namespace App
 			baseArr.Push(StringTable.Resolve(213408));
 			base.__hx_getFields(baseArr);
 		}
+	
+		/// <summary>
+		/// Getters of the header map and of the item nodes, as stored; InvokeByName is the
+		/// record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public virtual Handle GetSummary()
+		{
+			return Header;
+		}
+
+		public virtual SceneNode3[] GetDetails()
+		{
+			return Items;
+		}
+
+		public object InvokeByName(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

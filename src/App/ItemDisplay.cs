@@ -43,5 +43,42 @@ namespace App {
 			}
 		}
 		
+			
+		/// <summary>
+		/// A quest view over the ViewState2 values: the requirement is Alpha, the gold reward Beta,
+		/// the experience reward Gamma, and the completed count the number of entries in Items.
+		/// </summary>
+		public virtual int GetRequirement() {
+			return this.Alpha;
+		}
+		
+		public virtual int GetGold() {
+			return this.Beta;
+		}
+		
+		public virtual int getExpReward() {
+			return this.Gamma;
+		}
+		
+		public virtual int getCompletedCount() {
+			return (this.Items == null) ? 0 : this.Items.Length;
+		}
+		
+		/// <summary>
+		/// Takes the given entries as the quest's Items and returns how many there are.
+		/// </summary>
+		public virtual object ShowItems(DynamicArray items) {
+			this.Items = items;
+			return this.getCompletedCount();
+		}
+		
+		/// <summary>
+		/// The hero's progress value kept under key (a public field or property of the profile);
+		/// null when the profile has no such member.
+		/// </summary>
+		public virtual object ShowProfile(PlayerProfile hero, string key) {
+			return ValueConverter.GetFieldByReflection(hero, key, false);
+		}
+		
 	}
 }

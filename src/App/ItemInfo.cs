@@ -12,5 +12,16 @@ namespace App {
 		public ItemInfo(string key, string label, double weight, string payload) {
 			global::App.ItemInfo.Construct(this, key, label, weight, payload);
 		}
+		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then the four
+		/// arguments are stored as given.
+		/// </summary>
+		public static void Construct(global::App.ItemInfo instance, string key, string label, double weight, string payload) {
+			global::App.DynamicBase2.Init(instance);
+			instance.Key = key;
+			instance.Label = label;
+			instance.Weight = weight;
+			instance.Payload = payload;
+		}
 	}
 }

@@ -181,5 +181,30 @@ namespace App
 			baseArr.bof(global::App.StringTable.Resolve(213759));
 			base.__hx_getFields(baseArr);
 		}
+			
+		
+		/// <summary>
+		/// The construction step of this class: Name and Items stay null, and the step of
+		/// ConstantsHolder runs.
+		/// </summary>
+		public static void ggs(global::App.ItemList2 instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+		}
+		
+		
+		/// <summary>
+		/// Getters of the list's name and of its metrics array, as stored.
+		/// </summary>
+		public virtual string kzr()
+		{
+			return this.Name;
+		}
+		
+		
+		public virtual global::App.Metrics2[] kzs()
+		{
+			return this.Items;
+		}
 	}
 }

@@ -9,6 +9,13 @@ namespace App {
 		public ItemPanel() : base((EmptyKind)ConstantTable.Lookup(67072)) {
 			Construct(this);
 		}
+		/// <summary>
+		/// The construction step of this class: Items stays null until init, and the step of Panel
+		/// runs.
+		/// </summary>
+		public static void Construct(ItemPanel instance) {
+			Panel.Construct(instance);
+		}
 		public DynamicArray Items;
 		/// <summary>
 		/// The base init runs first because the cast below reads iconThingData, which the base is
@@ -74,5 +81,14 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 
-	}
+			/// <summary>
+		/// The number of entries filled in by init (0 before init), and the entry at index.
+		/// </summary>
+		public virtual int Evaluate() {
+			return (this.Items == null) ? 0 : this.Items.Length;
+		}
+		public virtual object EvaluateAt(int index) {
+			return this.Items.GetAt(index);
+		}
+}
 }

@@ -25,6 +25,71 @@ namespace App {
 		
 		public int Rank;
 		
+		
+		/// <summary>
+		/// The construction step of this class: Title, Caption and Rank keep their defaults, and
+		/// the step of DynamicRecord10 runs.
+		/// </summary>
+		public static void InitItemTooltip(ItemTooltip self) {
+			DynamicRecord10.InitializeRecord(self);
+		}
+		
+		
+		/// <summary>
+		/// Getters of the tooltip's properties: the rank (numeric), whether it is open, its title
+		/// and its caption.
+		/// </summary>
+		public virtual double GetNumericState() {
+			return ((double) (this.Rank) );
+		}
+		
+		
+		public virtual bool GetState() {
+			return this.IsEnabled3;
+		}
+		
+		
+		public virtual string GetSummary() {
+			return this.Title;
+		}
+		
+		
+		public virtual string GetDetails() {
+			return this.Caption;
+		}
+		
+		
+		/// <summary>
+		/// Open and Close set whether the tooltip is shown (IsEnabled3).
+		/// </summary>
+		public virtual void Open() {
+			this.IsEnabled3 = true;
+		}
+		
+		
+		public virtual void Close() {
+			this.IsEnabled3 = false;
+		}
+		
+		
+		/// <summary>
+		/// Adds an object to the tooltip's attached list (ThirdList) once; attaching it again
+		/// changes nothing.
+		/// </summary>
+		public virtual void Attach(DynamicObjectBase item) {
+			if (( this.ThirdList.IndexOf(item, null) < 0 )) {
+				this.ThirdList.Push(item);
+			}
+		}
+		
+		
+		/// <summary>
+		/// The party members (one Player3 per hero index), as the joust screen names them.
+		/// </summary>
+		public DynamicArray guiHero {
+			get { return this.FirstList; }
+		}
+		
 		/// <summary>
 		/// Only Rank has a numeric setter. The fractional part is dropped when it is cast to int.
 		/// </summary>

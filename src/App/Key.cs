@@ -16,5 +16,13 @@ namespace App
             return this.Describe();
         }
         
+        /// <summary>
+        /// The key's text form is the index it was built with.
+        /// </summary>
+        public string Describe()
+        {
+            return this.Hash.ToString();
+        }
+        
     }
 }

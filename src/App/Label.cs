@@ -5,6 +5,13 @@ namespace App {
 		public Label() {
 			Construct(this);
 		}
+		/// <summary>
+		/// The construction step of this class: Text stays null and Count 0, and the step of
+		/// DynamicBase2 runs.
+		/// </summary>
+		public static void Construct(Label instance) {
+			DynamicBase2.Init(instance);
+		}
 		public string Text;
 		public int Count;
 		/// <summary>

@@ -12,6 +12,14 @@ public partial class LabelBox : DynamicObjectBase {
 		Construct(this);
 	}
 	/// <summary>
+	/// A new message carrying the given text.
+	/// </summary>
+	public static LabelBox buildWithArgs(string text) {
+		LabelBox message = new LabelBox();
+		message.Text = text;
+		return message;
+	}
+	/// <summary>
 	/// Pushes the same resolved name as NoteBox, then the base names.
 	/// </summary>
 	public override void __hx_getFields(DynamicArray baseArr) {

@@ -16,6 +16,14 @@ namespace App
 			Construct(this);
 		}
 		/// <summary>
+		/// The construction step of this class: the three fields keep their defaults, and the
+		/// step of DynamicBase2 runs.
+		/// </summary>
+		public static void Construct(LabelData instance)
+		{
+			DynamicBase2.Init(instance);
+		}
+		/// <summary>
 		/// Strings and the flag are converted through ValueConverter, so values of other types are
 		/// coerced instead of throwing on a cast.
 		/// </summary>

@@ -78,6 +78,16 @@ namespace App {
 		public static void ConstructLabelHolder(LabelHolder self) {
 			DynamicObjectBase.ConstructDynamicObjectBase(self);
 		}
+		
+		
+		/// <summary>
+		/// A new holder carrying the given text as its Label.
+		/// </summary>
+		public static LabelHolder FromString(string label) {
+			LabelHolder holder = new LabelHolder();
+			holder.Label = label;
+			return holder;
+		}
 	}
 	
 	

@@ -101,5 +101,24 @@ namespace App
 			baseArr.Push(StringTable.Resolve(179984));
 			base.__hx_getFields(baseArr);
 		}
+	
+		/// <summary>
+		/// Getter of the text; Dispatch is the record's value under a field name
+		/// (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public virtual string Apply()
+		{
+			return Text;
+		}
+
+		public object Dispatch(string name) => __ncda627efb8a1f140f4985464(name);
+
+		/// <summary>
+		/// Getter of the index.
+		/// </summary>
+		public virtual double Evaluate()
+		{
+			return Index;
+		}
 	}
 }

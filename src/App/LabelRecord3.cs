@@ -14,6 +14,30 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then Label and
+		/// Priority take the arguments.
+		/// </summary>
+		public static void huf(LabelRecord3 instance, string label, int priority) {
+			DynamicBase2.Init(instance);
+			instance.Label = label;
+			instance.Priority = priority;
+		}
+		
+		
+		/// <summary>
+		/// Getters of the two properties: the priority (numeric) and the label.
+		/// </summary>
+		public virtual double __ndf456d0418f9d3e8c31b09eb() {
+			return this.Priority;
+		}
+		
+		
+		public virtual string __nada78395561e5ee056522d60() {
+			return this.Label;
+		}
+		
+		
+		/// <summary>
 		/// Truncates toward zero into int; a double outside the int range gives an unspecified
 		/// value in unchecked C#.
 		/// </summary>

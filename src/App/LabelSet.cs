@@ -24,6 +24,15 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: the six captions stay null until filled in, and
+		/// the step of DynamicBase2 runs.
+		/// </summary>
+		public static void Initialize(global::App.LabelSet instance) {
+			global::App.DynamicBase2.Init(instance);
+		}
+		
+		
+		/// <summary>
 		/// Every assigned value is converted with ToStr before storing, while the setter returns
 		/// the original value unconverted.
 		/// </summary>

@@ -199,5 +199,27 @@ namespace App
 			baseArr.Push(StringTable.Resolve(209925));
 			base.__hx_getFields(baseArr);
 		}
+	
+		/// <summary>
+		/// Getters of the three properties: Evaluate1 the index, Run01 the open flag, Run02 the
+		/// cells. ApplyText is the record's value under a field name
+		/// (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public virtual double Evaluate1()
+		{
+			return (double)this.Index;
+		}
+
+		public virtual bool Run01()
+		{
+			return this.IsOpen;
+		}
+
+		public virtual DynamicRecord6[] Run02()
+		{
+			return this.Cells;
+		}
+
+		public object ApplyText(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

@@ -240,5 +240,37 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(202853));
 			base.__hx_getFields(baseArr);
 		}
+	
+		/// <summary>
+		/// The construction step of this class: Actors and Name stay null and the times 0, and the
+		/// step of ConstantsHolder runs.
+		/// </summary>
+		public static void Setup(Level instance)
+		{
+			ConstantsHolder.InitializeInstance(instance);
+		}
+
+		/// <summary>
+		/// Getters of the level's properties; each returns the stored field.
+		/// </summary>
+		public virtual double GetTime()
+		{
+			return this.Time;
+		}
+
+		public virtual double GetTimeout()
+		{
+			return this.Timeout;
+		}
+
+		public virtual string LoadName()
+		{
+			return this.Name;
+		}
+
+		public virtual Actor2[] LoadFrames()
+		{
+			return this.Actors;
+		}
 	}
 }

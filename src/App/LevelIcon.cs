@@ -19,6 +19,25 @@ namespace App
         }
 
         /// <summary>
+        /// The construction step of this class; it runs the step of PriceCatalog.
+        /// </summary>
+        public static void dme(LevelIcon instance)
+        {
+            PriceCatalog.initialize(instance);
+        }
+
+        /// <summary>
+        /// The record the icon shows: the panel's Content.
+        /// </summary>
+        public DynamicRecord9 dmp
+        {
+            get
+            {
+                return this.Content;
+            }
+        }
+
+        /// <summary>
         /// hero is not read; the text depends only on dmp.iax. At or below the threshold, an empty
         /// string is returned, so callers must accept an empty label. Above it, the value goes
         /// through jnj with a constant and is placed into a resolved template by byk.

@@ -6,6 +6,12 @@ namespace App{
 			ejz(this);
 		}
 		/// <summary>
+		/// The construction step of this class; it runs the step of IconBase.
+		/// </summary>
+		public static void ejz(LevelIcon2 instance) {
+			IconBase.eka(instance);
+		}
+		/// <summary>
 		/// When Content.iax is at or below the threshold, the result is an empty string, so no
 		/// level text appears on the icon. Above the threshold, iax minus an offset is used as the
 		/// index into FieldIndexTable.

@@ -15,6 +15,14 @@ namespace App {
 			LevelStats.InitLevelStats(this);
 		}
 		
+		/// <summary>
+		/// The construction step of this class: Level and Experience start at 0, and the step of
+		/// ItemBase runs.
+		/// </summary>
+		public static void InitLevelStats(LevelStats instance) {
+			ItemBase.InitItemBase(instance);
+		}
+		
 		public int Level;
 		
 		public int Experience;

@@ -12,6 +12,37 @@ namespace App
 		}
 		
 		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then the line
+		/// takes its two end points and copies their coordinates into StartX, StartY, EndX and
+		/// EndY.
+		/// </summary>
+		public static void Initialize(Line instance, Point3 a, Point3 b)
+		{
+			DynamicBase2.Init(instance);
+			instance.Start = a;
+			instance.End = b;
+			instance.StartX = a.X;
+			instance.StartY = a.Y;
+			instance.EndX = b.X;
+			instance.EndY = b.Y;
+		}
+		
+		/// <summary>
+		/// The ratio property of IRatioTransform: on a line it is kept in StartX. ApplyRatio stores
+		/// the new ratio and returns it.
+		/// </summary>
+		public virtual double GetRatio()
+		{
+			return this.StartX;
+		}
+		
+		public virtual double ApplyRatio(double ratio)
+		{
+			this.StartX = ratio;
+			return this.StartX;
+		}
+		
+		/// <summary>
 		/// StartX, StartY, EndX and EndY are stored apart from Start and End. Nothing in this class
 		/// keeps them in step, so assigning Start by name leaves StartX unchanged.
 		/// </summary>

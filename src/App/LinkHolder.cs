@@ -142,5 +142,24 @@ namespace App
 			baseArr.bof(global::App.StringTable.Resolve(166007));
 			base.__hx_getFields(baseArr);
 		}
+			
+		
+		/// <summary>
+		/// The construction step of this class: Link stays null, and the step of ConstantsHolder
+		/// runs.
+		/// </summary>
+		public static void ggn(global::App.LinkHolder instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+		}
+		
+		
+		/// <summary>
+		/// Getter of the link map, as stored (may be null).
+		/// </summary>
+		public virtual global::App.Handle kzp()
+		{
+			return this.Link;
+		}
 	}
 }

@@ -118,5 +118,21 @@ namespace App {
             baseArr.bof((object)StringTable.Resolve(214345));
             base.__hx_getFields(baseArr);
         }
+            /// <summary>
+        /// The construction step of this class: Head and Tail stay null, and the step of
+        /// ConstantsHolder runs.
+        /// </summary>
+        public static void ftm(LinkedPair instance) {
+            ConstantsHolder.InitializeInstance(instance);
+        }
+        /// <summary>
+        /// Getters of the two maps, as stored (kvk the head, ftn the tail).
+        /// </summary>
+        public virtual Handle kvk() {
+            return Head;
+        }
+        public virtual Handle ftn() {
+            return Tail;
+        }
     }
 }

@@ -86,6 +86,15 @@ namespace App {
 		
 		
 		/// <summary>
+		/// The construction step of this class: the constants are static, so only the step of
+		/// DynamicObject runs.
+		/// </summary>
+		public static void Construct(global::App.LocaleStrings instance) {
+			global::App.DynamicObject.Init(instance);
+		}
+		
+		
+		/// <summary>
 		/// The static constructor fills every constant once, before the first use of the class;
 		/// each field holds whatever StringTable.Resolve returns for its key, and several keys are
 		/// shared with field names used by CounterState.

@@ -44,6 +44,12 @@ namespace App {
 			baseArr.Push( (object)StringTable.Resolve( 178452 ) );
 			base.__hx_getFields( baseArr );
 		}
-		
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor: the DynamicBase2 step.
+		/// </summary>
+		public static void ConstructMaterialHolder( MaterialHolder self ) {
+			DynamicBase2.Init( self );
+		}
 	}
 }

@@ -93,5 +93,29 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(177707));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor: the base step and empty lists and maps.
+		/// </summary>
+		public static void Construct(MeshBuilder self) {
+			DynamicBase2.Init(self);
+			self.Tags = new DynamicArray();
+			self.Labels = new DynamicArray();
+			self.Children = new DynamicArray();
+			self.Events = new DynamicArray();
+			self.Extras = new DynamicArray();
+			self.Overrides = new DynamicArray();
+			self.Owner = new Handle();
+			self.Parent = new Handle();
+			self.Sibling = new Handle();
+		}
+
+		/// <summary>
+		/// The order of two ints for sorting (IntCombiner wraps it as a function value): negative
+		/// when first comes before second, 0 when equal, positive otherwise.
+		/// </summary>
+		public static double Combine(int first, int second) {
+			return ((double) first) - second;
+		}
 	}
 }

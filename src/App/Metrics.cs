@@ -15,6 +15,14 @@ namespace App
 		public double Ratio;
 
 		/// <summary>
+		/// The names the character list reads a filter under: Priority is the slot the filter
+		/// belongs to (Count), Offset its Total; only filters with an Offset of 0 are shown.
+		/// </summary>
+		public int Priority => this.Count;
+
+		public int Offset => this.Total;
+
+		/// <summary>
 		/// Takes an EmptyKind but passes the base a fixed value from the constant table, not the
 		/// argument. It also skips Construct, so fields keep their C# defaults (zero, false, null).
 		/// </summary>
@@ -225,6 +233,25 @@ namespace App
 			baseArr.Push(StringTable.Resolve(71020));
 			baseArr.Push(StringTable.Resolve(182540));
 			base.__hx_getFields(baseArr);
+		}
+	
+		/// <summary>
+		/// Getters of the three properties: Evaluate1 the count, Evaluate2 the ratio, Run01 the
+		/// active flag.
+		/// </summary>
+		public virtual double Evaluate1()
+		{
+			return (double)this.Count;
+		}
+
+		public virtual double Evaluate2()
+		{
+			return this.Ratio;
+		}
+
+		public virtual bool Run01()
+		{
+			return this.IsActive7;
 		}
 	}
 }

@@ -311,5 +311,43 @@ namespace App
 			baseArr.bof(global::App.StringTable.Resolve(179026));
 			base.__hx_getFields(baseArr);
 		}
+			
+		
+		/// <summary>
+		/// The construction step of this class: the numbers start at 0 and Unit null, and the step
+		/// of ConstantsHolder runs.
+		/// </summary>
+		public static void gha(global::App.Metrics2 instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+		}
+		
+		
+		/// <summary>
+		/// Getters of the four properties (count, average, unit, total); each returns the stored
+		/// field.
+		/// </summary>
+		public virtual double ghc()
+		{
+			return ((double) (this.Count) );
+		}
+		
+		
+		public virtual double kzx()
+		{
+			return this.Average;
+		}
+		
+		
+		public virtual string kzw()
+		{
+			return this.Unit;
+		}
+		
+		
+		public virtual double kzv()
+		{
+			return ((double) (this.Total) );
+		}
 	}
 }

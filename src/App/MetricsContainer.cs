@@ -217,5 +217,26 @@ namespace App {
             int no = baseArr.bof(((StringTable.Resolve(195892))));
             base.__hx_getFields(baseArr);
         }
+            /// <summary>
+        /// Getters of the six parts of the container; each returns the stored field.
+        /// </summary>
+        public virtual MetricsRecord Compute1() {
+            return Metrics;
+        }
+        public virtual SessionState Compute2() {
+            return Group;
+        }
+        public virtual string[] Compute3() {
+            return Tags;
+        }
+        public virtual ReportState Compute4() {
+            return Details;
+        }
+        public virtual ScalarRecord Compute5() {
+            return Options;
+        }
+        public virtual VectorRecord Compute6() {
+            return Extras;
+        }
     }
 }

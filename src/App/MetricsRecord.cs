@@ -559,5 +559,57 @@ namespace App {
             int luz = baseArr.bof(((StringTable.Resolve(196662))));
             base.__hx_getFields(baseArr);
         }
+            /// <summary>
+        /// Getters of the sixteen properties, one per stored field (paired getters follow the
+        /// paired fields of the hash table, for example Compute1 and Derived1 for PosX and PosY).
+        /// </summary>
+        public virtual double Compute1() {
+            return PosX;
+        }
+        public virtual double Derived1() {
+            return PosY;
+        }
+        public virtual double Derived2() {
+            return SizeX;
+        }
+        public virtual double Derived3() {
+            return SizeY;
+        }
+        public virtual double Derived4() {
+            return ScaleX;
+        }
+        public virtual double Derived5() {
+            return ScaleY;
+        }
+        public virtual double Derived6() {
+            return Rotation;
+        }
+        public virtual string Compute2() {
+            return Label;
+        }
+        public virtual double Derived7() {
+            return Opacity;
+        }
+        public virtual double Derived8() {
+            return Speed;
+        }
+        public virtual double Derived9() {
+            return Duration;
+        }
+        public virtual double Derived10() {
+            return Delay;
+        }
+        public virtual double Derived11() {
+            return Volume;
+        }
+        public virtual bool Compute3() {
+            return IsVisible;
+        }
+        public virtual double Derived12() {
+            return Hue;
+        }
+        public virtual double Derived13() {
+            return Saturation;
+        }
     }
 }

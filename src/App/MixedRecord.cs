@@ -271,5 +271,36 @@ namespace App {
             baseArr.bof((object)StringTable.Resolve(201290));
             base.__hx_getFields(baseArr);
         }
+            /// <summary>
+        /// The construction step of this class: the fields keep their defaults, and the step of
+        /// Actor3 runs.
+        /// </summary>
+        public static void fuq(MixedRecord instance) {
+            Actor3.ConstructActor(instance);
+        }
+        /// <summary>
+        /// Getters of the record's properties; each returns the stored field.
+        /// </summary>
+        public virtual double fur() {
+            return Rank;
+        }
+        public virtual double fus() {
+            return Weight;
+        }
+        public virtual string fut() {
+            return Code;
+        }
+        public virtual string kvv() {
+            return Note;
+        }
+        public virtual double kvw() {
+            return Score;
+        }
+        public virtual double kvx() {
+            return Quota;
+        }
+        public virtual double kvy() {
+            return Budget;
+        }
     }
 }

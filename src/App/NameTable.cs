@@ -50,6 +50,14 @@ public partial class NameTable : DynamicBase2 {
 	}
 	
 	/// <summary>
+	/// The construction step of this class: the keys are static, so only the step of DynamicBase2
+	/// runs.
+	/// </summary>
+	public static void InitNameTable(NameTable instance) {
+		DynamicBase2.Init(instance);
+	}
+	
+	/// <summary>
 	/// Every key is resolved once, when the type is first touched, so reading any key triggers all
 	/// nineteen lookups. The resolved strings are shared by every user of the table and are never
 	/// reassigned by this class.

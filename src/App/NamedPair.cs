@@ -21,6 +21,16 @@ namespace App {
     		global::App.NamedPair.Init(this, a, b, e);
     	}
     
+    	/// <summary>
+    	/// The construction step of this class: the first string goes to AudioNode's step as the
+    	/// node name, the second becomes Label, and the record becomes Owner2.
+    	/// </summary>
+    	public static void Init(global::App.NamedPair self, string name, string label, DynamicRecord13 owner) {
+    		AudioNode.Construct(self, name);
+    		self.Label = label;
+    		self.Owner2 = owner;
+    	}
+    
     
     	public override object __hx_setField(string @field, int hash, object value, bool handleProperties) {
     		int a = hash;

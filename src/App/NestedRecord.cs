@@ -9,6 +9,33 @@ public partial class NestedRecord : DynamicRecord9 {
 	}
 	
 	/// <summary>
+	/// The construction step of this class; it runs the step of DynamicRecord9.
+	/// </summary>
+	public static void InitNestedRecord(NestedRecord instance) {
+		DynamicRecord9.iaz(instance);
+	}
+	
+	/// <summary>
+	/// The outer value is the Payload held directly by this record.
+	/// </summary>
+	public virtual object ReadOuter() {
+		return Payload;
+	}
+	
+	/// <summary>
+	/// The inner value: Payload is followed down through every DynamicRecord9 it holds, and the
+	/// first payload that is not such a record is returned.
+	/// </summary>
+	public virtual object ReadInner() {
+		object inner = Payload;
+		while (inner is DynamicRecord9) {
+			inner = ((DynamicRecord9) inner).Payload;
+		}
+		
+		return inner;
+	}
+	
+	/// <summary>
 	/// ReadInner and ReadOuter are evaluated on every read of their hashes, so each lookup can
 	/// return a fresh value. The other two hashes yield FieldAccessor wrappers.
 	/// </summary>

@@ -12,6 +12,14 @@ public partial class NoteBox : DynamicObjectBase {
 		Construct(this);
 	}
 	/// <summary>
+	/// A new message carrying the given note.
+	/// </summary>
+	public static NoteBox buildWithArgs(string note) {
+		NoteBox message = new NoteBox();
+		message.Note = note;
+		return message;
+	}
+	/// <summary>
 	/// Pushes the same resolved name as LabelBox, then the base names.
 	/// </summary>
 	public override void __hx_getFields(DynamicArray baseArr) {

@@ -23,6 +23,17 @@ namespace App
 		
 		
 		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then Rank and Score
+		/// take the arguments.
+		/// </summary>
+		public static void Initialize(global::App.NumericPair instance, int rank, double score) {
+			global::App.DynamicBase2.Init(instance);
+			instance.Rank = rank;
+			instance.Score = score;
+		}
+		
+		
+		/// <summary>
 		/// Storing into Rank truncates toward zero: 3.9 stores 3 and -3.9 stores -3, while the
 		/// returned value keeps the fraction. Score is stored unchanged.
 		/// </summary>

@@ -166,5 +166,16 @@ public partial class NumericRange : Actor3 {
 		int _g13 = baseArr.Push(StringTable.Resolve(65979));
 		base.__hx_getFields(baseArr);
 	}
+
+	/// <summary>
+	/// Getters of the two bounds: Evaluate gives Minimum and Measure gives Maximum.
+	/// </summary>
+	public virtual double Evaluate() {
+		return ((double) (this.Minimum) );
+	}
+
+	public virtual double Measure() {
+		return ((double) (this.Maximum) );
+	}
 }
 } // end namespace App

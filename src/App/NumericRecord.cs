@@ -220,5 +220,30 @@ namespace App {
             baseArr.bof((object)StringTable.Resolve(192072));
             base.__hx_getFields(baseArr);
         }
+            /// <summary>
+        /// The construction step of this class: the fields keep their defaults, and the step of
+        /// Actor3 runs.
+        /// </summary>
+        public static void ftv(NumericRecord instance) {
+            Actor3.ConstructActor(instance);
+        }
+        /// <summary>
+        /// Getters of the record's properties; each returns the stored field.
+        /// </summary>
+        public virtual double kvn() {
+            return Count;
+        }
+        public virtual double kvo() {
+            return Ratio;
+        }
+        public virtual double ftw() {
+            return Level;
+        }
+        public virtual double ftx() {
+            return Offset;
+        }
+        public virtual string fty() {
+            return Label6;
+        }
     }
 }

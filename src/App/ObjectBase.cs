@@ -13,5 +13,13 @@ namespace App
 		{
 			InitializeBase(this);
 		}
+		/// <summary>
+		/// The construction step of this class: Data stays null, and the step of DynamicBase2
+		/// runs.
+		/// </summary>
+		public static void InitializeBase(ObjectBase instance)
+		{
+			DynamicBase2.Init(instance);
+		}
 	}
 }

@@ -61,6 +61,41 @@ namespace App
 		
 		
 		/// <summary>
+		/// The construction step of this class: the step of DynamicBase2 runs, then the object
+		/// hangs under the given renderer with the given visibility; Level and the other flags
+		/// start cleared.
+		/// </summary>
+		public static void Construct(global::App.ObjectState instance, global::App.SceneRenderer parent, bool visible)
+		{
+			global::App.DynamicBase2.Init(instance);
+			instance.Parent = parent;
+			instance.IsVisible = visible;
+			instance.Reset();
+		}
+		
+		
+		/// <summary>
+		/// Back to the starting state: level 0, neither active nor locked. Parent and visibility
+		/// are kept.
+		/// </summary>
+		public virtual void Reset()
+		{
+			this.Level = 0;
+			this.IsActive = false;
+			this.IsLocked = false;
+		}
+		
+		
+		/// <summary>
+		/// Recomputes the derived flag: the object is active while it is visible and not locked.
+		/// </summary>
+		public virtual void Refresh()
+		{
+			this.IsActive = ( this.IsVisible && !(this.IsLocked) );
+		}
+		
+		
+		/// <summary>
 		/// Only the base size, padding and spacing are loaded here; the offset, scale, anchor and
 		/// rotation statics stay 0 unless set elsewhere.
 		/// </summary>

@@ -179,5 +179,30 @@ namespace App
 			baseArr.Push(StringTable.Resolve(169238));
 			base.__hx_getFields(baseArr);
 		}
+	
+		/// <summary>
+		/// Getter of the name; InvokeByName is the record's value under a field name
+		/// (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public virtual string GetSummary()
+		{
+			return Name;
+		}
+
+		public object InvokeByName(string name) => __ncda627efb8a1f140f4985464(name);
+
+		/// <summary>
+		/// The two flags: GetDetails answers whether the options are enabled, GetState whether
+		/// they are shown.
+		/// </summary>
+		public virtual bool GetDetails()
+		{
+			return IsEnabled;
+		}
+
+		public virtual bool GetState()
+		{
+			return IsVisible;
+		}
 	}
 }

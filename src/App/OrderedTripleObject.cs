@@ -25,6 +25,18 @@ namespace App {
 		public int Median;
 		
 		/// <summary>
+		/// A new message carrying the three values in field order (Minimum, Maximum, Median), as
+		/// given.
+		/// </summary>
+		public static OrderedTripleObject hqf(int minimum, int maximum, int median) {
+			OrderedTripleObject message = new OrderedTripleObject();
+			message.Minimum = minimum;
+			message.Maximum = maximum;
+			message.Median = median;
+			return message;
+		}
+		
+		/// <summary>
 		/// The cast truncates toward zero, so 4.7 stores 4. The code here does not keep Minimum,
 		/// Median and Maximum in order.
 		/// </summary>

@@ -1,7 +1,8 @@
 namespace App {
 	/// <summary>
-	/// Data of a page entry: its names, address parts and layer list. Some callers reach the same
-	/// fields under short names (gdq, gdr, gds, gdt, gdu); those forward to the named fields.
+	/// Data of a page entry: its names, address parts and layer list. An icon address is built
+	/// from Name (or Title when Name is null) and Path (or Url when Path is null); callers reach
+	/// the same fields under other names, which forward to these.
 	/// </summary>
 	public partial class PageIndex : DynamicBase2 {
 		public string Name;
@@ -25,5 +26,13 @@ namespace App {
 		public string gdt { get { return this.Path; } }
 		public string gdu { get { return this.Url; } }
 		public LabelOptions[] gdr { get { return this.Pages; } }
+		public string AssetIdPrefix { get { return this.Name; } }
+		public string folder { get { return this.Name; } }
+		public string Prefix { get { return this.Title; } }
+		public string defaultFolder { get { return this.Title; } }
+		public string SubPath { get { return this.Path; } }
+		public string file { get { return this.Path; } }
+		public string DefaultSubPath { get { return this.Url; } }
+		public string defaultFile { get { return this.Url; } }
 	}
 }

@@ -131,7 +131,13 @@ namespace App{
 			int z = baseArr.bof(StringTable.Resolve(58589));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor: the base step and an empty data list.
+		/// </summary>
+		public static void ejy(PagedWindow self) {
+			DynamicBase2.Init(self);
+			self.ExtraData = new DynamicArray();
+		}
 	}
-	
-	
 }

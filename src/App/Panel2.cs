@@ -304,5 +304,67 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(212608));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Construction step: a closed, unselected panel at index 0 with empty header, footer and
+		/// content maps.
+		/// </summary>
+		public static void Reset(Panel2 instance)
+		{
+			ConstantsHolder.Initialize(instance);
+			instance.Title = "";
+			instance.IsOpen = false;
+			instance.IsSelected = false;
+			instance.Index = 0;
+			instance.Header = new Target();
+			instance.Footer = new Target();
+			instance.Content = new Target();
+		}
+		public double GetIndex()
+		{
+			return this.Index;
+		}
+		public object GetHeader()
+		{
+			return this.Header;
+		}
+		public object GetContent()
+		{
+			return this.Content;
+		}
+		/// <summary>
+		/// The loaders return the part, creating an empty one first when it is missing.
+		/// </summary>
+		public object LoadHeader()
+		{
+			if (this.Header == null)
+			{
+				this.Header = new Target();
+			}
+			return this.Header;
+		}
+		public object LoadFooter()
+		{
+			if (this.Footer == null)
+			{
+				this.Footer = new Target();
+			}
+			return this.Footer;
+		}
+		public object LoadContent()
+		{
+			if (this.Content == null)
+			{
+				this.Content = new Target();
+			}
+			return this.Content;
+		}
+		public object LoadTitle()
+		{
+			if (this.Title == null)
+			{
+				this.Title = "";
+			}
+			return this.Title;
+		}
 	}
 }

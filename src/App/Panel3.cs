@@ -129,5 +129,41 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(202830));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// Construction step: a visible, inactive panel of width 0 with empty header, footer and
+        /// body maps.
+        /// </summary>
+        public static void InitPanel(Panel3 instance) {
+            DynamicBase2.Init(instance);
+            instance.Title = "";
+            instance.IsVisible = true;
+            instance.IsActive = false;
+            instance.Width = 0;
+            instance.Header = new Target();
+            instance.Footer = new Target();
+            instance.Body = new Target();
+        }
+        /// <summary>
+        /// Takes over the title, the parts and the open state of the given panel.
+        /// </summary>
+        public virtual void Attach(Panel2 source) {
+            Title = source.Title;
+            Header = source.Header;
+            Footer = source.Footer;
+            Body = source.Content;
+            IsActive = source.IsOpen;
+        }
+        /// <summary>
+        /// A new Panel2 made from this panel's title, parts and active state.
+        /// </summary>
+        public virtual object Build() {
+            Panel2 panel = new Panel2();
+            panel.Title = Title;
+            panel.Header = Header;
+            panel.Footer = Footer;
+            panel.Content = Body;
+            panel.IsOpen = IsActive;
+            return panel;
+        }
     }
 }

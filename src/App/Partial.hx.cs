@@ -170,5 +170,18 @@ namespace App {
             baseArr.Push(StringTable.Resolve(135190));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// A measurement named label that runs from 0 up to maximum in the given unit, shown at
+        /// width by height.
+        /// </summary>
+        public static void Initialize(Measurement instance, string label, double maximum, string unit, int width, int height) {
+            DynamicBase2.Init(instance);
+            instance.Label = label;
+            instance.Minimum = 0;
+            instance.Maximum = maximum;
+            instance.Unit = unit;
+            instance.Width = width;
+            instance.Height = height;
+        }
     }
 }

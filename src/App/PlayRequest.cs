@@ -108,5 +108,43 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(96059));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// A listener: the event name (Path), the function to call, the dispatcher it is
+		/// registered on and the flag given with it (Immediate).
+		/// </summary>
+		public static void Construct(PlayRequest self, string path, object callback, ClipHandler source, bool immediate) {
+			DynamicBase2.Init(self);
+			self.Path = path;
+			self.Callback = (FunctionBase)callback;
+			self.Source = source;
+			self.Immediate = immediate;
+		}
+		/// <summary>
+		/// Calls the listener with the event.
+		/// </summary>
+		public virtual void OnComplete(AudioNode node) {
+			this.Callback.__hx_invoke1_o(0.0, node);
+		}
+		/// <summary>
+		/// Removes this listener from its dispatcher.
+		/// </summary>
+		public virtual void Stop() {
+			this.Source.Unsubscribe(this.Path, this.Callback);
+		}
+		/// <summary>
+		/// Puts the listener on its dispatcher unless it is already there, and returns it.
+		/// </summary>
+		public virtual object Begin() {
+			if (this.Source.Arguments.IndexOf(this, null) < 0) {
+				this.Source.Register(this);
+			}
+			return this;
+		}
+		/// <summary>
+		/// The listener as text: the event name it listens for.
+		/// </summary>
+		public virtual string ToText() {
+			return this.Path;
+		}
 	}
 }

@@ -118,5 +118,18 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(178137));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The node named name, with the delay range and the three state flags in field order
+		/// (MinDelay, MaxDelay, IsPaused, IsLoaded, IsReady). A null argument leaves 0 or false.
+		/// </summary>
+		public static void Construct(PlaybackSettings self, string name, object minDelay, object maxDelay, object isPaused, object isLoaded, object isReady) {
+			DynamicBase2.Init(self);
+			AudioNode.Construct(self, name);
+			self.MinDelay = ((uint)(ValueConverter.ToInt(minDelay)));
+			self.MaxDelay = ((uint)(ValueConverter.ToInt(maxDelay)));
+			self.IsPaused = ValueConverter.ToBool(isPaused);
+			self.IsLoaded = ValueConverter.ToBool(isLoaded);
+			self.IsReady = ValueConverter.ToBool(isReady);
+		}
 	}
 }

@@ -496,5 +496,61 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// Reads a Player2 back from the serialized text that CallbackHolder.Encode writes.
+		/// </summary>
+		public static Player2 FromString(string text)
+		{
+			return (Player2)new SizeInfo(text).Read();
+		}
+
+		/// <summary>
+		/// Property getters: each returns its backing field.
+		/// </summary>
+		public Stats GetStats()
+		{
+			return this.Stats;
+		}
+
+		public double GetStrength()
+		{
+			return this.Strength;
+		}
+
+		public double GetAgility()
+		{
+			return this.Agility;
+		}
+
+		public double GetWisdom()
+		{
+			return this.Wisdom;
+		}
+
+		public double GetMana()
+		{
+			return this.Mana;
+		}
+
+		public double GetMaxMana()
+		{
+			return this.MaxMana;
+		}
+
+		public string GetName()
+		{
+			return this.Name;
+		}
+
+		public double GetLevel()
+		{
+			return this.Level;
+		}
+
+		public string GetTitle()
+		{
+			return this.Title;
+		}
+
 	}
 }

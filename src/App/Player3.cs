@@ -593,5 +593,13 @@ namespace App {
             baseArr.Push(StringTable.Resolve(123482));
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Constructor body: a new player starts with an empty item list and an empty inventory.
+        /// </summary>
+        public static void ConstructPlayer(Player3 self) {
+            self.Items = new DynamicArray();
+            self.Inventory = UnusedF.CreateSet();
+        }
     }
 }

@@ -194,5 +194,38 @@ namespace App
 			base.__hx_getFields(@baseArr);
 		}
 		
+		/// <summary>
+		/// The construction step: the point at the origin with an empty point list.
+		/// </summary>
+		public static void Initialize(Point3 instance)
+		{
+			DynamicBase2.Init(instance);
+			instance.X = 0;
+			instance.Y = 0;
+			instance.Z = 0;
+			instance.Data = new DynamicArray();
+		}
+		/// <summary>
+		/// The ratio is the property view of Y: reading it gives Y.
+		/// </summary>
+		public double GetRatio()
+		{
+			return this.Y;
+		}
+		/// <summary>
+		/// Stores ratio in Y and returns it.
+		/// </summary>
+		public double ApplyRatio(double ratio)
+		{
+			this.Y = ratio;
+			return ratio;
+		}
+		/// <summary>
+		/// Appends point to Data.
+		/// </summary>
+		public void AddPoint(Vector32 point)
+		{
+			this.Data.Push(point);
+		}
 	}
 }

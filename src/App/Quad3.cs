@@ -298,5 +298,58 @@ public partial class Quad3 : DynamicBase2 {
 		base.__hx_getFields( baseArr);
 	}
 	
+	/// <summary>
+	/// The construction step: the base step, then Reset.
+	/// </summary>
+	public static void InitQuad3(Quad3 instance) {
+		DynamicBase2.Init(instance);
+		instance.Reset();
+	}
+	/// <summary>
+	/// Puts all eight coordinates back to 0.
+	/// </summary>
+	public void Reset() {
+		this.SetCorners(0, 0, 0, 0, 0, 0, 0, 0);
+	}
+	/// <summary>
+	/// The coordinates are the four corners as x, y pairs in order (Coordinate1 and 2 the first
+	/// corner, ... Coordinate7 and 8 the fourth). Returns this quad.
+	/// </summary>
+	public Quad3 SetCorners(double x1, double y1, double x2, double y2, double x3, double y3, double x4, double y4) {
+		this.Coordinate1 = x1;
+		this.Coordinate2 = y1;
+		this.Coordinate3 = x2;
+		this.Coordinate4 = y2;
+		this.Coordinate5 = x3;
+		this.Coordinate6 = y3;
+		this.Coordinate7 = x4;
+		this.Coordinate8 = y4;
+		return this;
+	}
+	/// <summary>
+	/// Makes the quad the rectangle at x, y of the given size, corners in the order top-left,
+	/// top-right, bottom-right, bottom-left. Returns this quad.
+	/// </summary>
+	public Quad3 SetBounds(double x, double y, double width, double height) {
+		return this.SetCorners(x, y, x + width, y, x + width, y + height, x, y + height);
+	}
+	/// <summary>
+	/// Multiplies each coordinate by the matching coordinate of other, in place. Returns this quad.
+	/// </summary>
+	public Quad3 MultiplyBy(Quad3 other) {
+		return this.SetCorners(this.Coordinate1 * other.Coordinate1, this.Coordinate2 * other.Coordinate2, this.Coordinate3 * other.Coordinate3, this.Coordinate4 * other.Coordinate4, this.Coordinate5 * other.Coordinate5, this.Coordinate6 * other.Coordinate6, this.Coordinate7 * other.Coordinate7, this.Coordinate8 * other.Coordinate8);
+	}
+	public Quad3 CopyFrom(Quad3 source) {
+		return this.SetCorners(source.Coordinate1, source.Coordinate2, source.Coordinate3, source.Coordinate4, source.Coordinate5, source.Coordinate6, source.Coordinate7, source.Coordinate8);
+	}
+	public Quad3 Clone() {
+		return new Quad3().CopyFrom(this);
+	}
+	/// <summary>
+	/// True when all eight coordinates are equal to those of other.
+	/// </summary>
+	public bool EqualsQuad(Quad3 other) {
+		return this.Coordinate1 == other.Coordinate1 && this.Coordinate2 == other.Coordinate2 && this.Coordinate3 == other.Coordinate3 && this.Coordinate4 == other.Coordinate4 && this.Coordinate5 == other.Coordinate5 && this.Coordinate6 == other.Coordinate6 && this.Coordinate7 == other.Coordinate7 && this.Coordinate8 == other.Coordinate8;
+	}
 }
 }

@@ -390,5 +390,128 @@ namespace App {
 		}
 
 
+		/// <summary>
+		/// The construction step: the rectangle starts at the origin with no size.
+		/// </summary>
+		public static void Construct(Rectangle instance) {
+			DynamicBase2.Init(instance);
+			instance.X = 0;
+			instance.Y = 0;
+			instance.Width = 0;
+			instance.Height = 0;
+		}
+
+		public double GetX() {
+			return this.X;
+		}
+
+		public double GetY() {
+			return this.Y;
+		}
+
+		public double GetWidth() {
+			return this.Width;
+		}
+
+		public double GetHeight() {
+			return this.Height;
+		}
+
+		public double GetLeft() {
+			return this.X;
+		}
+
+		public double GetTop() {
+			return this.Y;
+		}
+
+		public double GetRight() {
+			return this.X + this.Width;
+		}
+
+		public double GetBottom() {
+			return this.Y + this.Height;
+		}
+
+		/// <summary>
+		/// Each setter returns the value it was given.
+		/// </summary>
+		public object SetX(double value) {
+			this.X = value;
+			return value;
+		}
+
+		public object SetY(double value) {
+			this.Y = value;
+			return value;
+		}
+
+		public object SetWidth(double value) {
+			this.Width = value;
+			return value;
+		}
+
+		public object SetHeight(double value) {
+			this.Height = value;
+			return value;
+		}
+
+		/// <summary>
+		/// Moves the left edge and keeps the right edge where it was, so the width changes.
+		/// </summary>
+		public object SetLeft(double value) {
+			this.Width = this.X + this.Width - value;
+			this.X = value;
+			return value;
+		}
+
+		/// <summary>
+		/// Moves the top edge and keeps the bottom edge where it was, so the height changes.
+		/// </summary>
+		public object SetTop(double value) {
+			this.Height = this.Y + this.Height - value;
+			this.Y = value;
+			return value;
+		}
+
+		/// <summary>
+		/// Moves the right edge; the left edge stays, so the width changes.
+		/// </summary>
+		public object SetRight(double value) {
+			this.Width = value - this.X;
+			return value;
+		}
+
+		/// <summary>
+		/// Moves the bottom edge; the top edge stays, so the height changes.
+		/// </summary>
+		public object SetBottom(double value) {
+			this.Height = value - this.Y;
+			return value;
+		}
+
+		/// <summary>
+		/// Sets position and size at once and returns this rectangle.
+		/// </summary>
+		public object SetTo(double x, double y, double width, double height) {
+			this.X = x;
+			this.Y = y;
+			this.Width = width;
+			this.Height = height;
+			return this;
+		}
+
+		public object Clone() {
+			Rectangle copy = new Rectangle();
+			copy.SetTo(this.X, this.Y, this.Width, this.Height);
+			return copy;
+		}
+
+		/// <summary>
+		/// Takes position and size from source and returns this rectangle.
+		/// </summary>
+		public object CopyFrom(Rectangle source) {
+			return this.SetTo(source.X, source.Y, source.Width, source.Height);
+		}
 	}
 }

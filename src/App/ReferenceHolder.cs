@@ -80,6 +80,17 @@ namespace App
             baseArr.bof(((object) (StringTable.Resolve(53749)) ));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the GameObject2 step, then three empty holders and a source
+        /// point at the origin.
+        /// </summary>
+        public static void InitReferenceHolder(ReferenceHolder instance){
+            GameObject2.InitializeInstance(instance);
+            instance.Primary = new ValueHolder(null);
+            instance.Secondary = new ValueHolder(null);
+            instance.Tertiary = new ValueHolder(null);
+            instance.Source = new Vector23();
+        }
     }
     
 }

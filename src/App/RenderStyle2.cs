@@ -289,6 +289,48 @@ namespace App {
 			baseArr.Push( (object)StringTable.Resolve( 65911 ) );
 			base.__hx_getFields( baseArr );
 		}
-		
+
+		/// <summary>
+		/// The texture the style draws with.
+		/// </summary>
+		public UnityEngine.Texture2D Texture;
+
+		/// <summary>
+		/// Shared setup of the parameterless constructor: the event list of the base.
+		/// </summary>
+		public static void ConstructRenderStyle( RenderStyle2 self ) {
+			ClipHandler.Construct( self );
+		}
+
+		/// <summary>
+		/// Takes texture as the style's texture under name; the size follows the texture.
+		/// </summary>
+		public void SetTexture( string name, UnityEngine.Texture2D texture ) {
+			Label = name;
+			Texture = texture;
+			Width = texture.width;
+			Height = texture.height;
+		}
+
+		public void ApplyTextureByName( object name, UnityEngine.Texture2D texture ) {
+			SetTexture( ValueConverter.ToStr( name ), texture );
+		}
+
+		/// <summary>
+		/// A texture loaded for this style arrives with the load event: it is taken under the
+		/// style's own name.
+		/// </summary>
+		public void ApplyTexture( AudioNode node, UnityEngine.Texture2D texture ) {
+			SetTexture( Label, texture );
+		}
+
+		/// <summary>
+		/// A new style with the same settings and texture and no listeners.
+		/// </summary>
+		public IContainerNode Duplicate( ) {
+			RenderStyle2 copy = (RenderStyle2)MemberwiseClone( );
+			ClipHandler.Construct( copy );
+			return copy;
+		}
 	}
 }

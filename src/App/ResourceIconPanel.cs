@@ -60,6 +60,13 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// The construction step: the IconPanelBase step; Resource is set later by init.
+		/// </summary>
+		public static void Initialize(global::App.ResourceIconPanel instance) {
+			global::App.IconPanelBase.Initialize(instance);
+			instance.Resource = null;
+		}
 	}
 	
 	

@@ -8,5 +8,11 @@ namespace App {
         public SceneObjectBase() : base(EmptyKind.Empty) {
             InitSceneObjectBase(this);
         }
+        /// <summary>
+        /// The construction step: the object adds no fields, so it runs the step of Container.
+        /// </summary>
+        public static void InitSceneObjectBase(SceneObjectBase instance) {
+            Container.InitContainer(instance);
+        }
     }
 }

@@ -506,5 +506,12 @@ namespace App {
 		}
 
 
+		/// <summary>
+		/// Instances hold no fields (every table is static), so construction is the base step
+		/// alone.
+		/// </summary>
+		public static void Initialize(SchemaTables instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

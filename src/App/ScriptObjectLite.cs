@@ -10,5 +10,11 @@ namespace App {
 			InitializeInstance(this);
 		}
 		
+		/// <summary>
+		/// The object holds no fields of its own, so construction is the base step alone.
+		/// </summary>
+		public static void InitializeInstance(ScriptObjectLite instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

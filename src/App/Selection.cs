@@ -119,5 +119,27 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// A selection of the parts of source from index start up to (not including) end.
+		/// </summary>
+		public static void Construct(Selection instance, object source, DynamicArray parts, int start, int end) {
+			DynamicBase2.Init(instance);
+			instance.Source = source;
+			instance.Parts = parts;
+			instance.Start = start;
+			instance.End = end;
+		}
+		/// <summary>
+		/// The selected parts as a new array; Parts itself is not changed.
+		/// </summary>
+		public DynamicArray Evaluate() {
+			return this.Parts.Slice(this.Start, this.End);
+		}
+		/// <summary>
+		/// The selected parts as text, comma-separated inside square brackets.
+		/// </summary>
+		public string Describe() {
+			return this.Evaluate().Describe();
+		}
 	}
 }

@@ -21,5 +21,11 @@ namespace App {
 			return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
 		}
 		
+		/// <summary>
+		/// The construction step: the record adds no fields, so it runs the step of StateRecord2.
+		/// </summary>
+		public static void htv(SimpleRecord instance) {
+			StateRecord2.htw(instance);
+		}
 	}
 }

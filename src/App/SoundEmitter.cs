@@ -17,5 +17,11 @@ namespace App {
 		public SoundEmitter() {
 			global::App.SoundEmitter.Construct(this);
 		}
+		/// <summary>
+		/// Constructor body: the emitter plays through a player of its own.
+		/// </summary>
+		public static void Construct(global::App.SoundEmitter self) {
+			self.Target = new global::App.AudioPlayer();
+		}
 	}
 }

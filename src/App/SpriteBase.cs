@@ -458,5 +458,13 @@ namespace App {
             baseArr.bof(StringTable.Resolve(189328));
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Shared setup of the parameterless constructor; it holds no setup of its own, so it runs
+        /// the DynamicBase2 step.
+        /// </summary>
+        public static void hja(SpriteBase self) {
+            DynamicBase2.Init(self);
+        }
     }
 }

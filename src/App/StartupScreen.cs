@@ -9,6 +9,12 @@ namespace App{
 		public StartupScreen() : base((EmptyKind)ConstantTable.Lookup(212748)) {
 			ejt(this);
 		}
+		/// <summary>
+		/// The construction step: the screen adds no fields, so it runs the step of LevelIcon.
+		/// </summary>
+		public static void ejt(StartupScreen instance) {
+			LevelIcon.dme(instance);
+		}
 	}
 	
 	

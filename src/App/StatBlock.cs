@@ -146,5 +146,16 @@ namespace App {
 			baseArr.Push(((object) (StringTable.Resolve(102089)) ));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the ItemBase step, then no name and all four stats at 0.
+		/// </summary>
+		public static void InitStatBlock(StatBlock self) {
+			ItemBase.InitItemBase(self);
+			self.Name = null;
+			self.Strength = 0;
+			self.Agility = 0;
+			self.Intellect = 0;
+			self.Vitality = 0;
+		}
 	}
 }

@@ -105,5 +105,35 @@ namespace App {
 			
 		}
 		
+		/// <summary>
+		/// The construction step of this level; it runs the step of CallableRecord.
+		/// </summary>
+		public static void htw(StateRecord2 instance) {
+			CallableRecord.InitCallableRecord(instance);
+		}
+		/// <summary>
+		/// The first child record, or null when there are none.
+		/// </summary>
+		public object lpi() {
+			return this.lpg() > 0 ? this.Children.GetAt(0) : null;
+		}
+		/// <summary>
+		/// The last child record, or null when there are none.
+		/// </summary>
+		public object lph() {
+			return this.lpg() > 0 ? this.Children.GetAt(this.Children.Length - 1) : null;
+		}
+		/// <summary>
+		/// The number of child records; 0 while Children is not set.
+		/// </summary>
+		public double lpg() {
+			return this.Children == null ? 0 : this.Children.Length;
+		}
+		/// <summary>
+		/// The nesting depth of this record.
+		/// </summary>
+		public double htx() {
+			return this.Depth;
+		}
 	}
 }

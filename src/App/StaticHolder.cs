@@ -12,5 +12,12 @@ namespace App {
 		static StaticHolder() {
 			Shared = new IntBuffer();
 		}
+		/// <summary>
+		/// Instances hold no fields of their own (the buffer is shared), so construction is the
+		/// base step alone.
+		/// </summary>
+		public static void Construct(StaticHolder instance) {
+			DynamicBase2.Init(instance);
+		}
 	}
 }

@@ -837,5 +837,96 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// Reads a Stats back from the serialized text that CallbackHolder.Encode writes.
+		/// </summary>
+		public static Stats FromString(string text)
+		{
+			return (Stats)new SizeInfo(text).Read();
+		}
+
+		/// <summary>
+		/// Property getters: each returns its backing field.
+		/// </summary>
+		public double GetLuck()
+		{
+			return this.Luck;
+		}
+
+		public double GetDexterity()
+		{
+			return this.Dexterity;
+		}
+
+		public double GetIntellect()
+		{
+			return this.Intellect;
+		}
+
+		public int GetRank()
+		{
+			return this.Rank;
+		}
+
+		public int GetTier()
+		{
+			return this.Tier;
+		}
+
+		public string GetLabel()
+		{
+			return this.Label;
+		}
+
+		public double GetBonus()
+		{
+			return this.Bonus;
+		}
+
+		public double GetPenalty()
+		{
+			return this.Penalty;
+		}
+
+		public string GetNotes()
+		{
+			return this.Notes;
+		}
+
+		public double GetArmor()
+		{
+			return this.Armor;
+		}
+
+		public double GetResist()
+		{
+			return this.Resist;
+		}
+
+		public double GetEvasion()
+		{
+			return this.Evasion;
+		}
+
+		public double GetAccuracy()
+		{
+			return this.Accuracy;
+		}
+
+		public double GetCrit()
+		{
+			return this.Crit;
+		}
+
+		public double GetSpeed()
+		{
+			return this.Speed;
+		}
+
+		public double GetWeight()
+		{
+			return this.Weight;
+		}
+
 	}
 }

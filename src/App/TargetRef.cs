@@ -39,5 +39,13 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(200152));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Refers to slot number slot of parent.
+		/// </summary>
+		public static void Construct(TargetRef instance, RenderStyle2 parent, int slot) {
+			DynamicBase2.Init(instance);
+			instance.Parent = parent;
+			instance.Slot = slot;
+		}
 	}
 }

@@ -49,5 +49,12 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// The construction step: an empty buffer.
+		/// </summary>
+		public static void InitializeInstance(TextBuilderObject instance) {
+			DynamicBase2.Init(instance);
+			instance.Builder = new StringBuilder();
+		}
 	}
 }

@@ -38,5 +38,13 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(58589));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The node named name, carrying text.
+		/// </summary>
+		public static void Construct(TextLabel self, string name, string text) {
+			DynamicBase2.Init(self);
+			AudioNode.Construct(self, name);
+			self.Text = text;
+		}
 	}
 }

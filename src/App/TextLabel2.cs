@@ -73,5 +73,21 @@ public partial class TextLabel2 : DynamicBase2 {
 		return FormatText();
 	}
 	
+	public static void InitTextLabel2(TextLabel2 instance, string text) {
+		DynamicBase2.Init(instance);
+		instance.Text = text;
+	}
+	/// <summary>
+	/// The stored text as it is.
+	/// </summary>
+	public string ReadText() {
+		return this.Text;
+	}
+	/// <summary>
+	/// The text for display: an empty string when none is set.
+	/// </summary>
+	public string FormatText() {
+		return this.Text == null ? "" : this.Text;
+	}
 }
 }

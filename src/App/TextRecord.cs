@@ -161,5 +161,33 @@ namespace App {
             baseArr.bof((object)StringTable.Resolve(198130));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the Actor3 step, then no title at index and priority 0.
+        /// </summary>
+        public static void fue(TextRecord self) {
+            Actor3.ConstructActor(self);
+            self.Index = 0;
+            self.Priority = 0;
+            self.Title6 = null;
+        }
+        /// <summary>
+        /// The text shown for the record: Title6 when set, otherwise the Actor3 Title.
+        /// </summary>
+        public object fug() {
+            return Title6 != null ? Title6 : Title;
+        }
+        /// <summary>
+        /// Length of the shown text; 0 when there is none.
+        /// </summary>
+        public double kvq() {
+            string text = (string)fug();
+            return text == null ? 0 : text.Length;
+        }
+        /// <summary>
+        /// The record's position counted from 1.
+        /// </summary>
+        public double fuf() {
+            return Index + 1;
+        }
     }
 }

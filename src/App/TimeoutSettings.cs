@@ -16,5 +16,12 @@ public partial class TimeoutSettings : DynamicBase2 {
 		DefaultTimeout = ConstantTable.Lookup(378318);
 	}
 	
+	/// <summary>
+	/// Instances hold no fields of their own (the timeout is shared), so construction is the base
+	/// step alone.
+	/// </summary>
+	public static void InitTimeoutSettings(TimeoutSettings instance) {
+		DynamicBase2.Init(instance);
+	}
 }
 }

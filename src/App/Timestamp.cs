@@ -69,5 +69,19 @@ namespace App {
 		public override string ToString() {
 			return ((string) (this.FormatDate()) );
 		}
+		/// <summary>
+		/// The arguments are year, month counted from 0, day, hour, minute and second, in local
+		/// time.
+		/// </summary>
+		public static void Construct(global::App.Timestamp instance, int year, int month, int day, int hour, int minute, int second) {
+			global::App.DynamicBase2.Init(instance);
+			instance.Value = new global::System.DateTime(year, month + 1, day, hour, minute, second, global::System.DateTimeKind.Local);
+		}
+		/// <summary>
+		/// The date as year-month-day hour:minute:second, each part zero-padded.
+		/// </summary>
+		public object FormatDate() {
+			return this.Value.ToString("yyyy-MM-dd HH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture);
+		}
 	}
 }

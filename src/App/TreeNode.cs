@@ -129,5 +129,15 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step: a root node (no parent, no data) at index 0 with no children.
+		/// </summary>
+		public static void Construct(global::App.TreeNode instance) {
+			global::App.DynamicBase2.Init(instance);
+			instance.Index = 0;
+			instance.Children = new global::App.DynamicArray();
+			instance.Parent = null;
+			instance.Data = null;
+		}
 	}
 }

@@ -129,5 +129,38 @@ namespace App {
     		int t = baseArr.Push(StringTable.Resolve(99790));
     		base.__hx_getFields(baseArr);
     	}
+    	/// <summary>
+    	/// The construction step: the ClipHandler step, then no payload and an empty mode.
+    	/// </summary>
+    	public static void Init(ValueBox self) {
+    		ClipHandler.Construct(self);
+    		self.Payload = null;
+    		self.Text = "";
+    	}
+    	/// <summary>
+    	/// The mode is the property view of Text.
+    	/// </summary>
+    	public virtual string GetMode() {
+    		return this.Text;
+    	}
+    	public virtual string SetMode(string mode) {
+    		this.Text = mode;
+    		return mode;
+    	}
+    	public virtual object GetPayload() {
+    		return this.Payload;
+    	}
+    	/// <summary>
+    	/// Reads the file at path as text into Payload.
+    	/// </summary>
+    	public virtual void Load(string path) {
+    		this.Payload = global::System.IO.File.ReadAllText(path);
+    	}
+    	/// <summary>
+    	/// Drops the loaded payload.
+    	/// </summary>
+    	public virtual void Reset() {
+    		this.Payload = null;
+    	}
 	}
 }

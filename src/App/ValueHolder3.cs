@@ -116,5 +116,23 @@ namespace App
 			baseArr.bof(StringTable.Resolve(182318));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: no payload, an empty title and a count of 0.
+		/// </summary>
+		public static void Construct(ValueHolder3 instance)
+		{
+			DynamicBase2.Init(instance);
+			instance.Payload = null;
+			instance.Title = "";
+			instance.Count = 0;
+		}
+		/// <summary>
+		/// Binds the holder to owner: owner becomes the payload. The layout state and settings
+		/// record are not kept.
+		/// </summary>
+		public virtual void Setup(DynamicObject2 owner, LayoutState state, DynamicRecord5 settings)
+		{
+			this.Payload = owner;
+		}
 	}
 }

@@ -24,5 +24,25 @@ namespace App {
 			
 			throw new global::System.Collections.Generic.KeyNotFoundException(hash.ToString());
 		}
+		
+		/// <summary>
+		/// The hash of a field name as the Haxe runtime computes it (FieldLookup.hash: null gives
+		/// 0), for code that has a name only, such as the serializer; the pair is remembered.
+		/// </summary>
+		public static int Hash(string name) {
+			if (name == null) {
+				return 0;
+			}
+			
+			int h = 0;
+			unchecked {
+				for (int i = 0; i < name.Length; i++) {
+					h = (223 * (h >> 1) + name[i]) << 1;
+				}
+			}
+			
+			Remember(h, name);
+			return h;
+		}
 	}
 }

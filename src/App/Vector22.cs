@@ -28,5 +28,13 @@ namespace App
 			return base.__hx_getField(@field, hash, throwErrors, isCheck, handleProperties);
 		}
 		
+		
+		/// <summary>
+		/// The two-value setup: X and Y as given, Z at 0.
+		/// </summary>
+		public static void Initialize(Vector22 instance, double x, double y)
+		{
+			Vector32.Initialize(instance, x, y, 0);
+		}
 	}
 }

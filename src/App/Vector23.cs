@@ -211,5 +211,79 @@ namespace App {
 			}
 		}
 
+
+		/// <summary>
+		/// The construction step: the point starts at the origin.
+		/// </summary>
+		public static void Construct(Vector23 instance) {
+			DynamicBase2.Init(instance);
+			instance.X = 0;
+			instance.Y = 0;
+		}
+
+		/// <summary>
+		/// A new point with the coordinates of source.
+		/// </summary>
+		public static Vector23 Copy(Vector23 source) {
+			Vector23 copy = new Vector23();
+			copy.SetTo(source.X, source.Y);
+			return copy;
+		}
+
+		public double GetLength() {
+			return global::System.Math.Sqrt(this.X * this.X + this.Y * this.Y);
+		}
+
+		/// <summary>
+		/// Angle from the positive X axis, in radians (atan2 of Y and X).
+		/// </summary>
+		public double GetAngle() {
+			return global::System.Math.Atan2(this.Y, this.X);
+		}
+
+		public void Scale(double factor) {
+			this.X *= factor;
+			this.Y *= factor;
+		}
+
+		public void SetTo(double x, double y) {
+			this.X = x;
+			this.Y = y;
+		}
+
+		public Vector23 Clone() {
+			return Copy(this);
+		}
+
+		/// <summary>
+		/// Moves this point by dx and dy and returns it.
+		/// </summary>
+		public Vector23 Offset(double dx, double dy) {
+			this.X += dx;
+			this.Y += dy;
+			return this;
+		}
+
+		/// <summary>
+		/// A new point: this plus other. Neither operand changes.
+		/// </summary>
+		public Vector23 Add(Vector23 other) {
+			Vector23 result = new Vector23();
+			result.SetTo(this.X + other.X, this.Y + other.Y);
+			return result;
+		}
+
+		/// <summary>
+		/// A new point: this minus other. Neither operand changes.
+		/// </summary>
+		public Vector23 Subtract(Vector23 other) {
+			Vector23 result = new Vector23();
+			result.SetTo(this.X - other.X, this.Y - other.Y);
+			return result;
+		}
+
+		public string ToText() {
+			return "(" + ValueConverter.ToStr(this.X) + "," + ValueConverter.ToStr(this.Y) + ")";
+		}
 	}
 }

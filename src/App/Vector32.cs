@@ -139,5 +139,23 @@ namespace App
 			base.__hx_getFields(@baseArr);
 		}
 		
+		
+		public static void Initialize(Vector32 instance, double x, double y, double z)
+		{
+			DynamicBase2.Init(instance);
+			instance.X = x;
+			instance.Y = y;
+			instance.Z = z;
+		}
+		
+		/// <summary>
+		/// Multiplies X by sx and Y by sy in place (Z is left as it is) and returns this vector.
+		/// </summary>
+		public object Scale(double sx, double sy)
+		{
+			this.X *= sx;
+			this.Y *= sy;
+			return this;
+		}
 	}
 }

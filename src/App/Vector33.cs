@@ -207,8 +207,8 @@ namespace App {
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			unchecked {
 				if (hash == ConstantTable.Lookup(379702)) {
-					// Copy, DotProduct and Distance are called without this, so the receiver does
-					// not take part. Distance takes both points from the arguments.
+					// Copy and Distance are static, so the receiver does not take part. Distance
+					// takes both points from the arguments; DotProduct is this with the argument.
 					return Copy((Vector33) dynargs.Get(ConstantTable.Lookup(379782)));
 				}
 				if (hash == ConstantTable.Lookup(379706)) {
@@ -274,5 +274,90 @@ namespace App {
 			}
 		}
 
+
+		/// <summary>
+		/// The construction step: the point starts at the origin.
+		/// </summary>
+		public static void Construct(Vector33 instance) {
+			DynamicBase2.Init(instance);
+			instance.X = 0;
+			instance.Y = 0;
+			instance.Z = 0;
+		}
+
+		/// <summary>
+		/// A new point with the components of source.
+		/// </summary>
+		public static Vector33 Copy(Vector33 source) {
+			Vector33 copy = new Vector33();
+			copy.SetTo(source.X, source.Y, source.Z);
+			return copy;
+		}
+
+		/// <summary>
+		/// Distance between the two points; neither is changed.
+		/// </summary>
+		public static double Distance(Vector33 a, Vector33 b) {
+			return a.Subtract(b).GetLength();
+		}
+
+		/// <summary>
+		/// Dot product of this vector and other.
+		/// </summary>
+		public double DotProduct(Vector33 other) {
+			return this.X * other.X + this.Y * other.Y + this.Z * other.Z;
+		}
+
+		public double GetLength() {
+			return global::System.Math.Sqrt(this.DotProduct(this));
+		}
+
+		public void Scale(double factor) {
+			this.X *= factor;
+			this.Y *= factor;
+			this.Z *= factor;
+		}
+
+		public void SetTo(double x, double y, double z) {
+			this.X = x;
+			this.Y = y;
+			this.Z = z;
+		}
+
+		public Vector33 Clone() {
+			return Copy(this);
+		}
+
+		/// <summary>
+		/// Moves this point by the three amounts and returns it.
+		/// </summary>
+		public Vector33 Offset(double dx, double dy, double dz) {
+			this.X += dx;
+			this.Y += dy;
+			this.Z += dz;
+			return this;
+		}
+
+		/// <summary>
+		/// A new point: this plus other. Neither operand changes.
+		/// </summary>
+		public Vector33 Add(Vector33 other) {
+			Vector33 result = new Vector33();
+			result.SetTo(this.X + other.X, this.Y + other.Y, this.Z + other.Z);
+			return result;
+		}
+
+		/// <summary>
+		/// A new point: this minus other. Neither operand changes.
+		/// </summary>
+		public Vector33 Subtract(Vector33 other) {
+			Vector33 result = new Vector33();
+			result.SetTo(this.X - other.X, this.Y - other.Y, this.Z - other.Z);
+			return result;
+		}
+
+		public string ToText() {
+			return "(" + ValueConverter.ToStr(this.X) + "," + ValueConverter.ToStr(this.Y) + "," + ValueConverter.ToStr(this.Z) + ")";
+		}
 	}
 }

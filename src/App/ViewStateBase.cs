@@ -39,5 +39,19 @@ namespace App {
             baseArr.bof(StringTable.Resolve(180602));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: no render options yet.
+        /// </summary>
+        public static void InitViewStateBase(ViewStateBase instance) {
+            DynamicBase2.Init(instance);
+            instance.Owner = null;
+        }
+        /// <summary>
+        /// Draws target with the given layout state and options; the options drawn with become
+        /// Owner.
+        /// </summary>
+        public virtual void Draw(DynamicObject2 target, LayoutState state, RenderOptions options, int index) {
+            Owner = options;
+        }
     }
 }

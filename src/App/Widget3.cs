@@ -60,5 +60,12 @@ namespace App {
         public bool Dirty;
         public bool Selected;
         public string Label;
+
+        /// <summary>
+        /// Shared setup of the parameterless constructor: the SpriteBase step.
+        /// </summary>
+        public static void InitializeWidget(Widget3 self) {
+            SpriteBase.hja(self);
+        }
     }
 }

@@ -411,8 +411,10 @@ namespace App
 		public bool toggleFlag(bool value) { return SetVisible(value); }
 		public bool exists(bool value) { return SetVisible(value); }
 		public bool initContainer(bool value) { return SetVisible(value); }
+		public bool __nc34a0b4e6f1297c63e046fcd(bool value) { return SetVisible(value); }
 		public bool isVisible() { return this.Visible; }
 		public bool IsVisible() { return this.Visible; }
+		public bool isShown() { return this.Visible; }
 		public bool get_visible() { return this.Visible; }
 		public bool __n34a6d9e79e0e668b4d0283fa() { return this.Visible; }
 
@@ -420,7 +422,7 @@ namespace App
 			this.Enabled = value;
 			return value;
 		}
-		public bool __nc34a0b4e6f1297c63e046fcd(bool value) { return set_enabled(value); }
+
 		public bool get_enabled() { return this.Enabled; }
 		public bool __hx_field_interactable() { return this.Interactive; }
 
@@ -452,6 +454,15 @@ namespace App
 			}
 			return w;
 		}
+		/// <summary>
+		/// Renders the widget at (xx, yy) with the given alpha, its draws placed at depth.
+		/// </summary>
+		public void Render(double xx, double yy, double containerAlpha, double depth) {
+			RenderMaterial.DefaultInstance.pushTransform(RenderMaterial.Identity(), depth);
+			render(xx, yy, containerAlpha);
+			RenderMaterial.DefaultInstance.popTransform();
+		}
+
 		/// <summary>
 		/// The screen this widget is on: the container at the top of its owner chain (null when
 		/// the top is not a container). It also keeps the keyboard focus of the screen.
@@ -625,6 +636,46 @@ namespace App
 			while (i < this.Items.Length) {
 				((Widget4)this.Items.Get(i)).Refresh();
 				i++;
+			}
+		}
+
+		/// <summary>
+		/// The widget's position on the stage: its own offset plus every owner's.
+		/// </summary>
+		public void getTransformFromStage(Rectangle into) {
+			double x = 0.0;
+			double y = 0.0;
+			Widget4 w = this;
+			while (w != null) {
+				x += w.X;
+				y += w.Y;
+				w = w.Owner;
+			}
+			into.X = x;
+			into.Y = y;
+		}
+
+		/// <summary>
+		/// Turns point from this widget's space into stage space, in place.
+		/// </summary>
+		public void LocalToGlobal(Vector23 point) {
+			Widget4 w = this;
+			while (w != null) {
+				point.X += w.X;
+				point.Y += w.Y;
+				w = w.Owner;
+			}
+		}
+
+		/// <summary>
+		/// Turns point from stage space into this widget's space, in place.
+		/// </summary>
+		public void globalToLocal(Vector23 point) {
+			Widget4 w = this;
+			while (w != null) {
+				point.X -= w.X;
+				point.Y -= w.Y;
+				w = w.Owner;
 			}
 		}
 

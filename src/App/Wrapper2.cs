@@ -22,5 +22,15 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(173904));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: a fresh batch, no style, ordinal and priority 0.
+		/// </summary>
+		public static void Construct(Wrapper2 instance) {
+			DynamicBase2.Init(instance);
+			instance.Style = null;
+			instance.Ordinal = 0;
+			instance.Priority = 0;
+			instance.Batch = new BatchData();
+		}
 	}
 }

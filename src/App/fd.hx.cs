@@ -211,5 +211,43 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// Construction step of this level: the ConstantsHolder step; the target map starts empty.
+		/// </summary>
+		public static void heu(global::App.ActorData instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+			instance.Target = new global::App.Handle();
+		}
+		
+		/// <summary>
+		/// Getters of the properties over the stored fields: ljs reads Delay, hev Health and ljt
+		/// Target.
+		/// </summary>
+		public virtual double ljs()
+		{
+			return this.Delay;
+		}
+		
+		public virtual double hev()
+		{
+			return this.Health;
+		}
+		
+		public virtual global::App.Handle ljt()
+		{
+			return this.Target;
+		}
+		
+		/// <summary>
+		/// Reads the record back from its text form, which is its Health number; gives back the
+		/// value stored. A text that is not a whole number throws FormatException.
+		/// </summary>
+		public virtual int __ncda627efb8a1f140f4985464(string text)
+		{
+			this.Health = global::App.ValueConverter.ToInt(text);
+			return this.Health;
+		}
+		
 	}
 }

@@ -393,5 +393,71 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// Construction step of this level: the ConstantsHolder step only.
+		/// </summary>
+		public static void hfh(global::App.ActorStats instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+		}
+		
+		/// <summary>
+		/// Getters of the properties over the stored fields.
+		/// </summary>
+		public virtual double hfp()
+		{
+			return this.Phase;
+		}
+		
+		public virtual double hfq()
+		{
+			return this.Mode;
+		}
+		
+		public virtual double ljw()
+		{
+			return this.Stage;
+		}
+		
+		public virtual double hfk()
+		{
+			return this.Rank;
+		}
+		
+		public virtual double hfl()
+		{
+			return this.Weight;
+		}
+		
+		public virtual double hfj()
+		{
+			return this.Tier;
+		}
+		
+		public virtual double ljv()
+		{
+			return this.Height;
+		}
+		
+		public virtual double hfi()
+		{
+			return this.Grade;
+		}
+		
+		public virtual double hfm()
+		{
+			return this.Width;
+		}
+		
+		/// <summary>
+		/// Reads the stats back from their text form, which is the Width number; gives back the
+		/// value stored. A text that is not a whole number throws FormatException.
+		/// </summary>
+		public virtual int __ncda627efb8a1f140f4985464(string text)
+		{
+			this.Width = global::App.ValueConverter.ToInt(text);
+			return this.Width;
+		}
+		
 	}
 }

@@ -211,5 +211,41 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// Construction step of this level: the ConstantsHolder step only.
+		/// </summary>
+		public static void hfw(global::App.LabelNode instance)
+		{
+			global::App.ConstantsHolder.InitializeInstance(instance);
+		}
+		
+		/// <summary>
+		/// Getters of the properties over the stored fields: hfz reads Count, hga Index and hfy
+		/// Label.
+		/// </summary>
+		public virtual double hfz()
+		{
+			return this.Count;
+		}
+		
+		public virtual double hga()
+		{
+			return this.Index;
+		}
+		
+		public virtual string hfy()
+		{
+			return this.Label;
+		}
+		
+		/// <summary>
+		/// Reads the node back from its text form, which is its Label; gives back the value stored.
+		/// </summary>
+		public virtual string __ncda627efb8a1f140f4985464(string text)
+		{
+			this.Label = text;
+			return this.Label;
+		}
+		
 	}
 }

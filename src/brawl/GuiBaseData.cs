@@ -1091,5 +1091,12 @@ namespace brawl {
             // Called last so inherited names follow this class's names in baseArr.
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// The element of that name below this one (the stages are found this way), or null.
+        /// </summary>
+        public Widget4 GetElement(string name) {
+            return FindByName(name);
+        }
     }
 }

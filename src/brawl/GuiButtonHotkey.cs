@@ -242,7 +242,11 @@ namespace brawl
 
             base.__hx_getFields(baseArr);
         }
-        
-        
-    }
+		public bool curMargin;
+		public bool defMargin;
+		/// <summary>
+		/// The layout record the button was populated from.
+		/// </summary>
+		public object item { get { return this.Specs; } }
+	}
 }

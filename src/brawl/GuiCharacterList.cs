@@ -764,5 +764,6 @@ namespace brawl {
         /// Maps a panel keyword to its total kind. It is built lazily in scroll.
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, int> panelKindIndex;
-    }
+		public bool cancelHasBeenPressed;
+	}
 }

@@ -32,6 +32,12 @@ namespace brawl {
 		/// Returns the hero at the remembered index; if that slot is empty, scans from the first
 		/// index and remembers the first hero found. Returns null when no slot holds a hero.
 		/// </summary>
+		/// <summary>
+		/// Name of the change event; it is the change event name AudioNode holds, which
+		/// ItemApplicator dispatches to its change handler.
+		/// </summary>
+		public static string CHANGE_EVENT { get { return App.AudioNode.LinkKey; } }
+		
 		public static App.PlayerProfile get_hero() {
 			App.PlayerProfile h = brawl.GuiElement.game.GetHero(brawl.GuiElement.heroIndex);
 			if (h == null) {

@@ -645,5 +645,6 @@ namespace brawl {
 		
 		public static object __meta__;
 		public static int static_init = 0;
+		public bool onInputHasChanged;
 	}
 }

@@ -673,5 +673,6 @@ namespace brawl {
 			baseArr.push("focalLength");
 			base.__hx_getFields(baseArr);
 		}
+		public bool isGuiActive;
 	}
 }

@@ -738,6 +738,27 @@ namespace brawl {
 			baseArr.push(StringTable.Resolve(105622));
 			base.__hx_getFields(baseArr);
 		}
-		
+		public bool isModal;
+
+		/// <summary>
+		/// True when another active hero holds the same pick (partyIndex) as this one. With
+		/// onlySelected set, only confirmed heroes count, so a pick is refused only when someone
+		/// has already locked it.
+		/// </summary>
+		public virtual bool isOverlapped(int heroIndex, object onlySelected) {
+			GuiHero heroThis = (GuiHero)this.hero.get(heroIndex);
+			bool selectedOnly = ValueConverter.ToBool(onlySelected);
+			int l = this.hero.length;
+			for (int other = 0; other < l; other++) {
+				if (other == heroIndex) {
+					continue;
+				}
+				GuiHero heroOther = (GuiHero)this.hero.get(other);
+				if (heroOther.isActive() && heroOther.partyIndex == heroThis.partyIndex && (!selectedOnly || ValueConverter.ToBool(this.heroSelected.get(other)))) {
+					return true;
+				}
+			}
+			return false;
+		}
 	}
 }

@@ -212,7 +212,7 @@ namespace brawl {
             object _g2 = this.equippedDetailPage.itemDescription.setText(equippedItem.getDescription(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()), equippedItem.getRarityInt()));
             // Clears any hover state left from an item button before the comparison page is filled
             // in.
-            global::brawl.ItemButton.rollOutHandler(default(object));
+            global::brawl.ItemButton.rollOutHandler(default(global::App.AudioNode));
             bool RT = this.equippedDetailPage.equipBanner.toggle(false);
             this.equippedDetailPage.comboFinishers.update(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()), equippedItem);
             this.equippedDetailPage.jobPortraits.update(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()), equippedItem);

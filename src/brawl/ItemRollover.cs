@@ -114,9 +114,6 @@ namespace brawl
 			baseArr.push(global::App.StringTable.Resolve(132221));
 			base.__hx_getFields(baseArr);
 		}
-		
+		public bool showFlair;
 	}
-	
-	
-	#pragma warning restore
 }
