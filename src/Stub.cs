@@ -194,6 +194,8 @@ public class Stub : UnityEngine.MonoBehaviour
     public static string CloudAccountId;
     public static global::UnityEngine.WWW CloudRequest;
     public static global::App.FunctionBase LoadCallback;
+    /// <summary>The account whose load LoadCallback waits for.</summary>
+    public static string LoadingAccountId;
     public static global::App.DynamicArray PlayerSlots;
     public static global::UnityEngine.WWW PendingRequest;
     public static bool IsDebugBuild;
@@ -302,6 +304,7 @@ public class Stub : UnityEngine.MonoBehaviour
             // The callback is kept statically, so a second load before the first completes
             // replaces it.
             Stub.LoadCallback = callback;
+            Stub.LoadingAccountId = accountId;
             // IsPending is set before LoadGame so the save manager is already marked pending while
             // the request is in flight.
             global::SaveGameMgr.IsPending = ((global::App.ConstantTable.Lookup(47974) != 0));
@@ -769,6 +772,42 @@ public class Stub : UnityEngine.MonoBehaviour
                 // it.
                 this.FinishTicks = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49574)) - global::App.LimitsHolder.DefaultLimit;
             }
+        }
+    }
+
+    /// <summary>
+    /// Unity calls this every frame. The first frame starts the real load; updateLoading then runs
+    /// the loading stages until the repository exists, and from then on the players' input is
+    /// handled and the repository runs its frame. A load that loadAccountData asked for is handed
+    /// on once the save manager is no longer busy.
+    /// </summary>
+    public virtual void Update()
+    {
+        unchecked{
+            if (!this.IsInitialized)
+            {
+                this.IsInitialized = true;
+                this.reallyLoad();
+            }
+            if (global::Stub.LoadCallback != default(global::App.FunctionBase) && !global::PluginsMgr.saveGameMgr.IsBusy())
+            {
+                global::App.FunctionBase callback = global::Stub.LoadCallback;
+                global::Stub.LoadCallback = default(global::App.FunctionBase);
+                string loaded = global::PluginsMgr.saveGameMgr.GetLoadedData();
+                if (loaded != null && loaded != "EMPTY_SAVE")
+                {
+                    global::Stub.setAccountSaveData(global::Stub.LoadingAccountId, global::App.PageSettings.Create(global::System.String.Empty, new global::App.SizeInfo(loaded).Read()));
+                }
+                global::Stub.loadedAccountDataHandler(global::Stub.LoadingAccountId, callback);
+            }
+            if (!this.IsReady)
+            {
+                this.updateLoading();
+                this.IsReady = global::Stub.SaveRepository != default(global::App.ActorState);
+                return;
+            }
+            this.handleUserInput();
+            global::Stub.SaveRepository.update();
         }
     }
 

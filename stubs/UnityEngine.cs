@@ -466,6 +466,32 @@ namespace UnityEngine
 		public static int height { get; private set; }
 
 		public static bool fullScreen { get; set; }
+
+		/// <summary>The display's size: with no window, the size last set.</summary>
+		public static Resolution currentResolution
+		{
+			get { return new Resolution { width = width, height = height }; }
+		}
+
+		/// <summary>The sizes the display offers: here only its current one.</summary>
+		public static Resolution[] resolutions
+		{
+			get { return new Resolution[] { currentResolution }; }
+		}
+
+		public static void SetResolution(int width, int height, bool fullscreen)
+		{
+			Screen.width = width;
+			Screen.height = height;
+			fullScreen = fullscreen;
+		}
+	}
+
+	public struct Resolution
+	{
+		public int width;
+
+		public int height;
 	}
 
 	public static class QualitySettings

@@ -2649,6 +2649,18 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The repository's frame, run by Stub.Update once loading is done: the tick advances, and a
+		/// stage change that setGuiStage scheduled happens once its tick is reached.
+		/// </summary>
+		public virtual void update() {
+			this.PageIndex++;
+			if (((this.nextGuiStageTick != 0)&&(this.PageIndex >= this.nextGuiStageTick))) {
+				this.nextGuiStageTickReached();
+			}
+		}
+		
+		
 		public virtual void nextGuiStageTickReached() {
 			// Each branch that returns has already called setGuiStage or a method that changes
 			// stage. Branches that do not return fall through to the generic setGuiStage at the

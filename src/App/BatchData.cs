@@ -94,5 +94,16 @@ namespace App {
 			}
 		}
 		public static void ixg(Tag2[] source, DynamicArray target, object map) => Fill(source, target, map);
+		/// <summary>
+		/// Queues one skin frame to draw: the transform (copied, so the caller may reuse its
+		/// matrix), the offset along it, the tint, the frame index, the angle and the two draw
+		/// options go into Pending as one entry, in that order. The batch becomes active and Index
+		/// is the last frame queued.
+		/// </summary>
+		public virtual void __n5809addc9f6926fc5c4e20cf(AffineMatrix transform, double offset, Quad3 tint, int frame, double angle, int first, int second) {
+			this.Pending.Push(new DynamicArray(new object[] { transform.Clone(), offset, tint, frame, angle, first, second }));
+			this.Index = frame;
+			this.IsActive = true;
+		}
 	}
 }

@@ -385,5 +385,493 @@ namespace App
 		public DynamicArray Modifiers;
 		
 		private static Dictionary<string,int> fieldIndex;
+		
+		
+		/// <summary>
+		/// Construction step: the DynamicFields step, then a living body at the origin with no
+		/// velocity, no buffs, modifiers or tags.
+		/// </summary>
+		public static void InitializeInstance(Fighter self){
+			DynamicFields.Initialize(self);
+			self.PrimaryHandle = new Vector23();
+			self.SecondaryHandle = new Vector23();
+			self.Buffs = new DynamicArray();
+			self.Modifiers = new DynamicArray();
+			self.Tags = new string[0];
+			self.IsAlive = true;
+		}
+		
+		
+		public static void Construct(Fighter self) => InitializeInstance(self);
+		
+		
+		/// <summary>
+		/// A named value of the body (a modifier such as a rate), read from its dynamic fields;
+		/// a name that was never set reads as 0.
+		/// </summary>
+		public virtual double GetModifier(string name){
+			object value;
+			if (( this.DynamicValues != null ) && this.DynamicValues.TryGetValue(name, out value)) {
+				return ValueConverter.ToDouble(value);
+			}
+			return 0.0;
+		}
+		
+		
+		public virtual double GetNamed(string name) => this.GetModifier(name);
+		
+		
+		/// <summary>
+		/// Takes amount off the body's health, not below 0; a body left at 0 is no longer alive.
+		/// The other arguments describe the hit (its source and kind) and do not change the amount.
+		/// </summary>
+		public virtual void ApplyLoss(Fighter attacker, int amount, int kind, object source, bool first, bool second, int extra, bool third, bool fourth){
+			this.Health = Math.Max(0, this.Health - amount);
+			if (( this.Health == 0 )) {
+				this.IsAlive = false;
+			}
+		}
+		
+		
+		/// <summary>
+		/// Heals by amount, up to MaxHealth.
+		/// </summary>
+		public virtual void ApplyGain(int amount){
+			this.Health = Math.Min(this.MaxHealth, this.Health + amount);
+		}
+		
+		
+		/// <summary>
+		/// Regenerates amount of mana.
+		/// </summary>
+		public virtual void ApplyRegen(int amount){
+			this.Mana += amount;
+		}
+		
+		
+		/// <summary>
+		/// Puts the body at (x, depth).
+		/// </summary>
+		public virtual void SetPosition(double x, double depth){
+			this.PrimaryHandle.X = x;
+			this.PrimaryHandle.Y = depth;
+		}
+		
+		
+		/// <summary>
+		/// Shows a caption over the fighter: it becomes the fighter's Title. The numbers and flags
+		/// describe how it is drawn (offsets, time, style) and do not change the text.
+		/// </summary>
+		public virtual void ShowCaption(Fighter fighter, string caption, double x, double y, double time, bool first, bool second, bool third, bool fourth){
+			fighter.Title = caption;
+		}
+		
+		
+		/// <summary>
+		/// Starts the body's own animation again from its first frame.
+		/// </summary>
+		public virtual void ResetAnimation(){
+			this.Frame = 0;
+		}
+		
+		
+		// IScriptValue: the body as the scripts and the enemy AI see it. The position is
+		// PrimaryHandle (X across, Y in depth); GetRadius is the body's width.
+		
+		public virtual double GetWidth(){
+			return this.PrimaryHandle.X;
+		}
+		
+		public virtual double GetX() => this.GetWidth();
+		
+		public virtual double GetDepth(){
+			return this.PrimaryHandle.Y;
+		}
+		
+		public virtual double GetY() => this.GetDepth();
+		
+		public virtual double GetBaseY() => this.GetDepth();
+		
+		public virtual double GetRadius(){
+			return this.Width;
+		}
+		
+		public virtual double GetSizeX() => this.GetRadius();
+		
+		public virtual int GetSize(){
+			return this.Width;
+		}
+		
+		public virtual double GetHalfWidth(){
+			return this.Width / 2.0;
+		}
+		
+		public virtual double GetHalfSize() => this.GetHalfWidth();
+		
+		/// <summary>
+		/// The body's height is its Speed value (the enemy AI aims at fractions of it above the
+		/// depth line).
+		/// </summary>
+		public virtual double GetSpeed(){
+			return this.Speed;
+		}
+		
+		public virtual double GetSizeY() => this.GetSpeed();
+		
+		/// <summary>
+		/// The top of the body: its depth line less its height.
+		/// </summary>
+		public virtual double GetTop(){
+			return this.GetDepth() - this.GetSpeed();
+		}
+		
+		public virtual double GetPosX(){
+			return this.PosX;
+		}
+		
+		public virtual double GetPosY(){
+			return this.PosY;
+		}
+		
+		/// <summary>
+		/// Height above the ground (the second handle's Y).
+		/// </summary>
+		public virtual double GetPositionY(){
+			return this.SecondaryHandle.Y;
+		}
+		
+		/// <summary>
+		/// How far the body reaches: its width times its scale, whole units.
+		/// </summary>
+		public virtual int GetReach(){
+			return (int) (this.Width * this.Scale);
+		}
+		
+		/// <summary>
+		/// The share of health left, from 1 (full) to 0; a body without MaxHealth reads 0.
+		/// </summary>
+		public virtual double GetLength(){
+			if (( this.MaxHealth <= 0 )) {
+				return 0.0;
+			}
+			return ((double) (this.Health) ) / this.MaxHealth;
+		}
+		
+		public virtual int GetIndex(int position){
+			return ValueConverter.ToInt(this.Buffs.Get(position));
+		}
+		
+		public virtual double ScaleWidth(double factor){
+			this.PrimaryHandle.X *= factor;
+			return this.PrimaryHandle.X;
+		}
+		
+		public virtual double GetHeight(){
+			return this.Height;
+		}
+		
+		public virtual double ScaleHeight(double factor){
+			this.Height = (int) (this.Height * factor);
+			return this.Height;
+		}
+		
+		public virtual double ScaleDepth(double factor){
+			this.PrimaryHandle.Y *= factor;
+			return this.PrimaryHandle.Y;
+		}
+		
+		public virtual double GetAngle(){
+			return this.Rotation;
+		}
+		
+		public virtual double RotateBy(double angle){
+			this.Rotation += angle;
+			return this.Rotation;
+		}
+		
+		public virtual double GetOffset(){
+			return this.Offset;
+		}
+		
+		public virtual double ShiftBy(double amount){
+			this.Offset += amount;
+			return this.Offset;
+		}
+		
+		public virtual double GetScale(){
+			return this.Scale;
+		}
+		
+		public virtual double MultiplyScale(double factor){
+			this.Scale *= factor;
+			return this.Scale;
+		}
+		
+		public virtual double GetRate(){
+			return this.Velocity;
+		}
+		
+		public virtual double GetWeight(){
+			return this.Weight;
+		}
+		
+		public virtual bool IsActive2(){
+			return this.IsActive;
+		}
+		
+		public virtual bool SetActive(bool active){
+			this.IsActive = active;
+			return this.IsActive;
+		}
+		
+		/// <summary>
+		/// A moving body loops its move animation.
+		/// </summary>
+		public virtual bool IsLooping(){
+			return this.IsMoving;
+		}
+		
+		public virtual bool SetLooping(bool looping){
+			this.IsMoving = looping;
+			return this.IsMoving;
+		}
+		
+		/// <summary>
+		/// A frozen or stunned body is paused.
+		/// </summary>
+		public virtual bool IsPaused(){
+			return this.IsFrozen || this.IsStunned;
+		}
+		
+		public virtual int GetCount(){
+			return this.Count;
+		}
+		
+		public virtual string GetLabel(){
+			return this.Name;
+		}
+		
+		public virtual string GetTag(){
+			return this.Token;
+		}
+		
+		public virtual string GetStateName(){
+			return this.Animation;
+		}
+		
+		/// <summary>
+		/// A copy of the body with its own position handles and lists.
+		/// </summary>
+		public virtual IScriptValue Clone(){
+			Fighter copy = (Fighter) this.MemberwiseClone();
+			copy.PrimaryHandle = new Vector23();
+			copy.PrimaryHandle.X = this.PrimaryHandle.X;
+			copy.PrimaryHandle.Y = this.PrimaryHandle.Y;
+			copy.SecondaryHandle = new Vector23();
+			copy.SecondaryHandle.X = this.SecondaryHandle.X;
+			copy.SecondaryHandle.Y = this.SecondaryHandle.Y;
+			copy.Buffs = this.Buffs.Copy();
+			copy.Modifiers = this.Modifiers.Copy();
+			return copy;
+		}
+		
+		bool IScriptValue.IsVisible(){
+			return this.IsVisible;
+		}
+		
+		public virtual bool IsFinished(){
+			return !this.IsAlive;
+		}
+		
+		public virtual int GetFrame(){
+			return this.Frame;
+		}
+		
+		public virtual double ApplyFactor(double value){
+			return value * this.Scale;
+		}
+		
+		/// <summary>
+		/// The name to show for name: the name itself, or the body's own Name when none is given.
+		/// </summary>
+		public virtual string FormatName(string name){
+			return ( name == null ) ? this.Name : name;
+		}
+		
+		/// <summary>
+		/// Moves this body to where other is.
+		/// </summary>
+		public virtual void SnapTo(IScriptValue other){
+			this.SetPosition(other.GetWidth(), other.GetDepth());
+		}
+		
+		/// <summary>
+		/// Takes on the other body's state: its place, angle, scale and weight.
+		/// </summary>
+		public virtual void CopyFrom(IScriptValue source){
+			this.SnapTo(source);
+			this.Rotation = source.GetAngle();
+			this.Scale = source.GetScale();
+			this.Weight = source.GetWeight();
+		}
+		
+		/// <summary>
+		/// Adds the other body's transform to this one: offsets and angles add, scales multiply.
+		/// </summary>
+		public virtual void Merge(IScriptValue other){
+			this.Offset += other.GetOffset();
+			this.Rotation += other.GetAngle();
+			this.Scale *= other.GetScale();
+		}
+		
+		/// <summary>
+		/// Back to full health and able to act: alive, not frozen or stunned, no cooldown.
+		/// </summary>
+		public virtual void Reset(){
+			this.Health = this.MaxHealth;
+			this.IsAlive = true;
+			this.IsFrozen = false;
+			this.IsStunned = false;
+			this.Cooldown = 0;
+		}
+		
+		/// <summary>
+		/// The flag bits are the masked ThirdValue (stored XOR FifthValue, like the other values).
+		/// </summary>
+		public virtual bool HasFlag(int flag){
+			return ( ( ( this.ThirdValue ^ this.FifthValue ) & flag ) != 0 );
+		}
+		
+		public virtual int OffsetBy(int amount){
+			this.PosX += amount;
+			return this.PosX;
+		}
+		
+		/// <summary>
+		/// value brought into [0, Width) by wrapping around; with no width it is unchanged.
+		/// </summary>
+		public virtual int Wrap(int value){
+			if (( this.Width <= 0 )) {
+				return value;
+			}
+			return ( ( value % this.Width ) + this.Width ) % this.Width;
+		}
+		
+		/// <summary>
+		/// value kept within [0, MaxHealth].
+		/// </summary>
+		public virtual int Clamp(int value){
+			return Math.Max(0, Math.Min(this.MaxHealth, value));
+		}
+		
+		public virtual int Step(int count){
+			this.Frame += count;
+			return this.Frame;
+		}
+		
+		public virtual int IndexOf(string name){
+			return Array.IndexOf(this.Tags, name);
+		}
+		
+		public virtual bool IsValid(){
+			return this.IsAlive;
+		}
+		
+		public virtual bool IsEmpty(){
+			return ( this.Health <= 0 );
+		}
+		
+		/// <summary>
+		/// A body with a cooldown running has a change pending.
+		/// </summary>
+		public virtual bool IsDirty(){
+			return ( this.Cooldown > 0 );
+		}
+		
+		/// <summary>
+		/// Spawns a body of the given kind from this one: it starts at this body's place moved by
+		/// (x, y), with the given size, angle, scale, frame, switches, name and index; this body
+		/// is its owner. The callback, when given, gets the new body. Returns the bodies made.
+		/// </summary>
+		public virtual DynamicArray BuildState(int kind, double x, double y, double width, double height, double angle, double scale, int frame, bool active, bool looping, bool paused, bool visible, string name, int index, FunctionBase callback, bool enabled, bool flag){
+			Fighter spawned = new Fighter();
+			spawned.Level2 = kind;
+			spawned.SetPosition(this.GetWidth() + x, this.GetDepth() + y);
+			spawned.Width = (int) width;
+			spawned.Speed = height;
+			spawned.Rotation = angle;
+			spawned.Scale = scale;
+			spawned.Frame = frame;
+			spawned.IsActive = active;
+			spawned.IsMoving = looping;
+			spawned.IsFrozen = paused;
+			spawned.IsVisible = visible;
+			spawned.Name = name;
+			spawned.Index = index;
+			spawned.IsEnabled = enabled;
+			spawned.IsLocked = flag;
+			spawned.Owner3 = this;
+			spawned.Owner = this.Owner;
+			if (( callback != null )) {
+				callback.__hx_invoke1_o(0.0, spawned);
+			}
+			DynamicArray made = new DynamicArray();
+			made.Push(spawned);
+			return made;
+		}
+		
+		/// <summary>
+		/// Combine and the With methods copy the argument array and append their values.
+		/// </summary>
+		public virtual DynamicArray Combine(DynamicArray args, double x, double y, double width, double height, double angle, double scale, int frame, bool active, bool looping){
+			DynamicArray result = args.Copy();
+			result.Push(x);
+			result.Push(y);
+			result.Push(width);
+			result.Push(height);
+			result.Push(angle);
+			result.Push(scale);
+			result.Push(frame);
+			result.Push(active);
+			result.Push(looping);
+			return result;
+		}
+		
+		public virtual DynamicArray WithFlag(DynamicArray args, bool flag){
+			DynamicArray result = args.Copy();
+			result.Push(flag);
+			return result;
+		}
+		
+		public virtual DynamicArray WithIndex(DynamicArray args, int index){
+			DynamicArray result = args.Copy();
+			result.Push(index);
+			return result;
+		}
+		
+		public virtual DynamicArray WithEnabled(DynamicArray args, bool enabled){
+			DynamicArray result = args.Copy();
+			result.Push(enabled);
+			return result;
+		}
+		
+		public virtual DynamicArray WithName(DynamicArray args, string name){
+			DynamicArray result = args.Copy();
+			result.Push(name);
+			return result;
+		}
+		
+		/// <summary>
+		/// A copy of the argument array without its null entries.
+		/// </summary>
+		public virtual DynamicArray Simplify(DynamicArray args){
+			DynamicArray result = new DynamicArray();
+			for (int i = 0; i < args.Length; i++) {
+				if (( args.Get(i) != null )) {
+					result.Push(args.Get(i));
+				}
+			}
+			return result;
+		}
 	}
 }

@@ -295,5 +295,45 @@ namespace App {
 		}
 		
 		
+		/// <summary>
+		/// The construction step: the Fighter step, then speed 0, no values, inactive, priority 0.
+		/// </summary>
+		public static void Construct(global::App.PathFollower instance) {
+			global::App.Fighter.InitializeInstance(instance);
+			instance.Speed5 = 0;
+			instance.Values = new global::App.DynamicArray();
+			instance.IsActive5 = false;
+			instance.Priority3 = 0;
+		}
+		/// <summary>
+		/// The stage renderer the follower moves on.
+		/// </summary>
+		public global::App.SceneRenderer GetRenderer() {
+			return this.ObjectRef;
+		}
+		/// <summary>
+		/// The game state the follower belongs to.
+		/// </summary>
+		public global::App.ActorState GetState() {
+			return this.Owner;
+		}
+		/// <summary>
+		/// The first and second entries of Values, as numbers.
+		/// </summary>
+		public double GetFirstValue() {
+			return global::App.ValueConverter.ToDouble(this.Values.GetAt(0));
+		}
+		public double GetSecondValue() {
+			return global::App.ValueConverter.ToDouble(this.Values.GetAt(1));
+		}
+		/// <summary>
+		/// With active set, player becomes the follower's target and the follower is active;
+		/// otherwise the target is dropped and the follower goes inactive. Returns the target.
+		/// </summary>
+		public object HandlePlayer(global::App.PlayerProfile player, bool active) {
+			this.IsActive5 = active;
+			this.Target = active ? player : null;
+			return this.Target;
+		}
 	}
 }

@@ -555,5 +555,268 @@ namespace App
 		public DynamicArray FieldArray;
 
 		public Handle ListOptions;
+
+		/// <summary>
+		/// The construction step: the DynamicObject2 step, then an empty player list and record
+		/// store, no selection, page 0 and an empty status.
+		/// </summary>
+		public static void Initialize(PlayerListPanel instance)
+		{
+			DynamicObject2.iag(instance);
+			instance.SearchText = string.Empty;
+			instance.PageIndex = 0;
+			instance.RowCount = 0;
+			instance.StatusText = string.Empty;
+			instance.SelectedSlot = null;
+			instance.FieldArray = new DynamicArray();
+			instance.ListOptions = new Handle();
+		}
+
+		/// <summary>
+		/// Runs the construction step again and then calls onReady with this panel. Returns what
+		/// onReady returns; with no onReady, returns this panel.
+		/// </summary>
+		public virtual object Initialize(FunctionBase onReady)
+		{
+			PlayerListPanel.Initialize(this);
+			if (onReady == null)
+			{
+				return this;
+			}
+			return onReady.__hx_invoke1_o(0.0, this);
+		}
+
+		/// <summary>
+		/// The players listed in the panel are the entries of FieldArray.
+		/// </summary>
+		public virtual int GetPlayerCount()
+		{
+			return this.FieldArray == null ? 0 : this.FieldArray.Length;
+		}
+
+		/// <summary>
+		/// The player at index, or null past the end.
+		/// </summary>
+		public virtual PlayerProfile GetPlayerAt(int index)
+		{
+			return (PlayerProfile)this.FieldArray.Get(index);
+		}
+
+		/// <summary>
+		/// The first listed player with that name, or null.
+		/// </summary>
+		public virtual object FindPlayerByName(string name)
+		{
+			int count = this.GetPlayerCount();
+			for (int i = 0; i < count; i++)
+			{
+				PlayerProfile player = this.GetPlayerAt(i);
+				if (player != null && string.Equals(player.Name, name))
+				{
+					return player;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Players are identified by their index in the list; null for an id outside it.
+		/// </summary>
+		public virtual object FindPlayerById(int id)
+		{
+			if (id < 0 || id >= this.GetPlayerCount())
+			{
+				return null;
+			}
+			return this.GetPlayerAt(id);
+		}
+
+		/// <summary>
+		/// Adds a new, empty player to the end of the list and returns it.
+		/// </summary>
+		public virtual object CreateEntry()
+		{
+			PlayerProfile player = new PlayerProfile();
+			this.FieldArray.Push(player);
+			return player;
+		}
+
+		/// <summary>
+		/// The share of the list's places that are taken: player count over MaxListEntries.
+		/// </summary>
+		public virtual double GetProgress()
+		{
+			return ((double)this.GetPlayerCount()) / PlayerListPanel.MaxListEntries;
+		}
+
+		/// <summary>
+		/// The list text, rebuilt from the current players.
+		/// </summary>
+		public virtual object GetSummary()
+		{
+			this.updatePlayerListWindowText();
+			return PlayerListPanel.playerListWindowText;
+		}
+
+		/// <summary>
+		/// The panel's state is its status text.
+		/// </summary>
+		public virtual object GetState()
+		{
+			return this.StatusText;
+		}
+
+		public virtual void SetStatus(string status)
+		{
+			this.StatusText = status;
+		}
+
+		/// <summary>
+		/// Shows as many rows as there are players, up to MaxListEntries, with fresh text.
+		/// </summary>
+		public virtual void Show()
+		{
+			this.RowCount = System.Math.Min(this.GetPlayerCount(), PlayerListPanel.MaxListEntries);
+			this.updatePlayerListWindowText();
+		}
+
+		/// <summary>
+		/// Shows no rows.
+		/// </summary>
+		public virtual void Hide()
+		{
+			this.RowCount = 0;
+		}
+
+		/// <summary>
+		/// Rebuilds the text and, while rows are shown, the row count.
+		/// </summary>
+		public virtual void Refresh()
+		{
+			if (this.RowCount > 0)
+			{
+				this.Show();
+			}
+			else
+			{
+				this.updatePlayerListWindowText();
+			}
+		}
+
+		/// <summary>
+		/// Empties the list, drops the selection and the status, and goes back to page 0.
+		/// </summary>
+		public virtual void Reset()
+		{
+			this.FieldArray = new DynamicArray();
+			this.SelectedSlot = null;
+			this.StatusText = string.Empty;
+			this.PageIndex = 0;
+			this.Refresh();
+		}
+
+		/// <summary>
+		/// A view of the panel: a ValueBox holding the list text, kept as ViewHandle.
+		/// </summary>
+		public virtual object BuildView()
+		{
+			ValueBox view = new ValueBox();
+			view.Payload = this.GetSummary();
+			this.ViewHandle = view;
+			return view;
+		}
+
+		/// <summary>
+		/// Records are kept in ListOptions by key; a record stored again under a key replaces the
+		/// earlier one.
+		/// </summary>
+		public virtual void StoreRecord(string key, DynamicRecord13 record)
+		{
+			this.ListOptions.Set(key, record);
+		}
+
+		/// <summary>
+		/// Keeps record under its value as key.
+		/// </summary>
+		public virtual void LoadRecord(DynamicRecord13 record)
+		{
+			this.StoreRecord(ValueConverter.ToStr(record.Value), record);
+		}
+
+		public virtual void ApplyBonus(string key, BonusStats bonus)
+		{
+			this.StoreRecord(key, bonus);
+		}
+
+		public virtual void ApplyLevel(string key, LevelStats level)
+		{
+			this.StoreRecord(key, level);
+		}
+
+		/// <summary>
+		/// Keeps the pair's record under the pair's label.
+		/// </summary>
+		public virtual void ApplyPair(NamedPair pair)
+		{
+			this.StoreRecord(pair.Label, pair.Owner2);
+		}
+
+		/// <summary>
+		/// A label shown on the panel becomes its status; hiding it clears the status.
+		/// </summary>
+		public virtual void ShowLabel(TextLabel label)
+		{
+			this.SetStatus(label.Text);
+		}
+
+		public virtual void HideLabel(TextLabel label)
+		{
+			this.SetStatus(string.Empty);
+		}
+
+		/// <summary>
+		/// Event handlers: a player joining, leaving or changing refreshes the list; show and hide
+		/// events show and hide it; release drops the selection and select picks the player whose
+		/// name is the event's name.
+		/// </summary>
+		public virtual void AttachNode(AudioNode node)
+		{
+			this.Refresh();
+		}
+
+		public virtual void DetachNode(AudioNode node)
+		{
+			this.Refresh();
+		}
+
+		public virtual void RefreshNode(AudioNode node)
+		{
+			this.Refresh();
+		}
+
+		public virtual void UpdateNode(AudioNode node)
+		{
+			this.Refresh();
+		}
+
+		public virtual void ShowNode(AudioNode node)
+		{
+			this.Show();
+		}
+
+		public virtual void HideNode(AudioNode node)
+		{
+			this.Hide();
+		}
+
+		public virtual void SelectNode(AudioNode node)
+		{
+			this.SelectedSlot = (PlayerProfile)this.FindPlayerByName(node.Name);
+		}
+
+		public virtual void ReleaseNode(AudioNode node)
+		{
+			this.SelectedSlot = null;
+		}
 	}
 }

@@ -39,7 +39,7 @@ namespace haxe.root {
 					return;
 				}
 			}
-			// Only the first argument is offset, and the second keeps the body's GetTop, so the
+			// Only the first argument is offset, and the second keeps the body's GetDepth, so the
 			// move runs along one axis.
 			this.MoveTo((this.GetOwner().GetWidth() + (((this.GetOwner().GetRadius() * global::App.ConstantTable.LookupDouble(34482)) + this.GetTarget().GetRadius()) * -this.GetHorizontalDirection())), this.GetOwner().GetDepth());
 		}

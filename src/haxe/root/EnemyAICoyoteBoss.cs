@@ -44,7 +44,7 @@ namespace haxe.root {
         }
         
         /// <summary>
-        /// Routing HandleHurt into UpdateBehavior means taking damage does not interrupt its
+        /// Routing OnAttackEffect into UpdateBehavior means taking damage does not interrupt its
         /// behaviour.
         /// </summary>
         public override void OnAttackEffect() {

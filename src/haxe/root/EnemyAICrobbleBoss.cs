@@ -56,7 +56,7 @@ namespace haxe.root
         }
 
         /// <summary>
-        /// Left empty on purpose, so OnHurt and OnLand trigger no state change for this boss.
+        /// Left empty on purpose, so OnAttackEffect and OnTick trigger no state change for this boss.
         /// </summary>
         public override void UpdateBehavior()
         {

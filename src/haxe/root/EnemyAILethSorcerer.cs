@@ -39,7 +39,7 @@ namespace haxe.root {
 		
 		/// <summary>
 		/// This re-enters the state only while the state is still young; once age reaches the
-		/// limit, onIdle does nothing.
+		/// limit, OnTick does nothing.
 		/// </summary>
 		public override void OnTick() {
 			int age = this.GetStateAge();

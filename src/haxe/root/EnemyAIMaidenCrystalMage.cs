@@ -30,7 +30,7 @@ namespace haxe.root {
 		
 		
 		/// <summary>
-		/// No RunAiTick override exists, so the tick behaviour comes entirely from the base class.
+		/// No Think override exists, so the tick behaviour comes entirely from the base class.
 		/// Only one field hash is added here.
 		/// </summary>
 		public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {

@@ -2,7 +2,7 @@ using App;
 namespace  haxe.root
 {
 	/// <summary>
-	/// Tracks whether it is airborne in IsFlying, and the order of the checks in UpdateAction
+	/// Tracks whether it is airborne in IsFlying, and the order of the checks in Think
 	/// decides when it lands, attacks or takes off.
 	/// </summary>
 	public class EnemyAIMothmanFlyer : EnemyAIBase

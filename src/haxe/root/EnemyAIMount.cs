@@ -2,7 +2,7 @@ using App;
 namespace  haxe.root
 {
 	/// <summary>
-	/// Only overrides UpdateAction. Alert behaviour is left to the base class.
+	/// Only overrides Think. Alert behaviour is left to the base class.
 	/// </summary>
 	public class EnemyAIMount : EnemyAIBase
 	{

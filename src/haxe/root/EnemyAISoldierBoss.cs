@@ -10,7 +10,7 @@ using IOException = System.IO.IOException;
 using Array = System.Array;
 namespace haxe.root {
 	/// <summary>
-	/// Boss whose Update picks one action per call, in priority order, from its state and which
+	/// Boss whose Think picks one action per call, in priority order, from its state and which
 	/// attacks are available.
 	/// </summary>
 	public class EnemyAISoldierBoss : EnemyAIBase {

@@ -35,7 +35,7 @@ namespace haxe.root {
 		
 		/// <summary>
 		/// Overrides the base delay, which also sets the timing of the attacks started in
-		/// OnActivate and Update.
+		/// OnTick and Think.
 		/// </summary>
 		public override  int GetAnimStartFrame() {
 			return global::App.ConstantTable.Lookup(43894);

@@ -36,7 +36,7 @@ namespace haxe.root {
 		}
 		
 		/// <summary>
-		/// StartAttack precedes SetAnimTrigger so the trigger fires with the attack already begun.
+		/// SetState precedes Open so the trigger fires with the attack already begun.
 		/// </summary>
 		public override  void OnTick() {
 			this.SetState(global::App.StringTable.Resolve(44403), global::App.ConstantTable.Lookup(44106), global::App.ConstantTable.Lookup(44110));

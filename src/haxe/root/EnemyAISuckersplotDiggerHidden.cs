@@ -10,8 +10,8 @@ using IOException = System.IO.IOException;
 using Array = System.Array;
 namespace haxe.root {
 	/// <summary>
-	/// Hidden digger: overrides only Update, keeping the parent's OnActivate and its speed-gated
-	/// behaviour out of Update.
+	/// Hidden digger: overrides only Think, keeping the parent's OnTick and its speed-gated
+	/// behaviour out of Think.
 	/// </summary>
 	public class EnemyAISuckersplotDiggerHidden : EnemyAISuckersplotDigger {
 		public EnemyAISuckersplotDiggerHidden(global::App.EmptyKind __temp_empty_object_282) : base(global::App.EmptyKind.EMPTY) {

@@ -10,7 +10,7 @@ using IOException = System.IO.IOException;
 using Array = System.Array;
 namespace haxe.root {
 	/// <summary>
-	/// Hidden berserk digger; extends EnemyAISuckersplotDigger, so OnActivate and the speed-gated
+	/// Hidden berserk digger; extends EnemyAISuckersplotDigger, so OnTick and the speed-gated
 	/// parts come from the plain digger.
 	/// </summary>
 	public class EnemyAISuckersplotDiggerHiddenBerserk : EnemyAISuckersplotDigger {

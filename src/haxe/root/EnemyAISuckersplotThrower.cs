@@ -10,7 +10,7 @@ using IOException = System.IO.IOException;
 using Array = System.Array;
 namespace haxe.root {
 	/// <summary>
-	/// Ranged Suckersplot: the projectile is released in OnAttackStart, so a throw happens only
+	/// Ranged Suckersplot: the projectile is released in Spit, so a throw happens only
 	/// when an attack begins.
 	/// </summary>
 	public class EnemyAISuckersplotThrower : EnemyAISuckersplotBase {

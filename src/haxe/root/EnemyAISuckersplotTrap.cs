@@ -2,7 +2,7 @@
 
 namespace haxe.root {
 /// <summary>
-/// Trap enemy with no Update override, so it runs whatever per-tick behaviour the base class
+/// Trap enemy with no Think override, so it runs whatever per-tick behaviour the base class
 /// provides and only adds one field accessor for scripted lookup.
 /// </summary>
 public class EnemyAISuckersplotTrap : global::haxe.root.EnemyAIBase {

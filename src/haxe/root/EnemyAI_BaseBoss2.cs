@@ -1,6 +1,6 @@
 namespace haxe.root {
 	/// <summary>
-	/// Second boss variant: all logic runs in Update, and UpdateBehavior is intentionally empty.
+	/// Second boss variant: all logic runs in Think, and UpdateBehavior is intentionally empty.
 	/// </summary>
 	public class EnemyAI_BaseBoss2 : EnemyAIBase {
 		public EnemyAI_BaseBoss2(App.EmptyKind a) : base((App.EmptyKind)App.ConstantTable.Lookup(45474)) { }

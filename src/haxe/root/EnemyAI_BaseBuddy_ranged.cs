@@ -16,7 +16,7 @@ namespace haxe.root {
 			return new EnemyAI_BaseBuddy_ranged();
 		}
 		/// <summary>
-		/// Idle ticks drive Update only while there is no target, to avoid acting twice when a
+		/// Idle ticks drive Think only while there is no target, to avoid acting twice when a
 		/// target exists.
 		/// </summary>
 		public override void IdleUpdate()
@@ -27,7 +27,7 @@ namespace haxe.root {
 		}
 		public override void Think()
 		{
-			// The projectile spawn happens on every Update, before the target check, so it also
+			// The projectile spawn happens on every Think, before the target check, so it also
 			// runs in the targeted case.
 			App.IScriptValue a = this.SpawnProjectile(App.StringTable.Resolve(42345), App.ConstantTable.LookupDouble(45486), App.ConstantTable.LookupDouble(45494), App.ConstantTable.Lookup(45502) != 0, App.ConstantTable.Lookup(45506) != 0);
 			if (this.GetTarget() == null) {

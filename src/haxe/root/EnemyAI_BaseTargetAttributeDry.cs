@@ -15,7 +15,7 @@ namespace haxe.root {
 			return new EnemyAI_BaseTargetAttributeDry();
 		}
 		/// <summary>
-		/// Runs the mid-range Update only while there is no target, so acting does not depend on
+		/// Runs the mid-range Think only while there is no target, so acting does not depend on
 		/// target acquisition.
 		/// </summary>
 		public override void IdleUpdate()

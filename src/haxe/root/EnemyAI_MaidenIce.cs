@@ -20,7 +20,7 @@ namespace haxe.root {
             return new haxe.root.EnemyAI_MaidenIce();
         }
         /// <summary>
-        /// Label used both as a behaviour name and as the restart key in Update; subclasses that
+        /// Label used both as a behaviour name and as the restart key in Think; subclasses that
         /// override it change both.
         /// </summary>
         public override string GetLabel() {
