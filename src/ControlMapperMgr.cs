@@ -31,4 +31,10 @@ public class ControlMapperMgr
 			Mapper.Toggle();
 		}
 	}
+
+	/// <summary>False while no mapper is assigned.</summary>
+	public bool isOpen()
+	{
+		return Mapper != null && Mapper.isOpen;
+	}
 }

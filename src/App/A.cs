@@ -494,12 +494,9 @@ namespace App{
 		}
 		
 		/// <summary>
-		/// Reads the view back from its text form, which is its Title; gives back the value stored.
+		/// The value under a field name (ConstantsHolder's read by name), under this class's name for it.
 		/// </summary>
-		public virtual string ApplyStringArgument(string text) {
-			this.Title = text;
-			return this.Title;
-		}
+		public virtual object ApplyStringArgument(string name) => this.__ncda627efb8a1f140f4985464(name);
 	}
 	
 	
@@ -1288,12 +1285,9 @@ namespace App{
 		}
 		
 		/// <summary>
-		/// Reads the layer back from its text form, which is its Name; gives back the value stored.
+		/// The value under a field name (ConstantsHolder's read by name), under this class's name for it.
 		/// </summary>
-		public virtual string ApplyStringArgument(string text) {
-			this.Name = text;
-			return this.Name;
-		}
+		public virtual object ApplyStringArgument(string name) => this.__ncda627efb8a1f140f4985464(name);
 	}
 	
 	

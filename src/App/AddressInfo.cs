@@ -242,12 +242,8 @@ namespace App
 			return Country;
 		}
 		/// <summary>
-		/// Setter of the street property; gives back the value it stored.
+		/// The value under a field name (ConstantsHolder's read by name), under this class's name for it.
 		/// </summary>
-		public virtual string ApplyText(string text)
-		{
-			Street = text;
-			return Street;
-		}
+		public virtual object ApplyText(string name) => this.__ncda627efb8a1f140f4985464(name);
 	}
 }

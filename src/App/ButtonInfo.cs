@@ -129,5 +129,17 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		
+		/// <summary>
+		/// A new message carrying the caption and the chosen index.
+		/// </summary>
+		public static ButtonInfo buildWithArgs(string caption, int index)
+		{
+			ButtonInfo message = new ButtonInfo();
+			message.Caption = caption;
+			message.Index = index;
+			return message;
+		}
 	}
 }

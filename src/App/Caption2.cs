@@ -132,12 +132,8 @@ namespace App
 		}
 		
 		/// <summary>
-		/// Setter of the text property; gives back the value it stored.
+		/// The value under a field name (ConstantsHolder's read by name), under this class's name for it.
 		/// </summary>
-		public virtual string InvokeByName(string text)
-		{
-			Text = text;
-			return Text;
-		}
+		public virtual object InvokeByName(string name) => this.__ncda627efb8a1f140f4985464(name);
 	}
 }

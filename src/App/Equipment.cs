@@ -176,5 +176,14 @@ namespace App
             }
             profile.Inventory.Set(y * width + x, this);
         }
+        
+        /// <summary>
+        /// Whether the item can be used at once: its record is one that applies itself to a
+        /// player (a CallableRecord).
+        /// </summary>
+        public virtual bool __n50d169ca173b4bf8b8660e31()
+        {
+            return this.Content is CallableRecord;
+        }
     }
 }

@@ -18,6 +18,13 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The construction step of this class; it runs the step of ReferenceHolder.
+		/// </summary>
+		public static void InitializeHeroStateBase(HeroStateBase instance) {
+			ReferenceHolder.InitReferenceHolder(instance);
+		}
+		
+		/// <summary>
 		/// Dynamic read by name hash. A value member returns its current result. A method member
 		/// returns a FieldAccessor bound to this instance, with the member name and a second hash,
 		/// so it can be called later. An unmatched hash goes to the base class, so members defined

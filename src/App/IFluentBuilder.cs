@@ -18,5 +18,12 @@ namespace App {
 		IFluentBuilder Prepend( object value );
 		IFluentBuilder Remove( object value );
 		IFluentBuilder Replace( object value );
+		/// <summary>
+		/// The names callers also use for SetBounds.
+		/// </summary>
+		IFluentBuilder SetEase( IBounds bounds ) => this.SetBounds( bounds );
+		IFluentBuilder WithEase( IBounds bounds ) => this.SetBounds( bounds );
+		IFluentBuilder withEase( IBounds bounds ) => this.SetBounds( bounds );
+		IFluentBuilder setEase( IBounds bounds ) => this.SetBounds( bounds );
 	}
 }

@@ -27,6 +27,14 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The construction step of this class: the three levels start at 0, and the step of
+		/// IconThingBase2 runs.
+		/// </summary>
+		public static void InitializeIconLevelInfo(IconLevelInfo instance) {
+			IconThingBase2.InitializeIconThingBase2(instance);
+		}
+		
+		/// <summary>
 		/// Returns an empty string for records with one particular Order value, so no level text is
 		/// shown for them. All other records use the base text.
 		/// </summary>

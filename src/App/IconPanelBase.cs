@@ -19,6 +19,14 @@ namespace App
 		
 		
 		/// <summary>
+		/// The construction step of this class; it runs the step of IconThing2.
+		/// </summary>
+		public static void Initialize(global::App.IconPanelBase instance) {
+			global::App.IconThing2.ckp(instance);
+		}
+		
+		
+		/// <summary>
 		/// Every name here maps to a getter call or a FieldAccessor, never a stored field, so each
 		/// read calls the getter again.
 		/// </summary>

@@ -27,6 +27,14 @@ namespace App
 			ckp(this);
 		}
 		/// <summary>
+		/// The construction step of this class: the fields keep their defaults until init, and the
+		/// step of IconPanel runs.
+		/// </summary>
+		public static void ckp(IconThing2 instance)
+		{
+			IconPanel.Initialize(instance);
+		}
+		/// <summary>
 		/// The static table is built by copying each entry of a dynamic array into a typed
 		/// ViewSettings array. Its length follows the array's size.
 		/// </summary>

@@ -9,6 +9,13 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The construction step of this class; it runs the step of IconThing.
+		/// </summary>
+		public static void Construct(IconThingBase instance) {
+			global::brawl.IconThing.__hx_ctor_brawl_IconThing(instance);
+		}
+		
+		/// <summary>
 		/// Mixes FieldAccessor results with values read straight from the getters; each key has to
 		/// stay unique across the whole chain.
 		/// </summary>

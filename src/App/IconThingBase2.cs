@@ -16,6 +16,13 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The construction step of this class; it runs the step of IconThing2.
+		/// </summary>
+		public static void InitializeIconThingBase2(IconThingBase2 instance) {
+			IconThing2.ckp(instance);
+		}
+		
+		/// <summary>
 		/// Dynamic read for icon members. Values come from the getters on each call, and methods
 		/// come back as new FieldAccessor objects bound to this instance. Unmatched hashes go to
 		/// IconThing2.

@@ -60,6 +60,14 @@ namespace App
 			LayoutState.Construct(this);
 		}
 		/// <summary>
+		/// The construction step of this class: the fields keep their defaults until Setup, and the
+		/// step of DynamicBase2 runs.
+		/// </summary>
+		public static void Construct(LayoutState instance)
+		{
+			DynamicBase2.Init(instance);
+		}
+		/// <summary>
 		/// Runs once per type before first use; a failing lookup here makes the whole type unusable
 		/// for the process.
 		/// </summary>

@@ -16,6 +16,14 @@ namespace App
 			NamedNode.Construct(this);
 		}
 		/// <summary>
+		/// The construction step of this class: Name stays null and Priority 0, and the step of
+		/// ViewOptions runs.
+		/// </summary>
+		public static void Construct(NamedNode instance)
+		{
+			ViewOptions.InitViewOptions(instance);
+		}
+		/// <summary>
 		/// Priority truncates toward zero like the other int fields; an out-of-range double gives
 		/// an unspecified int.
 		/// </summary>

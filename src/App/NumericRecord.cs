@@ -5,6 +5,10 @@ namespace App {
         /// </summary>
         public static int ClassId;
         public int Count;
+        /// <summary>
+        /// Count under the name the text label reads it by.
+        /// </summary>
+        public int ftp => this.Count;
         public double Ratio;
         public int Level;
         public int Offset;

@@ -130,5 +130,30 @@ namespace App {
 		/// Both setters truncate or convert into int, so a fractional value can never be stored.
 		/// </summary>
 		public int Index;
+		/// <summary>
+		/// The construction step: the ViewState step, then no payload at index 0.
+		/// </summary>
+		public static void huc(PayloadRecord instance) {
+			ViewState.InitViewState(instance);
+			instance.Payload = null;
+			instance.Index = 0;
+		}
+		/// <summary>
+		/// The payload as text (null when there is none).
+		/// </summary>
+		public object lpk() {
+			return ValueConverter.ToStr(this.Payload);
+		}
+		/// <summary>
+		/// Takes entry index of items as the payload (null when index is outside the array) and
+		/// scrolls the view to offset. The scene object, grid position and trailing values are
+		/// not kept. Returns the new payload.
+		/// </summary>
+		public object __n86b0fd7a0f97f4f4c0be18e2(SceneObject target, ItemList2[] items, int index, int offset, GridPosition position, object extra1, object extra2) {
+			this.Index = index;
+			this.Payload = (items != null && index >= 0 && index < items.Length) ? items[index] : null;
+			this.Offset = offset;
+			return this.Payload;
+		}
 	}
 }

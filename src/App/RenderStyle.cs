@@ -464,5 +464,80 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(196653));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The style's box: X, Y at the top left, Width wide and Depth3 high.
+		/// </summary>
+		public double ComputeLeft() {
+			return X;
+		}
+
+		public double ComputeTop() {
+			return Y;
+		}
+
+		public double ComputeRight() {
+			return X + Width;
+		}
+
+		public double ComputeBottom() {
+			return Y + Depth3;
+		}
+
+		public double ComputeArea() {
+			return Width * Depth3;
+		}
+
+		/// <summary>
+		/// The box as a new Rectangle.
+		/// </summary>
+		public object ComputeBounds() {
+			Rectangle bounds = new Rectangle();
+			bounds.SetTo(X, Y, Width, Depth3);
+			return bounds;
+		}
+
+		public double GetDepth() {
+			return Depth3;
+		}
+
+		/// <summary>
+		/// The style is found under its Name.
+		/// </summary>
+		public object GetKey() {
+			return Name;
+		}
+
+		public object GetStyle() {
+			return Color;
+		}
+
+		public object GetTarget() {
+			return Caption2;
+		}
+
+		/// <summary>
+		/// Tags hold the style's path from the root: the first tag is the root, the one before the
+		/// last the parent, and all of them joined by '/' the path. Null where there are too few
+		/// tags.
+		/// </summary>
+		public object GetRoot() {
+			return (Tags == null || Tags.Length == 0) ? null : Tags[0];
+		}
+
+		public object GetParent() {
+			return (Tags == null || Tags.Length < 2) ? null : Tags[Tags.Length - 2];
+		}
+
+		public object GetPath() {
+			return Tags == null ? null : string.Join("/", Tags);
+		}
+
+		/// <summary>
+		/// The state of the style is whether it is shown.
+		/// </summary>
+		public object GetState() {
+			return Visible2;
+		}
 	}
 }

@@ -749,5 +749,100 @@ namespace App
 			baseArr.Push(StringTable.Resolve(211184));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The scale of these settings (Scale4).
+		/// </summary>
+		public double GetScale()
+		{
+			return this.Scale4;
+		}
+		/// <summary>
+		/// Property reads by script name: each accessor gives one stored setting, in field order
+		/// (the seven numbers first: Count, Width3, Offset, Scale4, Depth, Opacity2, Margin).
+		/// </summary>
+		public double Evaluate1()
+		{
+			return this.Count;
+		}
+		public double Evaluate2()
+		{
+			return this.Width3;
+		}
+		public double Evaluate6()
+		{
+			return this.Offset;
+		}
+		public double Evaluate7()
+		{
+			return this.Scale4;
+		}
+		public double Run01()
+		{
+			return this.Depth;
+		}
+		public double Run02()
+		{
+			return this.Opacity2;
+		}
+		public double Run12()
+		{
+			return this.Margin;
+		}
+		public object Evaluate3()
+		{
+			return this.Owner;
+		}
+		public object Evaluate4()
+		{
+			return this.Label3;
+		}
+		public object Evaluate5()
+		{
+			return this.IsLocked;
+		}
+		public object Run03()
+		{
+			return this.Tag;
+		}
+		public object Run04()
+		{
+			return this.Names;
+		}
+		public object Run05()
+		{
+			return this.Title4;
+		}
+		public object Run06()
+		{
+			return this.Description;
+		}
+		public object Run07()
+		{
+			return this.IsVisible;
+		}
+		public object Run08()
+		{
+			return this.IsEnabled;
+		}
+		public object Run09()
+		{
+			return this.Items;
+		}
+		public object Run10()
+		{
+			return this.Caption;
+		}
+		public object Run11()
+		{
+			return this.IsHidden;
+		}
+		public object Run13()
+		{
+			return this.IsReadOnly;
+		}
+		public object Run14()
+		{
+			return this.IsRequired;
+		}
 	}
 }

@@ -225,5 +225,26 @@ namespace App
 			baseArr.Push(StringTable.Resolve(201038));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The total is the weight taken at the ratio.
+		/// </summary>
+		public double GetTotal()
+		{
+			return this.Weight * this.Ratio;
+		}
+		/// <summary>
+		/// The total at the style's scale.
+		/// </summary>
+		public double GetComputedValue()
+		{
+			return this.GetTotal() * this.GetScale();
+		}
+		/// <summary>
+		/// The title followed by the total.
+		/// </summary>
+		public object GetSummary()
+		{
+			return this.Title10 + " " + ValueConverter.ToStr(this.GetTotal());
+		}
 	}
 }

@@ -190,5 +190,58 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(197643));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the EventBinder step; no document is bound yet.
+        /// </summary>
+        public static void ConstructViewModel(ViewModel instance) {
+            EventBinder.ConstructEventBinder(instance);
+            instance.Payload = null;
+        }
+        /// <summary>
+        /// The accessors read the bound document's parts, one each; with no document bound they
+        /// give null (0 for the two numbers). Accessor7 is its depth and Accessor10 its width.
+        /// </summary>
+        public double Accessor7() {
+            return Payload == null ? 0 : Payload.Depth;
+        }
+        public double Accessor10() {
+            return Payload == null ? 0 : Payload.Width;
+        }
+        public object Accessor1() {
+            return Payload == null ? null : (object)Payload.Entries;
+        }
+        public object Accessor2() {
+            return Payload == null ? null : (object)Payload.Shapes;
+        }
+        public object Accessor3() {
+            return Payload == null ? null : (object)Payload.Label;
+        }
+        public object Accessor4() {
+            return Payload == null ? null : (object)Payload.Title;
+        }
+        public object Accessor5() {
+            return Payload == null ? null : (object)Payload.Tokens;
+        }
+        public object Accessor6() {
+            return Payload == null ? null : (object)Payload.Texts;
+        }
+        public object Accessor8() {
+            return Payload == null ? null : (object)Payload.Tables;
+        }
+        public object Accessor9() {
+            return Payload == null ? null : (object)Payload.Tags;
+        }
+        public object Accessor11() {
+            return Payload == null ? null : (object)Payload.IsEnabled;
+        }
+        public object Accessor12() {
+            return Payload == null ? null : (object)Payload.Caption;
+        }
+        public object Accessor13() {
+            return Payload == null ? null : (object)Payload.Items;
+        }
+        public object Accessor14() {
+            return Payload == null ? null : (object)Payload.Nodes;
+        }
     }
 }

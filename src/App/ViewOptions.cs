@@ -122,5 +122,57 @@ namespace App {
             baseArr.bof(StringTable.Resolve(69809));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the DynamicRecord7 step, then the defaults of ResetOptions.
+        /// </summary>
+        public static void InitViewOptions(ViewOptions instance) {
+            DynamicRecord7.hvl(instance);
+            instance.ResetOptions();
+        }
+        /// <summary>
+        /// Enabled, at level 0 with no offset, and the default ratio and scale. Returns these
+        /// options.
+        /// </summary>
+        public object ResetOptions() {
+            IsEnabled = true;
+            Enabled = true;
+            Level = 0;
+            Offset = 0;
+            Ratio = DefaultRatio;
+            Scale = DefaultScale;
+            return this;
+        }
+        public double GetRatio() {
+            return Ratio;
+        }
+        /// <summary>
+        /// The level, never more than MaxDepth.
+        /// </summary>
+        public int GetDepth() {
+            return System.Math.Min(Level, MaxDepth);
+        }
+        /// <summary>
+        /// The options follow player: they take its level and are enabled. Returns the player.
+        /// </summary>
+        public object AttachPlayer(Player3 player) {
+            Enabled = true;
+            return UpdatePlayer(player);
+        }
+        /// <summary>
+        /// The options stop following player. Returns the player.
+        /// </summary>
+        public object DetachPlayer(Player3 player) {
+            Enabled = false;
+            return player;
+        }
+        /// <summary>
+        /// While enabled, takes the player's level again. Returns the player.
+        /// </summary>
+        public object UpdatePlayer(Player3 player) {
+            if (Enabled) {
+                Level = player.Level;
+            }
+            return player;
+        }
     }
 }

@@ -277,5 +277,123 @@ namespace App {
             baseArr.bof(StringTable.Resolve(64449));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the ViewStateBase step, then an empty visible one-column view at
+        /// zoom 1 with no filters.
+        /// </summary>
+        public static void InitViewState(ViewState instance) {
+            ViewStateBase.InitViewStateBase(instance);
+            instance.Items = new DynamicArray();
+            instance.Filters = new DynamicArray();
+            instance.Rows = 0;
+            instance.Columns = 1;
+            instance.Offset = 0;
+            instance.Zoom = 1;
+            instance.IsVisible = true;
+            instance.IsPinned = false;
+            instance.IsLocked = false;
+            instance.IsExpanded = false;
+            instance.IsSorted = false;
+        }
+        public double GetScale() {
+            return Zoom;
+        }
+        /// <summary>
+        /// Width and height of the content in cells, scaled by Zoom.
+        /// </summary>
+        public double GetContentWidth() {
+            return Columns * Zoom;
+        }
+        public double GetContentHeight() {
+            return Rows * Zoom;
+        }
+        /// <summary>
+        /// Empties the item list and scrolls back to the start. Returns the (empty) list.
+        /// </summary>
+        public object ClearItems() {
+            Items = new DynamicArray();
+            Offset = 0;
+            return Items;
+        }
+        /// <summary>
+        /// Keeps only the items every filter (a function of the item) accepts. Returns the list.
+        /// </summary>
+        public object ApplyFilters() {
+            DynamicArray kept = new DynamicArray();
+            for (int i = 0; i < Items.Length; i++) {
+                object item = Items.GetAt(i);
+                bool accepted = true;
+                for (int f = 0; f < Filters.Length && accepted; f++) {
+                    accepted = ValueConverter.ToBool(((FunctionBase)Filters.GetAt(f)).__hx_invoke1_o(0.0, item));
+                }
+                if (accepted) {
+                    kept.Push(item);
+                }
+            }
+            Items = kept;
+            return Items;
+        }
+        /// <summary>
+        /// Rows needed for the items from Offset on, Columns per row. Returns the row count.
+        /// </summary>
+        public object RebuildRows() {
+            int shown = System.Math.Max(0, Items.Length - Offset);
+            Rows = (shown + Columns - 1) / Columns;
+            return Rows;
+        }
+        /// <summary>
+        /// Brings Columns to at least 1 and Offset into the item list. True when nothing had to
+        /// change.
+        /// </summary>
+        public object ValidateState() {
+            bool valid = true;
+            if (Columns < 1) {
+                Columns = 1;
+                valid = false;
+            }
+            if (Offset < 0 || Offset > Items.Length) {
+                Offset = System.Math.Max(0, System.Math.Min(Offset, Items.Length));
+                valid = false;
+            }
+            return valid;
+        }
+        /// <summary>
+        /// Validates, filters and counts rows again. Returns this view.
+        /// </summary>
+        public object ComputeLayout() {
+            ValidateState();
+            ApplyFilters();
+            ValidateState();
+            RebuildRows();
+            return this;
+        }
+        /// <summary>
+        /// Lays the view out again while it is visible. Returns this view.
+        /// </summary>
+        public object RefreshView() {
+            if (IsVisible) {
+                ComputeLayout();
+            }
+            return this;
+        }
+        /// <summary>
+        /// Refreshes unless the view is locked. Returns this view.
+        /// </summary>
+        public object UpdateView() {
+            if (!IsLocked) {
+                RefreshView();
+            }
+            return this;
+        }
+        /// <summary>
+        /// Back to the start at zoom 1, collapsed and unsorted, then refreshed. Returns this view.
+        /// </summary>
+        public object ResetView() {
+            Offset = 0;
+            Zoom = 1;
+            IsExpanded = false;
+            IsSorted = false;
+            return RefreshView();
+        }
     }
 }

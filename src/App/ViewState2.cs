@@ -155,5 +155,25 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(177460));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the ViewModel step, then an empty item list and all three
+        /// values at 0.
+        /// </summary>
+        public static void ConstructViewState(ViewState2 instance) {
+            ViewModel.ConstructViewModel(instance);
+            instance.Items = new DynamicArray();
+            instance.Alpha = 0;
+            instance.Beta = 0;
+            instance.Gamma = 0;
+        }
+        /// <summary>
+        /// Property reads of Alpha and Beta: the stored value.
+        /// </summary>
+        public int GetAlpha() {
+            return Alpha;
+        }
+        public int GetBeta() {
+            return Beta;
+        }
     }
 }

@@ -239,15 +239,5 @@ namespace App
 			return this.Target;
 		}
 		
-		/// <summary>
-		/// Reads the record back from its text form, which is its Health number; gives back the
-		/// value stored. A text that is not a whole number throws FormatException.
-		/// </summary>
-		public virtual int __ncda627efb8a1f140f4985464(string text)
-		{
-			this.Health = global::App.ValueConverter.ToInt(text);
-			return this.Health;
-		}
-		
 	}
 }

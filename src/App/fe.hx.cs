@@ -449,15 +449,5 @@ namespace App
 			return this.Width;
 		}
 		
-		/// <summary>
-		/// Reads the stats back from their text form, which is the Width number; gives back the
-		/// value stored. A text that is not a whole number throws FormatException.
-		/// </summary>
-		public virtual int __ncda627efb8a1f140f4985464(string text)
-		{
-			this.Width = global::App.ValueConverter.ToInt(text);
-			return this.Width;
-		}
-		
 	}
 }

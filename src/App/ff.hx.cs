@@ -238,14 +238,5 @@ namespace App
 			return this.Label;
 		}
 		
-		/// <summary>
-		/// Reads the node back from its text form, which is its Label; gives back the value stored.
-		/// </summary>
-		public virtual string __ncda627efb8a1f140f4985464(string text)
-		{
-			this.Label = text;
-			return this.Label;
-		}
-		
 	}
 }

@@ -719,6 +719,21 @@ namespace App {
 		public Builder() {
 			Construct(this);
 		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Builder instance) {
+			DynamicBase2.Init(instance);
+		}
+		
+		/// <summary>
+		/// The exponential easings; callers use the ease-out one.
+		/// </summary>
+		public static IBounds easeOut() {
+			return new Rect();
+		}
+
 	}
 }
 
@@ -764,6 +779,27 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Exponential ease-in (Penner): the share of the change done at progress k (0 to 1), and
+		/// the value at time t of d for a start b and a change c.
+		/// </summary>
+		public double Scale(double k) {
+			return (k == 0) ? 0 : System.Math.Pow(2, 10 * (k - 1));
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			return (t == 0) ? b : c * System.Math.Pow(2, 10 * (t / d - 1)) + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Transform instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -803,6 +839,46 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Exponential ease-in-out (Penner).
+		/// </summary>
+		public double Scale(double k) {
+			if (k == 0) {
+				return 0;
+			}
+			if (k == 1) {
+				return 1;
+			}
+			k = k * 2;
+			if (k < 1) {
+				return 0.5 * System.Math.Pow(2, 10 * (k - 1));
+			}
+			return 0.5 * (2 - System.Math.Pow(2, -10 * (k - 1)));
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			if (t == 0) {
+				return b;
+			}
+			if (t == d) {
+				return b + c;
+			}
+			t = t / (d / 2);
+			if (t < 1) {
+				return c / 2 * System.Math.Pow(2, 10 * (t - 1)) + b;
+			}
+			return c / 2 * (2 - System.Math.Pow(2, -10 * (t - 1))) + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Quad instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -842,6 +918,26 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Exponential ease-out (Penner).
+		/// </summary>
+		public double Scale(double k) {
+			return (k == 1) ? 1 : (1 - System.Math.Pow(2, -10 * k));
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			return (t == d) ? b + c : c * (1 - System.Math.Pow(2, -10 * t / d)) + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Rect instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -858,6 +954,21 @@ namespace App {
 		public Counter() {
 			Construct(this);
 		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Counter instance) {
+			DynamicBase2.Init(instance);
+		}
+		
+		/// <summary>
+		/// No easing.
+		/// </summary>
+		public static IBounds Create() {
+			return new Point();
+		}
+
 	}
 }
 
@@ -896,6 +1007,26 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// No easing: the change is done in proportion to the time.
+		/// </summary>
+		public double Scale(double k) {
+			return k;
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			return c * t / d + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Point instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -912,6 +1043,31 @@ namespace App {
 		public Sequence() {
 			Construct(this);
 		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Sequence instance) {
+			DynamicBase2.Init(instance);
+		}
+		
+		/// <summary>
+		/// The quadratic easings: in, out, and in-out as the default.
+		/// </summary>
+		public static IBounds easeIn() {
+			return new Color2();
+		}
+		
+		
+		public static IBounds easeOut() {
+			return new Size2();
+		}
+		
+		
+		public static IBounds Default() {
+			return new Vertex();
+		}
+
 	}
 }
 
@@ -950,6 +1106,27 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Quadratic ease-in (Penner).
+		/// </summary>
+		public double Scale(double k) {
+			return k * k;
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			t = t / d;
+			return c * t * t + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Color2 instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -989,6 +1166,36 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Quadratic ease-in-out (Penner).
+		/// </summary>
+		public double Scale(double k) {
+			k = k * 2;
+			if (k < 1) {
+				return 0.5 * k * k;
+			}
+			k = k - 1;
+			return -0.5 * (k * (k - 2) - 1);
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			t = t / (d / 2);
+			if (t < 1) {
+				return c / 2 * t * t + b;
+			}
+			t = t - 1;
+			return -c / 2 * (t * (t - 2) - 1) + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Vertex instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }
 
@@ -1028,5 +1235,26 @@ namespace App {
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
+		
+		/// <summary>
+		/// Quadratic ease-out (Penner).
+		/// </summary>
+		public double Scale(double k) {
+			return -k * (k - 2);
+		}
+		
+		
+		public double SetBounds(double t, double b, double c, double d) {
+			t = t / d;
+			return -c * t * (t - 2) + b;
+		}
+		
+		/// <summary>
+		/// The construction step: no setup beyond DynamicBase2's.
+		/// </summary>
+		public static void Construct(Size2 instance) {
+			DynamicBase2.Init(instance);
+		}
+
 	}
 }

@@ -312,6 +312,26 @@ namespace brawl {
 		
 		
 		/// <summary>
+		/// Shows the pause GUI modally on its main panel, owned by the input mapping that paused.
+		/// As in showSaveError, the current mapping index is saved first so that close() can
+		/// restore it. The value labels are filled for the settings page.
+		/// </summary>
+		public virtual void show(int userInputMappingIndex) {
+			unchecked {
+				this.oldModalUserInputMappingIndex = GuiElement.game.Carry;
+				GuiElement.game.setModalDialogUserInputMappingIndex(userInputMappingIndex);
+				ActorState.pauseGui.showModal(this);
+				ActorState.pauseGui.setVisible(true);
+				this.setVisible(true);
+				this.mainMenu.setVisible(true);
+				this.settingsMenu.setVisible(false);
+				this.saveErrorMenu.setVisible(false);
+				this.updateSettingsText();
+			}
+		}
+		
+		
+		/// <summary>
 		/// Tears the menu down. Removing the child from its parent means this widget must already
 		/// have been added to a container.
 		/// </summary>
@@ -404,13 +424,13 @@ namespace brawl {
 					// This keeps the stored value on the step grid even if it started between
 					// steps. It is then clamped from both sides, so repeated presses at either end
 					// leave it unchanged.
-					double _g = RandomHelper.floorToInt(GameSettings.Instance.getMusicVolume() * ConstantTable.LookupDouble(137635) + amt) / ConstantTable.LookupDouble(137643);
+					double _g = RandomHelper.Floor(GameSettings.Instance.getMusicVolume() * ConstantTable.LookupDouble(137635) + amt) / ConstantTable.LookupDouble(137643);
 					double max = System.Math.Min(ConstantTable.LookupDouble(137651), _g);
 					double value = System.Math.Max(ConstantTable.LookupDouble(137659), max);
 					GameSettings.Instance.setMusicVolume(value);
 				}
 				else if ((object) (this.getFocusManager().getKeyboardFocus()) == (object) (this.settingsMenu_soundVolume)) {
-					double _g1 = RandomHelper.floorToInt(GameSettings.Instance.getSoundVolume() * ConstantTable.LookupDouble(137683) + amt) / ConstantTable.LookupDouble(137691);
+					double _g1 = RandomHelper.Floor(GameSettings.Instance.getSoundVolume() * ConstantTable.LookupDouble(137683) + amt) / ConstantTable.LookupDouble(137691);
 					double max1 = System.Math.Min(ConstantTable.LookupDouble(137699), _g1);
 					double value1 = System.Math.Max(ConstantTable.LookupDouble(137707), max1);
 					GameSettings.Instance.setSoundVolume(value1);
