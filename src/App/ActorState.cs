@@ -1130,6 +1130,91 @@ namespace App
 			return this.getHero(heroIndex);
 		}
 
+		public virtual PlayerProfile __na8b1b4fe0930de4baff9b552(int heroIndex)
+		{
+			return this.getHero(heroIndex);
+		}
+
+		public virtual int __na3dd7964fff3953d5db8b671()
+		{
+			return this.getHeroCount();
+		}
+
+		/// <summary>
+		/// The heroes the joust select runs over: every party slot.
+		/// </summary>
+		public virtual int getTotalHeroesMatching()
+		{
+			return this.getHeroCount();
+		}
+
+		public virtual DynamicRecord10 __n66ccdeadef729277d7d3d36f(int playerIndex)
+		{
+			return this.getPlayerAt(playerIndex);
+		}
+
+		/// <summary>
+		/// Opens a hero's shop at its store menu; every other shop is closed first, so one shop
+		/// shows at a time.
+		/// </summary>
+		public virtual void openShop(PlayerProfile hero)
+		{
+			this.removeShoppingGuis(null);
+			this.getShoppingGui(hero).storeModeWindow.show();
+		}
+
+		/// <summary>
+		/// Leaving a hero's store menu, or closing its store, closes that hero's shop.
+		/// </summary>
+		public virtual void popOfflineMenu(PlayerProfile hero)
+		{
+			this.closeShopping(hero);
+		}
+
+		public virtual void __n4ba2dda5de045ea17115565f(PlayerProfile hero, bool unused)
+		{
+			this.closeShopping(hero);
+		}
+
+		/// <summary>
+		/// Whether heroes of the joust are drawn see-through.
+		/// </summary>
+		public bool showHeroTransparencyFairgame;
+
+		public virtual bool set_showHeroTransparencyFairgame(bool value)
+		{
+			this.showHeroTransparencyFairgame = value;
+			return value;
+		}
+
+		/// <summary>
+		/// The thing (item, currency, hero type and the like) loaded under url with the game's
+		/// data, or defaultThing when none is.
+		/// </summary>
+		public virtual IconPanel getThing(string url, object defaultThing)
+		{
+			IconPanel thing = (IconPanel)StaticBuffers.Load(url, typeof(IconPanel));
+			return thing != null ? thing : (IconPanel)defaultThing;
+		}
+
+		public virtual LevelIcon __na352b1a99ea9f8e7a2db9014(string url, object defaultThing)
+		{
+			return this.getThing(url, defaultThing) as LevelIcon;
+		}
+
+		public virtual IconPanel lookupData(string url, object defaultThing)
+		{
+			return this.getThing(url, defaultThing);
+		}
+
+		/// <summary>
+		/// The quest loaded under url with the game's data; null when there is none.
+		/// </summary>
+		public virtual ItemDisplay getQuest(string url)
+		{
+			return url == null ? null : (ItemDisplay)StaticBuffers.Load(url, typeof(ItemDisplay));
+		}
+
 	}
 }
 

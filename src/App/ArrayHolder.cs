@@ -220,6 +220,7 @@ namespace App
             int index = this.Size;
             this.Keys[index] = key;
             this.Values[index] = this.Extras.Length;
+            this.Offsets[index] = (index == 0) ? 0 : this.Offsets[index - 1] + this.TextLength(index - 1);
             this.Extras.Push(text);
             this.Node.Set(text, index);
             this.Size = index + 1;
@@ -278,11 +279,15 @@ namespace App
             int offset = 0;
             for (int i = 0; i < this.Size; i++)
             {
-                string text = this.GetAt(i);
-                this.Node.Set(text, i);
+                this.Node.Set(this.GetAt(i), i);
                 this.Offsets[i] = offset;
-                offset += (text == null) ? 0 : text.Length;
+                offset += this.TextLength(i);
             }
+        }
+        
+        private int TextLength(int index){
+            string text = this.GetAt(index);
+            return (text == null) ? 0 : text.Length;
         }
         
         public virtual void Clear(){

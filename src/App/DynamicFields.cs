@@ -29,6 +29,76 @@ namespace App {
 		}
 		
 		
+		// The four values are stored masked: each field holds its value XOR FifthValue, the key
+		// (the rule by which Fighter and ActorState read FirstValue ^ FifthValue). The getters
+		// below read them unmasked and the Apply methods store them masked.
+		
+		public virtual int Compute() {
+			return ( this.FirstValue ^ this.FifthValue );
+		}
+		
+		
+		public virtual int ComputeNext() {
+			return ( this.SecondValue ^ this.FifthValue );
+		}
+		
+		
+		public virtual int ComputeOther() {
+			return ( this.ThirdValue ^ this.FifthValue );
+		}
+		
+		
+		public virtual int ComputeLast() {
+			return ( this.FourthValue ^ this.FifthValue );
+		}
+		
+		
+		public virtual void ApplyFirst(int value) {
+			this.FirstValue = ( value ^ this.FifthValue );
+		}
+		
+		
+		public virtual void ApplySecond(int value) {
+			this.SecondValue = ( value ^ this.FifthValue );
+		}
+		
+		
+		public virtual void ApplyThird(int value) {
+			this.ThirdValue = ( value ^ this.FifthValue );
+		}
+		
+		
+		public virtual void ApplyFourth(int value) {
+			this.FourthValue = ( value ^ this.FifthValue );
+		}
+		
+		
+		/// <summary>
+		/// A plain value in its masked form (value XOR the key).
+		/// </summary>
+		public virtual int Compute(int value) {
+			return ( value ^ this.FifthValue );
+		}
+		
+		
+		/// <summary>
+		/// Takes key as the new mask: the four values keep what they read as and are stored again
+		/// under the new key. Gives back the key.
+		/// </summary>
+		public virtual int Initialize(int key) {
+			int first = this.Compute();
+			int second = this.ComputeNext();
+			int third = this.ComputeOther();
+			int fourth = this.ComputeLast();
+			this.FifthValue = key;
+			this.ApplyFirst(first);
+			this.ApplySecond(second);
+			this.ApplyThird(third);
+			this.ApplyFourth(fourth);
+			return key;
+		}
+		
+		
 		/// <summary>
 		/// Numeric setter fast path: the double is truncated toward zero to fit the int fields, but
 		/// the untruncated value is returned.

@@ -248,5 +248,13 @@ namespace App {
             Player3 entry = (Player3)this.FirstList.Get(index);
             return entry == null ? null : entry.Data;
         }
+
+        /// <summary>
+        /// The player's own entry for the quest at url (SecondRef holds the quests the player has
+        /// taken on), or null while the quest is not accepted.
+        /// </summary>
+        public object getAcceptedQuest(string url) {
+            return this.SecondRef.findQuest(url);
+        }
     }
 }

@@ -17,5 +17,18 @@ namespace App {
 		public static void hvy(DynamicRecordTemplate instance) {
 			DynamicBase2.Init(instance);
 		}
+		/// <summary>
+		/// Called on the repository's current record before anything is saved. The template holds
+		/// no state of its own, so it has nothing to prepare; a record that keeps live state
+		/// overrides this.
+		/// </summary>
+		public virtual void PrepareSave() {
+		}
+		/// <summary>
+		/// Called on the repository's current record before its account data is encoded, to write
+		/// live state into that data. The template holds none; records with state override this.
+		/// </summary>
+		public virtual void WriteSaveData() {
+		}
 	}
 }

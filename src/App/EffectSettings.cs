@@ -365,5 +365,152 @@ namespace App {
 			base.__hx_getFields( baseArr );
 		}
 		
+		/// <summary>
+		/// Updates run so far; the effect's times (Delay, Lifetime) are counted in updates.
+		/// </summary>
+		public int Elapsed;
+		
+		/// <summary>
+		/// Resources registered with the effect.
+		/// </summary>
+		public DynamicArray Resources;
+		
+		/// <summary>
+		/// Constructor body: no listeners, no resources, nothing run yet.
+		/// </summary>
+		public static void ConstructEffectSettings( EffectSettings self ) {
+			ClipHandler.Construct( self );
+			self.Resources = new DynamicArray( );
+		}
+		
+		/// <summary>
+		/// Sets the effect up over style from the start: the eight numbers are taken in the order
+		/// the fields are declared (Speed, Delay, Lifetime, Rate, Spread, Steps, Intensity,
+		/// Gravity) and alpha is the level Fade reaches at the end. onComplete, when given, is
+		/// called once the effect has run its Delay and Lifetime.
+		/// </summary>
+		public void Setup( RenderStyle2 style, int speed, int delay, int lifetime, int rate, int spread, int steps, int intensity, int gravity, double alpha, FunctionBase onComplete ) {
+			Style = style;
+			Speed = speed;
+			Delay = delay;
+			Lifetime = lifetime;
+			Rate = rate;
+			Spread = spread;
+			Steps = steps;
+			Intensity = intensity;
+			Gravity = gravity;
+			Alpha = alpha;
+			Reset( );
+			if (onComplete != null) {
+				Subscribe( Name, onComplete, null );
+			}
+		}
+		
+		/// <summary>
+		/// Setup under a name, without a completion handler.
+		/// </summary>
+		public void Configure( RenderStyle2 style, int speed, int delay, int lifetime, int rate, int spread, int steps, int intensity, int gravity, double alpha, string name ) {
+			Name = name;
+			Setup( style, speed, delay, lifetime, rate, spread, steps, intensity, gravity, alpha, null );
+		}
+		
+		/// <summary>
+		/// Starts the effect again: nothing run, Fade back at zero, not finished.
+		/// </summary>
+		public void Reset( ) {
+			Elapsed = 0;
+			Fade = 0.0;
+			IsReady = false;
+		}
+		
+		/// <summary>
+		/// One step of the effect: Fade follows the progress up to Alpha, and the first update at
+		/// or past the end marks the effect ready and sends the completion event (named Name) to
+		/// its listeners.
+		/// </summary>
+		public void Update( ) {
+			Elapsed++;
+			Fade = Evaluate( GetProgress( ), 0.0, Alpha, 1.0 );
+			if (!IsReady && Elapsed >= GetEndTime( )) {
+				IsReady = true;
+				Dispatch( new AudioNode( Name ) );
+			}
+		}
+		
+		/// <summary>
+		/// The linear easing: the value at time t of a change from start by change over duration.
+		/// </summary>
+		public double Evaluate( double t, double start, double change, double duration ) {
+			return start + change * t / duration;
+		}
+		
+		public double GetDuration( ) {
+			return Lifetime;
+		}
+		
+		/// <summary>
+		/// The update count at which the effect ends: its delay and then its lifetime.
+		/// </summary>
+		public double GetEndTime( ) {
+			return Delay + Lifetime;
+		}
+		
+		public double GetRemaining( ) {
+			return System.Math.Max( 0.0, GetEndTime( ) - Elapsed );
+		}
+		
+		/// <summary>
+		/// From 0 before and at the end of the delay to 1 at the end of the lifetime; an effect
+		/// without lifetime is complete as soon as its delay is over.
+		/// </summary>
+		public double GetProgress( ) {
+			double t = Elapsed - Delay;
+			if (Lifetime <= 0) {
+				return t >= 0 ? 1.0 : 0.0;
+			}
+			return System.Math.Min( 1.0, System.Math.Max( 0.0, t / Lifetime ) );
+		}
+		
+		/// <summary>
+		/// A copy with the same settings and progress, and no listeners or resources of its own.
+		/// </summary>
+		public EffectSettings Clone( ) {
+			EffectSettings copy = (EffectSettings)MemberwiseClone( );
+			ConstructEffectSettings( copy );
+			return copy;
+		}
+		
+		public IContainerNode Duplicate( ) {
+			return Clone( );
+		}
+		
+		/// <summary>
+		/// A copy loaded from the registry takes the name it is linked under; the accessor and
+		/// index are not read.
+		/// </summary>
+		public void Link( string name, IStreamAccessor accessor, int index ) {
+			Name = name;
+		}
+		
+		public void Register( NamedResource resource ) {
+			Resources.Push( resource );
+		}
+		
+		public void Unregister( NamedResource resource ) {
+			Resources.Remove( resource );
+		}
+		
+		/// <summary>
+		/// Makes this effect the owner of node, so the node's events are this effect's.
+		/// </summary>
+		public void Attach( AudioNode node ) {
+			node.SetOwner( this );
+		}
+		
+		public void Detach( AudioNode node ) {
+			if (node.Owner == this) {
+				node.SetOwner( null );
+			}
+		}
 	}
 }

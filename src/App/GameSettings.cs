@@ -78,6 +78,18 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The two volumes of an account's saved settings (PageSettings.Width and Depth), in the
+		/// order of the settings menu: music, then sound.
+		/// </summary>
+		public void ApplyWidth(double volume) {
+			this.setMusicVolume(volume);
+		}
+		
+		public void ApplyDepth(double volume) {
+			this.setSoundVolume(volume);
+		}
+		
+		/// <summary>
 		/// Sets the music level, reached over fadeSeconds (null for at once).
 		/// </summary>
 		public void SetMusicVolume(object volume, object fadeSeconds) {

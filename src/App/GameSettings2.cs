@@ -827,6 +827,12 @@ namespace App {
 		/// <summary>
 		/// Constructor body: a new object starts with an empty item list and its own bounds.
 		/// </summary>
+		public static void Initialize() {
+			// Sets the shared tunables up now, while loading, instead of on their first use in play.
+			System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(GameSettings2).TypeHandle);
+		}
+		
+		
 		public static void dqo(GameSettings2 self) {
 			self.Items = new DynamicArray();
 			self.Bounds = new Quad3();

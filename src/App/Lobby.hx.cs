@@ -485,5 +485,24 @@ namespace App {
             baseArr.Push(StringTable.Resolve(59153));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The name of the animation playing, which is kept in Tag.
+        /// </summary>
+        public string AnimationName {
+            get { return this.Tag; }
+        }
+        /// <summary>
+        /// Starts the named animation from its first frame (Index) unless it is already playing
+        /// and restart is not set; true when it was started. The other three flags are not read
+        /// here.
+        /// </summary>
+        public bool PlayAnimation(string name, bool restart, bool second, bool third, bool fourth) {
+            if (string.Equals(this.Tag, name) && !restart) {
+                return false;
+            }
+            this.Tag = name;
+            this.Index = 0;
+            return true;
+        }
     }
 }

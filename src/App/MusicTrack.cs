@@ -19,5 +19,27 @@ namespace App {
 			global::App.StaticRegistry.Register(global::App.StringTable.Resolve(233686), ((global::App.IContainerNode) (new global::App.MusicTrack()) ));
 			global::App.MusicTrack.InstanceCount = global::App.ConstantTable.Lookup(411511);
 		}
+		/// <summary>
+		/// A new track with the same settings and clip and no listeners, as the registry hands out
+		/// for each path.
+		/// </summary>
+		public global::App.IContainerNode Duplicate() {
+			global::App.MusicTrack copy = (global::App.MusicTrack) this.MemberwiseClone();
+			global::App.ClipHandler.Construct(copy);
+			return copy;
+		}
+		/// <summary>
+		/// A copy loaded from the registry takes the name it is linked under as its title; the
+		/// accessor and index are not read.
+		/// </summary>
+		public void Link(string name, global::App.IStreamAccessor accessor, int index) {
+			this.Title = name;
+		}
+		/// <summary>
+		/// Tells the listeners of the track's title that the track is current.
+		/// </summary>
+		public void Update() {
+			this.Dispatch(new global::App.AudioNode(this.Title));
+		}
 	}
 }

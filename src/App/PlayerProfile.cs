@@ -395,5 +395,32 @@ namespace App{
 				this.Deaths = 0;
 			}
 		}
+		
+		/// <summary>
+		/// The hero's level: the one its XP has reached. The XP is kept masked in the hero's
+		/// record (Minimum ^ Step, as the result screens read it).
+		/// </summary>
+		public int getLevel(){
+			return ConstantTable2.levelForXp(this.Context.GetMinimum());
+		}
+		
+		public int get_level(){
+			return this.getLevel();
+		}
+		
+		public int GetLevel(){
+			return this.getLevel();
+		}
+		
+		/// <summary>
+		/// The hero's own shop GUI.
+		/// </summary>
+		public global::brawl.GuiShopping getGuiShopping(){
+			return this.ShopWindow;
+		}
+		
+		public global::brawl.GuiShopping __n26283ccac6ac19748e7c7dce(){
+			return this.getGuiShopping();
+		}
 	}
 }

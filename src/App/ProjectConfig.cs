@@ -324,5 +324,100 @@ namespace App
 			baseArr.Push(StringTable.Resolve(184461));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Property reads by script name: each accessor gives one stored setting, in field order
+		/// (the seven numbers: MinWidth, MaxWidth, Scale, MinHeight, MaxHeight, Columns, Rows; then
+		/// the fourteen others from Handlers2 to Footer).
+		/// </summary>
+		public double Evaluate()
+		{
+			return MinWidth;
+		}
+		public double Estimate()
+		{
+			return MaxWidth;
+		}
+		public double Measure()
+		{
+			return Scale;
+		}
+		public double Count()
+		{
+			return MinHeight;
+		}
+		public double Sum()
+		{
+			return MaxHeight;
+		}
+		public double Average()
+		{
+			return Columns;
+		}
+		public double Weight()
+		{
+			return Rows;
+		}
+		public object Load()
+		{
+			return Handlers2;
+		}
+		public object Validate()
+		{
+			return Filters;
+		}
+		public object Refresh()
+		{
+			return Rules;
+		}
+		public object Sort()
+		{
+			return Title;
+		}
+		public object Render()
+		{
+			return Layers;
+		}
+		public object Describe()
+		{
+			return Panels;
+		}
+		public object Prepare()
+		{
+			return Caption;
+		}
+		public object Clear()
+		{
+			return Prefix;
+		}
+		public object Apply()
+		{
+			return Suffix;
+		}
+		public object Compact()
+		{
+			return PrimaryStyle;
+		}
+		public object Reset()
+		{
+			return SecondaryStyle;
+		}
+		public object Normalize()
+		{
+			return Tabs;
+		}
+		public object Finish()
+		{
+			return Header;
+		}
+		public object Store()
+		{
+			return Footer;
+		}
+
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object Dispatch(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

@@ -24,5 +24,27 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(65911));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// A new entry with the same settings and no listeners, as the registry hands out for each
+		/// path.
+		/// </summary>
+		public IContainerNode Duplicate() {
+			RegistryEntry copy = (RegistryEntry) this.MemberwiseClone();
+			ClipHandler.Construct(copy);
+			return copy;
+		}
+		/// <summary>
+		/// A copy loaded from the registry takes the name it is linked under as its label; the
+		/// accessor and index are not read.
+		/// </summary>
+		public void Link(string name, IStreamAccessor accessor, int index) {
+			this.Label = name;
+		}
+		/// <summary>
+		/// Tells the listeners of the entry's label that the entry is current.
+		/// </summary>
+		public void Update() {
+			this.Dispatch(new AudioNode(this.Label));
+		}
 	}
 }

@@ -206,5 +206,81 @@ namespace App
 			base.__hx_getFields(@baseArr);
 		}
 		
+		/// <summary>
+		/// The construction step: the node runs from a start point to an end point, both at the
+		/// origin; origin, direction and outline are made on first read.
+		/// </summary>
+		public static void Initialize(SceneNode2 instance)
+		{
+			DynamicBase2.Init(instance);
+			instance.Start = new Point3();
+			instance.End = new Point3();
+			instance.Edge = new Line(instance.Start, instance.End);
+		}
+		/// <summary>
+		/// The origin: the start point until another is set.
+		/// </summary>
+		public IRatioTransform GetOrigin()
+		{
+			if (this.Origin == null)
+			{
+				this.Origin = this.Start;
+			}
+			return this.Origin;
+		}
+		/// <summary>
+		/// The direction: the end point until another is set.
+		/// </summary>
+		public IRatioTransform GetDirection()
+		{
+			if (this.Direction == null)
+			{
+				this.Direction = this.End;
+			}
+			return this.Direction;
+		}
+		/// <summary>
+		/// The outline: a line from the start point to the end point until another is set.
+		/// </summary>
+		public Line GetOutline()
+		{
+			if (this.Outline == null)
+			{
+				this.Outline = new Line(this.Start, this.End);
+			}
+			return this.Outline;
+		}
+		/// <summary>
+		/// The point at share u of the way from Start to End in X and Z and share v in Y. It is
+		/// written into target when that is a Point3, else into a new point, and returned.
+		/// </summary>
+		public Point3 Evaluate(double u, double v, object target)
+		{
+			Point3 point = target as Point3;
+			if (point == null)
+			{
+				point = new Point3();
+			}
+			point.X = this.Start.X + (this.End.X - this.Start.X) * u;
+			point.Y = this.Start.Y + (this.End.Y - this.Start.Y) * v;
+			point.Z = this.Start.Z + (this.End.Z - this.Start.Z) * u;
+			return point;
+		}
+		/// <summary>
+		/// The line from Evaluate(u0, v0) to Evaluate(u1, v1). It is written into target when
+		/// that is a Line, else into a new line, and returned.
+		/// </summary>
+		public Line EvaluateRange(double u0, double v0, double u1, double v1, object target)
+		{
+			Point3 from = this.Evaluate(u0, v0, null);
+			Point3 to = this.Evaluate(u1, v1, null);
+			Line line = target as Line;
+			if (line == null)
+			{
+				return new Line(from, to);
+			}
+			Line.Initialize(line, from, to);
+			return line;
+		}
 	}
 }

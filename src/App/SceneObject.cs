@@ -227,5 +227,50 @@ namespace App {
             baseArr.Push((object)StringTable.Resolve(65911));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the SceneObjectBase step, an empty child map and the values
+        /// of Reset.
+        /// </summary>
+        public static void InitSceneObject(SceneObject instance) {
+            SceneObjectBase.InitSceneObjectBase(instance);
+            instance.Owner = null;
+            instance.Listener = null;
+            instance.Child = new Target();
+            instance.Reset();
+        }
+        /// <summary>
+        /// Enabled, rank, level and index 0, ratio 1.
+        /// </summary>
+        public virtual void Reset() {
+            IsEnabled = true;
+            Rank = 0;
+            Level = 0;
+            Index = 0;
+            Ratio = 1;
+        }
+        /// <summary>
+        /// The default value in slot index, or null past the end.
+        /// </summary>
+        public virtual object Query(int index) {
+            return DefaultValues.GetAt(index);
+        }
+        /// <summary>
+        /// The default values from slot start up to (not including) end, as a new array.
+        /// </summary>
+        public virtual object QueryRange(int start, int end) {
+            return DefaultValues.Slice(start, end);
+        }
+        /// <summary>
+        /// The default value for the object's level, taken at its ratio.
+        /// </summary>
+        public virtual object Evaluate() {
+            return ValueConverter.ToDouble(Query(Level)) * Ratio;
+        }
+        /// <summary>
+        /// The evaluated value as text.
+        /// </summary>
+        public virtual object Describe() {
+            return ValueConverter.ToStr(Evaluate());
+        }
     }
 }

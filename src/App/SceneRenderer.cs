@@ -38,5 +38,16 @@ namespace App {
 		public void Clear() {
 			this.Objects = new DynamicArray();
 		}
+
+		/// <summary>
+		/// A new round, or the stage started again, begins with no objects on the stage.
+		/// </summary>
+		public void ResetRound() {
+			this.Clear();
+		}
+
+		public void Restart() {
+			this.Clear();
+		}
 	}
 }

@@ -238,5 +238,23 @@ namespace App
 			// Base names come after this type's six entries in the array.
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The number of tags; 0 while there are none.
+		/// </summary>
+		public double CountTags()
+		{
+			return Tags3 == null ? 0 : Tags3.Length;
+		}
+		public object GetTags()
+		{
+			return Tags3;
+		}
+		/// <summary>
+		/// How full the table is: Count over Capacity.
+		/// </summary>
+		public double GetLoad()
+		{
+			return ((double) Count) / Capacity;
+		}
 	}
 }

@@ -213,5 +213,37 @@ namespace App
 			baseArr.Push(StringTable.Resolve(183736));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object InvokeByName(string name) => __ncda627efb8a1f140f4985464(name);
+
+		/// <summary>
+		/// Summary, details and state are those of the session's source options; null when there
+		/// is no source.
+		/// </summary>
+		public object GetSummary()
+		{
+			return Source == null ? null : Source.GetSummary();
+		}
+
+		public object GetDetails()
+		{
+			return Source == null ? null : (object)Source.GetDetails();
+		}
+
+		public object GetState()
+		{
+			return Source == null ? null : (object)Source.GetState();
+		}
+
+		/// <summary>
+		/// The number of entries in Target.
+		/// </summary>
+		public object GetTotal()
+		{
+			return Target == null ? 0 : Target.Keys().Length;
+		}
 	}
 }

@@ -19,5 +19,13 @@ namespace App {
 		public static void Construct(StaticHolder instance) {
 			DynamicBase2.Init(instance);
 		}
+		/// <summary>
+		/// Forgets what earlier loads left behind: the shared buffer's entries and the resources
+		/// kept by StaticRegistry, so the next look-ups load them again.
+		/// </summary>
+		public static void ClearCache() {
+			Shared.Clear();
+			StaticRegistry.Loaded.Clear();
+		}
 	}
 }

@@ -212,5 +212,22 @@ namespace App
 			baseArr.bof(global::App.StringTable.Resolve(179026));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the ConstantsHolder step, then the default level and empty text.
+		/// </summary>
+		public static void ggh(global::App.TextBuffer instance) {
+			global::App.ConstantsHolder.Initialize(instance);
+			instance.Level = global::App.TextBuffer.DefaultLevel;
+			instance.Text = "";
+		}
+		/// <summary>
+		/// Property reads of the level and the text.
+		/// </summary>
+		public double ggi() {
+			return this.Level;
+		}
+		public object ggj() {
+			return this.Text;
+		}
 	}
 }

@@ -155,5 +155,20 @@ public partial class TextFields : Actor3 {
 		int _g15 = baseArr.Push(StringTable.Resolve(193297));
 		base.__hx_getFields(baseArr);
 	}
+	/// <summary>
+	/// Getters of the three text properties: Evaluate reads Title7, EvaluateAlternate Subtitle
+	/// and Measure Footer.
+	/// </summary>
+	public virtual string Evaluate() {
+		return this.Title7;
+	}
+
+	public virtual string EvaluateAlternate() {
+		return this.Subtitle;
+	}
+
+	public virtual string Measure() {
+		return this.Footer;
+	}
 }
 } // end namespace App

@@ -171,23 +171,16 @@ namespace App {
             self.Title6 = null;
         }
         /// <summary>
-        /// The text shown for the record: Title6 when set, otherwise the Actor3 Title.
+        /// Property reads: fug gives Title6, kvq the index and fuf the priority.
         /// </summary>
         public object fug() {
-            return Title6 != null ? Title6 : Title;
+            return Title6;
         }
-        /// <summary>
-        /// Length of the shown text; 0 when there is none.
-        /// </summary>
         public double kvq() {
-            string text = (string)fug();
-            return text == null ? 0 : text.Length;
+            return Index;
         }
-        /// <summary>
-        /// The record's position counted from 1.
-        /// </summary>
         public double fuf() {
-            return Index + 1;
+            return Priority;
         }
     }
 }

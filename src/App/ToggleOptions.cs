@@ -106,5 +106,23 @@ namespace App
 			baseArr.Push(StringTable.Resolve(213502));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Property reads: Evaluate gives Level and Apply gives IsEnabled.
+		/// </summary>
+		public double Evaluate()
+		{
+			return Level;
+		}
+
+		public object Apply()
+		{
+			return IsEnabled;
+		}
+
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object Dispatch(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

@@ -97,5 +97,11 @@ public partial class ToggleState : Actor3 {
 		int _g11 = baseArr.Push(StringTable.Resolve(169441));
 		base.__hx_getFields(baseArr);
 	}
+	/// <summary>
+	/// Getter of the flag property: Measure reads IsEnabled.
+	/// </summary>
+	public virtual bool Measure() {
+		return this.IsEnabled;
+	}
 }
 } // end namespace App

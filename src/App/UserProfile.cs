@@ -229,5 +229,51 @@ namespace App
 			// always come first in the array.
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The full name: first name, a space, last name.
+		/// </summary>
+		public string Format()
+		{
+			return FirstName + " " + LastName;
+		}
+
+		/// <summary>
+		/// The full name followed by the email address in angle brackets.
+		/// </summary>
+		public string Describe()
+		{
+			return Format() + " <" + Email + ">";
+		}
+
+		/// <summary>
+		/// The four fields in order (first name, last name, email, phone) as an array.
+		/// </summary>
+		public object ToRecord()
+		{
+			return new DynamicArray(new object[] { FirstName, LastName, Email, Phone });
+		}
+
+		/// <summary>
+		/// The four fields in record order, joined by '|'. ApplyText reads this form back.
+		/// </summary>
+		public object Encode()
+		{
+			return ((DynamicArray) ToRecord()).Join("|");
+		}
+
+		/// <summary>
+		/// Sets the fields from text in the form Encode writes; missing parts leave the fields
+		/// they belong to as they are. Returns this profile.
+		/// </summary>
+		public object ApplyText(string text)
+		{
+			string[] parts = text.Split('|');
+			if (parts.Length > 0) FirstName = parts[0];
+			if (parts.Length > 1) LastName = parts[1];
+			if (parts.Length > 2) Email = parts[2];
+			if (parts.Length > 3) Phone = parts[3];
+			return this;
+		}
 	}
 }
