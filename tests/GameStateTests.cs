@@ -129,5 +129,38 @@ namespace Tests {
 			Assert.Null(simulation.ReadProperty("missing", 43, false, false));
 			Assert.Throws<MissingFieldException>(() => simulation.ReadProperty("missing", 43, true, false));
 		}
+
+		[Fact]
+		public void UncachingForgetsLoadedResourcesAndTheSharedBuffer() {
+			// Stub.reallyLoad2 clears the caches before a new load, so no resource of an earlier
+			// load is handed out again.
+			StaticRegistry.Loaded["game-state-test/effect"] = new ValueHolder(new object());
+			StaticHolder.Shared.Push(5);
+
+			StaticHolder.ClearCache();
+
+			Assert.False(StaticRegistry.Loaded.ContainsKey("game-state-test/effect"));
+			Assert.Equal(0, StaticHolder.Shared.Value);
+		}
+
+		private class PlainStage {
+			public string Title = "stage";
+			public int Delay = 3;
+		}
+
+		[Fact]
+		public void StageDataOfAPlainObjectIsReadByFieldName() {
+			// setGuiStage reads each stage's entry by the stage name and walks the stage names.
+			PlainStage stage = new PlainStage();
+
+			Assert.Equal(3, ScriptObjectLite.Field(stage, "Delay"));
+			Assert.Null(ScriptObjectLite.Field(stage, "Missing"));
+			Assert.Null(ScriptObjectLite.Field(null, "Delay"));
+			DynamicArray names = ScriptObjectLite.Fields(stage);
+			Assert.Equal(2, names.Length);
+			Assert.Contains("Title", new[] { names.Get(0), names.Get(1) });
+			Assert.Contains("Delay", new[] { names.Get(0), names.Get(1) });
+			Assert.Equal(0, ScriptObjectLite.Fields(null).Length);
+		}
 	}
 }

@@ -994,6 +994,15 @@ namespace App
 		}
 
 		/// <summary>
+		/// A biome (a map of the map list) by its position in that list; the new game plus biomes
+		/// come from firstNewGamePlusBiome on.
+		/// </summary>
+		public virtual int getBiomeIndex(string biome)
+		{
+			return this.getTutorialIndex(biome);
+		}
+
+		/// <summary>
 		/// Rounds of the joust still to play: the rounds of a match less the rounds won so far by
 		/// any team.
 		/// </summary>
@@ -1148,6 +1157,27 @@ namespace App
 			return this.getHeroCount();
 		}
 
+		/// <summary>
+		/// Moves the screens' hero (GuiElement.heroIndex) diff places through the party, round the
+		/// end, to the next hero present; with allowedJobIndices, only heroes whose job (their
+		/// record's Count) is listed. With no other such hero the screens keep their hero.
+		/// </summary>
+		public virtual void swapGuiElementHero(int diff, int[] allowedJobIndices)
+		{
+			int count = this.getHeroCount();
+			int index = brawl.GuiElement.heroIndex;
+			for (int step = 0; step < count; step++)
+			{
+				index = ((index + diff) % count + count) % count;
+				PlayerProfile hero = this.getHero(index);
+				if (hero != null && (allowedJobIndices == null || global::System.Array.IndexOf(allowedJobIndices, hero.Context.Count) >= 0))
+				{
+					brawl.GuiElement.heroIndex = index;
+					return;
+				}
+			}
+		}
+
 		public virtual DynamicRecord10 __n66ccdeadef729277d7d3d36f(int playerIndex)
 		{
 			return this.getPlayerAt(playerIndex);
@@ -1171,7 +1201,10 @@ namespace App
 			this.closeShopping(hero);
 		}
 
-		public virtual void __n4ba2dda5de045ea17115565f(PlayerProfile hero, bool unused)
+		/// <summary>
+		/// The store's close button closes the hero's shop; the flag is not read here.
+		/// </summary>
+		public virtual void __n4ba2dda5de045ea17115565f(PlayerProfile hero, bool flag)
 		{
 			this.closeShopping(hero);
 		}

@@ -26,6 +26,21 @@ namespace App {
 			instance.Minor = minor;
 		}
 
+		/// <summary>
+		/// Whether the walk has an element left: the cursor Major is still below the end Minor.
+		/// (The member stands under the iterator's first method name, as Stub's key loop calls it.)
+		/// </summary>
+		public bool Describe() {
+			return this.Major < this.Minor;
+		}
+
+		/// <summary>
+		/// The element of Arguments at the cursor Major; the cursor then moves one on.
+		/// </summary>
+		public object Format() {
+			return this.Arguments.GetAt(this.Major++);
+		}
+
 
 		/// <summary>
 		/// Numeric setter. Major and Minor are cast with (int), which truncates toward zero, so 3.9

@@ -223,5 +223,70 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// The fifteen properties of this icon read through to the Profile2 that init stored as
+		/// iconThingData (the same data CustomIconThing casts to). Nothing is cached; each call reads
+		/// the data again, and a null or other data type throws as the cast in CustomIconThing does.
+		/// </summary>
+		public virtual double GetValue1() {
+			return ((Profile2)(object)this.iconThingData).Speed;
+		}
+		
+		public virtual double GetValue2() {
+			return ((Profile2)(object)this.iconThingData).Power;
+		}
+		
+		public virtual ViewSettings GetBaseValue5() {
+			return ((Profile2)(object)this.iconThingData).Primary;
+		}
+		
+		public virtual string GetBaseValue7() {
+			return ((Profile2)(object)this.iconThingData).Title11;
+		}
+		
+		public virtual string GetBaseValue4() {
+			return ((Profile2)(object)this.iconThingData).Name2;
+		}
+		
+		public virtual double GetBaseValue3() {
+			return ((Profile2)(object)this.iconThingData).Health;
+		}
+		
+		public virtual int GetBaseValue8() {
+			return ((Profile2)(object)this.iconThingData).Rank;
+		}
+		
+		public virtual int GetBaseValue11() {
+			return ((Profile2)(object)this.iconThingData).Score;
+		}
+		
+		public virtual bool GetBaseValue6() {
+			return ((Profile2)(object)this.iconThingData).IsActive;
+		}
+		
+		public virtual bool GetBaseValue1() {
+			return ((Profile2)(object)this.iconThingData).IsVisible;
+		}
+		
+		public virtual ViewSettings GetBaseValue9() {
+			return ((Profile2)(object)this.iconThingData).Secondary;
+		}
+		
+		public virtual string GetValue3() {
+			return ((Profile2)(object)this.iconThingData).Tag;
+		}
+		
+		public virtual string GetBaseValue10() {
+			return ((Profile2)(object)this.iconThingData).Subtitle;
+		}
+		
+		public virtual string GetValue4() {
+			return ((Profile2)(object)this.iconThingData).Category;
+		}
+		
+		public virtual int GetBaseValue2() {
+			return ((Profile2)(object)this.iconThingData).Level;
+		}
+		
 	}
 }

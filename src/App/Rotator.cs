@@ -584,5 +584,199 @@ namespace App {
 
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The construction step: the Fighter step, then an active, visible actor at speed 1 in no
+		/// state, with an empty queue and empty stores.
+		/// </summary>
+		public static void Construct(Rotator instance) {
+			Fighter.InitializeInstance(instance);
+			instance.Args = new DynamicArray();
+			instance.Handler = new Vector23();
+			instance.Origin = new Handle();
+			instance.Anchor = new Handle();
+			instance.Offset2 = new Handle();
+			instance.IsActive3 = true;
+			instance.IsVisible3 = true;
+			instance.Speed3 = 1;
+			instance.Label = null;
+			instance.Index2 = 0;
+			instance.Count2 = 0;
+		}
+
+		/// <summary>
+		/// The actor's own body.
+		/// </summary>
+		public virtual IScriptValue GetPrimary() {
+			return this;
+		}
+
+		/// <summary>
+		/// The body the actor is after: the fighter it is attached to.
+		/// </summary>
+		public virtual IScriptValue GetSecondary() {
+			return this.Parent;
+		}
+
+		public virtual void Attach(Fighter target) {
+			this.Parent = target;
+		}
+
+		/// <summary>
+		/// Lets go of target when it is the one attached.
+		/// </summary>
+		public virtual void Detach(Fighter target) {
+			if (this.Parent == target) {
+				this.Parent = null;
+			}
+		}
+
+		/// <summary>
+		/// The actor's state is the named action in Label; Index2 counts the ticks spent in it and
+		/// Count2 is how many ticks it lasts (0: until another starts).
+		/// </summary>
+		public virtual bool IsOpen(string action) {
+			return string.Equals(this.Label, action);
+		}
+
+		/// <summary>
+		/// Starts the named action: it becomes the state and its age starts at 0.
+		/// </summary>
+		public virtual void Open(string action) {
+			this.Label = action;
+			this.Index2 = 0;
+		}
+
+		/// <summary>
+		/// Keeps a condition for the named action in Origin.
+		/// </summary>
+		public virtual void Store(string action, object cond) {
+			this.Origin.Set(action, cond);
+		}
+
+		/// <summary>
+		/// The condition kept for a name, or null.
+		/// </summary>
+		public virtual object Find(string action) {
+			return this.Origin.Get(action);
+		}
+
+		/// <summary>
+		/// Starts the named action for key ticks, and keeps the four numbers it was started with
+		/// (key, nkey, ctrl, alt) in Offset2 under its name.
+		/// </summary>
+		public virtual void SetRect(string action, int key, int nkey, int ctrl, int alt) {
+			this.Open(action);
+			this.Count2 = key;
+			this.Offset2.Set(action, new DynamicArray(new object[] { key, nkey, ctrl, alt }));
+		}
+
+		/// <summary>
+		/// Sends the actor toward (x, y), mirrored in x when invert is set, at speed scale; a
+		/// named action is started for key ticks.
+		/// </summary>
+		public virtual void Configure(double x, double y, bool invert, string action, int key, double scale) {
+			this.Handler.SetTo(invert ? -x : x, y);
+			this.Speed3 = scale;
+			if (action != null) {
+				this.SetRect(action, key, 0, 0, 0);
+			}
+		}
+
+		/// <summary>
+		/// One tick: the state ages by one; a state with a length ends when its age reaches it.
+		/// </summary>
+		public virtual void UpdateState() {
+			this.Index2 += 1;
+			if (this.Count2 > 0 && this.Index2 >= this.Count2) {
+				this.Label = null;
+			}
+		}
+
+		/// <summary>
+		/// The current state starts its age again.
+		/// </summary>
+		public virtual void Refresh() {
+			this.Index2 = 0;
+		}
+
+		/// <summary>
+		/// No state, an empty queue and empty stores.
+		/// </summary>
+		public virtual void Reset() {
+			this.Label = null;
+			this.Index2 = 0;
+			this.Count2 = 0;
+			this.Clear();
+			this.Origin = new Handle();
+			this.Anchor = new Handle();
+			this.Offset2 = new Handle();
+		}
+
+		/// <summary>
+		/// Empties the queue of pending entries.
+		/// </summary>
+		public virtual void Clear() {
+			this.Args = new DynamicArray();
+		}
+
+		/// <summary>
+		/// Takes the next pending entry off the front of the queue; null when it is empty.
+		/// </summary>
+		public virtual object GetNext() {
+			return this.Args.Shift();
+		}
+
+		/// <summary>
+		/// The current state's name.
+		/// </summary>
+		public virtual object QueryState() {
+			return this.Label;
+		}
+
+		/// <summary>
+		/// The current state's age in ticks.
+		/// </summary>
+		public virtual object GetCurrent() {
+			return this.Index2;
+		}
+
+		/// <summary>
+		/// The current state's length in ticks.
+		/// </summary>
+		public virtual object GetTotal() {
+			return this.Count2;
+		}
+
+		public virtual object GetSummary() {
+			return this.Text;
+		}
+
+		/// <summary>
+		/// Puts the actor at a grid cell of a page, with a text.
+		/// </summary>
+		public virtual void Place(int column, int row, int page, string text) {
+			this.Column = column;
+			this.Row = row;
+			this.Page = page;
+			this.Text = text;
+		}
+
+		public virtual void SelectIndex(int column) {
+			this.Column = column;
+		}
+
+		public virtual void SetEnabled(bool enabled) {
+			this.IsActive3 = enabled;
+		}
+
+		/// <summary>
+		/// The point (x, y) turned by the shared angle (CosAngle, SinAngle), as a new point.
+		/// </summary>
+		public virtual object Evaluate(double x, double y) {
+			Vector23 turned = new Vector23();
+			turned.SetTo(x * CosAngle - y * SinAngle, x * SinAngle + y * CosAngle);
+			return turned;
+		}
 	}
 }

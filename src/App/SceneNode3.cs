@@ -536,5 +536,76 @@ namespace App {
 			}
 		}
 		
+		/// <summary>
+		/// The construction step: the ConstantsHolder step, then an active, visible, enabled node
+		/// at scale 1 with no owner, parent, items or entries.
+		/// </summary>
+		public static void hjy(SceneNode3 instance) {
+			ConstantsHolder.Initialize(instance);
+			instance.Weight = 0;
+			instance.Level = 0;
+			instance.Rank = 0;
+			instance.Scale = 1;
+			instance.Count = 0;
+			instance.IsActive = true;
+			instance.IsVisible = true;
+			instance.IsEnabled = true;
+		}
+		/// <summary>
+		/// Property reads, one per stored field: the numbers Weight, Level, Rank, Scale and Count
+		/// through lms, lmu, lmz, lna and lne; the others, in field order, through hjz, hka, hkb,
+		/// hkc, lmt, lmv, lmw, lmx, lmy, lnb, lnc and lnd.
+		/// </summary>
+		public double lms() {
+			return this.Weight;
+		}
+		public double lmu() {
+			return this.Level;
+		}
+		public double lmz() {
+			return this.Rank;
+		}
+		public double lna() {
+			return this.Scale;
+		}
+		public double lne() {
+			return this.Count;
+		}
+		public object hjz() {
+			return this.Label;
+		}
+		public object hka() {
+			return this.Tag;
+		}
+		public object hkb() {
+			return this.Owner;
+		}
+		public object hkc() {
+			return this.Items;
+		}
+		public object lmt() {
+			return this.Parent;
+		}
+		public object lmv() {
+			return this.IsActive;
+		}
+		public object lmw() {
+			return this.Title;
+		}
+		public object lmx() {
+			return this.IsVisible;
+		}
+		public object lmy() {
+			return this.IsEnabled;
+		}
+		public object lnb() {
+			return this.Description;
+		}
+		public object lnc() {
+			return this.Entries;
+		}
+		public object lnd() {
+			return this.Name;
+		}
 	}
 }

@@ -281,5 +281,49 @@ namespace App {
             baseArr.bof(StringTable.Resolve(194846));
             base.__hx_getFields(baseArr);
         }
+        /// <summary>
+        /// The construction step: the SpriteBase step, then a visible, enabled, fully opaque
+        /// sprite of no size, neither selected nor locked, with an empty label.
+        /// </summary>
+        public static void hid(SpriteSettings self) {
+            SpriteBase.hja(self);
+            self.Opacity = 1;
+            self.Width = 0;
+            self.Height = 0;
+            self.Label = "";
+            self.IsVisible = true;
+            self.IsEnabled = true;
+            self.IsSelected = false;
+            self.IsLocked = false;
+        }
+        /// <summary>
+        /// Property reads, one per stored setting in field order: llc, lld and llg give Opacity,
+        /// Width and Height; hie, hif, hig, lle and llf give Label, IsVisible, IsEnabled,
+        /// IsSelected and IsLocked.
+        /// </summary>
+        public double llc() {
+            return this.Opacity;
+        }
+        public double lld() {
+            return this.Width;
+        }
+        public double llg() {
+            return this.Height;
+        }
+        public object hie() {
+            return this.Label;
+        }
+        public object hif() {
+            return this.IsVisible;
+        }
+        public object hig() {
+            return this.IsEnabled;
+        }
+        public object lle() {
+            return this.IsSelected;
+        }
+        public object llf() {
+            return this.IsLocked;
+        }
     }
 }

@@ -200,5 +200,41 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 
+		/// <summary>
+		/// The construction step: an enabled, visible block at the origin with no size, rotation,
+		/// tint or alpha set.
+		/// </summary>
+		public static void Construct(StatsBlock instance) {
+			DynamicBase2.Init(instance);
+			instance.IsEnabled = true;
+			instance.IsVisible = true;
+			instance.RunAction3();
+			instance.Width = 0;
+			instance.Height = 0;
+			instance.Tint = 0;
+			instance.Alpha = 0;
+		}
+		/// <summary>
+		/// Shows the block and lets it take input.
+		/// </summary>
+		public virtual void RunAction1() {
+			IsVisible = true;
+			IsEnabled = true;
+		}
+		/// <summary>
+		/// Hides the block and stops it taking input.
+		/// </summary>
+		public virtual void RunAction2() {
+			IsVisible = false;
+			IsEnabled = false;
+		}
+		/// <summary>
+		/// Moves the block back to the origin, unrotated.
+		/// </summary>
+		public virtual void RunAction3() {
+			PosX = 0;
+			PosY = 0;
+			Rotation = 0;
+		}
 	}
 }

@@ -153,6 +153,20 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// One animated property: target (kept in Extra), the property name (Label), the start
+		/// value (Weight) and the change from start to end (Scale); isField (Enabled) tells
+		/// whether the property is a plain field.
+		/// </summary>
+		public static void Construct(Record instance, object target, string name, double start, double change, object isField) {
+			DynamicBase2.Init(instance);
+			instance.Extra = target;
+			instance.Label = name;
+			instance.Weight = start;
+			instance.Scale = change;
+			instance.Enabled = ValueConverter.ToBool(isField);
+		}
 	}
 }
 
@@ -477,6 +491,92 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// The construction step: the Entity3 step, then no animated properties yet, visible,
+		/// enabled and fully opaque.
+		/// </summary>
+		public static void Construct(Widget2 instance, object target, double duration, object payload) {
+			Entity3.Initialize(instance, target, duration, payload);
+			instance.Children2 = new DynamicArray();
+			instance.Opacity = 1;
+			instance.Visible = true;
+			instance.Enabled = true;
+			instance.Dirty = false;
+		}
+		
+		
+		/// <summary>
+		/// Starts the shared clock the widgets run on, unless it is already running.
+		/// </summary>
+		public static void Startup() {
+			if (Logger == null) {
+				Logger = new Clock(0);
+				Logger.Tick(Clock.Now());
+			}
+		}
+		
+		
+		/// <summary>
+		/// Stops every running widget, empties the shared list and drops the clock.
+		/// </summary>
+		public static void Shutdown() {
+			for (int i = 0; i < SharedList.Length; i++) {
+				((Widget2) SharedList.get(i)).Enabled = false;
+			}
+			SharedList = new DynamicArray();
+			Logger = null;
+		}
+		
+		
+		/// <summary>
+		/// Adds an animated property and puts the widget in the shared list of running widgets.
+		/// The second argument is not kept.
+		/// </summary>
+		public virtual void Attach(Record detail, object extra) {
+			this.Children2.Push(detail);
+			if (SharedList.IndexOf(this, null) < 0) {
+				SharedList.Push(this);
+			}
+			this.Dirty = true;
+		}
+		
+		
+		/// <summary>
+		/// Moves every animated property to where it is at elapsed seconds of the widget's Time:
+		/// start plus change times the share of Time gone (at most 1; 1 when Time is 0). When the
+		/// whole Time is gone, the widget leaves the shared list. A disabled widget does nothing.
+		/// </summary>
+		public virtual void Tick(double elapsed) {
+			if (!this.Enabled) {
+				return;
+			}
+			double share = (this.Time > 0) ? System.Math.Min(1.0, elapsed / this.Time) : 1.0;
+			for (int i = 0; i < this.Children2.Length; i++) {
+				Record detail = (Record) this.Children2.get(i);
+				this.Configure(detail.Extra, detail.Label, detail.Weight + detail.Scale * share);
+			}
+			this.Dirty = false;
+			if (share >= 1.0) {
+				SharedList.Remove(this);
+			}
+		}
+		
+		
+		/// <summary>
+		/// Writes value to the named field or property of target.
+		/// </summary>
+		public virtual void Configure(object target, string name, object value) {
+			ValueConverter.SetFieldByReflection(target, name, value);
+		}
+		
+		
+		/// <summary>
+		/// The value of the named field or property of target; null when it has none.
+		/// </summary>
+		public virtual object Query(object target, string name) {
+			return ValueConverter.GetFieldByReflection(target, name, false);
+		}
 	}
 }
 
@@ -665,6 +765,14 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// A property animated along owner: the ratio runs from 0 (start) to 1 (a change of 1).
+		/// </summary>
+		public static void Construct(Link instance, object target, string name, IRatioTransform owner, object isField) {
+			Record.Construct(instance, target, name, 0, 1, isField);
+			instance.Owner = owner;
+		}
 	}
 }
 
