@@ -399,5 +399,54 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(197055));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// Getters of the actor's properties; each returns the stored field it stands for (matched
+		/// by type and order against __hx_setField).
+		/// </summary>
+		public virtual double GetSpeed()
+		{
+			return this.Rate;
+		}
+
+		public virtual double GetWidth()
+		{
+			return this.Scale;
+		}
+
+		public virtual double LoadItems()
+		{
+			return this.Weight;
+		}
+
+		public virtual double LoadTitle()
+		{
+			return this.Duration;
+		}
+
+		public virtual bool LoadIcon()
+		{
+			return this.IsActive;
+		}
+
+		public virtual bool ReadOffset()
+		{
+			return this.IsLocked;
+		}
+
+		public virtual string ReadCount()
+		{
+			return this.Label;
+		}
+
+		public virtual bool LoadSound()
+		{
+			return this.IsVisible;
+		}
+
+		public virtual bool ReadDelay()
+		{
+			return this.IsHidden;
+		}
 	}
 }

@@ -429,5 +429,58 @@ namespace App
 		public static void ConstructActor(global::App.Actor3 self) {
 			global::App.ConstantsHolder.InitializeInstance(self);
 		}
+
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object InvokeNamed(string name) => __ncda627efb8a1f140f4985464(name);
+
+		/// <summary>
+		/// Getters of the actor's properties; each returns the stored field it stands for (matched
+		/// by type and order against __hx_setField).
+		/// </summary>
+		public virtual double GetMetricD() {
+			return this.Health;
+		}
+
+		public virtual double GetMetricE() {
+			return this.Energy;
+		}
+
+		public virtual double GetMetricA() {
+			return this.OffsetX;
+		}
+
+		public virtual double GetMetricB() {
+			return this.OffsetY;
+		}
+
+		public virtual global::App.Actor3[] GetInfoA() {
+			return this.Children;
+		}
+
+		public virtual string GetInfoB() {
+			return this.Title;
+		}
+
+		public virtual double GetBaseMetricA() {
+			return this.Rotation;
+		}
+
+		public virtual string GetBaseInfoB() {
+			return this.Tag;
+		}
+
+		public virtual bool GetBaseInfoC() {
+			return this.IsActive;
+		}
+
+		public virtual string GetBaseInfoA() {
+			return this.Label;
+		}
+
+		public virtual double GetMetricC() {
+			return this.Scale;
+		}
 	}
 }

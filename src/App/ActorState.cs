@@ -731,6 +731,19 @@ namespace App
 		}
 
 		/// <summary>
+		/// The game's player list (PlayerListPanel) is its heroes.
+		/// </summary>
+		public override int GetPlayerCount()
+		{
+			return this.getPlayerCount();
+		}
+
+		public override PlayerProfile GetPlayerAt(int index)
+		{
+			return this.getPlayer(index);
+		}
+
+		/// <summary>
 		/// Player records (wallet, party list, quests) by player index, or null past the end.
 		/// </summary>
 		public virtual DynamicRecord10 getPlayerAt(int playerIndex)

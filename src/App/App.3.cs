@@ -194,6 +194,10 @@ namespace App {
 		public int Weight;
 		public object Payload;
 		/// <summary>
+		/// The record's entries under the name callers use: its Children.
+		/// </summary>
+		public DynamicArray items { get { return this.Children; } }
+		/// <summary>
 		/// Both constructors pass the empty form to ExtendedRecord, so its ibh initializer is not
 		/// run from here. The default constructor below relies on iaz alone.
 		/// </summary>

@@ -487,5 +487,63 @@ namespace App {
         public static void ConstructCharacter(Character self) {
             self.Tags = new DynamicArray();
         }
+
+        /// <summary>
+        /// The character's computed properties carry the names of the fields of its owning record
+        /// (DynamicRecord11 lists the same thirteen names, in the same dispatch order and with the
+        /// same types), so each reads through to that field of Parent. Nothing is cached, and a
+        /// character without a Parent throws on a read.
+        /// </summary>
+        public virtual int ComputeValueF() {
+            return this.Parent.Capacity;
+        }
+
+        public virtual int ComputeBaseValue() {
+            return this.Parent.StartIndex;
+        }
+
+        public virtual int ComputeValueA() {
+            return this.Parent.EndIndex;
+        }
+
+        public virtual CallbackHolder GetResultA() {
+            return this.Parent.Owner;
+        }
+
+        public virtual int ComputeValueE() {
+            return this.Parent.Offset;
+        }
+
+        public virtual string GetResultE() {
+            return this.Parent.Label;
+        }
+
+        public virtual bool GetResultF() {
+            return this.Parent.IsEnabled;
+        }
+
+        public virtual int ComputeValueB() {
+            return this.Parent.Depth;
+        }
+
+        public virtual int ComputeValueD() {
+            return this.Parent.Count;
+        }
+
+        public virtual SceneObject GetResultB() {
+            return this.Parent.Layout;
+        }
+
+        public virtual DynamicObject2 GetResultC() {
+            return ((DynamicRecord11) (this.Parent) ).Parent;
+        }
+
+        public virtual int ComputeValueC() {
+            return this.Parent.Level;
+        }
+
+        public virtual LayoutState GetResultD() {
+            return ((DynamicRecord11) (this.Parent) ).Context;
+        }
     }
 }

@@ -564,6 +564,7 @@ namespace App
 		public string setTextString(object text) { return SetText(ValueConverter.ToStr(text)); }
 		public string SetHtmlText(object text) { return SetText(ValueConverter.ToStr(text)); }
 		public string SetValue(object value) { return SetText(ValueConverter.ToStr(value)); }
+		public string Get(object text) { return SetText(ValueConverter.ToStr(text)); }
 
 		/// <summary>
 		/// Shows the text of a text id.

@@ -30,6 +30,95 @@ namespace App {
 			CallableRecord.InitCallableRecord(instance);
 		}
 		/// <summary>
+		/// The 28 properties this record shares with DataRecord read through to the record it was
+		/// set up with (Listeners, the item's data), each through the getter of the same property
+		/// there. Nothing is cached, and a null or non-DataRecord Listeners throws.
+		/// </summary>
+		public virtual double hvo() {
+			return ((DataRecord)(object)(this.Listeners)).GetSpeed();
+		}
+		public virtual double hvq() {
+			return ((DataRecord)(object)(this.Listeners)).GetThreshold();
+		}
+		public virtual int lqf() {
+			return ((DataRecord)(object)(this.Listeners)).GetLevel();
+		}
+		public virtual double hvw() {
+			return ((DataRecord)(object)(this.Listeners)).GetPadding();
+		}
+		public virtual double hvt() {
+			return ((DataRecord)(object)(this.Listeners)).GetGain();
+		}
+		public virtual int lqi() {
+			return ((DataRecord)(object)(this.Listeners)).GetOrder();
+		}
+		public virtual int[] lqb() {
+			return ((DataRecord)(object)(this.Listeners)).GetIndexes();
+		}
+		public virtual int lpy() {
+			return ((DataRecord)(object)(this.Listeners)).GetVersion2();
+		}
+		public virtual double lpw() {
+			return ((DataRecord)(object)(this.Listeners)).GetRatio();
+		}
+		public virtual string lqe() {
+			return ((DataRecord)(object)(this.Listeners)).GetCode();
+		}
+		public virtual Measure[] lpx() {
+			return ((DataRecord)(object)(this.Listeners)).GetItems();
+		}
+		public virtual double hvn() {
+			return ((DataRecord)(object)(this.Listeners)).GetOffset();
+		}
+		public virtual double hvs() {
+			return ((DataRecord)(object)(this.Listeners)).GetFactor();
+		}
+		public virtual Measure[] lqj() {
+			return ((DataRecord)(object)(this.Listeners)).GetEntries();
+		}
+		public virtual double hvp() {
+			return ((DataRecord)(object)(this.Listeners)).GetLimit();
+		}
+		public virtual Measure[] lqg() {
+			return ((DataRecord)(object)(this.Listeners)).GetChildren3();
+		}
+		public virtual string[] lqc() {
+			return ((DataRecord)(object)(this.Listeners)).GetNames2();
+		}
+		public virtual double hvx() {
+			return ((DataRecord)(object)(this.Listeners)).GetPrecision();
+		}
+		public virtual double hvu() {
+			return ((DataRecord)(object)(this.Listeners)).GetBias();
+		}
+		public virtual bool lqa() {
+			return ((DataRecord)(object)(this.Listeners)).GetEnabled();
+		}
+		public virtual string lpz() {
+			return ((DataRecord)(object)(this.Listeners)).GetLabel();
+		}
+		public virtual int lql() {
+			return ((DataRecord)(object)(this.Listeners)).GetRank4();
+		}
+		public virtual Tag2[] lqh() {
+			return ((DataRecord)(object)(this.Listeners)).GetSections();
+		}
+		public virtual double hvv() {
+			return ((DataRecord)(object)(this.Listeners)).GetMargin();
+		}
+		public virtual string lqk() {
+			return ((DataRecord)(object)(this.Listeners)).GetTitle5();
+		}
+		public virtual Tag2[] lqd() {
+			return ((DataRecord)(object)(this.Listeners)).GetGroups();
+		}
+		public virtual double hvr() {
+			return ((DataRecord)(object)(this.Listeners)).GetRate();
+		}
+		public virtual double hvm() {
+			return ((DataRecord)(object)(this.Listeners)).GetScale();
+		}
+		/// <summary>
 		/// Float setter dispatched by hash. The first matching key wins, so a duplicated key would
 		/// silently shadow any later branch. Enabled has no branch here, so a float write to it
 		/// falls through to the base.

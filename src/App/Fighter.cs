@@ -873,5 +873,13 @@ namespace App
 			}
 			return result;
 		}
+		
+		/// <summary>
+		/// The game state this fighter plays in: the one running game (status effects and heroes
+		/// reach it under this name).
+		/// </summary>
+		public virtual global::App.ActorState __n8155675d252720b1ca30eca6() {
+			return global::brawl.GuiElement.game;
+		}
 	}
 }

@@ -840,6 +840,18 @@ namespace App {
 		
 		
 		/// <summary>
+		/// A copy with the same values (the name other classes give their clone). The copy gets
+		/// its own item list and bounds, so changing one object leaves the other as it was.
+		/// </summary>
+		public virtual GameSettings2 __n642a90851e24a77d1c836f9f() {
+			GameSettings2 copy = (GameSettings2) this.MemberwiseClone();
+			copy.Items = this.Items.Copy();
+			copy.Bounds = this.Bounds.Clone();
+			return copy;
+		}
+		
+		
+		/// <summary>
 		/// The value a fraction t of the way from start to end: t = 0 gives start, t = 1 gives
 		/// end, and t outside 0..1 goes past them.
 		/// </summary>

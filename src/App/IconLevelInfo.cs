@@ -329,5 +329,26 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// The two numeric properties of a levelled icon read through to its Content, the
+		/// DefaultedNode that has the same two properties (same names and getters there).
+		/// </summary>
+		public virtual double GetMaxLevelValue() {
+			return ((DefaultedNode) ((object) (this.Content) ) ).GetSecondValue();
+		}
+		
+		public virtual double GetLevelValue() {
+			return ((DefaultedNode) ((object) (this.Content) ) ).GetFirstValue();
+		}
+		
+		/// <summary>
+		/// The names the skill list uses: the reason a hero may not learn the skill (null when
+		/// it may; LevelIcon's purchase check, which this class overrides) and its description,
+		/// the one member of this class with that signature.
+		/// </summary>
+		public string GetLockReason(PlayerProfile hero) => this.__ne8008bd6c9cabff95d75988d(hero);
+		
+		public object GetDescription(PlayerProfile hero, int mode, int level, object extra) => this.CheckLevelForHero(hero, mode, level, extra);
+		
 	}
 }

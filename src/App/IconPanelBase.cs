@@ -188,6 +188,57 @@ namespace App
 		}
 		
 		
+		/// <summary>
+		/// The nine properties of this panel read through to the DocumentOptions that init stored as
+		/// iconThingData (ResourceIconPanel casts it the same way), each through the getter of the
+		/// same property there. A null or other data type throws.
+		/// </summary>
+		public virtual string GetValue1() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).ggc();
+		}
+		
+		
+		public virtual string GetValue6() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).gfx();
+		}
+		
+		
+		public virtual string GetValue2() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).ggb();
+		}
+		
+		
+		public virtual string GetValue5() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).gfy();
+		}
+		
+		
+		public virtual string GetValue3() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).gga();
+		}
+		
+		
+		public virtual string GetValue4() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).gfz();
+		}
+		
+		
+		public virtual double GetNumber2() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).kzn();
+		}
+		
+		
+		public virtual double GetNumber1() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).kzm();
+		}
+		
+		
+		public virtual string GetValue7() {
+			return ((global::App.DocumentOptions) (((object) (this.iconThingData) )) ).kzl();
+		}
+		
+		
+		
 	}
 	
 	

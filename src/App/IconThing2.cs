@@ -2,7 +2,7 @@ using System;
 
 namespace App
 {
-	public partial class IconThing2 : IconPanel
+	public partial class IconThing2 : Equipment
 	{
 		public static ViewSettings[] SpriteTable;
 		public double Multiplier;
@@ -28,11 +28,11 @@ namespace App
 		}
 		/// <summary>
 		/// The construction step of this class: the fields keep their defaults until init, and the
-		/// step of IconPanel runs.
+		/// step of LevelIcon runs (Equipment and Container3 between them add no fields).
 		/// </summary>
 		public static void ckp(IconThing2 instance)
 		{
-			IconPanel.Initialize(instance);
+			LevelIcon.dme(instance);
 		}
 		/// <summary>
 		/// The static table is built by copying each entry of a dynamic array into a typed
@@ -662,6 +662,27 @@ namespace App
 			baseArr.bof(StringTable.Resolve(69809));
 			baseArr.bof(StringTable.Resolve(69846));
 			base.__hx_getFields(baseArr);
+		}
+		/// <summary>
+		/// Members this icon shares by name with its Content, the ViewOptions record of the item
+		/// (same name keys in both dispatch tables): each one reads or calls through to the record.
+		/// The record takes the player a hero carries as its Context, as DynamicRecord2 does.
+		/// </summary>
+		public virtual double kfe()
+		{
+			return ((ViewOptions)(object)this.Content).GetDepth();
+		}
+		public virtual object __n70c756aca20fa6fa9a13a080()
+		{
+			return ((ViewOptions)(object)this.Content).ResetOptions();
+		}
+		public virtual object __n4a30c32f84e77e3e56db43c4(PlayerProfile hero)
+		{
+			return ((ViewOptions)(object)this.Content).AttachPlayer(hero.Context);
+		}
+		public virtual object __ndee797400aead4c2408f98cb(PlayerProfile hero)
+		{
+			return ((ViewOptions)(object)this.Content).UpdatePlayer(hero.Context);
 		}
 	}
 }

@@ -259,5 +259,67 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// The properties of this icon read through: twelve to the Layout2 that init stored as
+		/// iconThingData, and the name and level (Priority) to the NamedNode held as Content, which
+		/// SkillList reads the same way. Nothing is cached, and a null or other type throws.
+		/// </summary>
+		public virtual string GetIconValue8() {
+			return ((Layout2)(object)this.iconThingData).Title13;
+		}
+		
+		public virtual string GetIconValue13() {
+			return ((Layout2)(object)this.iconThingData).Subtitle;
+		}
+		
+		public virtual int GetIconValue6() {
+			return ((Layout2)(object)this.iconThingData).Depth4;
+		}
+		
+		public virtual Label4[] GetIconValue7() {
+			return ((Layout2)(object)this.iconThingData).Children4;
+		}
+		
+		public virtual double GetIconValue1() {
+			return ((Layout2)(object)this.iconThingData).Opacity;
+		}
+		
+		public virtual int GetIconValue11() {
+			return ((Layout2)(object)this.iconThingData).Count;
+		}
+		
+		public virtual string GetIconValue2() {
+			return ((Layout2)(object)this.iconThingData).Prefix;
+		}
+		
+		public virtual int[] GetIconValue9() {
+			return ((Layout2)(object)this.iconThingData).Indices;
+		}
+		
+		public virtual double GetIconValue5() {
+			return ((Layout2)(object)this.iconThingData).Scale7;
+		}
+		
+		public virtual Actor4 GetIconValue10() {
+			return ((Layout2)(object)this.iconThingData).Callback;
+		}
+		
+		public virtual string GetIconValue4() {
+			return ((NamedNode)(object)this.Content).Name;
+		}
+		
+		public virtual int GetIconValue14() {
+			return ((NamedNode)(object)this.Content).Priority;
+		}
+		
+		public virtual string GetIconValue3() {
+			return ((Layout2)(object)this.iconThingData).Suffix;
+		}
+		
+		public virtual Label4[] GetIconValue12() {
+			return ((Layout2)(object)this.iconThingData).Extras;
+		}
+
+		
 	}
 }

@@ -27,6 +27,24 @@ namespace App
         }
 
         /// <summary>
+        /// The thing (icon) of an item record, as kept in the record's Payload (ItemList reads a
+        /// slot's record the same way); null for an empty slot or a record with no icon.
+        /// </summary>
+        public static LevelIcon Wrap(object item)
+        {
+            DynamicRecord9 record = (DynamicRecord9)item;
+            return record == null ? null : record.Payload as LevelIcon;
+        }
+
+        public static LevelIcon wrap(object item) => Wrap(item);
+
+        public static LevelIcon FromItem(object item) => Wrap(item);
+
+        public static LevelIcon FromObject(object item) => Wrap(item);
+
+        public static LevelIcon dme(object item) => Wrap(item);
+
+        /// <summary>
         /// The record the icon shows: the panel's Content.
         /// </summary>
         public DynamicRecord9 dmp
@@ -38,18 +56,18 @@ namespace App
         }
 
         /// <summary>
-        /// hero is not read; the text depends only on dmp.iax. At or below the threshold, an empty
-        /// string is returned, so callers must accept an empty label. Above it, the value goes
+        /// hero is not read; the text depends only on dmp.Weight. At or below the threshold, an
+        /// empty string is returned, so callers must accept an empty label. Above it, the value goes
         /// through jnj with a constant and is placed into a resolved template by byk.
         /// </summary>
         public override string iconLevel(PlayerProfile hero)
         {
-            if (dmp.iax <= ConstantTable.Lookup(162536))
+            if (dmp.Weight <= ConstantTable.Lookup(162536))
             {
                 return string.Empty;
             }
 
-            return EmptyScriptObject.byk(SharedState.jfs(StringTable.Resolve(126100)), StringTable.Resolve(68040), ArgumentDefaults.jnj((double) dmp.iax, ConstantTable.Lookup(162540)));
+            return EmptyScriptObject.byk(SharedState.jfs(StringTable.Resolve(126100)), StringTable.Resolve(68040), ArgumentDefaults.jnj((double) dmp.Weight, ConstantTable.Lookup(162540)));
         }
 
         /// <summary>
@@ -320,5 +338,39 @@ namespace App
             baseArr.bof(StringTable.Resolve(103586));
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Members this icon shares by name with the record it shows (dmp, a DynamicRecord9; the
+        /// same name keys stand in both dispatch tables): each reads or calls through to the
+        /// record, which takes the player a hero carries as its Context. kht stands where the
+        /// record lists its Weight.
+        /// </summary>
+        public virtual double kht()
+        {
+            return dmp.Weight;
+        }
+
+        public virtual int __n0775dc2c55f6afbf4975006e()
+        {
+            return (int) dmp.__n0775dc2c55f6afbf4975006e();
+        }
+
+        public virtual object __n140ad0841b7999e39160d942(PlayerProfile hero, int first, int second)
+        {
+            return dmp.__n140ad0841b7999e39160d942(hero.Context, first, second);
+        }
+
+        public virtual object __na79298be487c0b3277114618(PlayerProfile hero)
+        {
+            return dmp.__na79298be487c0b3277114618(hero.Context);
+        }
+
+        /// <summary>
+        /// The names the store screens use for two of the members above: the item's cost for a
+        /// hero (their sort key) and the reason a hero may not buy it (null when it may).
+        /// </summary>
+        public double GetCost(PlayerProfile hero) => __n25537ca1b3e6d7e7066c7690(hero);
+
+        public string GetPurchaseError(PlayerProfile hero) => __ne8008bd6c9cabff95d75988d(hero);
     }
 }

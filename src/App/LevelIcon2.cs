@@ -12,13 +12,13 @@ namespace App{
 			IconBase.eka(instance);
 		}
 		/// <summary>
-		/// When Content.iax is at or below the threshold, the result is an empty string, so no
-		/// level text appears on the icon. Above the threshold, iax minus an offset is used as the
+		/// When Content.Weight is at or below the threshold, the result is an empty string, so no
+		/// level text appears on the icon. Above the threshold, Weight minus an offset is used as the
 		/// index into FieldIndexTable.
 		/// </summary>
 		public override string iconLevel(PlayerProfile hero) {
-			if (Content.iax <= ConstantTable.Lookup(212996)) return string.Empty;
-			return ValueConverter.ToDouble(string.Empty, FieldIndexTable.bya(Content.iax - ConstantTable.Lookup(213000)));
+			if (Content.Weight <= ConstantTable.Lookup(212996)) return string.Empty;
+			return ValueConverter.ToDouble(string.Empty, FieldIndexTable.bya(Content.Weight - ConstantTable.Lookup(213000)));
 		}
 		/// <summary>
 		/// Adds nothing to the base class's init. It exists only as an override point.

@@ -1,3 +1,4 @@
+using System;
 namespace App {
 	public partial class SceneState : DynamicBase2 {
 		/// <summary>
@@ -485,24 +486,614 @@ namespace App {
             baseArr.Push(StringTable.Resolve(59153));
             base.__hx_getFields(baseArr);
         }
+        // The animation model of a fighter's SceneState: Tag names the animation playing and
+        // Caption the one that follows when it ends (null: it starts over). Index is the frame
+        // shown, Count the frames of the animation and Offset the frame it starts at; Weight is
+        // the time spent on the current frame, Factor the time one frame lasts and Ratio the
+        // playback speed. Cells are the drawn layers, Items the frame widgets and Segments the
+        // other widgets of the state. Extras holds the frame markers, Meta the bound handles and
+        // Details the running tweens. Options.Header holds the named texts and entries, and Owner
+        // receives the markers and messages as actions.
+
         /// <summary>
         /// The name of the animation playing, which is kept in Tag.
         /// </summary>
         public string AnimationName {
             get { return this.Tag; }
         }
+        public bool PlayAnimation(string name, bool restart, bool queue, bool hold, bool reverse) {
+            return this.Format(name, restart, queue, hold, reverse);
+        }
+        public void setAnimation(string name, bool restart, bool queue, bool hold, bool reverse) {
+            this.Format(name, restart, queue, hold, reverse);
+        }
+        public void playAnimation(string name, object restart, string next, string message, object first, object second) {
+            this.Dispatch(name, restart, next, message, first, second);
+        }
+        public void setValue(string name, object restart, string next, string message, object first, object second) {
+            this.Dispatch(name, restart, next, message, first, second);
+        }
+        public void renderLayerRollback(int layer, bool rollback, Quad3 color, int maxFrames, int indivFrames) {
+            this.DrawQuad(layer, rollback, color, maxFrames, indivFrames);
+        }
+        public void update() {
+            this.Refresh();
+        }
+
         /// <summary>
-        /// Starts the named animation from its first frame (Index) unless it is already playing
-        /// and restart is not set; true when it was started. The other three flags are not read
-        /// here.
+        /// The construction step: the state belongs to fighter, has no animation, room for the
+        /// shared number of layers and frames, empty marker, handle and tween lists, an empty
+        /// entry table and plays at normal speed.
         /// </summary>
-        public bool PlayAnimation(string name, bool restart, bool second, bool third, bool fourth) {
+        public static void Setup(SceneState self, Fighter fighter) {
+            DynamicBase2.Init(self);
+            self.Source = fighter;
+            self.Tag = DefaultText;
+            self.Cells = new TileLayer[Tiles.Length];
+            self.Items = new Widget3[Frames.Length];
+            self.Segments = new Widget3[Frames.Length];
+            self.Extras = new DynamicArray();
+            self.Meta = new DynamicArray();
+            self.Details = new DynamicArray();
+            self.Options = new Inventory3();
+            self.Options.Header = new Handle();
+            self.Ratio = 1.0;
+        }
+
+        /// <summary>
+        /// Selects the layer called name as the animation: its frames give Count, and it starts
+        /// from its first frame. Gives back the layer, or null when there is none (nothing
+        /// changes then).
+        /// </summary>
+        public virtual object Setup(string name) {
+            TileLayer layer = (TileLayer)this.FindByName(name);
+            if (layer == null) {
+                return null;
+            }
+            this.Tag = name;
+            this.Count = (layer.Frames == null) ? 0 : layer.Frames.Length;
+            this.Index = this.Offset;
+            this.Weight = 0.0;
+            return layer;
+        }
+
+        /// <summary>
+        /// Sets the number of frames; with restart the animation also goes back to its first
+        /// frame.
+        /// </summary>
+        public virtual void Setup(int count, bool restart) {
+            this.Count = count;
+            if (restart) {
+                this.Index = this.Offset;
+                this.Weight = 0.0;
+            }
+        }
+
+        /// <summary>
+        /// Plays the animation name. When it is already playing and restart is not set nothing
+        /// changes (false). With queue set while another animation plays, name becomes the one
+        /// that follows it instead. hold keeps the animation on its last frame when it ends
+        /// instead of going on; reverse plays it from its last frame backwards. True when it was
+        /// started or queued.
+        /// </summary>
+        public virtual bool Format(string name, bool restart, bool queue, bool hold, bool reverse) {
             if (string.Equals(this.Tag, name) && !restart) {
                 return false;
             }
+            if (queue && !this.IsEmpty()) {
+                this.Caption = name;
+                return true;
+            }
             this.Tag = name;
-            this.Index = 0;
+            this.Caption = hold ? name : null;
+            this.Scale = reverse ? -1 : 1;
+            this.Index = reverse ? this.Offset + Math.Max(0, this.Count - 1) : this.Offset;
+            this.Weight = 0.0;
             return true;
+        }
+
+        /// <summary>
+        /// Plays name (restarting it when restart is true) and then next; message is posted to the
+        /// owner when it starts. The two last values are not read here.
+        /// </summary>
+        public virtual void Dispatch(string name, object restart, string next, string message, object first, object second) {
+            this.Format(name, ValueConverter.ToBool(restart), false, false, false);
+            this.Caption = next;
+            if (message != null) {
+                this.PostMessage(message);
+            }
+        }
+
+        /// <summary>
+        /// Moves the animation on by time (in ticks): each Factor of time, times Ratio, is one
+        /// frame. Past the last frame the following animation (Caption) starts, or the same one
+        /// starts over. A frame that a marker names is posted to the owner. Running tweens move
+        /// on too.
+        /// </summary>
+        public virtual void Advance(double time) {
+            this.Weight += time * this.Ratio;
+            while (this.Factor > 0.0 && this.Weight >= this.Factor && this.Count > 0) {
+                this.Weight -= this.Factor;
+                int step = (this.Scale < 0) ? -1 : 1;
+                this.Index += step;
+                if (this.Index < this.Offset || this.Index >= this.Offset + this.Count) {
+                    if (this.Caption != null && !string.Equals(this.Caption, this.Tag)) {
+                        this.Tag = this.Caption;
+                        this.Caption = null;
+                        this.Scale = 1;
+                        this.Index = this.Offset;
+                    }
+                    else if (this.Caption != null) {
+                        this.Index -= step;
+                        this.Weight = 0.0;
+                        break;
+                    }
+                    else {
+                        this.Index = (step < 0) ? this.Offset + this.Count - 1 : this.Offset;
+                    }
+                }
+                this.fireMarkers();
+            }
+            this.stepTweens(time);
+        }
+
+        private void fireMarkers() {
+            for (int i = 0; i < this.Extras.Length; i++) {
+                Marker3 marker = (Marker3)this.Extras.GetAt(i);
+                if (marker != null && marker.Index == this.Index) {
+                    this.PostMessage(marker.Label);
+                }
+            }
+        }
+
+        /// <summary>
+        /// One tick of the animation.
+        /// </summary>
+        public virtual void Refresh() {
+            this.Advance(1.0);
+        }
+
+        /// <summary>
+        /// Shows the frame widget of the current frame and hides the others.
+        /// </summary>
+        public virtual void Update() {
+            for (int i = 0; i < this.Items.Length; i++) {
+                if (this.Items[i] != null) {
+                    this.Items[i].Visible = (i == this.Index);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Stops the animation: no animation, none queued, first frame.
+        /// </summary>
+        public virtual void Reset() {
+            this.Tag = DefaultText;
+            this.Caption = null;
+            this.Index = this.Offset;
+            this.Weight = 0.0;
+            this.Scale = 1;
+        }
+
+        /// <summary>
+        /// Empties the markers, the bound handles and the tweens.
+        /// </summary>
+        public virtual void Clear() {
+            this.Extras = new DynamicArray();
+            this.Meta = new DynamicArray();
+            this.Details = new DynamicArray();
+        }
+
+        /// <summary>
+        /// Ends the state: stopped, hidden and emptied.
+        /// </summary>
+        public virtual void Close() {
+            this.Reset();
+            this.Hide();
+            this.Clear();
+        }
+
+        public virtual void Hide() {
+            this.setShown(false);
+        }
+
+        public virtual void Show() {
+            this.setShown(true);
+        }
+
+        private void setShown(bool shown) {
+            foreach (Widget3 widget in this.Items) {
+                if (widget != null) {
+                    widget.Visible = shown;
+                }
+            }
+            foreach (Widget3 widget in this.Segments) {
+                if (widget != null) {
+                    widget.Visible = shown;
+                }
+            }
+            foreach (TileLayer layer in this.Cells) {
+                if (layer != null) {
+                    layer.IsVisible = shown;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows or hides each node and turns it on or off.
+        /// </summary>
+        public virtual void SetVisibility(bool visible, bool enabled, SceneNode3[] nodes) {
+            foreach (SceneNode3 node in nodes) {
+                if (node != null) {
+                    node.IsVisible = visible;
+                    node.IsEnabled = enabled;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The frame markers: when the animation reaches a marker's frame (Index), its Label is
+        /// posted to the owner.
+        /// </summary>
+        public virtual void SetMarkers(Marker3[] markers) {
+            this.Extras = new DynamicArray(markers);
+        }
+
+        /// <summary>
+        /// Keeps message as the last one and hands it to the owner as an action, with the frame
+        /// and the fighter.
+        /// </summary>
+        public virtual void PostMessage(string message) {
+            this.Comment = message;
+            if (this.Owner != null) {
+                this.Owner.DispatchAction(message, this.Index, this.Source);
+            }
+        }
+
+        /// <summary>
+        /// The layer called name, or null.
+        /// </summary>
+        public virtual object FindByName(string name) {
+            foreach (TileLayer layer in this.Cells) {
+                if (layer != null && string.Equals(layer.Name, name)) {
+                    return layer;
+                }
+            }
+            return null;
+        }
+
+        public virtual bool Contains(string name) {
+            return this.FindByName(name) != null;
+        }
+
+        /// <summary>
+        /// The frame widget at index, or null outside the frames.
+        /// </summary>
+        public virtual object GetFrame(int index) {
+            if (index < 0 || index >= this.Items.Length) {
+                return null;
+            }
+            return this.Items[index];
+        }
+
+        /// <summary>
+        /// How many frame widgets there are.
+        /// </summary>
+        public virtual int CountItems() {
+            int n = 0;
+            foreach (Widget3 widget in this.Items) {
+                if (widget != null) {
+                    n++;
+                }
+            }
+            return n;
+        }
+
+        /// <summary>
+        /// True when no animation is playing.
+        /// </summary>
+        public virtual bool IsEmpty() {
+            return string.IsNullOrEmpty(this.Tag) || this.Count <= 0;
+        }
+
+        /// <summary>
+        /// Takes over every value of other (the lists and arrays are shared, not copied).
+        /// </summary>
+        public virtual void CopyFrom(SceneState other) {
+            this.Caption = other.Caption;
+            this.Source = other.Source;
+            this.Owner = other.Owner;
+            this.Comment = other.Comment;
+            this.Config = other.Config;
+            this.Tag = other.Tag;
+            this.Options = other.Options;
+            this.Scale = other.Scale;
+            this.Offset = other.Offset;
+            this.Extras = other.Extras;
+            this.Cells = other.Cells;
+            this.Segments = other.Segments;
+            this.Index = other.Index;
+            this.Items = other.Items;
+            this.Meta = other.Meta;
+            this.Count = other.Count;
+            this.Weight = other.Weight;
+            this.Ratio = other.Ratio;
+            this.Factor = other.Factor;
+            this.Details = other.Details;
+        }
+
+        /// <summary>
+        /// A new state with this one's values.
+        /// </summary>
+        public virtual object Snapshot() {
+            SceneState copy = new SceneState(EmptyKind.EMPTY);
+            copy.CopyFrom(this);
+            return copy;
+        }
+
+        public virtual string Describe() {
+            return this.Tag + this.Index;
+        }
+
+        // Named entries: the texts and values kept in Options.Header.
+
+        public virtual bool HasEntry(string key) {
+            return this.Options.Header.Exists(key);
+        }
+
+        public virtual object GetEntry(string key) {
+            return this.Options.Header.Get(key);
+        }
+
+        public virtual void SetPair(string key, string value) {
+            this.Options.Header.Set(key, value);
+        }
+
+        /// <summary>
+        /// Puts text under key and gives back what was there before.
+        /// </summary>
+        public virtual object Replace(string key, string text) {
+            object old = this.GetEntry(key);
+            this.SetPair(key, text);
+            return old;
+        }
+
+        /// <summary>
+        /// The text kept under key, or key itself when there is none.
+        /// </summary>
+        public virtual object Translate(string key) {
+            if (this.HasEntry(key)) {
+                return this.GetEntry(key);
+            }
+            return key;
+        }
+
+        /// <summary>
+        /// The text kept under key, or the empty text when there is none.
+        /// </summary>
+        public virtual string GetText(string key) {
+            if (this.HasEntry(key)) {
+                return ValueConverter.ToStr(this.GetEntry(key));
+            }
+            return EmptyText;
+        }
+
+        /// <summary>
+        /// first followed by second; a missing part counts as empty.
+        /// </summary>
+        public virtual string Combine(string first, string second) {
+            return (first ?? EmptyText) + (second ?? EmptyText);
+        }
+
+        /// <summary>
+        /// Keeps handle among the state's handles (once) and gives it back.
+        /// </summary>
+        public virtual object Attach(Handle handle) {
+            if (this.Meta.IndexOf(handle, null) < 0) {
+                this.Meta.Push(handle);
+            }
+            return handle;
+        }
+
+        /// <summary>
+        /// Sets key to value on handle, keeps the handle, and gives back value.
+        /// </summary>
+        public virtual object Bind(Handle handle, string key, object value) {
+            handle.Set(key, value);
+            this.Attach(handle);
+            return value;
+        }
+
+        /// <summary>
+        /// Takes settings for the layer called name: the layer is shown as settings is active, and
+        /// node carries the name and the settings' title.
+        /// </summary>
+        public virtual void ApplySettings(GameSettings2 settings, string name, SceneNode3 node) {
+            TileLayer layer = (TileLayer)this.FindByName(name);
+            if (layer != null) {
+                layer.IsVisible = settings.IsActive;
+            }
+            if (node != null) {
+                node.Name = name;
+                node.Title = settings.Title;
+            }
+        }
+
+        /// <summary>
+        /// Takes layers as the state's layers (only the ones not hidden when visibleOnly is set) and
+        /// selects the one called name. Gives back the layers. The profile and the level info are
+        /// not read here.
+        /// </summary>
+        public virtual object BuildLayers(TileLayer[] layers, PlayerProfile profile, string name, IconLevelInfo info, bool visibleOnly) {
+            System.Collections.Generic.List<TileLayer> kept = new System.Collections.Generic.List<TileLayer>();
+            foreach (TileLayer layer in layers) {
+                if (layer != null && !(visibleOnly && layer.IsHidden)) {
+                    kept.Add(layer);
+                }
+            }
+            this.Cells = kept.ToArray();
+            this.Setup(name);
+            return this.Cells;
+        }
+
+        /// <summary>
+        /// A new state for fighter with this state's layers and owner, that plays name (restarting
+        /// as restart says), with handle among its handles and sprite as its first widget. Gives
+        /// back the new state. target is not read here.
+        /// </summary>
+        public virtual object Spawn(Fighter fighter, Handle handle, SpriteBase sprite, bool restart, string name, Fighter target) {
+            SceneState spawned = new SceneState(fighter);
+            spawned.Cells = this.Cells;
+            spawned.Owner = this.Owner;
+            if (handle != null) {
+                spawned.Attach(handle);
+            }
+            if (sprite is Widget3 && spawned.Segments.Length > 0) {
+                spawned.Segments[0] = (Widget3)sprite;
+            }
+            spawned.Setup(name);
+            spawned.Format(name, restart, false, false, false);
+            return spawned;
+        }
+
+        /// <summary>
+        /// Spawn, and the new state also gets: reverse play, frame count, speed, first frame, the
+        /// animation that follows (hold keeps the last frame instead), the time spent on the first
+        /// frame, the frame time and the start delay taken off that time.
+        /// </summary>
+        public virtual object SpawnWithOptions(Fighter fighter, Handle handle, SpriteBase sprite, bool restart, string name, Fighter target, bool reverse, int count, double speed, int offset, string next, bool hold, double time, double frameTime, double delay) {
+            SceneState spawned = (SceneState)this.Spawn(fighter, handle, sprite, restart, name, target);
+            spawned.Offset = offset;
+            spawned.Setup(count, true);
+            spawned.Ratio = speed;
+            spawned.Format(name, true, false, hold, reverse);
+            if (next != null && !hold) {
+                spawned.Caption = next;
+            }
+            spawned.Factor = frameTime;
+            spawned.Weight = time - delay;
+            return spawned;
+        }
+
+        // Drawing: through the render queue (RenderMaterial.DefaultInstance), at the state's
+        // Depth, with the shared Cache rectangle.
+
+        /// <summary>
+        /// Fills the rectangle (x, y, width, height) with the packed colour rgb.
+        /// </summary>
+        public virtual void FillRect(double x, double y, double width, double height, int rgb) {
+            Cache.X = x;
+            Cache.Y = y;
+            Cache.Width = width;
+            Cache.Height = height;
+            SceneDefaults.FillRect(Cache, rgb, 1.0, Depth);
+        }
+
+        /// <summary>
+        /// The one-unit outline of the rectangle (x, y, width, height) in the packed colour rgb.
+        /// </summary>
+        public virtual void StrokeRect(double x, double y, double width, double height, int rgb) {
+            this.FillRect(x, y, width, 1.0, rgb);
+            this.FillRect(x, y + height - 1.0, width, 1.0, rgb);
+            this.FillRect(x, y, 1.0, height, rgb);
+            this.FillRect(x + width - 1.0, y, 1.0, height, rgb);
+        }
+
+        /// <summary>
+        /// Writes text at (x, y) in the default face.
+        /// </summary>
+        public virtual void PlaceText(string text, int x, int y) {
+            RenderMaterial.DrawCall call = RenderMaterial.DefaultInstance.Submit(null, Translation(x, y), RenderMaterial.CopyColor(Quad3.Identity), Depth);
+            call.Text = text;
+        }
+
+        /// <summary>
+        /// Draws the current frame of layer number layer at the fighter with the colour
+        /// transform color. A layer's frames sit side by side in its sheet, each Width x Height;
+        /// the frame is the current one among indivFrames, counted back from the last with
+        /// rollback, and a negative maxFrames (the fighter facing the other way) mirrors it.
+        /// Hidden or missing layers draw nothing.
+        /// </summary>
+        public virtual void DrawQuad(int layer, bool rollback, Quad3 color, int maxFrames, int indivFrames) {
+            if (layer < 0 || layer >= this.Cells.Length) {
+                return;
+            }
+            TileLayer cell = this.Cells[layer];
+            if (cell == null || !cell.IsVisible || cell.IsHidden) {
+                return;
+            }
+            int frame = this.Index - this.Offset;
+            if (indivFrames > 0) {
+                frame = ((frame % indivFrames) + indivFrames) % indivFrames;
+                if (rollback) {
+                    frame = indivFrames - 1 - frame;
+                }
+            }
+            if (cell.Frames != null && cell.Frames.Length > 0) {
+                frame = cell.Frames[Math.Min(Math.Max(frame, 0), cell.Frames.Length - 1)];
+            }
+            double x = (this.Source == null || this.Source.PrimaryHandle == null) ? 0.0 : this.Source.PrimaryHandle.X;
+            double y = (this.Source == null || this.Source.PrimaryHandle == null) ? 0.0 : this.Source.PrimaryHandle.Y;
+            AffineMatrix place = Translation(x, y);
+            if (maxFrames < 0 || cell.IsFlipped) {
+                place.M11 = -1.0;
+            }
+            RenderMaterial.DrawCall call = RenderMaterial.DefaultInstance.Submit(cell, place, RenderMaterial.CopyColor(color), Depth + layer);
+            Rectangle area = new Rectangle(EmptyKind.EMPTY);
+            area.X = frame * cell.Width;
+            area.Y = 0;
+            area.Width = cell.Width;
+            area.Height = cell.Height;
+            call.Area = area;
+        }
+
+        private static AffineMatrix Translation(double x, double y) {
+            AffineMatrix m = RenderMaterial.Identity();
+            m.Dx = x;
+            m.Dy = y;
+            return m;
+        }
+
+        // Tweens of the fighter: each entry of Details holds the start and end of position (x,
+        // y), scale and rotation, the duration, the time run so far and what to call at the end.
+
+        /// <summary>
+        /// Moves the fighter to (x, y) with scale and rotation over duration ticks; done, a
+        /// function, is called at the end. ease is kept with the tween; the motion is linear.
+        /// </summary>
+        public virtual void TweenTo(double x, double y, double scale, double rotation, double duration, int ease, object done) {
+            Fighter f = this.Source;
+            double[] values = new double[] { f.PrimaryHandle.X, x, f.PrimaryHandle.Y, y, f.Scale2, scale, f.Rotation, rotation, duration, 0.0 };
+            this.Details.Push(new object[] { values, ease, done });
+        }
+
+        /// <summary>
+        /// TweenTo by offsets from where the fighter is now.
+        /// </summary>
+        public virtual void AnimateTo(double dx, double dy, double dscale, double drotation, double duration, int ease, object done) {
+            Fighter f = this.Source;
+            this.TweenTo(f.PrimaryHandle.X + dx, f.PrimaryHandle.Y + dy, f.Scale2 + dscale, f.Rotation + drotation, duration, ease, done);
+        }
+
+        private void stepTweens(double time) {
+            for (int i = this.Details.Length - 1; i >= 0; i--) {
+                object[] tween = (object[])this.Details.GetAt(i);
+                double[] v = (double[])tween[0];
+                v[9] += time;
+                double t = (v[8] <= 0.0) ? 1.0 : Math.Min(1.0, v[9] / v[8]);
+                Fighter f = this.Source;
+                f.PrimaryHandle.X = GameSettings2.Interpolate(t, v[0], v[1]);
+                f.PrimaryHandle.Y = GameSettings2.Interpolate(t, v[2], v[3]);
+                f.Scale2 = GameSettings2.Interpolate(t, v[4], v[5]);
+                f.Rotation = GameSettings2.Interpolate(t, v[6], v[7]);
+                if (t >= 1.0) {
+                    this.Details.Remove(tween);
+                    FunctionBase done = tween[2] as FunctionBase;
+                    if (done != null) {
+                        done.__hx_invoke0_o();
+                    }
+                }
+            }
         }
     }
 }

@@ -139,5 +139,62 @@ namespace App{
 			DynamicBase2.Init(self);
 			self.ExtraData = new DynamicArray();
 		}
+
+		/// <summary>
+		/// Turns the escapes written in a text (a backslash before n, t or another backslash) into
+		/// the characters they stand for, so the label and the window see the same control
+		/// characters. Any other backslash is kept as it is.
+		/// </summary>
+		public static string escapeControl(string text) {
+			if (text == null) {
+				return null;
+			}
+			System.Text.StringBuilder result = new System.Text.StringBuilder(text.Length);
+			for (int i = 0; i < text.Length; i++) {
+				char c = text[i];
+				if (c == '\\' && i + 1 < text.Length) {
+					char next = text[i + 1];
+					if (next == 'n') { result.Append('\n'); i++; continue; }
+					if (next == 't') { result.Append('\t'); i++; continue; }
+					if (next == '\\') { result.Append('\\'); i++; continue; }
+				}
+				result.Append(c);
+			}
+			return result.ToString();
+		}
+		public static string FormatPage(string text) { return escapeControl(text); }
+
+		/// <summary>
+		/// Starts revealing text at time start: PrimaryText keeps the text, SecondaryText the
+		/// characters that are shown (the text without its control characters) and PageIndex the
+		/// start time. Returns the shown characters.
+		/// </summary>
+		public virtual string load(string text, int start) {
+			this.PrimaryText = text;
+			System.Text.StringBuilder shown = new System.Text.StringBuilder();
+			foreach (char c in text ?? string.Empty) {
+				if (!char.IsControl(c)) {
+					shown.Append(c);
+				}
+			}
+			this.SecondaryText = shown.ToString();
+			this.PageIndex = start;
+			return this.SecondaryText;
+		}
+		public string StartPage(string text, int start) { return load(text, start); }
+		public string __n1d3ca788db08546310207f0e(string text, int start) { return load(text, start); }
+
+		/// <summary>
+		/// How many of the shown characters are revealed at time t: one per time unit since the
+		/// start (the callers' unit sets the speed), at most all of them; before any load there
+		/// are none. Before the start the count is negative; callers clamp it.
+		/// getReadyForNextPage moves the start back, which finishes the reveal.
+		/// </summary>
+		public virtual int getIndexNotControl(int t) {
+			int shown = this.SecondaryText == null ? 0 : this.SecondaryText.Length;
+			return System.Math.Min(shown, t - this.PageIndex);
+		}
+		public int GetRevealedLength(int t) { return getIndexNotControl(t); }
+		public int __na6d286d70768d37e88f7e51c(int t) { return getIndexNotControl(t); }
 	}
 }

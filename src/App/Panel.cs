@@ -135,5 +135,24 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 
+		/// <summary>
+		/// The construction step: the panel adds no fields, so it runs the step of LevelIcon.
+		/// </summary>
+		public static void Construct(Panel instance) {
+			LevelIcon.dme(instance);
+		}
+		/// <summary>
+		/// The panel shows its price catalog: GetValue1 to GetValue7 are the seven prices, GetValue8
+		/// the price list itself and GetValue9 the number of entries in it.
+		/// </summary>
+		public double GetValue1() { return this.get_value1(); }
+		public object GetValue2() { return this.get_value2(); }
+		public double GetValue3() { return this.get_value3(); }
+		public object GetValue4() { return this.get_value4(); }
+		public object GetValue5() { return this.get_value5(); }
+		public object GetValue6() { return this.get_value6(); }
+		public object GetValue7() { return this.get_value7(); }
+		public object GetValue8() { return this.get_priceList(); }
+		public double GetValue9() { return this.get_priceList().Length; }
 	}
 }

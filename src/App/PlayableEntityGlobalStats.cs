@@ -295,6 +295,29 @@ namespace App
 			baseArr.Push(StringTable.Resolve(168261));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Property reads of the four edges.
+		/// </summary>
+		public double GetLeft()
+		{
+			return this.Left;
+		}
+		public double GetTop()
+		{
+			return this.Top;
+		}
+		public double GetRight()
+		{
+			return this.Right;
+		}
+		public double GetBottom()
+		{
+			return this.Bottom;
+		}
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object InvokeNamed(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }
 
@@ -871,6 +894,69 @@ namespace App
 			baseArr.Push(StringTable.Resolve(217813));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Property reads, one per stored field.
+		/// </summary>
+		public double GetLevel()
+		{
+			return this.Level;
+		}
+		public double GetHealth()
+		{
+			return this.Health;
+		}
+		public double GetSpeed()
+		{
+			return this.Speed;
+		}
+		public double GetPower()
+		{
+			return this.Power;
+		}
+		public double GetRank()
+		{
+			return this.Rank;
+		}
+		public double GetScore()
+		{
+			return this.Score;
+		}
+		public object GetName()
+		{
+			return this.Name2;
+		}
+		public object GetIsActive()
+		{
+			return this.IsActive;
+		}
+		public object GetIsVisible()
+		{
+			return this.IsVisible;
+		}
+		public object GetTitle()
+		{
+			return this.Title11;
+		}
+		public object GetSubtitle()
+		{
+			return this.Subtitle;
+		}
+		public object GetTag()
+		{
+			return this.Tag;
+		}
+		public object GetCategory()
+		{
+			return this.Category;
+		}
+		public object GetPrimary()
+		{
+			return this.Primary;
+		}
+		public object GetSecondary()
+		{
+			return this.Secondary;
+		}
 	}
 }
 
@@ -1223,5 +1309,32 @@ namespace App
 			baseArr.Push(StringTable.Resolve(196716));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Property reads, one per stored field.
+		/// </summary>
+		public double GetIndex()
+		{
+			return this.Index;
+		}
+		public double GetPitch()
+		{
+			return this.Pitch;
+		}
+		public double GetYaw()
+		{
+			return this.Yaw;
+		}
+		public double GetRoll()
+		{
+			return this.Roll;
+		}
+		public object GetLabel()
+		{
+			return this.Label;
+		}
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object InvokeNamed(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

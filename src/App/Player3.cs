@@ -11,7 +11,7 @@ namespace App {
         public double Speed;
         public bool Active;
         public DynamicArray Items;
-        public Handle Inventory;
+        public PropertyBag Inventory;
 
         /// <summary>
         /// This overload ignores its argument and skips ConstructPlayer, so the fields keep their
@@ -88,7 +88,7 @@ namespace App {
             if (hash == ConstantTable.Lookup(354176)) {
                 // Reference fields use direct casts, so a value of the wrong type throws
                 // InvalidCastException instead of being converted.
-                this.Inventory = ((Handle) (value) );
+                this.Inventory = ((PropertyBag) (value) );
                 return value;
             }
 
@@ -599,7 +599,22 @@ namespace App {
         /// </summary>
         public static void ConstructPlayer(Player3 self) {
             self.Items = new DynamicArray();
-            self.Inventory = UnusedF.CreateSet();
+            self.Inventory = new PropertyBag();
+        }
+
+        /// <summary>
+        /// The player's inventory holder under the name the store screens use (StoreParent reads
+        /// htn where StoreTrainingWindow reads Inventory, in the same sort).
+        /// </summary>
+        public PropertyBag htn {
+            get { return this.Inventory; }
+        }
+
+        /// <summary>
+        /// The inventories this player holds as a bag, by index (PropertyBag.Values).
+        /// </summary>
+        public DynamicArray inventories {
+            get { return this.Values; }
         }
     }
 }

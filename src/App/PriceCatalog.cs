@@ -254,5 +254,47 @@ namespace App
 			baseArr.push(StringTable.Resolve(128445));
 			base.__hx_getFields(baseArr);
 		}
+
+		/// <summary>
+		/// The construction step: the panel adds no fields, so it runs the step of IconPanel.
+		/// </summary>
+		public static void initialize(PriceCatalog instance)
+		{
+			IconPanel.Initialize(instance);
+		}
+
+		/// <summary>
+		/// The entry at position index of the price list; null past its end.
+		/// </summary>
+		private object PriceEntry(int index)
+		{
+			return this.get_priceList().GetAt(index);
+		}
+
+		/// <summary>
+		/// The price of the entry at position index: the Weight of a record entry, or the entry
+		/// itself as a number.
+		/// </summary>
+		private double PriceValue(int index)
+		{
+			object entry = this.PriceEntry(index);
+			DynamicRecord9 record = entry as DynamicRecord9;
+			return (record != null) ? record.Weight : ValueConverter.ToDouble(entry);
+		}
+
+		/// <summary>
+		/// entryN is the N-th entry of the price list and valueN the price of the N-th entry.
+		/// </summary>
+		public object get_entry1() { return this.PriceEntry(0); }
+		public object get_entry2() { return this.PriceEntry(1); }
+		public object get_entry3() { return this.PriceEntry(2); }
+		public object get_entry4() { return this.PriceEntry(3); }
+		public double get_value1() { return this.PriceValue(0); }
+		public double get_value2() { return this.PriceValue(1); }
+		public double get_value3() { return this.PriceValue(2); }
+		public double get_value4() { return this.PriceValue(3); }
+		public double get_value5() { return this.PriceValue(4); }
+		public double get_value6() { return this.PriceValue(5); }
+		public double get_value7() { return this.PriceValue(6); }
 	}
 }

@@ -353,5 +353,326 @@ namespace App {
 		
 		public DynamicRecord10 Parent;
 		public DynamicArray Values;
+		
+		/// <summary>
+		/// The construction step: the Counter3 step, then no inventories and no owning record.
+		/// </summary>
+		public static void htp(PropertyBag instance) {
+			Counter3.InitCounter(instance);
+			instance.Parent = null;
+			instance.Values = new DynamicArray();
+		}
+		
+		/// <summary>
+		/// The bag holds inventories: Values lists them by index, each a ForwardingObject whose
+		/// Items are its slots. loy is the property read of that list.
+		/// </summary>
+		public object loy() {
+			return this.Values;
+		}
+		
+		/// <summary>
+		/// The inventory at index; asking for one past the end adds empty inventories up to it.
+		/// </summary>
+		public object __n465b106fe3affe824d091f5f(int inventoryIndex) {
+			ForwardingObject inventory = (ForwardingObject) this.Values.Get(inventoryIndex);
+			if (inventory == null) {
+				inventory = new ForwardingObject();
+				inventory.Index = inventoryIndex;
+				inventory.Items = new DynamicArray();
+				this.Values.Set(inventoryIndex, inventory);
+			}
+			return inventory;
+		}
+		
+		private DynamicArray Slots(int inventoryIndex) {
+			return ((ForwardingObject) this.__n465b106fe3affe824d091f5f(inventoryIndex)).Items;
+		}
+		
+		/// <summary>
+		/// An item's name: the name of an icon thing, null for anything else.
+		/// </summary>
+		private static string NameOf(object item) {
+			brawl.IconThing thing = item as brawl.IconThing;
+			return thing == null ? null : thing.name;
+		}
+		
+		/// <summary>
+		/// The item in a slot of an inventory, or null for an empty slot.
+		/// </summary>
+		public object __nbabbe814463230d8abf59ea5(int inventoryIndex, int slot) {
+			return this.Slots(inventoryIndex).Get(slot);
+		}
+		
+		/// <summary>
+		/// Puts item into a slot of an inventory, replacing what was there.
+		/// </summary>
+		public void __n77cdd8dbe96bda17bb5498f1(DynamicRecord9 item, int inventoryIndex, int slot) {
+			this.Slots(inventoryIndex).Set(slot, item);
+		}
+		
+		/// <summary>
+		/// Puts item into the first empty slot of an inventory, or after its last slot when none
+		/// is empty.
+		/// </summary>
+		public void __nac80478fc27a2d8588cea3d7(DynamicRecord9 item, int inventoryIndex) {
+			this.Slots(inventoryIndex).Set(ValueConverter.ToInt(this.__n9c8da284a123a4581f1a382a(inventoryIndex)), item);
+		}
+		
+		/// <summary>
+		/// Takes the item out of a slot (the slot becomes empty) and returns it.
+		/// </summary>
+		public object __nfe09cbf95619345cde91e0de(int inventoryIndex, int slot) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			object item = slots.Get(slot);
+			if (item != null) {
+				slots.Set(slot, null);
+			}
+			return item;
+		}
+		
+		/// <summary>
+		/// Swaps the contents of two slots of an inventory.
+		/// </summary>
+		public void __n34ea94b308fcf29ba95c68fb(int inventoryIndex, int from, int to) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			object moved = slots.Get(from);
+			slots.Set(from, slots.Get(to));
+			slots.Set(to, moved);
+		}
+		
+		/// <summary>
+		/// Moves the item in slot from to slot to (swapping), when that item has the given name.
+		/// </summary>
+		public void __n1d2df808ddc5f9f6b7c02a15(string name, int inventoryIndex, int from, int to) {
+			if (string.Equals(NameOf(this.__nbabbe814463230d8abf59ea5(inventoryIndex, from)), name)) {
+				this.__n34ea94b308fcf29ba95c68fb(inventoryIndex, from, to);
+			}
+		}
+		
+		/// <summary>
+		/// The number of items (filled slots) in an inventory.
+		/// </summary>
+		public object __n2de7125d2e5be127f194b3c7(int inventoryIndex) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			int count = 0;
+			for (int i = 0; i < slots.Length; i++) {
+				if (slots.Get(i) != null) {
+					count++;
+				}
+			}
+			return count;
+		}
+		
+		/// <summary>
+		/// The first empty slot of an inventory, or its slot count when every slot is filled.
+		/// </summary>
+		public object __n9c8da284a123a4581f1a382a(int inventoryIndex) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			for (int i = 0; i < slots.Length; i++) {
+				if (slots.Get(i) == null) {
+					return i;
+				}
+			}
+			return slots.Length;
+		}
+		
+		/// <summary>
+		/// The number of inventories.
+		/// </summary>
+		public object __ncb51b9fc96b6d21e3933df7e() {
+			return this.Values.Length;
+		}
+		
+		/// <summary>
+		/// Every item of every inventory, in inventory and slot order, as a new array.
+		/// </summary>
+		public object __n1151f11ed415c0ac26da23db() {
+			DynamicArray all = new DynamicArray();
+			for (int i = 0; i < this.Values.Length; i++) {
+				DynamicArray slots = this.Slots(i);
+				for (int s = 0; s < slots.Length; s++) {
+					if (slots.Get(s) != null) {
+						all.Push(slots.Get(s));
+					}
+				}
+			}
+			return all;
+		}
+		
+		/// <summary>
+		/// Empties every slot of every inventory.
+		/// </summary>
+		public void __na6fd57f7bf3256cdc70d1d07() {
+			for (int i = 0; i < this.Values.Length; i++) {
+				this.Slots(i).Assign(new object[0]);
+			}
+		}
+		
+		/// <summary>
+		/// The slot of the first item with that name in an inventory, or -1.
+		/// </summary>
+		public object __nebfb551529ded0fe71511dc8(int inventoryIndex, string name) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			for (int i = 0; i < slots.Length; i++) {
+				if (slots.Get(i) != null && string.Equals(NameOf(slots.Get(i)), name)) {
+					return i;
+				}
+			}
+			return -1;
+		}
+		
+		/// <summary>
+		/// Whether an inventory holds an item with that name.
+		/// </summary>
+		public object __n4a492b8bd19e97f4e8bc667f(int inventoryIndex, string name) {
+			return ValueConverter.ToInt(this.__nebfb551529ded0fe71511dc8(inventoryIndex, name)) >= 0;
+		}
+		
+		/// <summary>
+		/// The first item with that name in an inventory, or null.
+		/// </summary>
+		public object __nadfeab4bbcb45201ceffbedb(string name, int inventoryIndex) {
+			int slot = ValueConverter.ToInt(this.__nebfb551529ded0fe71511dc8(inventoryIndex, name));
+			return slot < 0 ? null : this.__nbabbe814463230d8abf59ea5(inventoryIndex, slot);
+		}
+		
+		/// <summary>
+		/// Takes the first item with that name out of an inventory and returns it, or null.
+		/// </summary>
+		public object __n4b84350f693b6609a1fcf87e(int inventoryIndex, string name) {
+			int slot = ValueConverter.ToInt(this.__nebfb551529ded0fe71511dc8(inventoryIndex, name));
+			return slot < 0 ? null : this.__nfe09cbf95619345cde91e0de(inventoryIndex, slot);
+		}
+		
+		/// <summary>
+		/// The number of items with that name in an inventory.
+		/// </summary>
+		public object __n04950f6ebfd8a69f60415b1c(string name, int inventoryIndex) {
+			DynamicArray slots = this.Slots(inventoryIndex);
+			int count = 0;
+			for (int i = 0; i < slots.Length; i++) {
+				if (slots.Get(i) != null && string.Equals(NameOf(slots.Get(i)), name)) {
+					count++;
+				}
+			}
+			return count;
+		}
+		
+		/// <summary>
+		/// Up to count items with that name taken out of an inventory, as an array; fallback when
+		/// it holds none.
+		/// </summary>
+		public object __n0b8cdd05938091807dbc06c0(int inventoryIndex, string name, int count, object fallback) {
+			DynamicArray taken = new DynamicArray();
+			while (taken.Length < count) {
+				object item = this.__n4b84350f693b6609a1fcf87e(inventoryIndex, name);
+				if (item == null) {
+					break;
+				}
+				taken.Push(item);
+			}
+			return taken.Length == 0 ? fallback : taken;
+		}
+		
+		/// <summary>
+		/// The index of the first inventory holding an item with that name, or -1.
+		/// </summary>
+		public object __n4194a5dedabc2c8d12aefadf(string name) {
+			for (int i = 0; i < this.Values.Length; i++) {
+				if (ValueConverter.ToBool(this.__n4a492b8bd19e97f4e8bc667f(i, name))) {
+					return i;
+				}
+			}
+			return -1;
+		}
+		
+		/// <summary>
+		/// The inventory holding the first item with that name, or null.
+		/// </summary>
+		public object htp(string name) {
+			int inventoryIndex = ValueConverter.ToInt(this.__n4194a5dedabc2c8d12aefadf(name));
+			return inventoryIndex < 0 ? null : this.__n465b106fe3affe824d091f5f(inventoryIndex);
+		}
+		
+		/// <summary>
+		/// The slot of the first item with that name in the first inventory holding one, or -1.
+		/// </summary>
+		public object __na6b4bd4596cef75cfa2655c3(string name) {
+			int inventoryIndex = ValueConverter.ToInt(this.__n4194a5dedabc2c8d12aefadf(name));
+			return inventoryIndex < 0 ? -1 : this.__nebfb551529ded0fe71511dc8(inventoryIndex, name);
+		}
+		
+		/// <summary>
+		/// The first item with that name in any inventory, or null.
+		/// </summary>
+		public object __n2e8646699a09ccbf73a50181(string name) {
+			int inventoryIndex = ValueConverter.ToInt(this.__n4194a5dedabc2c8d12aefadf(name));
+			return inventoryIndex < 0 ? null : this.__nadfeab4bbcb45201ceffbedb(name, inventoryIndex);
+		}
+		
+		/// <summary>
+		/// Whether any inventory holds an item with that name.
+		/// </summary>
+		public object __naf340aa58ea7d72c2f9a7405(string name) {
+			return ValueConverter.ToInt(this.__n4194a5dedabc2c8d12aefadf(name)) >= 0;
+		}
+		
+		/// <summary>
+		/// Every item with that name, in inventory and slot order, as a new array.
+		/// </summary>
+		public object __nd9ed4910d9606dc2eba9e140(string name) {
+			DynamicArray all = (DynamicArray) this.__n1151f11ed415c0ac26da23db();
+			DynamicArray named = new DynamicArray();
+			for (int i = 0; i < all.Length; i++) {
+				if (string.Equals(NameOf(all.Get(i)), name)) {
+					named.Push(all.Get(i));
+				}
+			}
+			return named;
+		}
+		
+		/// <summary>
+		/// The number of items with that name in all inventories.
+		/// </summary>
+		public object __n79abd69f1fe42d5884bff21f(string name) {
+			return ((DynamicArray) this.__nd9ed4910d9606dc2eba9e140(name)).Length;
+		}
+		
+		/// <summary>
+		/// Takes the first item with that name out of the inventories and returns it, or null.
+		/// </summary>
+		public object __n6deee4c736ca38568070d985(string name) {
+			int inventoryIndex = ValueConverter.ToInt(this.__n4194a5dedabc2c8d12aefadf(name));
+			return inventoryIndex < 0 ? null : this.__n4b84350f693b6609a1fcf87e(inventoryIndex, name);
+		}
+		
+		/// <summary>
+		/// Takes the first item with that name out, when there is one.
+		/// </summary>
+		public void __n8f6314042f2a1bd8faa382a8(string name) {
+			this.__n6deee4c736ca38568070d985(name);
+		}
+		
+		/// <summary>
+		/// Takes every item with that name out of the inventories.
+		/// </summary>
+		public void __n03b6dc6028b1952dd32c9d44(string name) {
+			while (this.__n6deee4c736ca38568070d985(name) != null) {
+			}
+		}
+		
+		/// <summary>
+		/// The first of the given items that is in one of the inventories; fallback when none is.
+		/// </summary>
+		public object __nb8ce192fec479e51b95a7466(DynamicArray items, object fallback) {
+			DynamicArray all = (DynamicArray) this.__n1151f11ed415c0ac26da23db();
+			for (int i = 0; i < items.Length; i++) {
+				if (all.IndexOf(items.Get(i), null) >= 0) {
+					return items.Get(i);
+				}
+			}
+			return fallback;
+		}
 	}
 }

@@ -170,6 +170,19 @@ namespace App {
 		public static void ConstructQuadValueObject(QuadValueObject self) {
 			DynamicObjectBase.ConstructDynamicObjectBase(self);
 		}
+		
+		
+		/// <summary>
+		/// A new object holding the four values in field order.
+		/// </summary>
+		public static QuadValueObject hqm(int alpha, int beta, int gamma, int delta) {
+			QuadValueObject result = new QuadValueObject();
+			result.Alpha = alpha;
+			result.Beta = beta;
+			result.Gamma = gamma;
+			result.Delta = delta;
+			return result;
+		}
 	}
 	
 	

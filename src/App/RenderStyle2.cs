@@ -333,21 +333,6 @@ namespace App {
 			return copy;
 		}
 
-		/// <summary>
-		/// A copy loaded from the registry takes the name it is linked under as its label; the
-		/// accessor and index are not read.
-		/// </summary>
-		public void Link( string name, IStreamAccessor accessor, int index ) {
-			Label = name;
-		}
-
-		/// <summary>
-		/// Tells the listeners of the style's label that the style is current.
-		/// </summary>
-		public void Update( ) {
-			Dispatch( new AudioNode( Label ) );
-		}
-
 		public int GetIndex( ) {
 			return Index;
 		}

@@ -701,9 +701,10 @@ namespace App {
 		}
 
 		/// <summary>
-		/// No state, an empty queue and empty stores.
+		/// The Fighter reset, then no state, an empty queue and empty stores.
 		/// </summary>
-		public virtual void Reset() {
+		public override void Reset() {
+			base.Reset();
 			this.Label = null;
 			this.Index2 = 0;
 			this.Count2 = 0;

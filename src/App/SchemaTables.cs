@@ -513,5 +513,38 @@ namespace App {
 		public static void Initialize(SchemaTables instance) {
 			DynamicBase2.Init(instance);
 		}
+
+
+		/// <summary>
+		/// Growth of a stat with level: linear from BaseScale, ScaleStep per level.
+		/// </summary>
+		public static double expArrLinear(double level) {
+			return BaseScale + ScaleStep * level;
+		}
+
+
+		/// <summary>
+		/// The linear growth taken once at the hero's ratio.
+		/// </summary>
+		public static double expArrMultiplied(double level, double ratio) {
+			return expArrLinear(level) * ratio;
+		}
+
+
+		/// <summary>
+		/// The linear growth taken at the square of the hero's ratio.
+		/// </summary>
+		public static double expArrMultipliedSquare(double level, double ratio) {
+			return expArrLinear(level) * ratio * ratio;
+		}
+
+
+		/// <summary>
+		/// A stat value at the stat's own factor, as StatIndex holds it by stat name; a stat with
+		/// no factor there counts as factor 0.
+		/// </summary>
+		public static double scale(double value, string name) {
+			return value * ValueConverter.ToDouble(StatIndex.Get(name));
+		}
 	}
 }

@@ -752,7 +752,7 @@ namespace App
 		/// <summary>
 		/// The scale of these settings (Scale4).
 		/// </summary>
-		public double GetScale()
+		public virtual double GetScale()
 		{
 			return this.Scale4;
 		}

@@ -271,5 +271,11 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(206043));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The per-instance values (Weights) under the name the scene screens read them by.
+		/// </summary>
+		public double[] values {
+			get { return this.Weights; }
+		}
 	}
 }

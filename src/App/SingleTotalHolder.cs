@@ -104,6 +104,16 @@ namespace App {
 		public static void ConstructSingleTotalHolder(SingleTotalHolder self) {
 			DynamicObjectBase.ConstructDynamicObjectBase(self);
 		}
+		
+		
+		/// <summary>
+		/// A new holder of the one value.
+		/// </summary>
+		public static SingleTotalHolder Create(int total) {
+			SingleTotalHolder result = new SingleTotalHolder();
+			result.Total = total;
+			return result;
+		}
 	}
 	
 	

@@ -135,5 +135,16 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// A new hint holding the two values in field order.
+		/// </summary>
+		public static SizeHint hoq(int depth, int extent)
+		{
+			SizeHint result = new SizeHint();
+			result.Depth = depth;
+			result.Extent = extent;
+			return result;
+		}
 	}
 }

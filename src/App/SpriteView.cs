@@ -450,6 +450,8 @@ namespace App
 		public string SetImage(string name) { return SetName(name); }
 		public string __hx_set_sprite(string name) { return SetName(name); }
 		public string __n6d7b54f0ec7443b5090dc85a(string name) { return SetName(name); }
+		public string LoadImage(string url) { return SetName(url); }
+		public string iconAnim_init(string name) { return SetName(name); }
 
 		/// <summary>
 		/// Takes the colours from style, in the slots render fills: shadow from the first three,

@@ -531,6 +531,15 @@ namespace App
 			baseArr.bof(StringTable.Resolve(154208));
 			base.__hx_getFields(baseArr);
 		}
+		
+		/// <summary>
+		/// Constructor body: a new effect has no ticks left, no magnitude or rate and is not
+		/// persistent; the step of ScriptableObject2 runs.
+		/// </summary>
+		public static void ebg(StatusEffect self)
+		{
+			ScriptableObject2.ebi(self);
+		}
 	}
 }
 
@@ -579,6 +588,14 @@ namespace App
 		{
 			baseArr.bof(StringTable.Resolve(107106));
 			base.__hx_getFields(baseArr);
+		}
+		
+		/// <summary>
+		/// The construction step of this class; it runs the step of DynamicRecord.
+		/// </summary>
+		public static void ebi(ScriptableObject2 self)
+		{
+			DynamicRecord.Initialize(self);
 		}
 	}
 }

@@ -127,6 +127,17 @@ namespace App {
 		public static void ConstructSwappedPairObject(SwappedPairObject self) {
 			DynamicObjectBase.ConstructDynamicObjectBase(self);
 		}
+		
+		
+		/// <summary>
+		/// A new pair holding the two values in field order.
+		/// </summary>
+		public static SwappedPairObject hpx(int left, int right) {
+			SwappedPairObject result = new SwappedPairObject();
+			result.Left = left;
+			result.Right = right;
+			return result;
+		}
 	}
 	
 	

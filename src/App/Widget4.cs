@@ -424,6 +424,7 @@ namespace App
 		}
 
 		public bool get_enabled() { return this.Enabled; }
+		public bool IsEnabled() { return this.Enabled; }
 		public bool __hx_field_interactable() { return this.Interactive; }
 
 		public void SetActive(bool value) {

@@ -172,5 +172,18 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		
+		
+		/// <summary>
+		/// A new layout holding the four values in field order.
+		/// </summary>
+		public static WindowLayout hof(string title, int width, bool enabled, int height)
+		{
+			WindowLayout result = new WindowLayout();
+			result.Title = title;
+			result.Width = width;
+			result.Enabled = enabled;
+			result.Height = height;
+			return result;
+		}
 	}
 }

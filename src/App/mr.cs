@@ -473,6 +473,107 @@ namespace App
             baseArr.Push(StringTable.Resolve(125270));
             base.__hx_getFields(baseArr);
         }
+        // The twenty-four properties here are those of Character, under the same names (the two
+        // classes list the same names and the same getter names, in the same order). A
+        // DynamicRecord2 holds no values of its own: each property reads through to the
+        // Character it carries as Context (a Player3), the stored stats and the computed ones
+        // alike. Nothing is cached, and with no Context a read throws.
+        public virtual int GetValue15()
+        {
+            return Context.Stamina;
+        }
+        public virtual int GetValue16()
+        {
+            return Context.Luck;
+        }
+        public virtual int GetValue9()
+        {
+            return Context.Experience;
+        }
+        public virtual int GetValue13()
+        {
+            return Context.Defense;
+        }
+        public virtual int GetValue14()
+        {
+            return Context.Agility;
+        }
+        public virtual int GetValue11()
+        {
+            return Context.Rank;
+        }
+        public virtual DynamicArray GetProperty8()
+        {
+            return Context.Tags;
+        }
+        public virtual int GetValue7()
+        {
+            return Context.Ammo;
+        }
+        public virtual int GetValue8()
+        {
+            return Context.Gold;
+        }
+        public virtual int GetValue10()
+        {
+            return Context.Depth;
+        }
+        public virtual int GetValue12()
+        {
+            return Context.Power;
+        }
+        public virtual int GetValue1()
+        {
+            return Context.ComputeValueA();
+        }
+        public virtual int GetValue2()
+        {
+            return Context.ComputeValueB();
+        }
+        public virtual int GetValue3()
+        {
+            return Context.ComputeValueC();
+        }
+        public virtual int GetValue4()
+        {
+            return Context.ComputeValueD();
+        }
+        public virtual int GetValue5()
+        {
+            return Context.ComputeValueE();
+        }
+        public virtual int GetValue6()
+        {
+            return Context.ComputeValueF();
+        }
+        public virtual int GetProperty2()
+        {
+            return Context.ComputeBaseValue();
+        }
+        public virtual CallbackHolder GetProperty1()
+        {
+            return Context.GetResultA();
+        }
+        public virtual SceneObject GetProperty3()
+        {
+            return Context.GetResultB();
+        }
+        public virtual DynamicObject2 GetProperty4()
+        {
+            return Context.GetResultC();
+        }
+        public virtual LayoutState GetProperty5()
+        {
+            return Context.GetResultD();
+        }
+        public virtual string GetProperty6()
+        {
+            return Context.GetResultE();
+        }
+        public virtual bool GetProperty7()
+        {
+            return Context.GetResultF();
+        }
     }
     public partial class DynamicBase : Fighter
     {

@@ -328,6 +328,51 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(201290));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the Actor3 step, then a visible, enabled record at level, rank
+		/// and score 0.
+		/// </summary>
+		public static void InitRecordState(RecordState self) {
+			Actor3.ConstructActor(self);
+			self.Level = 0;
+			self.Rank = 0;
+			self.Score = 0;
+			self.IsVisible = true;
+			self.IsEnabled = true;
+		}
+		/// <summary>
+		/// Property reads, one per stored field.
+		/// </summary>
+		public double GetLevel() {
+			return this.Level;
+		}
+		public double GetRank() {
+			return this.Rank;
+		}
+		public double GetScore() {
+			return this.Score;
+		}
+		public object GetLabel() {
+			return this.Label7;
+		}
+		public object GetTitle() {
+			return this.Title8;
+		}
+		public object GetSubtitle() {
+			return this.Subtitle;
+		}
+		public object GetCode() {
+			return this.Code;
+		}
+		public object GetDescription() {
+			return this.Description;
+		}
+		public object GetVisibility() {
+			return this.IsVisible;
+		}
+		public object GetEnabled() {
+			return this.IsEnabled;
+		}
 	}
 	public partial class ScaleTracker : Settings {
 		/// <summary>
@@ -432,6 +477,19 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(60037));
 			baseArr.Push(StringTable.Resolve(187917));
 			base.__hx_getFields(baseArr);
+		}
+		/// <summary>
+		/// The construction step: the Settings step, then a scale of 1.
+		/// </summary>
+		public static void InitScaleTracker(ScaleTracker self) {
+			Settings.Construct(self);
+			self.Scale6 = 1;
+		}
+		/// <summary>
+		/// A tracker's scale is Scale6.
+		/// </summary>
+		public override double GetScale() {
+			return this.Scale6;
 		}
 	}
 	public partial class PointPair : ConstantsHolder {
@@ -574,6 +632,24 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(208357));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the ConstantsHolder step, then no size.
+		/// </summary>
+		public static void InitPointPair(PointPair self) {
+			ConstantsHolder.Initialize(self);
+			self.Width = 0;
+			self.Height = 0;
+		}
+		public double GetWidth() {
+			return this.Width;
+		}
+		public double GetHeight() {
+			return this.Height;
+		}
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object FromString(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 	public partial class CounterState2 : ConstantsHolder {
 		/// <summary>
@@ -680,5 +756,19 @@ namespace App {
 			baseArr.Push(StringTable.Resolve(188501));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the ConstantsHolder step, then a value of 0.
+		/// </summary>
+		public static void InitCounterState(CounterState2 self) {
+			ConstantsHolder.Initialize(self);
+			self.Value = 0;
+		}
+		public double GetValue() {
+			return this.Value;
+		}
+		/// <summary>
+		/// The record's value under a field name (ConstantsHolder.__ncda627efb8a1f140f4985464).
+		/// </summary>
+		public object FromString(string name) => __ncda627efb8a1f140f4985464(name);
 	}
 }

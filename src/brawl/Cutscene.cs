@@ -335,6 +335,23 @@ namespace brawl
 		
 		
 		/// <summary>
+		/// Moves to line index, or to the line after the current one when index is null, and
+		/// starts it through goHelper with its default delay. Returns goHelper's answer, whether
+		/// the line is still inside Entries.
+		/// </summary>
+		public virtual    bool nextText(object index){
+			if (( index == null )) {
+				this.textIndex = ( this.textIndex + 1 );
+			}
+			else {
+				this.textIndex = global::App.ValueConverter.ToInt(index);
+			}
+			
+			return this.goHelper(null);
+		}
+		
+		
+		/// <summary>
 		/// addTime is optional. Null uses a default delay, and any other value is converted to int.
 		/// The method hides both buttons until updateText reveals them again, and returns a value
 		/// derived from whether textIndex is still inside Entries.

@@ -509,6 +509,16 @@ namespace brawl
 		/// <summary>
 		/// Lists this class's reflectable field names, then appends the base class's names.
 		/// </summary>
+		/// <summary>
+		/// The element the button sits in (a reward slot's panel): hiding it hides the slot, and
+		/// its enabled state tells whether the slot can be picked.
+		/// </summary>
+		public Widget4 GetElement()
+		{
+			return this.getParent();
+		}
+
+
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
 			baseArr.push(StringTable.Resolve(127592));

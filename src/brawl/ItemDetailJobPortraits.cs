@@ -60,6 +60,21 @@ namespace brawl
 		{
 			return new global::brawl.ItemDetailJobPortraits();
 		}
+
+		/// <summary>
+		/// Shows the portrait of each job that can use item: portrait i stands for job i, and the
+		/// item's data lists the indices of its jobs, as the stats window reads them. Without an
+		/// item (or for a thing that is not an item) no portrait shows. The hero is not read here.
+		/// </summary>
+		public virtual void update(App.PlayerProfile hero, App.IconThing2 item)
+		{
+			int[] jobIndices = item == null ? null : ((App.DataRecord)(object)item.iconThingData).Indexes;
+			for (int i = 0; i < this.jobPortrait.Length; i++)
+			{
+				bool allowed = jobIndices != null && System.Array.IndexOf(jobIndices, i) >= 0;
+				((App.Widget4)this.jobPortrait.Get(i)).SetVisible(allowed);
+			}
+		}
 		/// <summary>
 		/// Replacing jobPortrait here can store null; readers after such a call cannot assume a
 		/// list.

@@ -124,6 +124,36 @@ namespace brawl{
 		}
 		
 		/// <summary>
+		/// Lists quests (quest entries, as QuestDialog.calcAcceptableQuests gives them) on the
+		/// buttons: button i shows the name of quest i, and questUrls holds that quest's url at the
+		/// same position, so clickQuestHandler opens the quest that was clicked. At most
+		/// MAX_QUESTS_SHOWN buttons show; the others are hidden with a null url, so a click on them
+		/// is ignored. noQuests shows when there is no quest to list.
+		/// </summary>
+		public virtual void setData(global::App.DynamicArray quests)
+		{
+			this.questUrls = new global::App.DynamicArray();
+			int shown = global::System.Math.Min(quests.Length, this.MAX_QUESTS_SHOWN);
+			for (int i = 0; i < this.questButtons.Length; i++)
+			{
+				global::App.ButtonPanel button = (global::App.ButtonPanel) this.questButtons.Get(i);
+				if (i < shown)
+				{
+					global::App.ItemDisplay quest = (global::App.ItemDisplay) quests.Get(i);
+					// The name is read as QuestDialogScrollPane.setData reads it.
+					button.setLabel(global::App.SharedState.GetString(((global::App.LabelRecord2) ((object) (quest.Payload) )).Summary));
+					this.questUrls.Push(quest.Payload.Caption);
+				}
+				else
+				{
+					this.questUrls.Push(null);
+				}
+				button.SetVisible(i < shown);
+			}
+			this.noQuests.SetVisible(shown == 0);
+		}
+		
+		/// <summary>
 		/// Opens the cinematic for the quest at questIndex. questUrls and questsWindow must both be
 		/// set before any click, or a NullReferenceException follows.
 		/// </summary>

@@ -104,7 +104,8 @@ namespace brawl {
 		
 		public override void execute(ItemList2 commandNode) {
 			base.execute(commandNode);
-			// The mode name is read but not used later in this method.
+			// The heading shows this mode's name, as StoreModeWindow.setFrame does for its own; the
+			// returned text is not used.
 			string type = GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).shopHeadingWindow.modeName.Get(SharedState.MakeKey(StringTable.Resolve(155713)));
 			if (ActorState.IsTutorialActive) {
 				this.setKeyboardFocus();
@@ -116,7 +117,7 @@ namespace brawl {
 			bool click = this.levelUp.SetVisible(ConstantTable.Lookup(211984) != 0);
 			ForwardingObject u = null;
 			PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
-			u = (ForwardingObject)hero.Context.Inventory.GetEntry(ConstantTable.Lookup(211988));
+			u = (ForwardingObject)hero.Context.Inventory.__n465b106fe3affe824d091f5f(ConstantTable.Lookup(211988));
 			bool matched = ConstantTable.Lookup(211992) != 0;
 			int r0 = ConstantTable.Lookup(211996);
 			// Scans hero slots; empty slots are skipped, and the scan stops at the first hero who
@@ -248,7 +249,7 @@ namespace brawl {
 					// gives 23; a priority of ItemCount or more would overlap the next hero's
 					// keys.
 					int key = heroId * DynamicRecord10.ItemCount + series.Priority;
-					LevelIcon hItem = LevelIcon.FromObject(hero.Context.Inventory.FindItem(ConstantTable.Lookup(212144), key));
+					LevelIcon hItem = LevelIcon.FromObject(hero.Context.Inventory.__nbabbe814463230d8abf59ea5(ConstantTable.Lookup(212144), key));
 					LevelIcon2 heroItem = hItem as LevelIcon2;
 					DynamicRecord9 rankData = rankItem.Content;
 					int level;
