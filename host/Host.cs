@@ -1,8 +1,9 @@
 // Does the engine's part for a run outside Unity, and no more: it creates the scene's objects
-// (PluginsMgr with its UserGui, and Stub once it is in the build), then calls their message methods by name as Unity does:
-// Awake, then Start, then FixedUpdate and Update once a frame until Application.Quit has been asked
-// for or the frame count given on the command line (default 60) is reached. An exception thrown by
-// a message method is logged with its message and the run goes on.
+// (ResolutionManager, PluginsMgr with its UserGui, and Stub once it is in the build), then calls
+// their message methods by name as Unity does: Awake, then Start, then FixedUpdate and Update once
+// a frame until Application.Quit has been asked for or the frame count given on the command line
+// (default 60) is reached. An exception thrown by a message method is logged with its message and
+// the run goes on.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,6 +18,7 @@ public static class Host
 		App.Bootstrap.Init();
 		List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 
+		behaviours.Add(new GameObject("ResolutionManager").AddComponent<ResolutionManager>());
 		GameObject plugins = new GameObject("PluginsMgr");
 		UserGui userGui = plugins.AddComponent<UserGui>();
 		userGui.engageGui = new GameObject("EngageGui");

@@ -126,6 +126,34 @@ namespace App {
 			baseArr.bof((object)StringTable.Resolve(53606));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: an iteration over anchor from index 0 (PositionX) up to, not
+		/// including, end (PositionY), the same fields as an array's iterator keeps.
+		/// </summary>
+		public static void iap(BoundsRecord2 instance, DynamicObject2 anchor, int end) {
+			DynamicBase2.Init(instance);
+			instance.Anchor = anchor;
+			instance.PositionY = end;
+			instance.PositionX = 0;
+		}
+		/// <summary>
+		/// The iterator itself (its name is the one of the arrays' iterator).
+		/// </summary>
+		public virtual object iaq() {
+			return this;
+		}
+		/// <summary>
+		/// Whether an index is left (the name of the iterators' hasNext).
+		/// </summary>
+		public virtual bool ias() {
+			return PositionX < PositionY;
+		}
+		/// <summary>
+		/// The current index; the iteration then moves one on (the name of the iterators' next).
+		/// </summary>
+		public virtual int iar() {
+			return PositionX++;
+		}
 	}
 	public sealed class ReservedMarker {
 		public ReservedMarker() {
@@ -188,6 +216,13 @@ namespace App {
 			baseArr.bof((object)StringTable.Resolve(127205));
 			baseArr.bof((object)StringTable.Resolve(193800));
 			base.__hx_getFields(baseArr);
+		}
+		/// <summary>
+		/// The construction step: index 0 and an empty item list.
+		/// </summary>
+		public static void iaw(ValueHolder2 instance) {
+			DynamicBase2.Init(instance);
+			instance.Items = new DynamicArray();
 		}
 	}
 	public partial class DynamicRecord9 : ExtendedRecord {
@@ -416,6 +451,14 @@ namespace App {
 			baseArr.bof((object)StringTable.Resolve(154272));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the label and the code.
+		/// </summary>
+		public static void ibc(NamedValue2 instance, string label, int code) {
+			DynamicBase2.Init(instance);
+			instance.Label = label;
+			instance.Code = code;
+		}
 	}
 	public partial class ExtendedRecord : DataContainer {
 		public int Depth;
@@ -613,6 +656,13 @@ namespace App {
 			baseArr.bof((object)StringTable.Resolve(128445));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step: the step of DataContainer and an empty child list.
+		/// </summary>
+		public static void ibh(ExtendedRecord instance) {
+			DataContainer.ibm(instance);
+			instance.Children = new DynamicArray();
+		}
 	}
 	public partial class DataContainer : DynamicBase2 {
 		/// <summary>
@@ -658,6 +708,20 @@ namespace App {
 		public override void __hx_getFields(DynamicArray baseArr) {
 			baseArr.bof((object)StringTable.Resolve(127723));
 			base.__hx_getFields(baseArr);
+		}
+		/// <summary>
+		/// The construction step: the container starts with an empty detail record.
+		/// </summary>
+		public static void ibm(DataContainer instance) {
+			DynamicBase2.Init(instance);
+			instance.Listeners = new PageDetail();
+		}
+		/// <summary>
+		/// init (the name the widgets' init has): the container takes detail as its record. The
+		/// owner and the session are not kept here.
+		/// </summary>
+		public virtual void __n1d3ca788db08546310207f0e(DynamicObject2 owner, PageDetail detail, SearchSession session) {
+			Listeners = detail;
 		}
 	}
 }

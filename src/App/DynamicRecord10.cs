@@ -256,5 +256,12 @@ namespace App {
         public object getAcceptedQuest(string url) {
             return this.SecondRef.findQuest(url);
         }
+
+        /// <summary>
+        /// The game state that owns this record (its Parent), as the round-results screen reads it.
+        /// </summary>
+        public DynamicObject2 State {
+            get { return this.Parent; }
+        }
     }
 }

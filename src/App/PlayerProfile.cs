@@ -354,6 +354,10 @@ namespace App{
 			get { return this.OwnerId; }
 		}
 		
+		public string cnt {
+			get { return this.OwnerId; }
+		}
+		
 		/// <summary>
 		/// The game state the hero belongs to: the owner of its player record.
 		/// </summary>

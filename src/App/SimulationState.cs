@@ -272,6 +272,13 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
+		/// Constructor body: the numbers stay 0 and Weights null until set; the step of
+		/// DynamicBase2 runs.
+		/// </summary>
+		public virtual void iyv(SimulationState self) {
+			DynamicBase2.Init(self);
+		}
+		/// <summary>
 		/// The per-instance values (Weights) under the name the scene screens read them by.
 		/// </summary>
 		public double[] values {
