@@ -393,6 +393,13 @@ namespace App {
 			baseArr.bof((object)StringTable.Resolve(65911));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The source address of the record: its detail record's Url (the getter of the same name
+		/// in IconThingDefs reads its data's Url the same way).
+		/// </summary>
+		public virtual string lqs() {
+			return Listeners.Url;
+		}
 	}
 	public partial class NamedValue2 : DynamicBase2 {
 		public string Label;

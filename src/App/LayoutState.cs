@@ -536,5 +536,117 @@ namespace App
 			baseArr.bof(StringTable.Resolve(201123));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The setup (init) of a layout: the scene object it places under which parent record,
+		/// its label, its size (width, height) and place (offsetX, offsetY), and the arguments it
+		/// was made with (kept when they are an array). It starts with no items and no children.
+		/// </summary>
+		public virtual void Setup(SceneObject content, DynamicRecord6 parent, string label, int width, int height, int offsetX, int offsetY, object arguments)
+		{
+			this.Content = content;
+			this.Parent = parent;
+			this.Label = label;
+			this.Width = width;
+			this.Height = height;
+			this.OffsetX = offsetX;
+			this.OffsetY = offsetY;
+			this.Arguments = arguments as DynamicArray;
+			this.Items = new DynamicArray();
+			this.Children = new DynamicArray();
+		}
+		/// <summary>
+		/// Puts the layout under parent.
+		/// </summary>
+		public virtual void AttachTo(DynamicRecord6 parent)
+		{
+			this.Parent = parent;
+		}
+		/// <summary>
+		/// Takes its items, children and arguments and its bounds: the left, top and right edges,
+		/// the depth and the size. The handle, the two other lists and the last two numbers are
+		/// not kept here.
+		/// </summary>
+		public virtual void Configure(DynamicArray items, DynamicArray children, DynamicArray arguments, Handle handle, DynamicArray first, DynamicArray second, int minX, int minY, int maxX, int depth, int width, int height, double ratio, int flags)
+		{
+			this.Items = items;
+			this.Children = children;
+			this.Arguments = arguments;
+			this.MinX = minX;
+			this.MinY = minY;
+			this.MaxX = maxX;
+			this.Depth = depth;
+			this.Width = width;
+			this.Height = height;
+		}
+		/// <summary>
+		/// A child layout called label at (x, y), with this layout's content and parent, added to
+		/// the children; position is linked to its place among them. Gives back the child. The
+		/// owner is not read here.
+		/// </summary>
+		public virtual object CreateAt(string label, DynamicObject2 owner, double x, double y, GridPosition position)
+		{
+			LayoutState child = new LayoutState();
+			child.Setup(this.Content, this.Parent, label, 0, 0, (int)x, (int)y, null);
+			int index = this.Children.Push(child) - 1;
+			if (position != null)
+			{
+				position.Link(index);
+			}
+			return child;
+		}
+		/// <summary>
+		/// Runs every child layout, then this one is ready.
+		/// </summary>
+		public virtual void Run()
+		{
+			for (int i = 0; i < this.Children.Length; i++)
+			{
+				LayoutState child = this.Children.GetAt(i) as LayoutState;
+				if (child != null)
+				{
+					child.Run();
+				}
+			}
+			this.IsReady = true;
+		}
+		/// <summary>
+		/// The bottom edge: the top edge (MinY) and the height.
+		/// </summary>
+		public virtual int ComputeValue()
+		{
+			return this.MinY + this.Height;
+		}
+		/// <summary>
+		/// The scene object the layout places.
+		/// </summary>
+		public virtual object ResolveTarget()
+		{
+			return this.Content;
+		}
+		/// <summary>
+		/// The record the layout belongs to.
+		/// </summary>
+		public virtual object ResolveSource()
+		{
+			return this.Parent;
+		}
+		/// <summary>
+		/// The children, laid out first when the layout is not ready yet.
+		/// </summary>
+		public virtual object Evaluate()
+		{
+			if (!this.IsReady)
+			{
+				this.Run();
+			}
+			return this.Children;
+		}
+		/// <summary>
+		/// The layout's label.
+		/// </summary>
+		public virtual object Inspect()
+		{
+			return this.Label;
+		}
 	}
 }
