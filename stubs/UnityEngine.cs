@@ -364,19 +364,9 @@ namespace UnityEngine
 			Write(string.Empty, message, null);
 		}
 
-		public static void Log(object message, Object context)
-		{
-			Write(string.Empty, message, context);
-		}
-
 		public static void LogWarning(object message)
 		{
 			Write("Warning: ", message, null);
-		}
-
-		public static void LogWarning(object message, Object context)
-		{
-			Write("Warning: ", message, context);
 		}
 
 		public static void LogError(object message)

@@ -660,8 +660,7 @@ namespace App
 
 		public virtual int getHeroCount()
 		{
-			DynamicArray party = this.getParty();
-			return party == null ? 0 : party.Length;
+			return this.__na3dd7964fff3953d5db8b671();
 		}
 
 		public virtual PlayerProfile GetHero(int heroIndex)
@@ -748,7 +747,7 @@ namespace App
 		/// </summary>
 		public virtual DynamicRecord10 getPlayerAt(int playerIndex)
 		{
-			return (DynamicRecord10)this.ArrayValue03.Get(playerIndex);
+			return this.__n66ccdeadef729277d7d3d36f(playerIndex);
 		}
 
 		public virtual int getNumPlayers()
@@ -1157,11 +1156,6 @@ namespace App
 			return this.getHero(heroIndex);
 		}
 
-		public virtual int __na3dd7964fff3953d5db8b671()
-		{
-			return this.getHeroCount();
-		}
-
 		/// <summary>
 		/// The heroes the joust select runs over: every party slot.
 		/// </summary>
@@ -1189,11 +1183,6 @@ namespace App
 					return;
 				}
 			}
-		}
-
-		public virtual DynamicRecord10 __n66ccdeadef729277d7d3d36f(int playerIndex)
-		{
-			return this.getPlayerAt(playerIndex);
 		}
 
 		/// <summary>

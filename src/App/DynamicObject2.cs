@@ -746,5 +746,56 @@ namespace App {
 			// baseArr.
 			base.__hx_getFields( baseArr );
 		}
+
+		/// <summary>
+		/// The player records (wallet, party list, quests) by index; null past the end.
+		/// </summary>
+		public virtual DynamicRecord10 __n66ccdeadef729277d7d3d36f( int playerIndex ) {
+			return (DynamicRecord10) ArrayValue03.Get( playerIndex );
+		}
+
+		/// <summary>
+		/// The number of heroes: the length of the first player record's party list, 0 before
+		/// there is one.
+		/// </summary>
+		public virtual int __na3dd7964fff3953d5db8b671() {
+			DynamicRecord10 account = __n66ccdeadef729277d7d3d36f( 0 );
+			if( account == null || account.FirstList == null ) {
+				return 0;
+			}
+			return account.FirstList.Length;
+		}
+
+		/// <summary>
+		/// The game's StartIndex (iah, with its setter), Capacity (ial) and EndIndex (lqp) carry the
+		/// names of a player record's fields (the getters' name keys are those of Character's
+		/// read-through properties of DynamicRecord11), and the screens read them inlined as
+		/// ArrayValue03.Get(k).StartIndex, .Capacity and .EndIndex: each reads or writes through to
+		/// the first player record.
+		/// </summary>
+		public virtual int iah() {
+			return __n66ccdeadef729277d7d3d36f( 0 ).StartIndex;
+		}
+
+		public virtual int iah( int value ) {
+			__n66ccdeadef729277d7d3d36f( 0 ).StartIndex = value;
+			return value;
+		}
+
+		public virtual int ial() {
+			return __n66ccdeadef729277d7d3d36f( 0 ).Capacity;
+		}
+
+		public virtual int lqp() {
+			return __n66ccdeadef729277d7d3d36f( 0 ).EndIndex;
+		}
+
+		/// <summary>
+		/// The getter of the stored FlagValue02 property (read through it when handleProperties is
+		/// set).
+		/// </summary>
+		public virtual bool __n5c6037e17112ad2502ced33a() {
+			return FlagValue02;
+		}
 	}
 }

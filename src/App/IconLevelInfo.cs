@@ -350,5 +350,18 @@ namespace App {
 		
 		public object GetDescription(PlayerProfile hero, int mode, int level, object extra) => this.CheckLevelForHero(hero, mode, level, extra);
 		
+		/// <summary>
+		/// The other names the skill list uses: the maximum level and the price are the two
+		/// numeric properties above (the skill list's no-argument numbers), a level's name is the
+		/// one member taking a level alone, and Refresh re-reads the levels.
+		/// </summary>
+		public int GetMaxLevel() => (int) this.GetMaxLevelValue();
+		
+		public int GetPrice() => (int) this.GetLevelValue();
+		
+		public string GetName(int level) => ValueConverter.ToStr(this.LevelLabel(level));
+		
+		public void Refresh() => this.RefreshLevels();
+		
 	}
 }

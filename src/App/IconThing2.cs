@@ -684,5 +684,13 @@ namespace App
 		{
 			return ((ViewOptions)(object)this.Content).UpdatePlayer(hero.Context);
 		}
+		/// <summary>
+		/// The getter of the stored FallbackThing property (read through it when handleProperties
+		/// is set).
+		/// </summary>
+		public virtual IconThing2 __ne6ee04203ed8830f5f46564c()
+		{
+			return this.FallbackThing;
+		}
 	}
 }

@@ -1323,6 +1323,15 @@ namespace App
 			string digits = global::System.Math.Abs(whole).ToString(global::System.Globalization.CultureInfo.InvariantCulture).PadLeft(width, '0');
 			return whole < 0 ? "-" + digits : digits;
 		}
+		
+		
+		/// <summary>
+		/// The name the icon level and the store's page text use for formatNumber.
+		/// </summary>
+		public static string jnj(double value, int decimals)
+		{
+			return ArgumentDefaults.formatNumber(value, decimals);
+		}
 	}
 }
 

@@ -758,5 +758,119 @@ namespace App {
             baseArr.bof(StringTable.Resolve(186887));
             base.__hx_getFields(baseArr);
         }
+        
+        /// <summary>
+        /// The construction step of this class: the fields keep their defaults (null, 0 and 0.0)
+        /// until the data fills them, and the step of ConstantsHolder runs.
+        /// </summary>
+        public static void fda(LayoutBox instance) {
+            ConstantsHolder.InitializeInstance(instance);
+        }
+        
+        /// <summary>
+        /// Property getters, one per stored field, each returning the field as stored. kol shares
+        /// its name key with the getters that Level and ItemList2 have over their single array
+        /// field, so it reads Frames; the others are paired with the fields of their own type in
+        /// declaration order.
+        /// </summary>
+        public virtual double fdc() {
+            return this.Width;
+        }
+        
+        public virtual double fdd() {
+            return this.Height;
+        }
+        
+        public virtual int fde() {
+            return this.Order;
+        }
+        
+        public virtual double fdf() {
+            return this.Opacity;
+        }
+        
+        public virtual double fdg() {
+            return this.Top;
+        }
+        
+        public virtual double fdl() {
+            return this.Left;
+        }
+        
+        public virtual double fdm() {
+            return this.Right;
+        }
+        
+        public virtual double fdo() {
+            return this.Bottom;
+        }
+        
+        public virtual double fdp() {
+            return this.Margin;
+        }
+        
+        public virtual int koa() {
+            return this.Depth;
+        }
+        
+        public virtual double koc() {
+            return this.Scale;
+        }
+        
+        public virtual double kof() {
+            return this.Rotation;
+        }
+        
+        public virtual double koh() {
+            return this.Alpha;
+        }
+        
+        public virtual string fdb() {
+            return this.Title;
+        }
+        
+        public virtual string fdn() {
+            return this.Subtitle;
+        }
+        
+        public virtual Handle kny() {
+            return this.Parent;
+        }
+        
+        public virtual Layout[] knz() {
+            return this.Segments;
+        }
+        
+        public virtual string kob() {
+            return this.Caption;
+        }
+        
+        public virtual string kod() {
+            return this.Tooltip;
+        }
+        
+        public virtual Handle koe() {
+            return this.Owner;
+        }
+        
+        public virtual string kog() {
+            return this.Footer;
+        }
+        
+        public virtual Handle koi() {
+            return this.Target;
+        }
+        
+        public virtual string koj() {
+            return this.Identifier;
+        }
+        
+        public virtual MeterRecord kok() {
+            return this.ActiveTheme;
+        }
+        
+        public virtual ItemList2[] kol() {
+            return this.Frames;
+        }
     }
 }

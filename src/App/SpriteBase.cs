@@ -466,5 +466,80 @@ namespace App {
         public static void hja(SpriteBase self) {
             DynamicBase2.Init(self);
         }
+        
+        /// <summary>
+        /// Property getters, one per stored field, each returning the field as stored. The four
+        /// numeric ones (hjb, hjc, hjd, llt) read the position and scale in field order. lme and
+        /// lmf share their name keys with getters that TextFields has over string fields, so they
+        /// read the last two strings, Name and Category; the other getters follow the remaining
+        /// fields in declaration order.
+        /// </summary>
+        public virtual double hjb() {
+            return this.PositionX;
+        }
+        
+        public virtual double hjc() {
+            return this.PositionY;
+        }
+        
+        public virtual double hjd() {
+            return this.ScaleX;
+        }
+        
+        public virtual double llt() {
+            return this.ScaleY;
+        }
+        
+        public virtual bool hje() {
+            return this.IsActive;
+        }
+        
+        public virtual string llu() {
+            return this.Tag;
+        }
+        
+        public virtual bool llv() {
+            return this.IsDirty;
+        }
+        
+        public virtual bool llw() {
+            return this.IsHidden;
+        }
+        
+        public virtual bool llx() {
+            return this.IsFrozen;
+        }
+        
+        public virtual string lly() {
+            return this.Description;
+        }
+        
+        public virtual bool llz() {
+            return this.IsInteractive;
+        }
+        
+        public virtual string lma() {
+            return this.Title;
+        }
+        
+        public virtual Caption2[] lmb() {
+            return this.Items;
+        }
+        
+        public virtual ViewSettings[] lmc() {
+            return this.Entries;
+        }
+        
+        public virtual Actor4 lmd() {
+            return this.Owner;
+        }
+        
+        public virtual string lme() {
+            return this.Name;
+        }
+        
+        public virtual string lmf() {
+            return this.Category;
+        }
     }
 }

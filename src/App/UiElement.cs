@@ -969,5 +969,139 @@ namespace App {
             base.__hx_getFields(baseArr);
         }
         
+        /// <summary>
+        /// The construction step of this class: the fields keep their defaults (zero, null or
+        /// false) until the data fills them, and the step of ConstantsHolder runs.
+        /// </summary>
+        public static void hlj(UiElement instance) {
+            ConstantsHolder.InitializeInstance(instance);
+        }
+        
+        /// <summary>
+        /// Property getters, one per stored field, each returning the field as stored. The names
+        /// run in field order within each group (hlk..hmg, hmj, hmk over Value02..Value26; lnj..lnn
+        /// over Value01, Caption, Counter, IsEnabled, IsVisible), which the hash clusters of
+        /// __hx_getField confirm: hls, lnl, hmj and hmk sit at the offsets of Value10, Counter,
+        /// Value25 and Value26, and lnj, hlk.. at those of Value01, Value02...
+        /// </summary>
+        public virtual double hlk() {
+            return this.Value02;
+        }
+        
+        public virtual double hll() {
+            return this.Value03;
+        }
+        
+        public virtual double hlm() {
+            return this.Value04;
+        }
+        
+        public virtual double hln() {
+            return this.Value05;
+        }
+        
+        public virtual double hlo() {
+            return this.Value06;
+        }
+        
+        public virtual double hlp() {
+            return this.Value07;
+        }
+        
+        public virtual double hlq() {
+            return this.Value08;
+        }
+        
+        public virtual double hlr() {
+            return this.Value09;
+        }
+        
+        public virtual double hls() {
+            return this.Value10;
+        }
+        
+        public virtual double hlt() {
+            return this.Value11;
+        }
+        
+        public virtual double hlu() {
+            return this.Value12;
+        }
+        
+        public virtual double hlv() {
+            return this.Value13;
+        }
+        
+        public virtual double hlw() {
+            return this.Value14;
+        }
+        
+        public virtual double hlx() {
+            return this.Value15;
+        }
+        
+        public virtual double hly() {
+            return this.Value16;
+        }
+        
+        public virtual double hlz() {
+            return this.Value17;
+        }
+        
+        public virtual double hma() {
+            return this.Value18;
+        }
+        
+        public virtual double hmb() {
+            return this.Value19;
+        }
+        
+        public virtual double hmc() {
+            return this.Value20;
+        }
+        
+        public virtual double hmd() {
+            return this.Value21;
+        }
+        
+        public virtual double hme() {
+            return this.Value22;
+        }
+        
+        public virtual double hmf() {
+            return this.Value23;
+        }
+        
+        public virtual double hmg() {
+            return this.Value24;
+        }
+        
+        public virtual double hmj() {
+            return this.Value25;
+        }
+        
+        public virtual double hmk() {
+            return this.Value26;
+        }
+        
+        public virtual double lnj() {
+            return this.Value01;
+        }
+        
+        public virtual string lnk() {
+            return this.Caption;
+        }
+        
+        public virtual int lnl() {
+            return this.Counter;
+        }
+        
+        public virtual bool lnm() {
+            return this.IsEnabled;
+        }
+        
+        public virtual bool lnn() {
+            return this.IsVisible;
+        }
     }
 }
