@@ -482,31 +482,17 @@ namespace App
 			return this.PrimaryHandle.X;
 		}
 		
-		public virtual double GetX() => this.GetWidth();
-		
 		public virtual double GetDepth(){
 			return this.PrimaryHandle.Y;
 		}
-		
-		public virtual double GetY() => this.GetDepth();
-		
-		public virtual double GetBaseY() => this.GetDepth();
 		
 		public virtual double GetRadius(){
 			return this.Width;
 		}
 		
-		public virtual double GetSizeX() => this.GetRadius();
-		
 		public virtual int GetSize(){
 			return this.Width;
 		}
-		
-		public virtual double GetHalfWidth(){
-			return this.Width / 2.0;
-		}
-		
-		public virtual double GetHalfSize() => this.GetHalfWidth();
 		
 		/// <summary>
 		/// The body's height is its Speed value (the enemy AI aims at fractions of it above the
@@ -514,37 +500,6 @@ namespace App
 		/// </summary>
 		public virtual double GetSpeed(){
 			return this.Speed;
-		}
-		
-		public virtual double GetSizeY() => this.GetSpeed();
-		
-		/// <summary>
-		/// The top of the body: its depth line less its height.
-		/// </summary>
-		public virtual double GetTop(){
-			return this.GetDepth() - this.GetSpeed();
-		}
-		
-		public virtual double GetPosX(){
-			return this.PosX;
-		}
-		
-		public virtual double GetPosY(){
-			return this.PosY;
-		}
-		
-		/// <summary>
-		/// Height above the ground (the second handle's Y).
-		/// </summary>
-		public virtual double GetPositionY(){
-			return this.SecondaryHandle.Y;
-		}
-		
-		/// <summary>
-		/// How far the body reaches: its width times its scale, whole units.
-		/// </summary>
-		public virtual int GetReach(){
-			return (int) (this.Width * this.Scale);
 		}
 		
 		/// <summary>
@@ -653,10 +608,6 @@ namespace App
 		
 		public virtual string GetTag(){
 			return this.Token;
-		}
-		
-		public virtual string GetStateName(){
-			return this.Animation;
 		}
 		
 		/// <summary>

@@ -66,26 +66,6 @@ namespace App {
 		DynamicArray WithEnabled( DynamicArray args, bool enabled );
 		DynamicArray Simplify( DynamicArray args );
 		DynamicArray WithName( DynamicArray args, string name );
-		/// <summary>
-		/// Position and extent as the enemy AI reads them.
-		/// </summary>
-		double GetX();
-		double GetY();
-		double GetPosX();
-		double GetPosY();
-		double GetPositionY();
-		double GetBaseY();
-		double GetTop();
-		double GetSizeX();
-		double GetSizeY();
-		double GetHalfSize();
-		double GetHalfWidth();
 		double GetRadius();
-		int GetReach();
-		string GetStateName();
-		/// <summary>
-		/// Moves this value to where other is.
-		/// </summary>
-		void SnapTo( IScriptValue other );
 	}
 }

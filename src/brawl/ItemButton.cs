@@ -170,6 +170,31 @@ namespace brawl
 
 
 		/// <summary>
+		/// Puts item in the button: the icon is redrawn, the equipped banner, lock and alert marks
+		/// follow the flags (a missing flag hides its mark), and the amount label shows the amount
+		/// when one is given. The level label is cleared; callers that show a level set it after
+		/// this call. A null item empties the slot, so rollovers show nothing for it.
+		/// </summary>
+		public virtual void setItem(LevelIcon item, object draggable, object equipped, object locked, object alert, object amount, PlayerProfile hero)
+		{
+			this.tempItem = item;
+			this.draggable = ValueConverter.ToBool(draggable);
+			this.itemIcon.setItem(item);
+			this.equipBanner.SetVisible(item != null && ValueConverter.ToBool(equipped));
+			this.@lock.SetVisible(item != null && ValueConverter.ToBool(locked));
+			this.alert.SetVisible(item != null && ValueConverter.ToBool(alert));
+			if (this.amountText != null)
+			{
+				this.amountText.SetText((item == null || amount == null) ? string.Empty : ValueConverter.ToStr(amount));
+			}
+			if (this.levelText != null)
+			{
+				this.levelText.SetText(string.Empty);
+			}
+		}
+
+
+		/// <summary>
 		/// Calls the base populate first, then applies this button's visibility flags and label
 		/// bindings. The booleans from exists are computed but never read afterwards.
 		/// </summary>
