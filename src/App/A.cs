@@ -440,13 +440,10 @@ namespace App{
 		
 		
 		/// <summary>
-		/// Field setup: a view starts at full scale and full opacity; the rest keep their
-		/// defaults.
+		/// Field setup: the base step; the view's fields keep their defaults.
 		/// </summary>
 		public static void InitializeInstance(ViewSettings self) {
 			ConstantsHolder.InitializeInstance(self);
-			self.Scale = 1.0;
-			self.Opacity = 1.0;
 		}
 		
 		/// <summary>

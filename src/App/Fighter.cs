@@ -388,8 +388,8 @@ namespace App
 		
 		
 		/// <summary>
-		/// Construction step: the DynamicFields step, then a living body at the origin with no
-		/// velocity, no buffs, modifiers or tags.
+		/// Construction step: the DynamicFields step, then a body at the origin with no velocity,
+		/// no buffs, modifiers or tags.
 		/// </summary>
 		public static void InitializeInstance(Fighter self){
 			DynamicFields.Initialize(self);
@@ -398,7 +398,6 @@ namespace App
 			self.Buffs = new DynamicArray();
 			self.Modifiers = new DynamicArray();
 			self.Tags = new string[0];
-			self.IsAlive = true;
 		}
 		
 		

@@ -537,7 +537,6 @@ namespace App {
             self.Details = new DynamicArray();
             self.Options = new Inventory3();
             self.Options.Header = new Handle();
-            self.Ratio = 1.0;
         }
 
         /// <summary>

@@ -469,10 +469,11 @@ namespace App {
         
         /// <summary>
         /// Property getters, one per stored field, each returning the field as stored. The four
-        /// numeric ones (hjb, hjc, hjd, llt) read the position and scale in field order. lme and
-        /// lmf share their name keys with getters that TextFields has over string fields, so they
-        /// read the last two strings, Name and Category; the other getters follow the remaining
-        /// fields in declaration order.
+        /// numeric ones (hjb, hjc, hjd, llt) read the position and scale in field order. lly shares
+        /// its name key with Layout2's getter over its Actor4 field, so it reads Owner, the one
+        /// Actor4 here; lme and lmf share theirs with TextFields getters over string fields, so
+        /// they read the last two strings, Name and Category. The other getters follow the
+        /// remaining fields in declaration order.
         /// </summary>
         public virtual double hjb() {
             return this.PositionX;
@@ -510,28 +511,28 @@ namespace App {
             return this.IsFrozen;
         }
         
-        public virtual string lly() {
+        public virtual Actor4 lly() {
+            return this.Owner;
+        }
+        
+        public virtual string llz() {
             return this.Description;
         }
         
-        public virtual bool llz() {
+        public virtual bool lma() {
             return this.IsInteractive;
         }
         
-        public virtual string lma() {
+        public virtual string lmb() {
             return this.Title;
         }
         
-        public virtual Caption2[] lmb() {
+        public virtual Caption2[] lmc() {
             return this.Items;
         }
         
-        public virtual ViewSettings[] lmc() {
+        public virtual ViewSettings[] lmd() {
             return this.Entries;
-        }
-        
-        public virtual Actor4 lmd() {
-            return this.Owner;
         }
         
         public virtual string lme() {

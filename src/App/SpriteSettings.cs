@@ -282,19 +282,10 @@ namespace App {
             base.__hx_getFields(baseArr);
         }
         /// <summary>
-        /// The construction step: the SpriteBase step, then a visible, enabled, fully opaque
-        /// sprite of no size, neither selected nor locked, with an empty label.
+        /// The construction step: the SpriteBase step; the settings keep their defaults until set.
         /// </summary>
         public static void hid(SpriteSettings self) {
             SpriteBase.hja(self);
-            self.Opacity = 1;
-            self.Width = 0;
-            self.Height = 0;
-            self.Label = "";
-            self.IsVisible = true;
-            self.IsEnabled = true;
-            self.IsSelected = false;
-            self.IsLocked = false;
         }
         /// <summary>
         /// Property reads, one per stored setting in field order: llc, lld and llg give Opacity,

@@ -130,12 +130,10 @@ namespace App {
     		base.__hx_getFields(baseArr);
     	}
     	/// <summary>
-    	/// The construction step: the ClipHandler step, then no payload and an empty mode.
+    	/// The construction step: the ClipHandler step.
     	/// </summary>
     	public static void Init(ValueBox self) {
     		ClipHandler.Construct(self);
-    		self.Payload = null;
-    		self.Text = "";
     	}
     	/// <summary>
     	/// The mode is the property view of Text.

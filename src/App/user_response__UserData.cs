@@ -329,16 +329,10 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
-		/// The construction step: the Actor3 step, then a visible, enabled record at level, rank
-		/// and score 0.
+		/// The construction step: the Actor3 step; the record's fields keep their defaults.
 		/// </summary>
 		public static void InitRecordState(RecordState self) {
 			Actor3.ConstructActor(self);
-			self.Level = 0;
-			self.Rank = 0;
-			self.Score = 0;
-			self.IsVisible = true;
-			self.IsEnabled = true;
 		}
 		/// <summary>
 		/// Property reads, one per stored field.
@@ -479,11 +473,10 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
-		/// The construction step: the Settings step, then a scale of 1.
+		/// The construction step: the Settings step.
 		/// </summary>
 		public static void InitScaleTracker(ScaleTracker self) {
 			Settings.Construct(self);
-			self.Scale6 = 1;
 		}
 		/// <summary>
 		/// A tracker's scale is Scale6.

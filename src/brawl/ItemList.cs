@@ -462,6 +462,35 @@ namespace brawl {
 		}
 		
 		
+		/// <summary>
+		/// Redraws the rows for the current scroll position. setSlotVisibility hides the rows past
+		/// the end of the list; every shown row gets its item through sortedIndices, with the
+		/// item's name and the lock mark that checkLocked reports, and the button learns the
+		/// inventory for its rollover text. Rows past the end are emptied. The scroll buttons show
+		/// only where the list goes on beyond the visible rows.
+		/// </summary>
+		public virtual void setGUI() {
+			this.setSlotVisibility();
+			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			int count = this.item.bod;
+			for (int slotIndex = 0; slotIndex < count; slotIndex++) {
+				ItemListItem row = (ItemListItem)this.item.boh(slotIndex);
+				int sortIndex = this.scrollOffset + slotIndex;
+				if (sortIndex < 0 || sortIndex >= this.sortedIndices.bod) {
+					row.itemName.SetText(string.Empty);
+					row.itemButton.setItem(null, null, null, null, null, null, null);
+					continue;
+				}
+				App.LevelIcon listed = (App.LevelIcon)this.items.boh(((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank);
+				row.itemName.SetText(listed.name);
+				row.itemButton.inventoryIndex = this.inventoryIndex;
+				row.itemButton.setItem(listed, null, null, this.checkLocked(sortIndex), null, null, hero);
+			}
+			this.scrollUpButton.SetVisible(this.scrollOffset > 0);
+			this.scrollDownButton.SetVisible(this.scrollOffset + count < this.sortedIndices.bod);
+		}
+		
+		
 		public virtual void writeModeName() {
 			string modeName = string.Empty;
 			if (this.inventoryIndex == App.ConstantTable.Lookup(167711)) {

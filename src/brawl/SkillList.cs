@@ -252,6 +252,16 @@ namespace brawl {
 			}
 		}
 		/// <summary>
+		/// Opens the list for examineEquipment: the names on that equipment, or the hero's own
+		/// skills when it is null (reset reads it to pick the source). The window is shown and the
+		/// list rebuilt.
+		/// </summary>
+		public virtual void show(IconThing2 examineEquipment) {
+			this.examineEquipment = examineEquipment;
+			SetVisible(true);
+			reset();
+		}
+		/// <summary>
 		/// The list is rebuilt from scratch on every call: a hero's slots normally, or the names on
 		/// the examined equipment in examine mode. The frame is switched first so the list page is
 		/// the one made visible.
