@@ -380,198 +380,45 @@ namespace App
 		
 		
 		/// <summary>
-		/// The stream view: the owner it belongs to, the range [Start, End) of the buffer it reads
-		/// with Stride and Limit, the extra buffers attached to it, a timestamp, and its name plus
-		/// one name per element slot.
+		/// The stream view this accessor answers through.
 		/// </summary>
-		private IResourceHandle StreamOwner;
-		private int StreamStart;
-		private int StreamEnd;
-		private int StreamStride;
-		private int StreamLimit;
-		private double StreamTimestamp;
-		private string StreamName;
-		private global::System.Collections.Generic.List<Callback> ExtraBuffers = new global::System.Collections.Generic.List<Callback>();
-		private global::System.Collections.Generic.List<string> SlotNames = new global::System.Collections.Generic.List<string>();
-		
-		public virtual IResourceHandle GetOwner() {
-			return this.StreamOwner;
-		}
-		
+		private StreamView stream;
+		private StreamView Stream { get { return this.stream ?? (this.stream = new StreamView(this)); } }
+
+		public virtual IResourceHandle GetOwner() { return this.Stream.Owner; }
+
 		/// <summary>
 		/// Sets the owner that GetOwner returns; null clears it.
 		/// </summary>
-		public virtual void Assign(IResourceHandle owner) {
-			this.StreamOwner = owner;
-		}
-		
+		public virtual void Assign(IResourceHandle owner) { this.Stream.Owner = owner; }
+
 		/// <summary>
 		/// Binds to a record: the record becomes the owner (through its own Attach).
 		/// </summary>
-		public virtual void Bind(DynamicRecord13 record) {
-			record.Attach(this);
-		}
-		
-		public virtual int GetStart() {
-			return this.StreamStart;
-		}
-		
-		public virtual void SetStart(int start) {
-			this.StreamStart = start;
-		}
-		
-		public virtual int GetEnd() {
-			return this.StreamEnd;
-		}
-		
-		public virtual void SetEnd(int end) {
-			this.StreamEnd = end;
-		}
-		
-		public virtual int GetStride() {
-			return this.StreamStride;
-		}
-		
-		public virtual void SetStride(int stride) {
-			this.StreamStride = stride;
-		}
-		
-		public virtual int GetLimit() {
-			return this.StreamLimit;
-		}
-		
-		public virtual void SetLimit(int limit) {
-			this.StreamLimit = limit;
-		}
-		
-		/// <summary>
-		/// How many elements the range holds: its length divided by the stride (a stride of 0 or
-		/// less counts one per unit), capped by a positive Limit. An empty or reversed range holds
-		/// none.
-		/// </summary>
-		public virtual int GetTotal() {
-			int length = this.StreamEnd - this.StreamStart;
-			if (length <= 0) {
-				return 0;
-			}
-			int total = (this.StreamStride > 0) ? (length + this.StreamStride - 1) / this.StreamStride : length;
-			if (this.StreamLimit > 0 && total > this.StreamLimit) {
-				total = this.StreamLimit;
-			}
-			return total;
-		}
-		
-		/// <summary>
-		/// A number that changes whenever the range, stride, limit or flags change.
-		/// </summary>
-		public virtual int GetChecksum() {
-			unchecked {
-				int sum = this.StreamStart;
-				sum = sum * 31 + this.StreamEnd;
-				sum = sum * 31 + this.StreamStride;
-				sum = sum * 31 + this.StreamLimit;
-				sum = sum * 31 + (int) this.GetFlags();
-				sum = sum * 31 + (int) this.GetMask();
-				sum = sum * 31 + (int) this.GetBits();
-				return sum;
-			}
-		}
-		
-		public virtual double GetTimestamp() {
-			return this.StreamTimestamp;
-		}
-		
-		public virtual void SetTimestamp(double timestamp) {
-			this.StreamTimestamp = timestamp;
-		}
-		
-		/// <summary>
-		/// Buffer index 0 is the main buffer; the attached buffers follow in the order they were
-		/// attached. An index past the end gives null.
-		/// </summary>
-		public virtual Callback GetBufferAt(uint index) {
-			if (index == 0) {
-				return this.GetBuffer();
-			}
-			if (index - 1 < (uint) this.ExtraBuffers.Count) {
-				return this.ExtraBuffers[(int) (index - 1)];
-			}
-			return null;
-		}
-		
-		/// <summary>
-		/// Adds a buffer after the main one and those already attached.
-		/// </summary>
-		public virtual void AttachBuffer(Callback buffer) {
-			this.ExtraBuffers.Add(buffer);
-		}
-		
-		/// <summary>
-		/// Takes a part of a buffer: it becomes the main buffer and the range becomes
-		/// [offset, offset + length).
-		/// </summary>
-		public virtual void CopyBuffer(Callback buffer, uint offset, uint length) {
-			this.SetBuffer(buffer);
-			this.StreamStart = (int) offset;
-			this.StreamEnd = (int) (offset + length);
-		}
-		
-		public virtual string GetName() {
-			return this.StreamName;
-		}
-		
-		public virtual void SetName(string name) {
-			this.StreamName = name;
-		}
-		
-		/// <summary>
-		/// Changes the name, and every slot that carried the old name takes the new one.
-		/// </summary>
-		public virtual void Rename(string name) {
-			for (int i = 0; i < this.SlotNames.Count; i++) {
-				if (string.Equals(this.SlotNames[i], this.StreamName)) {
-					this.SlotNames[i] = name;
-				}
-			}
-			this.StreamName = name;
-		}
-		
-		/// <summary>
-		/// The name of slot index, or null for a slot that has none.
-		/// </summary>
-		public virtual string GetNameAt(int index) {
-			if (index < 0 || index >= this.SlotNames.Count) {
-				return null;
-			}
-			return this.SlotNames[index];
-		}
-		
-		/// <summary>
-		/// What slot index is shown as: its own name, or else the accessor's name.
-		/// </summary>
-		public virtual string GetLabelAt(int index) {
-			string name = this.GetNameAt(index);
-			return (name == null) ? this.StreamName : name;
-		}
-		
-		/// <summary>
-		/// Names slot index; the slot list grows (with unnamed slots) to reach it.
-		/// </summary>
-		public virtual void SetNameAt(string name, int index) {
-			while (this.SlotNames.Count <= index) {
-				this.SlotNames.Add(null);
-			}
-			this.SlotNames[index] = name;
-		}
-		
-		/// <summary>
-		/// Renames slot index only when it already has a name.
-		/// </summary>
-		public virtual void RenameAt(string name, int index) {
-			if (this.GetNameAt(index) != null) {
-				this.SlotNames[index] = name;
-			}
-		}
+		public virtual void Bind(DynamicRecord13 record) { record.Attach(this); }
+
+		public virtual int GetStart() { return this.Stream.Start; }
+		public virtual void SetStart(int start) { this.Stream.Start = start; }
+		public virtual int GetEnd() { return this.Stream.End; }
+		public virtual void SetEnd(int end) { this.Stream.End = end; }
+		public virtual int GetStride() { return this.Stream.Stride; }
+		public virtual void SetStride(int stride) { this.Stream.Stride = stride; }
+		public virtual int GetLimit() { return this.Stream.Limit; }
+		public virtual void SetLimit(int limit) { this.Stream.Limit = limit; }
+		public virtual int GetTotal() { return this.Stream.GetTotal(); }
+		public virtual int GetChecksum() { return this.Stream.GetChecksum(); }
+		public virtual double GetTimestamp() { return this.Stream.Timestamp; }
+		public virtual void SetTimestamp(double timestamp) { this.Stream.Timestamp = timestamp; }
+		public virtual Callback GetBufferAt(uint index) { return this.Stream.GetBufferAt(index); }
+		public virtual void AttachBuffer(Callback buffer) { this.Stream.AttachBuffer(buffer); }
+		public virtual void CopyBuffer(Callback buffer, uint offset, uint length) { this.Stream.CopyBuffer(buffer, offset, length); }
+		public virtual string GetName() { return this.Stream.Name; }
+		public virtual void SetName(string name) { this.Stream.Name = name; }
+		public virtual void Rename(string name) { this.Stream.Rename(name); }
+		public virtual string GetNameAt(int index) { return this.Stream.GetNameAt(index); }
+		public virtual string GetLabelAt(int index) { return this.Stream.GetLabelAt(index); }
+		public virtual void SetNameAt(string name, int index) { this.Stream.SetNameAt(name, index); }
+		public virtual void RenameAt(string name, int index) { this.Stream.RenameAt(name, index); }
 		
 		/// <summary>
 		/// Construction step: the given buffer is the main one.
