@@ -371,7 +371,6 @@ namespace App {
 		public static void doa(Entity2 instance) {
 			DynamicBase2.Init(instance);
 			instance.position = new Vector23();
-			instance.IsVisible = true;
 		}
 		
 		

@@ -637,7 +637,7 @@ namespace App
 		
 		/// <summary>
 		/// A builder of a list of parts for a target. Construction step: target, time and payload
-		/// as given; empty parts, listeners and events; active, enabled and visible.
+		/// as given; empty parts, listeners and events.
 		/// </summary>
 		public static void Initialize(Entity3 instance, object target, double time, object payload)
 		{
@@ -648,9 +648,6 @@ namespace App
 			instance.Children = new DynamicArray();
 			instance.Listeners = new DynamicArray();
 			instance.Events = new DynamicArray();
-			instance.IsActive = true;
-			instance.IsEnabled = true;
-			instance.IsVisible = true;
 		}
 		
 		

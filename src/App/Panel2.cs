@@ -305,16 +305,11 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
-		/// Construction step: a closed, unselected panel at index 0 with empty header, footer and
-		/// content maps.
+		/// Construction step: empty header, footer and content maps.
 		/// </summary>
 		public static void Reset(Panel2 instance)
 		{
 			ConstantsHolder.Initialize(instance);
-			instance.Title = "";
-			instance.IsOpen = false;
-			instance.IsSelected = false;
-			instance.Index = 0;
 			instance.Header = new Target();
 			instance.Footer = new Target();
 			instance.Content = new Target();

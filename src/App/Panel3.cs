@@ -130,15 +130,10 @@ namespace App {
             base.__hx_getFields(baseArr);
         }
         /// <summary>
-        /// Construction step: a visible, inactive panel of width 0 with empty header, footer and
-        /// body maps.
+        /// Construction step: empty header, footer and body maps.
         /// </summary>
         public static void InitPanel(Panel3 instance) {
             DynamicBase2.Init(instance);
-            instance.Title = "";
-            instance.IsVisible = true;
-            instance.IsActive = false;
-            instance.Width = 0;
             instance.Header = new Target();
             instance.Footer = new Target();
             instance.Body = new Target();

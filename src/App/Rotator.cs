@@ -586,8 +586,8 @@ namespace App {
 		}
 
 		/// <summary>
-		/// The construction step: the Fighter step, then an active, visible actor at speed 1 in no
-		/// state, with an empty queue and empty stores.
+		/// The construction step: the Fighter step, then an actor in no state, with an empty queue
+		/// and empty stores.
 		/// </summary>
 		public static void Construct(Rotator instance) {
 			Fighter.InitializeInstance(instance);
@@ -596,12 +596,6 @@ namespace App {
 			instance.Origin = new Handle();
 			instance.Anchor = new Handle();
 			instance.Offset2 = new Handle();
-			instance.IsActive3 = true;
-			instance.IsVisible3 = true;
-			instance.Speed3 = 1;
-			instance.Label = null;
-			instance.Index2 = 0;
-			instance.Count2 = 0;
 		}
 
 		/// <summary>
@@ -684,12 +678,16 @@ namespace App {
 		}
 
 		/// <summary>
-		/// One tick: the state ages by one; a state with a length ends when its age reaches it.
+		/// One tick: the state ages by one, and a state with a length ends when its age reaches
+		/// it; then the AI bound to this actor runs its tick.
 		/// </summary>
 		public virtual void UpdateState() {
 			this.Index2 += 1;
 			if (this.Count2 > 0 && this.Index2 >= this.Count2) {
 				this.Label = null;
+			}
+			if (this.Target2 != null) {
+				this.Target2.RunAiTick();
 			}
 		}
 

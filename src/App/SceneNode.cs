@@ -170,18 +170,10 @@ namespace App {
 		
 		
 		/// <summary>
-		/// The construction step: a root node with id 0, no label, width 0, and weight, scale and
-		/// opacity at 1.
+		/// The construction step: the DynamicBase2 step; the node's fields keep their defaults.
 		/// </summary>
 		public static void InitSceneNode(SceneNode instance) {
 			DynamicBase2.Init(instance);
-			instance.Id = 0;
-			instance.Parent = null;
-			instance.Label = "";
-			instance.Width = 0;
-			instance.Weight = 1;
-			instance.Scale = 1;
-			instance.Opacity = 1;
 		}
 	}
 }

@@ -537,19 +537,10 @@ namespace App {
 		}
 		
 		/// <summary>
-		/// The construction step: the ConstantsHolder step, then an active, visible, enabled node
-		/// at scale 1 with no owner, parent, items or entries.
+		/// The construction step: the ConstantsHolder step; the node's fields keep their defaults.
 		/// </summary>
 		public static void hjy(SceneNode3 instance) {
 			ConstantsHolder.Initialize(instance);
-			instance.Weight = 0;
-			instance.Level = 0;
-			instance.Rank = 0;
-			instance.Scale = 1;
-			instance.Count = 0;
-			instance.IsActive = true;
-			instance.IsVisible = true;
-			instance.IsEnabled = true;
 		}
 		/// <summary>
 		/// Property reads, one per stored field: the numbers Weight, Level, Rank, Scale and Count

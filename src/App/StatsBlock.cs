@@ -201,18 +201,11 @@ namespace App {
 		}
 
 		/// <summary>
-		/// The construction step: an enabled, visible block at the origin with no size, rotation,
-		/// tint or alpha set.
+		/// The construction step: the DynamicBase2 step, then RunAction3.
 		/// </summary>
 		public static void Construct(StatsBlock instance) {
 			DynamicBase2.Init(instance);
-			instance.IsEnabled = true;
-			instance.IsVisible = true;
 			instance.RunAction3();
-			instance.Width = 0;
-			instance.Height = 0;
-			instance.Tint = 0;
-			instance.Alpha = 0;
 		}
 		/// <summary>
 		/// Shows the block and lets it take input.

@@ -213,12 +213,11 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
-		/// The construction step: the ConstantsHolder step, then the default level and empty text.
+		/// The construction step: the ConstantsHolder step, then the default level.
 		/// </summary>
 		public static void ggh(global::App.TextBuffer instance) {
 			global::App.ConstantsHolder.Initialize(instance);
 			instance.Level = global::App.TextBuffer.DefaultLevel;
-			instance.Text = "";
 		}
 		/// <summary>
 		/// Property reads of the level and the text.

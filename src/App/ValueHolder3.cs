@@ -117,14 +117,11 @@ namespace App
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
-		/// The construction step: no payload, an empty title and a count of 0.
+		/// The construction step: the DynamicBase2 step; the fields keep their defaults.
 		/// </summary>
 		public static void Construct(ValueHolder3 instance)
 		{
 			DynamicBase2.Init(instance);
-			instance.Payload = null;
-			instance.Title = "";
-			instance.Count = 0;
 		}
 		/// <summary>
 		/// Binds the holder to owner: owner becomes the payload. The layout state and settings

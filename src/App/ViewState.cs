@@ -278,22 +278,12 @@ namespace App {
             base.__hx_getFields(baseArr);
         }
         /// <summary>
-        /// The construction step: the ViewStateBase step, then an empty visible one-column view at
-        /// zoom 1 with no filters.
+        /// The construction step: the ViewStateBase step, then no items and no filters.
         /// </summary>
         public static void InitViewState(ViewState instance) {
             ViewStateBase.InitViewStateBase(instance);
             instance.Items = new DynamicArray();
             instance.Filters = new DynamicArray();
-            instance.Rows = 0;
-            instance.Columns = 1;
-            instance.Offset = 0;
-            instance.Zoom = 1;
-            instance.IsVisible = true;
-            instance.IsPinned = false;
-            instance.IsLocked = false;
-            instance.IsExpanded = false;
-            instance.IsSorted = false;
         }
         public double GetScale() {
             return Zoom;

@@ -493,16 +493,11 @@ namespace App {
 		
 		
 		/// <summary>
-		/// The construction step: the Entity3 step, then no animated properties yet, visible,
-		/// enabled and fully opaque.
+		/// The construction step: the Entity3 step, then no animated properties yet.
 		/// </summary>
 		public static void Construct(Widget2 instance, object target, double duration, object payload) {
 			Entity3.Initialize(instance, target, duration, payload);
 			instance.Children2 = new DynamicArray();
-			instance.Opacity = 1;
-			instance.Visible = true;
-			instance.Enabled = true;
-			instance.Dirty = false;
 		}
 		
 		
