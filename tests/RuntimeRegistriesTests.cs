@@ -5,8 +5,8 @@ using Xunit;
 namespace Tests {
 	/// <summary>
 	/// The registries and helpers of the runtime core: string- and int-keyed maps and their
-	/// iterators, class look-up by name, string slicing and sorting. None of these paths reads the
-	/// hidden tables.
+	/// iterators, class look-up by name, the save data's text format, string slicing and sorting.
+	/// None of these paths reads the hidden tables.
 	/// </summary>
 	public class RuntimeRegistriesTests {
 		/// <summary>
@@ -18,6 +18,14 @@ namespace Tests {
 
 			public override double __hx_invoke2_f(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
 				return ((KeyValuePair<int, string>) __fn_dyn1).Key - ((KeyValuePair<int, string>) __fn_dyn2).Key;
+			}
+		}
+
+		/// <summary>
+		/// A record class as the saved data holds them: built empty, fields set by name.
+		/// </summary>
+		public sealed class SavedRecord : DynamicBase2 {
+			public SavedRecord(EmptyKind empty) : base(empty) {
 			}
 		}
 
@@ -132,6 +140,52 @@ namespace Tests {
 			Assert.Equal(4, parts.Number);
 			Assert.Equal(new object[] { "a", "b", "", "c" }, new List<object>(parts.Items).GetRange(0, 4));
 			Assert.Equal(3, StringUtil.Split("abc", "").Number);
+		}
+
+		/// <summary>
+		/// Saved text in which whole doubles stand as ints, a repeated string (also as a map key)
+		/// is a reference, and a run of nulls is counted.
+		/// </summary>
+		private const string SavedText = "azd2.5i4y5:a%20bR0tu2kmbR0i-3hnh";
+
+		[Fact]
+		public void UnserializerReadsTheHaxeFormat() {
+			DynamicArray back = (DynamicArray) new SizeInfo(SavedText).Read();
+			Assert.Equal(12, back.Length);
+			Assert.Equal(new object[] { 0, 2.5, 4, "a b", "a b", true, null, null, double.NaN, double.NegativeInfinity }, new List<object>(back.Items).GetRange(0, 10));
+			Assert.Equal(-3, ((Handle) back.Get(10)).Get("a b"));
+			Assert.Null(back.Get(11));
+		}
+
+		[Fact]
+		public void AnonymousObjectsKeepTheirFieldsByName() {
+			DynamicObject anon = (DynamicObject) new SizeInfo("oy4:namey3:boby3:agei7g").Read();
+			Assert.Equal("bob", ValueConverter.GetField(anon, "name", ValueTable.Hash("name"), false));
+			Assert.Equal(7, ValueConverter.GetField(anon, "age", ValueTable.Hash("age"), false));
+		}
+
+		[Fact]
+		public void ClassInstanceIsRebuiltEmptyByNameThenGivenItsFields() {
+			string name = ClassLookups.GetClassName(typeof(SavedRecord));
+			string text = "cy" + name.Length + ":" + name + "y5:levelzg";
+			SavedRecord record = (SavedRecord) new SizeInfo(text).Read();
+			Assert.Equal(0, record.ReadProperty("level", ValueTable.Hash("level"), true, false));
+		}
+
+		[Theory]
+		[InlineData("x")]
+		[InlineData("R0")]
+		[InlineData("y9:ab")]
+		[InlineData("ai1")]
+		[InlineData("cy15:App.NoSuchClassg")]
+		public void UnserializerRejectsTextNotOfTheFormat(string text) {
+			Assert.Throws<WrappedException>(() => new SizeInfo(text).Read());
+		}
+
+		[Fact]
+		public void ParsedBufferMustBeOfTheAskedType() {
+			Assert.IsType<Handle>(StaticBuffers.Parse("by1:ki1h", typeof(Handle)));
+			Assert.Null(StaticBuffers.Parse("by1:ki1h", typeof(DynamicArray)));
 		}
 
 		[Fact]
