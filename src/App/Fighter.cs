@@ -787,29 +787,22 @@ namespace App
 			return result;
 		}
 		
-		public virtual DynamicArray WithFlag(DynamicArray args, bool flag){
+		/// <summary>
+		/// The With* builders: a copy of the argument array with one more value at its end.
+		/// </summary>
+		private static DynamicArray Appended(DynamicArray args, object value){
 			DynamicArray result = args.Copy();
-			result.Push(flag);
+			result.Push(value);
 			return result;
 		}
 		
-		public virtual DynamicArray WithIndex(DynamicArray args, int index){
-			DynamicArray result = args.Copy();
-			result.Push(index);
-			return result;
-		}
+		public virtual DynamicArray WithFlag(DynamicArray args, bool flag) => Appended(args, flag);
 		
-		public virtual DynamicArray WithEnabled(DynamicArray args, bool enabled){
-			DynamicArray result = args.Copy();
-			result.Push(enabled);
-			return result;
-		}
+		public virtual DynamicArray WithIndex(DynamicArray args, int index) => Appended(args, index);
 		
-		public virtual DynamicArray WithName(DynamicArray args, string name){
-			DynamicArray result = args.Copy();
-			result.Push(name);
-			return result;
-		}
+		public virtual DynamicArray WithEnabled(DynamicArray args, bool enabled) => Appended(args, enabled);
+		
+		public virtual DynamicArray WithName(DynamicArray args, string name) => Appended(args, name);
 		
 		/// <summary>
 		/// A copy of the argument array without its null entries.
