@@ -49,9 +49,6 @@ namespace Steamworks
 
 	public static class SteamAPI
 	{
-		/// <summary>True between Init and Shutdown.</summary>
-		public static bool IsInitialized { get; private set; }
-
 		/// <summary>The game is already running under Steam, so Steam never relaunches it.</summary>
 		public static bool RestartAppIfNecessary(AppId_t unOwnAppID)
 		{
@@ -60,7 +57,6 @@ namespace Steamworks
 
 		public static bool Init()
 		{
-			IsInitialized = true;
 			return true;
 		}
 
@@ -69,9 +65,9 @@ namespace Steamworks
 		{
 		}
 
+		/// <summary>Closes the connection to Steam; the stand-in holds none.</summary>
 		public static void Shutdown()
 		{
-			IsInitialized = false;
 		}
 	}
 
