@@ -1250,6 +1250,40 @@ namespace App
 			return url == null ? null : (ItemDisplay)StaticBuffers.Load(url, typeof(ItemDisplay));
 		}
 
+		/// <summary>
+		/// The item (a reward currency and the like) loaded under url, or defaultThing when none is.
+		/// </summary>
+		public virtual LevelIcon generateItem(string url, object defaultThing)
+		{
+			return this.__na352b1a99ea9f8e7a2db9014(url, defaultThing);
+		}
+
+		/// <summary>
+		/// The index of the player whose hero answers to the input mapping (the mapping the hero
+		/// was recruited with, its Speed2); -1 when no hero does.
+		/// </summary>
+		public virtual int GetPlayerId(int userInputMappingIndex)
+		{
+			int count = this.getPlayerCount();
+			for (int i = 0; i < count; i++)
+			{
+				PlayerProfile player = this.getPlayer(i);
+				if (player != null && player.Speed2 == userInputMappingIndex)
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Moves on to the stage scheduled next, as a select screen does once every player is ready.
+		/// </summary>
+		public virtual void transition(AudioNode sender)
+		{
+			this.onNextStage(sender);
+		}
+
 	}
 }
 

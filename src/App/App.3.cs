@@ -400,6 +400,16 @@ namespace App {
 		public virtual string lqs() {
 			return Listeners.Url;
 		}
+		/// <summary>
+		/// Sets the record's Weight (the level a rank item lists).
+		/// </summary>
+		public virtual void SetWeight(int weight) {
+			Weight = weight;
+		}
+		/// <summary>
+		/// The record's Weight under the name the store's buy message reads it by.
+		/// </summary>
+		public int iax { get { return Weight; } }
 	}
 	public partial class NamedValue2 : DynamicBase2 {
 		public string Label;

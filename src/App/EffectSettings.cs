@@ -492,6 +492,13 @@ namespace App {
 			Name = name;
 		}
 		
+		/// <summary>
+		/// The path the image is known by: the name it is linked under.
+		/// </summary>
+		public string url {
+			get { return Name; }
+		}
+		
 		public void Register( NamedResource resource ) {
 			Resources.Push( resource );
 		}

@@ -616,5 +616,41 @@ namespace App {
         public DynamicArray inventories {
             get { return this.Values; }
         }
+
+        /// <summary>
+        /// The player's inventory holder (Inventory) under the name the store mode window uses.
+        /// </summary>
+        public PropertyBag inventory {
+            get { return this.Inventory; }
+        }
+
+        /// <summary>
+        /// Whether the party member is in play (Active): recruiting a slot sets it, releasing the
+        /// slot clears it.
+        /// </summary>
+        public bool IsActive {
+            get { return this.Active; }
+        }
+
+        /// <summary>
+        /// Puts the party member into play or takes it out of play by setting Active.
+        /// </summary>
+        public virtual void set_visible(bool visible) {
+            this.Active = visible;
+        }
+
+        /// <summary>
+        /// The hero's class index (Count), which keys the hero's entries in the party record.
+        /// </summary>
+        public int HeroId {
+            get { return this.Count; }
+        }
+
+        /// <summary>
+        /// The hero's class index (HeroId) under the name the party equipment window uses.
+        /// </summary>
+        public int hero {
+            get { return this.HeroId; }
+        }
     }
 }

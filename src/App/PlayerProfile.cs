@@ -438,5 +438,13 @@ namespace App{
 		public Player3 dmb {
 			get { return this.Context; }
 		}
+
+		/// <summary>
+		/// Gives the hero another class: the class index is kept as the Count of the hero's player
+		/// entry.
+		/// </summary>
+		public virtual void setType(int type){
+			this.Context.Count = type;
+		}
 	}
 }

@@ -482,7 +482,7 @@ namespace brawl {
 					}
 					item.itemName.SetColor(nameColor);
 					item.itemType.SetText(skill.GetTypeName(GuiPlayerObject.getHeroForRoot(getRoot())));
-					item.itemDesc.SetText(skill.GetDescription(GuiPlayerObject.getHeroForRoot(getRoot()), ConstantTable.Lookup(204438), level, null));
+					item.itemDesc.SetText(ValueConverter.ToStr(skill.GetDescription(GuiPlayerObject.getHeroForRoot(getRoot()), ConstantTable.Lookup(204438), level, null)));
 					item.learnSkillPriceIcon.SetVisible(examineEquipment == null);
 					item.learnSkillPrice.SetVisible(examineEquipment == null);
 					// A skill already at its maximum level shows a translated label in place of a

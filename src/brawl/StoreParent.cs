@@ -593,6 +593,17 @@ namespace brawl
         }
         
         
+        /// <summary>
+        /// The heroes to flag with an alert for this store. The base store flags none and returns
+        /// an empty list, as ItemList.getAlerts does; a store with alerts overrides it.
+        /// </summary>
+        public virtual global::App.DynamicArray getAlerts()
+        {
+            global::App.DynamicArray signals = new global::App.DynamicArray();
+            return signals;
+        }
+        
+        
         public virtual void purchase(bool useHyperCoins)
         {
             // purchaseIndex must still point into the current items. Any re-sort between pressItem
