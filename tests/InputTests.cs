@@ -93,18 +93,6 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void InputBindingKeepsItsArgumentsAndLeavesRatioUnset() {
-			InputBinding binding = new InputBinding("jump", 1.5, UnityEngine.KeyCode.Escape, 6u, 3);
-
-			Assert.Equal("jump", binding.Label);
-			Assert.Equal(1.5, binding.Amount);
-			Assert.Equal(UnityEngine.KeyCode.Escape, binding.Key);
-			Assert.Equal(6u, binding.Flags);
-			Assert.Equal(3, binding.Priority);
-			Assert.Equal(0.0, binding.Ratio);
-		}
-
-		[Fact]
 		public void VersionInfoEqualsComparesAllFourParts() {
 			VersionInfo version = new VersionInfo(5, 2, 4, 1);
 

@@ -7,8 +7,6 @@ namespace App {
 	public static class TypeRegistry {
 		public static System.Type DefaultActuator = typeof(Widget2);
 		
-		public static IBounds DefaultEase = Builder.easeOut();
-		
 		/// <summary>
 		/// The running tweens of each target, compared by reference.
 		/// </summary>
@@ -60,20 +58,6 @@ namespace App {
 			Entity3 actuator = NewActuator(target, 0, properties, customActuator);
 			actuator.Release();
 			return actuator;
-		}
-		
-		
-		/// <summary>
-		/// Drops a tween that has ended from its target's list, and the list once it is empty.
-		/// </summary>
-		public static void Unload(Entity3 actuator) {
-			DynamicArray library;
-			if (Libraries.TryGetValue(actuator.Owner, out library)) {
-				library.Remove(actuator);
-				if (library.Length == 0) {
-					Libraries.Remove(actuator.Owner);
-				}
-			}
 		}
 		
 		
