@@ -1,5 +1,5 @@
 // Does the engine's part for a run outside Unity, and no more: it creates the scene's objects
-// (ResolutionManager, PluginsMgr with its UserGui, and Stub once it is in the build), then calls
+// (ResolutionManager, PluginsMgr with its UserGui, and Stub), then calls
 // their message methods by name as Unity does: Awake, then Start, then FixedUpdate and Update once
 // a frame until Application.Quit has been asked for or the frame count given on the command line
 // (default 60) is reached. An exception thrown by a message method is logged with its message and
@@ -29,23 +29,15 @@ public static class Host
 		pluginsMgr.m_userGui = userGui;
 		behaviours.Add(pluginsMgr);
 
-		// Stub is looked up by name: while it is left out of the build, the run goes on without it.
-		Type stubType = typeof(PluginsMgr).Assembly.GetType("Stub");
-		if (stubType == null)
+		// Stub's static fields come from the hidden tables, so creating it can fail as it would in
+		// the engine; the failure is logged and the run goes on without it.
+		try
 		{
-			Debug.LogWarning("Host: Stub is not in this build");
+			behaviours.Add(new GameObject("Stub").AddComponent<Stub>());
 		}
-		else
+		catch (TargetInvocationException exception)
 		{
-			try
-			{
-				MethodInfo addComponent = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(stubType);
-				behaviours.Add((MonoBehaviour) addComponent.Invoke(new GameObject("Stub"), null));
-			}
-			catch (TargetInvocationException exception)
-			{
-				Debug.LogError("Host: Stub could not be created: " + Describe(exception.InnerException));
-			}
+			Debug.LogError("Host: Stub could not be created: " + Describe(exception.InnerException));
 		}
 
 		Send(behaviours, "Awake");

@@ -5,8 +5,8 @@ using Xunit;
 namespace Tests {
 	/// <summary>
 	/// Game state pieces that run without the hidden tables: the int buffer behind label layouts
-	/// and quad indices, its cursor, the keyed invocation list and the action set of a
-	/// Simulation. ActorState, PageSettings and DynamicRecord10 read the tables in their static
+	/// and quad indices, its cursor, the keyed invocation list, the action set of a
+	/// Simulation and a Snapshot's merge. ActorState, PageSettings and DynamicRecord10 read the tables in their static
 	/// constructors, so their rules cannot be reached here.
 	/// </summary>
 	public class GameStateTests {
@@ -161,6 +161,26 @@ namespace Tests {
 			Assert.Contains("Title", new[] { names.Get(0), names.Get(1) });
 			Assert.Contains("Delay", new[] { names.Get(0), names.Get(1) });
 			Assert.Equal(0, ScriptObjectLite.Fields(null).Length);
+		}
+
+		[Fact]
+		public void SnapshotMergeTakesOnlySetValuesAndCompareAndResetFollow() {
+			Snapshot kept = new Snapshot();
+			kept.Title = "kept";
+			kept.Row = 4;
+			Snapshot other = new Snapshot();
+			other.Row = 7;
+			other.IsVisible = true;
+
+			Assert.Same(kept, kept.Merge(other));
+			Assert.Equal("kept", kept.Title);
+			Assert.Equal(7, kept.Row);
+			Assert.True(kept.IsVisible);
+			Assert.False(kept.Compare(other));
+			other.Title = "kept";
+			Assert.True(kept.Compare(other));
+			kept.Reset();
+			Assert.True(kept.Compare(new Snapshot()));
 		}
 	}
 }

@@ -92,5 +92,13 @@ namespace Tests
 			manager.Close(false);
 			Assert.False(manager.Mapper.isOpen);
 		}
+
+		[Fact]
+		public void StubIsCreatedAsTheHostDoesAndStopsAtItsFirstTableLookup()
+		{
+			System.Reflection.TargetInvocationException failure = Assert.Throws<System.Reflection.TargetInvocationException>(() => new GameObject("Stub").AddComponent<Stub>());
+			Assert.IsType<TypeInitializationException>(failure.InnerException);
+			Assert.Contains("key 51466", failure.InnerException.InnerException.Message);
+		}
 	}
 }

@@ -1284,6 +1284,355 @@ namespace App
 			this.onNextStage(sender);
 		}
 
+		/// <summary>
+		/// Whether the flag at that index is set in Flags, the flag list the state's field setter
+		/// stores.
+		/// </summary>
+		public virtual bool hasFlag(int flag)
+		{
+			return this.Flags[flag];
+		}
+
+		/// <summary>
+		/// The hero at the party index, as the character select reads it once the seats are ready.
+		/// </summary>
+		public virtual PlayerProfile generateHero(int partyIndex)
+		{
+			return this.getHero(partyIndex);
+		}
+
+		/// <summary>
+		/// The GUI root of the hero at that index (its heroGuis entry, as getHeroForRoot pairs roots
+		/// with heroes), or null.
+		/// </summary>
+		public virtual Container2 getGuiPlayer(int heroIndex)
+		{
+			return (Container2)heroGuis.Get(heroIndex);
+		}
+
+		/// <summary>
+		/// The text of the key in the current language (a status effect's tooltip text).
+		/// </summary>
+		public virtual string __nd81524a9a9ca609f9a40b4e5(string key)
+		{
+			return SharedState.translate(key);
+		}
+
+		public virtual void __n08169d5ef6f0c5d1b63cceca(PlayerProfile hero)
+		{
+			throw MissingBody.Of("ActorState.__n08169d5ef6f0c5d1b63cceca");
+		}
+
+		/// <summary>
+		/// Leaves the map for the battle: the stage the map's stage entry schedules next follows at
+		/// once, as onNextStage takes it.
+		/// </summary>
+		public virtual void startBattle(AudioNode sender)
+		{
+			this.onNextStage(sender);
+		}
+
+		/// <summary>
+		/// Goes to the joust select screen (the stage named after the joust select element) and
+		/// resets it for the new joust.
+		/// </summary>
+		public virtual void startJoust(AudioNode sender)
+		{
+			this.setGuiStage(this.BaseGui.joustSelect.Name);
+			this.BaseGui.joustSelect.show();
+		}
+
+		/// <summary>
+		/// Opens a saved hero page in a new player record: the record takes the page as its save
+		/// data, becomes the player record at index and the game's own record (ServerInfo).
+		/// </summary>
+		public virtual void openScreen(ItemTooltip record, int index, ProjectConfig page)
+		{
+			record.ApplyPage(page);
+			this.ArrayValue03.Set(index, record);
+			this.ServerInfo = record;
+		}
+
+		/// <summary>
+		/// Shows the tutorial popup (BaseGui.pausedTutorial) as the modal of pausedTutorialGui, the
+		/// way the pause menu shows itself on pauseGui; the popup's state is the dialog asked for.
+		/// The select screens take no input while it is open.
+		/// </summary>
+		public virtual void showDialog(int dialog)
+		{
+			this.BaseGui.pausedTutorial.SetState(dialog);
+			pausedTutorialGui.showModal(this.BaseGui.pausedTutorial);
+			pausedTutorialGui.SetActive(true);
+			pausedTutorialGui.SetVisible(true);
+		}
+
+		/// <summary>
+		/// A message of the map is shown as a dialog.
+		/// </summary>
+		public virtual void showMessage(int message)
+		{
+			this.showDialog(message);
+		}
+
+		/// <summary>
+		/// Leaving the joust select with nobody joined returns to the menus, saving first when
+		/// asked to, as leaving the other select screens does.
+		/// </summary>
+		public virtual void showTransition(bool save)
+		{
+			this.exitToMenu(save);
+		}
+
+		/// <summary>
+		/// Shows a reward message (the text, already filled in by the caller) in the say dialog,
+		/// the way the state shows its other messages.
+		/// </summary>
+		public virtual void bigMessage(string url, double first, double second, object flag, string text, object third, object fourth)
+		{
+			this.showSayDialog(text, null, null);
+		}
+
+		/// <summary>
+		/// Whether the name is among Labels, the names the state's field setter stores (hasFlag
+		/// reads Flags the same way).
+		/// </summary>
+		public virtual bool hasSetting(string name)
+		{
+			return global::System.Array.IndexOf(this.Labels, name) >= 0;
+		}
+
+		/// <summary>
+		/// An area has been visited once a present hero's area is that area or one further on in
+		/// the map list.
+		/// </summary>
+		public virtual bool hasVisited(string areaId)
+		{
+			double place = this.getAreaProgress(areaId);
+			int count = this.getPlayerCount();
+			for (int i = 0; i < count; i++)
+			{
+				PlayerProfile player = this.getPlayer(i);
+				if (player != null && this.getAreaProgress(player.Context.area.Label) >= place)
+				{
+					return true;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// An area (by its place in the map list) is beaten once every present hero's area lies
+		/// further on.
+		/// </summary>
+		public virtual bool hasBeatenArea(int areaIndex)
+		{
+			int count = this.getPlayerCount();
+			for (int i = 0; i < count; i++)
+			{
+				PlayerProfile player = this.getPlayer(i);
+				if (player != null && this.getAreaProgress(player.Context.area.Label) <= areaIndex)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// How far on the map an area lies: its place in the map list (getBiomeIndex), -1 when it
+		/// is not listed.
+		/// </summary>
+		public virtual double getAreaProgress(string area)
+		{
+			return this.getBiomeIndex(area);
+		}
+
+		/// <summary>
+		/// A standard scene is locked unless its index is among the unlocked ids the state starts
+		/// with (UnlockedSkillIds).
+		/// </summary>
+		public virtual bool isSceneLocked(int sceneIndex)
+		{
+			return global::System.Array.IndexOf(UnlockedSkillIds, sceneIndex) < 0;
+		}
+
+		/// <summary>
+		/// Plays the standard scene: the map at that place of the map list, as the end of the
+		/// first cutscene plays one.
+		/// </summary>
+		public virtual void goStandardScene(int sceneIndex)
+		{
+			this.playMap(ValueConverter.ToStr(this.ArrayValue01.Get(sceneIndex)));
+		}
+
+		/// <summary>
+		/// Fills the party index's slot with a new hero: a fresh profile whose player entry is the
+		/// slot (removeHero empties it again).
+		/// </summary>
+		public virtual void generateNPC(int partyIndex)
+		{
+			Player3 entry = (Player3)this.getParty().Get(partyIndex);
+			PlayerProfile hero = new PlayerProfile();
+			hero.Context = entry;
+			entry.Data = hero;
+		}
+
+		/// <summary>
+		/// A new GUI of the given widget type, holding what was loaded under url as its data, placed
+		/// at x, y and shown or hidden.
+		/// </summary>
+		public virtual Widget4 newGuiFromUrl(System.Type type, string url, double x, double y, bool visible)
+		{
+			Widget4 gui = (Widget4)global::System.Activator.CreateInstance(type);
+			gui.Specs = StaticBuffers.Load(url);
+			gui.X = x;
+			gui.Y = y;
+			gui.SetVisible(visible);
+			return gui;
+		}
+
+		/// <summary>
+		/// A player's data library is the player's record, holding the party entries as records.
+		/// </summary>
+		public virtual DynamicRecord10 getDataLibrary(int index)
+		{
+			return this.getPlayerAt(index);
+		}
+
+		/// <summary>
+		/// The element of that name in the base GUI, as the stages are found.
+		/// </summary>
+		public virtual Widget4 getElement(string name)
+		{
+			return this.BaseGui.GetElement(name);
+		}
+
+		/// <summary>
+		/// Draws the glyph of a hotkey for an input mapping at (x, y): the key binding whose player
+		/// (the one its gamepad is assigned to, as input handling finds it) is heroChar and whose
+		/// key is hotkey names the bitmap (its Label, looked up as an icon), drawn with DrawPlain
+		/// in colorTransform at the given scale, the second number being its depth.
+		/// </summary>
+		public virtual void renderHotKey(int heroChar, int hotkey, double first, double second, double x, double y, double scaleX, double scaleY, Quad3 colorTransform)
+		{
+			DynamicArray bindings = global::Stub.KeyBindings;
+			for (int i = 0; i < bindings.Length; i++)
+			{
+				InputBinding binding = (InputBinding)bindings.Get(i);
+				if (binding != null && binding.Priority == hotkey && global::PluginsMgr.userMgr.GetPlayerIdForGamepadId(binding.Flags) == heroChar)
+				{
+					SceneDefaults.DrawPlain(ActorState.getIcon(binding.Label), x, y, scaleX, scaleY, colorTransform, second);
+					return;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Switches the shop of the screens' hero to one of its store menu's modes: mode indexes
+		/// the menu's mode handlers in their order (buy, sell, equip, repair, enhance).
+		/// </summary>
+		public virtual void setShopMode(int mode)
+		{
+			brawl.StoreModeWindow menu = this.getShoppingGui(brawl.GuiElement.get_hero()).storeModeWindow;
+			System.Action<AudioNode>[] modes = new System.Action<AudioNode>[] { menu.buyModeHandler, menu.sellModeHandler, menu.equipModeHandler, menu.repairModeHandler, menu.enhanceModeHandler };
+			modes[mode](null);
+		}
+
+		/// <summary>
+		/// Brings the input overlays up to date with the current menus, as a change of modal owner
+		/// does: the input overlay and each player overlay are refreshed.
+		/// </summary>
+		public virtual void updateMenuState()
+		{
+			this.Input.Refresh();
+			int i = 0;
+			while (i < this.OverlayPanel.Length)
+			{
+				Holder entityGui = (Holder)this.OverlayPanel.Get(i);
+				i++;
+				entityGui.Refresh();
+			}
+		}
+
+		/// <summary>
+		/// Buys automatically for every hero present: the store list of the hero's shop is brought
+		/// up to date and each item it lists is bought through the list's buy step, as its buy
+		/// command does.
+		/// </summary>
+		public virtual void applyAutoshop()
+		{
+			int count = this.getHeroCount();
+			for (int i = 0; i < count; i++)
+			{
+				PlayerProfile hero = this.getHero(i);
+				if (hero == null)
+				{
+					continue;
+				}
+				brawl.Store2Window store = this.getShoppingGui(hero).storeWindow;
+				store.updateAll();
+				for (int k = 0; k < store.getItemCount(); k++)
+				{
+					store.actionItemIndex = k;
+					store.purchase();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Sets an XP meter: its text is the label and its fill (horizontal scale) the share value
+		/// of max.
+		/// </summary>
+		public virtual void xpMeter_init(Widget4 meter, double value, double max, string label, bool first, int second, object third, bool fourth, bool fifth)
+		{
+			meter.Text = label;
+			meter.ScaleX = value / max;
+		}
+
+		/// <summary>
+		/// Closes the paused GUIs: the pause menu's and the tutorial popup's containers are hidden
+		/// and the popup no longer holds the select screens' input.
+		/// </summary>
+		public virtual void unpausedGuis()
+		{
+			pauseGui.SetVisible(false);
+			pausedTutorialGui.SetVisible(false);
+			pausedTutorialGui.SetActive(false);
+		}
+
+		/// <summary>
+		/// The player shown on a round-results panel: the first hero of the panel's team (heroes
+		/// take the teams by index, getHeroTeam); -1 when no hero is on it.
+		/// </summary>
+		public virtual int GetPlayerSlot(int index)
+		{
+			int count = this.getHeroCount();
+			for (int i = 0; i < count; i++)
+			{
+				if (this.getHeroTeam(i) == index)
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Drops the target of a hero type: its flag in Flags is cleared.
+		/// </summary>
+		public virtual void abortTargetForHeroType(int heroType)
+		{
+			this.Flags[heroType] = false;
+		}
+
+		/// <summary>
+		/// Whether a target hero type is picked: its name is among the stored names (hasSetting).
+		/// </summary>
+		public virtual bool isTargetHeroTypePicked(string heroType)
+		{
+			return this.hasSetting(heroType);
+		}
+
 	}
 }
 

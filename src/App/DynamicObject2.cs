@@ -797,5 +797,142 @@ namespace App {
 		public virtual bool __n5c6037e17112ad2502ced33a() {
 			return FlagValue02;
 		}
+
+		/// <summary>
+		/// The game's other members, known here only by their dispatch: iai, iaj, iak and
+		/// __n1b74… are numeric properties computed on each read (no field holds them), the rest
+		/// its methods. What they compute is not shown in this source.
+		/// </summary>
+		public virtual object __n4a095b18e3bbcbddb68389e0() {
+			throw MissingBody.Of( "DynamicObject2.__n4a095b18e3bbcbddb68389e0" );
+		}
+
+		public virtual object __n323b730f87b4e7cc0948351a(DynamicRecord10 record) {
+			throw MissingBody.Of( "DynamicObject2.__n323b730f87b4e7cc0948351a" );
+		}
+
+		public virtual void __n317d6174138939d58d64b45e() {
+			throw MissingBody.Of( "DynamicObject2.__n317d6174138939d58d64b45e" );
+		}
+
+		public virtual object __n34d9ef9208d1b26bc3c7c614(string name) {
+			throw MissingBody.Of( "DynamicObject2.__n34d9ef9208d1b26bc3c7c614" );
+		}
+
+		public virtual object __n94b6d7efebcc0a9b91c8b7d4(int value) {
+			throw MissingBody.Of( "DynamicObject2.__n94b6d7efebcc0a9b91c8b7d4" );
+		}
+
+		public virtual object __nd2b626dae0c97499d0cc2bdc(string name) {
+			throw MissingBody.Of( "DynamicObject2.__nd2b626dae0c97499d0cc2bdc" );
+		}
+
+		public virtual object __n51b05cecae8a29507731d305(string name) {
+			throw MissingBody.Of( "DynamicObject2.__n51b05cecae8a29507731d305" );
+		}
+
+		public virtual object __n988af319139bfea146ca2abd(string name, SearchSession session) {
+			throw MissingBody.Of( "DynamicObject2.__n988af319139bfea146ca2abd" );
+		}
+
+		public virtual void __n430c0c4e4652189800774c57(int value) {
+			throw MissingBody.Of( "DynamicObject2.__n430c0c4e4652189800774c57" );
+		}
+
+		public virtual void __n373f49926f195fbfd091394b() {
+			throw MissingBody.Of( "DynamicObject2.__n373f49926f195fbfd091394b" );
+		}
+
+		public virtual void __n1e2eadba7fb98449151906ce() {
+			throw MissingBody.Of( "DynamicObject2.__n1e2eadba7fb98449151906ce" );
+		}
+
+		public virtual object __n70e34c863b2cd26829ca7eaf() {
+			throw MissingBody.Of( "DynamicObject2.__n70e34c863b2cd26829ca7eaf" );
+		}
+
+		public virtual object __n128989930f03905ed4506023(int value) {
+			throw MissingBody.Of( "DynamicObject2.__n128989930f03905ed4506023" );
+		}
+
+		public virtual object __n170f7f9197ab92fa15a0a1ab(string name) {
+			throw MissingBody.Of( "DynamicObject2.__n170f7f9197ab92fa15a0a1ab" );
+		}
+
+		public virtual object __n4e354948009000152409650b(RenderOptions options, LayoutState state, int value) {
+			throw MissingBody.Of( "DynamicObject2.__n4e354948009000152409650b" );
+		}
+
+		public virtual double iai() {
+			throw MissingBody.Of( "DynamicObject2.iai" );
+		}
+
+		public virtual double iaj() {
+			throw MissingBody.Of( "DynamicObject2.iaj" );
+		}
+
+		public virtual object __nc04b5bb1a5b2eb3e9cd48054(int value) {
+			throw MissingBody.Of( "DynamicObject2.__nc04b5bb1a5b2eb3e9cd48054" );
+		}
+
+		public virtual void __ne16f1596201850fd4a63680b(string name) {
+			throw MissingBody.Of( "DynamicObject2.__ne16f1596201850fd4a63680b" );
+		}
+
+		public virtual double __n1b74f2257e81bd9d3a82c574() {
+			throw MissingBody.Of( "DynamicObject2.__n1b74f2257e81bd9d3a82c574" );
+		}
+
+		public virtual void __n3583fc672f8bba139cdb6f8a(int first, int second) {
+			throw MissingBody.Of( "DynamicObject2.__n3583fc672f8bba139cdb6f8a" );
+		}
+
+		public virtual object __nae965099cdcae8a879067353() {
+			throw MissingBody.Of( "DynamicObject2.__nae965099cdcae8a879067353" );
+		}
+
+		public virtual void __n1d3ca788db08546310207f0e() {
+			throw MissingBody.Of( "DynamicObject2.__n1d3ca788db08546310207f0e" );
+		}
+
+		public virtual double iak() {
+			throw MissingBody.Of( "DynamicObject2.iak" );
+		}
+
+		public virtual void __n7ca19a2994e0f667ba5e504e(int value) {
+			throw MissingBody.Of( "DynamicObject2.__n7ca19a2994e0f667ba5e504e" );
+		}
+
+		public virtual object __n9c7ab60687139eb2964970da(int value) {
+			throw MissingBody.Of( "DynamicObject2.__n9c7ab60687139eb2964970da" );
+		}
+
+		public virtual void __n6cd1a1a840a03e7e590161f9() {
+			throw MissingBody.Of( "DynamicObject2.__n6cd1a1a840a03e7e590161f9" );
+		}
+
+		public virtual object __nd26b715881de3752c4e857a1(DynamicRecord5 settings, LayoutState state) {
+			throw MissingBody.Of( "DynamicObject2.__nd26b715881de3752c4e857a1" );
+		}
+
+		public virtual object __nbc5959f43bc6e47175374b67(DynamicRecord10 record, int value, ProjectConfig config) {
+			throw MissingBody.Of( "DynamicObject2.__nbc5959f43bc6e47175374b67" );
+		}
+
+		public virtual object __n2e8646699a09ccbf73a50181(string name) {
+			throw MissingBody.Of( "DynamicObject2.__n2e8646699a09ccbf73a50181" );
+		}
+
+		public virtual object __n59de9659aa68ef0274f5b310(NamedValue2 entry) {
+			throw MissingBody.Of( "DynamicObject2.__n59de9659aa68ef0274f5b310" );
+		}
+
+		public virtual void __n678feb3f747a2d2f550e9442(bool flag) {
+			throw MissingBody.Of( "DynamicObject2.__n678feb3f747a2d2f550e9442" );
+		}
+
+		public virtual void __nca48add3f02da5be26aadd79() {
+			throw MissingBody.Of( "DynamicObject2.__nca48add3f02da5be26aadd79" );
+		}
 	}
 }

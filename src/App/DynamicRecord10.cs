@@ -241,6 +241,13 @@ namespace App {
         }
 
         /// <summary>
+        /// The same Player3 list by party index, as the hero portrait reads it from a data library.
+        /// </summary>
+        public DynamicArray records {
+            get { return this.FirstList; }
+        }
+
+        /// <summary>
         /// What the party member at an index holds (its hero profile), or null for an empty or
         /// missing place.
         /// </summary>
@@ -262,6 +269,180 @@ namespace App {
         /// </summary>
         public DynamicObject2 State {
             get { return this.Parent; }
+        }
+
+        /// <summary>
+        /// The inventory at an index: SecondList keeps the player's inventories by index, each a
+        /// holder whose Items are its slots (item records, empty slots null) and whose Index is its
+        /// number of slots, as the skill list counts them. Asking for one that is not there yet
+        /// adds an empty one, as the bag does for its own inventories.
+        /// </summary>
+        public virtual ForwardingObject GetSlotList(int inventoryIndex) {
+            ForwardingObject inventory = (ForwardingObject)this.SecondList.Get(inventoryIndex);
+            if (inventory == null) {
+                inventory = new ForwardingObject();
+                this.SecondList.Set(inventoryIndex, inventory);
+            }
+            return inventory;
+        }
+
+        /// <summary>
+        /// The item record in a slot of an inventory, or null for an empty or missing slot (the
+        /// member of this name on the bag reads its own inventories the same way).
+        /// </summary>
+        public virtual object __nbabbe814463230d8abf59ea5(int inventoryIndex, int slot) {
+            return this.GetSlotList(inventoryIndex).Items.Get(slot);
+        }
+
+        /// <summary>
+        /// The names the skill list, the stats window and the party equipment window use for the
+        /// slot lookup above.
+        /// </summary>
+        public object GetSlot(int inventoryIndex, int slot) => this.__nbabbe814463230d8abf59ea5(inventoryIndex, slot);
+
+        public object getEntity(int inventoryIndex, int slot) => this.__nbabbe814463230d8abf59ea5(inventoryIndex, slot);
+
+        public object GetItem(int inventoryIndex, int slot) => this.__nbabbe814463230d8abf59ea5(inventoryIndex, slot);
+
+        /// <summary>
+        /// The slot an item of an order takes for a hero (the stats window and the party
+        /// equipment window ask with the hero's Count, as Store2Window does), and the free place
+        /// in an inventory (the item lists treat a result under their table bound as "no room").
+        /// Their bodies are not in this source.
+        /// </summary>
+        public virtual int __n01570302732b5458e82bf2b3(int owner, int order) {
+            throw MissingBody.Of("DynamicRecord10.__n01570302732b5458e82bf2b3");
+        }
+
+        public virtual int __n4cdcec9c5514b73321b8ae5f(int inventoryIndex) {
+            throw MissingBody.Of("DynamicRecord10.__n4cdcec9c5514b73321b8ae5f");
+        }
+
+        /// <summary>
+        /// The stats window's and the party equipment window's name for the hero's slot above.
+        /// </summary>
+        public int getInt(int owner, int order) => this.__n01570302732b5458e82bf2b3(owner, order);
+
+        /// <summary>
+        /// The slot of the first item in an inventory whose name (its record's Url, the name the
+        /// lists ask by) is name, or -1 when the inventory holds none.
+        /// </summary>
+        public virtual int FindSlot(int inventoryIndex, string name) {
+            DynamicArray slots = this.GetSlotList(inventoryIndex).Items;
+            for (int i = 0; i < slots.Length; i++) {
+                DynamicRecord9 record = (DynamicRecord9)slots.Get(i);
+                if (record != null && string.Equals(record.lqs(), name)) {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// The first item record with that name in an inventory, or null.
+        /// </summary>
+        public virtual DynamicRecord9 findByName(int inventoryIndex, string name) {
+            int slot = this.FindSlot(inventoryIndex, name);
+            return slot < 0 ? null : (DynamicRecord9)this.__nbabbe814463230d8abf59ea5(inventoryIndex, slot);
+        }
+
+        /// <summary>
+        /// The item record a skill's node belongs to: the first record, over the inventories in
+        /// order, whose name is the node's Name; null when the player holds none.
+        /// </summary>
+        public virtual DynamicRecord9 FindEquipped(DefaultedNode node) {
+            for (int i = 0; i < this.SecondList.Length; i++) {
+                DynamicRecord9 record = this.findByName(i, node.Name);
+                if (record != null) {
+                    return record;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// How much of a currency or item the player holds in an inventory: the Weights (stack
+        /// sizes) of the records with that name there, added up. Gold and skill points are such
+        /// items (the quest rewards are generated from the same names).
+        /// </summary>
+        public virtual int GetCount(int inventoryIndex, string name) {
+            DynamicArray slots = this.GetSlotList(inventoryIndex).Items;
+            int count = 0;
+            for (int i = 0; i < slots.Length; i++) {
+                DynamicRecord9 record = (DynamicRecord9)slots.Get(i);
+                if (record != null && string.Equals(record.lqs(), name)) {
+                    count += record.Weight;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>
+        /// The skill list's name for the count above (it asks for the same currency key the
+        /// dungeon results count).
+        /// </summary>
+        public int GetStat(int kind, string name) => this.GetCount(kind, name);
+
+        /// <summary>
+        /// The player's entry for a quest it has completed, or null: ThirdRef keeps the completed
+        /// quests by url, beside the ones in SecondRef.
+        /// </summary>
+        public object getCompletedQuest(string url) {
+            return this.ThirdRef.findQuest(url);
+        }
+
+        /// <summary>
+        /// The id of the area at a map index: the Keyword of the map marker with that Index among
+        /// the markers of the record's page (OwnerRef.Tabs); null when the page has none there.
+        /// </summary>
+        public virtual string getAreaId(int index) {
+            Marker4[] markers = this.OwnerRef.Tabs;
+            for (int i = 0; i < markers.Length; i++) {
+                if (markers[i].Index == index) {
+                    return markers[i].Keyword;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The number of objects attached to the record (ThirdList), which the dungeon results
+        /// count as the random items won.
+        /// </summary>
+        public virtual int GetTotal() {
+            return this.ThirdList.Length;
+        }
+
+        /// <summary>
+        /// Marks the record complete (IsEnabled), as the character select does once every seat's
+        /// new hero is made.
+        /// </summary>
+        public virtual void complete() {
+            this.IsEnabled = true;
+        }
+
+        /// <summary>
+        /// Whether the store's inventory (sell) button may be used: true when one of the player's
+        /// inventories holds an item.
+        /// </summary>
+        public virtual bool showInventoryButton() {
+            for (int i = 0; i < this.SecondList.Length; i++) {
+                DynamicArray slots = this.GetSlotList(i).Items;
+                for (int s = 0; s < slots.Length; s++) {
+                    if (slots.Get(s) != null) {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The order of two party members for the runtime's sort (BinaryFunction): by their hero
+        /// class index (HeroId), which keys their entries in this record.
+        /// </summary>
+        public static int Compare(Player3 first, Player3 second) {
+            return first.HeroId - second.HeroId;
         }
     }
 }

@@ -930,5 +930,158 @@ namespace App {
             // This runs last, so the inherited names follow this class's names.
             base.__hx_getFields(baseArr);
         }
+
+        /// <summary>
+        /// Property getters: each returns the stored field that backs its property (kmz, knd and
+        /// knh the x, y and z fields Left, Right and Depth).
+        /// </summary>
+        public virtual bool fas() {
+            return this.IsActive;
+        }
+
+        public virtual bool kmn() {
+            return this.IsVisible;
+        }
+
+        public virtual bool fat() {
+            return this.IsEnabled;
+        }
+
+        public virtual string kmo() {
+            return this.Title;
+        }
+
+        public virtual string kmy() {
+            return this.Label;
+        }
+
+        public virtual bool fau() {
+            return this.IsLocked;
+        }
+
+        public virtual bool fav() {
+            return this.IsSelected;
+        }
+
+        public virtual int kmp() {
+            return this.Priority;
+        }
+
+        public virtual bool faw() {
+            return this.IsExpanded;
+        }
+
+        public virtual string[] kmq() {
+            return this.Tags;
+        }
+
+        public virtual string kna() {
+            return this.Description;
+        }
+
+        public virtual TileLayer[] kmr() {
+            return this.Points;
+        }
+
+        public virtual Marker3[] kms() {
+            return this.Panels;
+        }
+
+        public virtual bool fbb() {
+            return this.IsValid;
+        }
+
+        public virtual string knc() {
+            return this.Name;
+        }
+
+        public virtual Caption2[] kmt() {
+            return this.Boxes;
+        }
+
+        public virtual double kmu() {
+            return this.Width;
+        }
+
+        public virtual string kne() {
+            return this.Prefix;
+        }
+
+        public virtual string kng() {
+            return this.Suffix;
+        }
+
+        public virtual ViewSettings[] kmv() {
+            return this.Segments;
+        }
+
+        public virtual Actor4 kmw() {
+            return this.Context;
+        }
+
+        public virtual Widget3[] kmx() {
+            return this.Items;
+        }
+
+        public virtual double kmz() {
+            return this.Left;
+        }
+
+        public virtual double knb() {
+            return this.Top;
+        }
+
+        public virtual double knd() {
+            return this.Right;
+        }
+
+        public virtual double knf() {
+            return this.Bottom;
+        }
+
+        public virtual double knh() {
+            return this.Depth;
+        }
+
+        public virtual double kni() {
+            return this.Scale;
+        }
+
+        /// <summary>
+        /// The getters of the flags declared two by two ahead of their two properties (IsReadOnly
+        /// and IsHidden, IsDirty and IsPinned, IsMarked and IsChecked, IsOpen and IsRequired):
+        /// which flag of its pair each one returns is not shown.
+        /// </summary>
+        public virtual bool fax() {
+            throw MissingBody.Of("DynamicRecord4.fax");
+        }
+
+        public virtual bool fay() {
+            throw MissingBody.Of("DynamicRecord4.fay");
+        }
+
+        public virtual bool faz() {
+            throw MissingBody.Of("DynamicRecord4.faz");
+        }
+
+        public virtual bool fba() {
+            throw MissingBody.Of("DynamicRecord4.fba");
+        }
+
+        public virtual bool fbc() {
+            throw MissingBody.Of("DynamicRecord4.fbc");
+        }
+
+        public virtual bool fbd() {
+            throw MissingBody.Of("DynamicRecord4.fbd");
+        }
+
+        public virtual bool fbe() {
+            throw MissingBody.Of("DynamicRecord4.fbe");
+        }
+
+        public virtual bool fbf() {
+            throw MissingBody.Of("DynamicRecord4.fbf");
+        }
     }
 }

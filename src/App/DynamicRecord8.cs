@@ -104,5 +104,29 @@ namespace App
 		}
 
 		public Target Detail;
+
+		/// <summary>
+		/// The record's static members, known here only by their dispatch; what they do is not
+		/// shown in this source.
+		/// </summary>
+		public static object __nd2e51b03551aa31208530556()
+		{
+			throw MissingBody.Of("DynamicRecord8.__nd2e51b03551aa31208530556");
+		}
+
+		public static void __n0ad8e0b335efc1a90ca24b03(Layout layout)
+		{
+			throw MissingBody.Of("DynamicRecord8.__n0ad8e0b335efc1a90ca24b03");
+		}
+
+		public static void __n1d3ca788db08546310207f0e(SceneObject scene, int value, Layout layout)
+		{
+			throw MissingBody.Of("DynamicRecord8.__n1d3ca788db08546310207f0e");
+		}
+
+		public static object __n4c307d97e2a3bb9675a8d72c()
+		{
+			throw MissingBody.Of("DynamicRecord8.__n4c307d97e2a3bb9675a8d72c");
+		}
 	}
 }

@@ -168,5 +168,13 @@ namespace App {
 			}
 			this.Children = new global::App.DynamicArray();
 		}
+		
+		/// <summary>
+		/// Sends a command list (a standard scene's, from PlayerProfile.toCommandList): it is kept,
+		/// in the order sent, in Nodes.
+		/// </summary>
+		public void sendCommands(string commands) {
+			this.Nodes.Push(commands);
+		}
 	}
 }

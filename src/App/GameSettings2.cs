@@ -840,6 +840,55 @@ namespace App {
 		
 		
 		/// <summary>
+		/// kid is a numeric property computed on each read (no field holds it); dqs and the hashed
+		/// methods are known here only by their dispatch. What they do is not shown in this source.
+		/// </summary>
+		public virtual double kid() {
+			throw MissingBody.Of("GameSettings2.kid");
+		}
+		
+		
+		public virtual void dqs(Fighter fighter, bool flag) {
+			throw MissingBody.Of("GameSettings2.dqs");
+		}
+		
+		
+		public virtual void __n5809addc9f6926fc5c4e20cf(Fighter fighter, bool flag, GameObject2 target, Quad3 tint, int first, int second) {
+			throw MissingBody.Of("GameSettings2.__n5809addc9f6926fc5c4e20cf");
+		}
+		
+		
+		public virtual void __n5d9ae980408df9325fbc46da(Fighter fighter) {
+			throw MissingBody.Of("GameSettings2.__n5d9ae980408df9325fbc46da");
+		}
+		
+		
+		public virtual void __n4bcf3576ff5b7b3116d64c01(UiElement[] elements, int count) {
+			throw MissingBody.Of("GameSettings2.__n4bcf3576ff5b7b3116d64c01");
+		}
+		
+		
+		public virtual void __n067ed4c6df693296a14bf61f(Fighter fighter, double value) {
+			throw MissingBody.Of("GameSettings2.__n067ed4c6df693296a14bf61f");
+		}
+		
+		
+		public virtual void __n8f95ad753aa046dc6939de9f(int value) {
+			throw MissingBody.Of("GameSettings2.__n8f95ad753aa046dc6939de9f");
+		}
+		
+		
+		public virtual void __n35ca2478f67de0b2fee087ba(Quad3 tint, Fighter fighter, bool flag, GameObject2 target, int first, int second) {
+			throw MissingBody.Of("GameSettings2.__n35ca2478f67de0b2fee087ba");
+		}
+		
+		
+		public virtual void __n1d88e9361d2516fcec3294ae() {
+			throw MissingBody.Of("GameSettings2.__n1d88e9361d2516fcec3294ae");
+		}
+		
+		
+		/// <summary>
 		/// A copy with the same values (the name other classes give their clone). The copy gets
 		/// its own item list and bounds, so changing one object leaves the other as it was.
 		/// </summary>

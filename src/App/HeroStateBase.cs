@@ -271,5 +271,70 @@ namespace App {
 			base.__hx_getFields(baseArr);
 		}
 		
+		/// <summary>
+		/// The hero values (property getters). The class keeps no field of its own for them and
+		/// nothing in this source shows what they read; GetHeroValue12 and GetHeroValue14 are the
+		/// two read on the numeric path.
+		/// </summary>
+		public virtual object GetHeroValue1() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue1");
+		}
+		
+		public virtual object GetHeroValue2() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue2");
+		}
+		
+		public virtual object GetHeroValue3() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue3");
+		}
+		
+		public virtual object GetHeroValue4() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue4");
+		}
+		
+		public virtual object GetHeroValue5() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue5");
+		}
+		
+		public virtual object GetHeroValue6() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue6");
+		}
+		
+		public virtual object GetHeroValue7() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue7");
+		}
+		
+		public virtual object GetHeroValue8() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue8");
+		}
+		
+		public virtual object GetHeroValue9() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue9");
+		}
+		
+		public virtual object GetHeroValue10() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue10");
+		}
+		
+		public virtual object GetHeroValue11() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue11");
+		}
+		
+		public virtual double GetHeroValue12() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue12");
+		}
+		
+		public virtual object GetHeroValue13() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue13");
+		}
+		
+		public virtual double GetHeroValue14() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue14");
+		}
+		
+		public virtual object GetHeroValue15() {
+			throw MissingBody.Of("HeroStateBase.GetHeroValue15");
+		}
+		
 	}
 }

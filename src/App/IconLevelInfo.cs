@@ -342,6 +342,83 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// Sets the three level numbers from the skill's node (Content): FirstLevel is the level
+		/// the skill has reached (the node's Priority, which the skill list reads as the current
+		/// level), SecondLevel its maximum level and ThirdLevel its level value.
+		/// </summary>
+		public virtual void SetUpLevels() {
+			this.FirstLevel = ((NamedNode) ((object) (this.Content) ) ).Priority;
+			this.SecondLevel = ((int) (this.GetMaxLevelValue()) );
+			this.ThirdLevel = ((int) (this.GetLevelValue()) );
+		}
+		
+		/// <summary>
+		/// Re-reads the levels after an upgrade: the set-up that init runs, run again.
+		/// </summary>
+		public virtual void RefreshLevels() {
+			this.SetUpLevels();
+		}
+		
+		/// <summary>
+		/// The level a hero gets when asking for level: the level, capped at the maximum level.
+		/// </summary>
+		public virtual object LevelForHero(PlayerProfile hero, int level) {
+			return global::System.Math.Min(level, this.SecondLevel);
+		}
+		
+		/// <summary>
+		/// The level the skill has reached for the hero (FirstLevel).
+		/// </summary>
+		public virtual object HeroLevel(PlayerProfile hero) {
+			return this.FirstLevel;
+		}
+		
+		/// <summary>
+		/// The skill's name as shown for a level: its display name (the level shows on the icon).
+		/// </summary>
+		public virtual string LevelLabel(int level) {
+			return this.name;
+		}
+		
+		/// <summary>
+		/// What a level costs the hero: the skill's price (its level value, as the skill list
+		/// reads it).
+		/// </summary>
+		public virtual object LevelCostForHero(PlayerProfile hero, int level) {
+			return this.GetPrice();
+		}
+		
+		/// <summary>
+		/// The skill's description for the hero at a level, as the skill list shows it: the Label
+		/// of the skill's data record in the current language.
+		/// </summary>
+		public virtual object CheckLevelForHero(PlayerProfile hero, int mode, int level, object extra) {
+			return SharedState.Translate(((DataRecord) ((object) (this.iconThingData) ) ).Label);
+		}
+		
+		/// <summary>
+		/// Takes a new level for the skill: first becomes the level reached and second the
+		/// maximum level (the two numbers SetUpLevels otherwise reads from the node).
+		/// </summary>
+		public virtual void ApplyLevel(PlayerProfile hero, int first, int second) {
+			this.FirstLevel = first;
+			this.SecondLevel = second;
+		}
+		
+		/// <summary>
+		/// The skill's type line for the hero: the item type line every icon shows.
+		/// </summary>
+		public virtual string GetTypeName(PlayerProfile hero) => this.ownerReplaceSlotName(hero);
+		
+		/// <summary>
+		/// This class's own form of LevelIcon's purchase check (the dispatch passes the name on to
+		/// it): the reason the hero may not learn the skill, null when it may.
+		/// </summary>
+		public override string __ne8008bd6c9cabff95d75988d(PlayerProfile hero) {
+			throw MissingBody.Of("IconLevelInfo.__ne8008bd6c9cabff95d75988d");
+		}
+		
+		/// <summary>
 		/// The names the skill list uses: the reason a hero may not learn the skill (null when
 		/// it may; LevelIcon's purchase check, which this class overrides) and its description,
 		/// the one member of this class with that signature.

@@ -685,6 +685,63 @@ namespace App
 			return ((ViewOptions)(object)this.Content).UpdatePlayer(hero.Context);
 		}
 		/// <summary>
+		/// The item's own hashed members (each in the dispatch above; init runs
+		/// __nc12e4186f7d657a96bedc0d0 once its display name is final, and
+		/// __naec2c7763994784a0e7b98e6 is a property read through its getter). Their bodies are
+		/// not in this source.
+		/// </summary>
+		public virtual void __nc12e4186f7d657a96bedc0d0()
+		{
+			throw MissingBody.Of("IconThing2.__nc12e4186f7d657a96bedc0d0");
+		}
+		public virtual void __n078518fe2a4de331183b7ea3(Fighter fighter, PlayerProfile hero)
+		{
+			throw MissingBody.Of("IconThing2.__n078518fe2a4de331183b7ea3");
+		}
+		public virtual object __n9883f0e5243f679c63323ba7(PlayerProfile hero, int first, int second, int third)
+		{
+			throw MissingBody.Of("IconThing2.__n9883f0e5243f679c63323ba7");
+		}
+		public virtual object __naec2c7763994784a0e7b98e6()
+		{
+			throw MissingBody.Of("IconThing2.__naec2c7763994784a0e7b98e6");
+		}
+		public virtual object __n0f6cb7d0e44b643c213ddd9c(int value)
+		{
+			throw MissingBody.Of("IconThing2.__n0f6cb7d0e44b643c213ddd9c");
+		}
+		public virtual void __nf2b7ac36c085b4414e994c3a()
+		{
+			throw MissingBody.Of("IconThing2.__nf2b7ac36c085b4414e994c3a");
+		}
+		public virtual void __n4e94a349ac855273f3075374(Fighter fighter, PlayerProfile hero, double value)
+		{
+			throw MissingBody.Of("IconThing2.__n4e94a349ac855273f3075374");
+		}
+		public virtual object __n6aed3d9583fd4a13463ca873(string text, IconThing2 other, PlayerProfile hero, int first, int second, int third)
+		{
+			throw MissingBody.Of("IconThing2.__n6aed3d9583fd4a13463ca873");
+		}
+		/// <summary>
+		/// The item detail's type line for the hero: the rollover's type line.
+		/// </summary>
+		public virtual string getDescriptionString(PlayerProfile hero) => this.ownerReplaceSlotName(hero);
+		/// <summary>
+		/// The item detail's description: the Label of the item's data record in the current
+		/// language (the text the rollover shows without stacks).
+		/// </summary>
+		public virtual string getDescription(PlayerProfile hero, int rarity)
+		{
+			return SharedState.Translate(((DataRecord)(object)this.iconThingData).Label);
+		}
+		/// <summary>
+		/// The item's rarity as a number: its Tier.
+		/// </summary>
+		public virtual int getRarityInt()
+		{
+			return this.Tier;
+		}
+		/// <summary>
 		/// The getter of the stored FallbackThing property (read through it when handleProperties
 		/// is set).
 		/// </summary>

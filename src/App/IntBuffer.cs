@@ -1332,6 +1332,25 @@ namespace App
 		{
 			return ArgumentDefaults.formatNumber(value, decimals);
 		}
+		
+		
+		/// <summary>
+		/// The text form of a value, as ValueConverter.ToStr gives it.
+		/// </summary>
+		public static string toText(object value)
+		{
+			return ValueConverter.ToStr(value);
+		}
+		
+		
+		/// <summary>
+		/// The text of a status effect's remaining time (a whole count); how it is written is not in
+		/// this source.
+		/// </summary>
+		public static string jnk(int time)
+		{
+			throw MissingBody.Of("ArgumentDefaults.jnk");
+		}
 	}
 }
 

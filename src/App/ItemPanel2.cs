@@ -116,6 +116,26 @@ namespace App{
 			int cc = baseArr.bof(StringTable.Resolve(160859));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The construction step of this class: the DynamicBase2 step; the slots, Source and the
+		/// arrays keep their defaults until they are set.
+		/// </summary>
+		public static void ekh(ItemPanel2 instance) {
+			DynamicBase2.Init(instance);
+		}
+		/// <summary>
+		/// The panel's methods, known here only by their dispatch (__n27c24fcb… has the name of
+		/// the screens' reset); what they do to the panel is not shown in this source.
+		/// </summary>
+		public virtual void __n5809addc9f6926fc5c4e20cf(ActorState game, int first, int second, double value) {
+			throw MissingBody.Of("ItemPanel2.__n5809addc9f6926fc5c4e20cf");
+		}
+		public virtual void __ne583ba1359ea3383562f9fb0(PlayerProfile hero, int first, int second, Fighter fighter, brawl.GuiPartyMemberData member) {
+			throw MissingBody.Of("ItemPanel2.__ne583ba1359ea3383562f9fb0");
+		}
+		public virtual void __n27c24fcb8474773e2af799d0() {
+			throw MissingBody.Of("ItemPanel2.__n27c24fcb8474773e2af799d0");
+		}
 	}
 	
 }

@@ -366,6 +366,118 @@ namespace App
         }
 
         /// <summary>
+        /// LevelIcon's own hashed members (each stands in the dispatch above with its own name
+        /// key, and the store and item lists call several of them; subclasses override most). The
+        /// callers show what some return: __n25537… is the store's sort value for a hero,
+        /// __n56b1… and __ne8008… a reason the hero may not use or buy the item (null when it
+        /// may), __n3a393… the text of the slot's name label. Their bodies are not in this source.
+        /// </summary>
+        public virtual object __n6955e033387d66926f9db5df(PlayerProfile hero, int value)
+        {
+            throw MissingBody.Of("LevelIcon.__n6955e033387d66926f9db5df");
+        }
+
+        public virtual void __n21fd949f7935c73e159508bb(PlayerProfile hero, Widget4 widget)
+        {
+            throw MissingBody.Of("LevelIcon.__n21fd949f7935c73e159508bb");
+        }
+
+        public virtual double __n25537ca1b3e6d7e7066c7690(PlayerProfile hero)
+        {
+            throw MissingBody.Of("LevelIcon.__n25537ca1b3e6d7e7066c7690");
+        }
+
+        public virtual object __nbed392a2afa0d322b66290ed()
+        {
+            throw MissingBody.Of("LevelIcon.__nbed392a2afa0d322b66290ed");
+        }
+
+        public virtual object __n169c79a1eaf2687c8fd9d080(int value)
+        {
+            throw MissingBody.Of("LevelIcon.__n169c79a1eaf2687c8fd9d080");
+        }
+
+        public virtual object __n03298d90a9376a381db2479a(PlayerProfile hero)
+        {
+            throw MissingBody.Of("LevelIcon.__n03298d90a9376a381db2479a");
+        }
+
+        public virtual object __n641ef384dbbd35bbdb32e748()
+        {
+            throw MissingBody.Of("LevelIcon.__n641ef384dbbd35bbdb32e748");
+        }
+
+        public virtual string __n56b1db4d37d3ba2bce415e2f(PlayerProfile hero, int inventoryIndex, int slotIndex)
+        {
+            throw MissingBody.Of("LevelIcon.__n56b1db4d37d3ba2bce415e2f");
+        }
+
+        public virtual object __n9fc2af9850de1a833a0d0b51()
+        {
+            throw MissingBody.Of("LevelIcon.__n9fc2af9850de1a833a0d0b51");
+        }
+
+        public virtual string __n3a393a862889fd2bcc4a2939()
+        {
+            throw MissingBody.Of("LevelIcon.__n3a393a862889fd2bcc4a2939");
+        }
+
+        public virtual object __nf4078feff3099697b696ac32(PlayerProfile hero, int value)
+        {
+            throw MissingBody.Of("LevelIcon.__nf4078feff3099697b696ac32");
+        }
+
+        public virtual string __ne8008bd6c9cabff95d75988d(PlayerProfile hero)
+        {
+            throw MissingBody.Of("LevelIcon.__ne8008bd6c9cabff95d75988d");
+        }
+
+        public virtual object __n53149723cad626d20d8e769e(PlayerProfile hero, int value)
+        {
+            throw MissingBody.Of("LevelIcon.__n53149723cad626d20d8e769e");
+        }
+
+        public virtual object __n0cf87659c672b5e7bbe13bf8(PlayerProfile hero)
+        {
+            throw MissingBody.Of("LevelIcon.__n0cf87659c672b5e7bbe13bf8");
+        }
+
+        public virtual object __n88bdf9a505fbc2c5cfa0fa7e(PlayerProfile hero)
+        {
+            throw MissingBody.Of("LevelIcon.__n88bdf9a505fbc2c5cfa0fa7e");
+        }
+
+        /// <summary>
+        /// The rollover's type line for the hero looking at the item: the item's category (its
+        /// data's Title) in the current language.
+        /// </summary>
+        public virtual string ownerReplaceSlotName(PlayerProfile hero)
+        {
+            return SharedState.Translate(this.get_category());
+        }
+
+        /// <summary>
+        /// The rollover's description with stacks: the description without stacks, its count
+        /// placeholder (the one the level text above fills) replaced by how many of this item
+        /// (by its Url) the hero's player holds in the given inventory, formatted as the level
+        /// text formats its count.
+        /// </summary>
+        public virtual string ownerReplaceDescription(PlayerProfile hero, int inventoryIndex)
+        {
+            int held = hero.Context.Parent.GetCount(inventoryIndex, this.iconThingData.Url);
+            return EmptyScriptObject.byk(this.ownerReplaceDescriptionNoStacks(hero, inventoryIndex), StringTable.Resolve(68040), ArgumentDefaults.jnj((double) held, ConstantTable.Lookup(162540)));
+        }
+
+        /// <summary>
+        /// The rollover's description without stacks: the Label of the item's data record in the
+        /// current language.
+        /// </summary>
+        public virtual string ownerReplaceDescriptionNoStacks(PlayerProfile hero, int inventoryIndex)
+        {
+            return SharedState.Translate(((DataRecord)(object)this.iconThingData).Label);
+        }
+
+        /// <summary>
         /// The names the store screens use for two of the members above: the item's cost for a
         /// hero (their sort key) and the reason a hero may not buy it (null when it may).
         /// </summary>

@@ -252,5 +252,57 @@ namespace App {
 			baseArr.bof(StringTable.Resolve(206043));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// Constructor body: the fields stay at their defaults until set; the step of DynamicBase2
+		/// runs.
+		/// </summary>
+		public virtual void iyf(MeshBatch self) {
+			DynamicBase2.Init(self);
+		}
+		/// <summary>
+		/// The batch's two int properties: lsw reads and iyf(int) writes the first, iyg() reads and
+		/// iyg(int) writes the second (SimulationState has the same two under its own names). The
+		/// class keeps no field for them, and nothing in this source shows what they read or change.
+		/// </summary>
+		public virtual int lsw() {
+			throw MissingBody.Of("MeshBatch.lsw");
+		}
+		public virtual int iyf(int value) {
+			throw MissingBody.Of("MeshBatch.iyf(int)");
+		}
+		public virtual int iyg() {
+			throw MissingBody.Of("MeshBatch.iyg()");
+		}
+		public virtual int iyg(int value) {
+			throw MissingBody.Of("MeshBatch.iyg(int)");
+		}
+		public virtual object iyf(int value, UnityEngine.Material material) {
+			throw MissingBody.Of("MeshBatch.iyf(int, Material)");
+		}
+		/// <summary>
+		/// __n1d3ca788db08546310207f0e has the name key of the screens' init, and
+		/// __n27c24fcb8474773e2af799d0 that of their reset; what they do to a batch is not shown.
+		/// </summary>
+		public virtual void __n1d3ca788db08546310207f0e() {
+			throw MissingBody.Of("MeshBatch.__n1d3ca788db08546310207f0e");
+		}
+		public virtual void __n27c24fcb8474773e2af799d0() {
+			throw MissingBody.Of("MeshBatch.__n27c24fcb8474773e2af799d0");
+		}
+		public virtual void __n376992cb6aa2daf180edb573() {
+			throw MissingBody.Of("MeshBatch.__n376992cb6aa2daf180edb573");
+		}
+		public virtual void __ne0c06eba2f471b2fd8b6b4c8(UnityEngine.Mesh mesh) {
+			throw MissingBody.Of("MeshBatch.__ne0c06eba2f471b2fd8b6b4c8");
+		}
+		public virtual object __nfa3b026410137a2445d8b01e() {
+			throw MissingBody.Of("MeshBatch.__nfa3b026410137a2445d8b01e");
+		}
+		public virtual object __n4fa6a745891da8c465f62189() {
+			throw MissingBody.Of("MeshBatch.__n4fa6a745891da8c465f62189");
+		}
+		public virtual object __n372e4987009545e435e6f1e8() {
+			throw MissingBody.Of("MeshBatch.__n372e4987009545e435e6f1e8");
+		}
 	}
 }

@@ -95,7 +95,8 @@ namespace App {
 		}
 
 		/// <summary>
-		/// Shared setup of the parameterless constructor: the base step and empty lists and maps.
+		/// Shared setup of the parameterless constructor: the base step and empty lists, maps and
+		/// tag buffers.
 		/// </summary>
 		public static void Construct(MeshBuilder self) {
 			DynamicBase2.Init(self);
@@ -108,6 +109,8 @@ namespace App {
 			self.Owner = new Handle();
 			self.Parent = new Handle();
 			self.Sibling = new Handle();
+			self.Target = new IntBuffer();
+			self.Handler = new IntBuffer();
 		}
 
 		/// <summary>
@@ -116,6 +119,70 @@ namespace App {
 		/// </summary>
 		public static double Combine(int first, int second) {
 			return ((double) first) - second;
+		}
+
+		/// <summary>
+		/// Links the model resource of that name at x, y: the same as load with the name as its path.
+		/// </summary>
+		public virtual void Link(string name, object x, object y) {
+			this.load(name, ValueConverter.ToDouble(x), ValueConverter.ToDouble(y));
+		}
+
+		/// <summary>
+		/// Reads the model at url through the resource registry and joins it to this builder's
+		/// models (Children); x and y are kept as the model's two numbers (Weights). Instances that
+		/// runModel makes from then on draw this model.
+		/// </summary>
+		public virtual void load(string url, double x, double y) {
+			this.Children.Push(StaticRegistry.Load(url, typeof(EffectSettings)));
+			this.Weights = new double[] { x, y };
+		}
+
+		/// <summary>
+		/// Runs the instance named name for this frame: the first run of a name makes its instance
+		/// (the last loaded model, kept in Tags at the instance's tag, with the name in Labels and
+		/// the tag under the name in Owner); every run tags the instance for the next
+		/// flushModelTags. The class, pose and extra argument are not read here.
+		/// </summary>
+		public virtual void runModel(string name, string className, string pose, object extra) {
+			object known = this.Owner.Get(name);
+			int tag;
+			if (known == null) {
+				tag = this.Tags.Length;
+				this.Tags.Push(this.Children.Length == 0 ? null : this.Children.Get(this.Children.Length - 1));
+				this.Labels.Push(name);
+				this.Owner.Set(name, tag);
+			} else {
+				tag = ValueConverter.ToInt(known);
+			}
+			if (this.Handler.Find(tag) < 0) {
+				this.Handler.Push(tag);
+			}
+		}
+
+		/// <summary>
+		/// Hands the tags of this frame's runs to the draw: Target becomes the tagged instances, in
+		/// the order they ran, and the pending tags are cleared for the next frame.
+		/// </summary>
+		public virtual void flushModelTags() {
+			this.Target.Assign(this.Handler);
+			this.Handler.Clear();
+		}
+
+		/// <summary>
+		/// Drops every instance that was not tagged at the last flush: its name is forgotten and
+		/// its slot in Tags and Labels emptied, so a later run of that name makes a new instance.
+		/// </summary>
+		public virtual void purgeUntaggedModelInstances() {
+			for (int tag = 0; tag < this.Labels.Length; tag++) {
+				string name = ValueConverter.ToStr(this.Labels.Get(tag));
+				if (name == null || this.Target.Find(tag) >= 0) {
+					continue;
+				}
+				this.Owner.Entries.Remove(name);
+				this.Labels.Set(tag, null);
+				this.Tags.Set(tag, null);
+			}
 		}
 	}
 }

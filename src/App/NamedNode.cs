@@ -287,5 +287,58 @@ namespace App
 			baseArr.bof(StringTable.Resolve(151787));
 			base.__hx_getFields(baseArr);
 		}
+		/// <summary>
+		/// The node's property getters. They have the names of Layout2's getters (the same name
+		/// keys), so their types are those of Layout2's; NamedNode keeps no field for them and
+		/// nothing in this source shows what they read.
+		/// </summary>
+		public virtual string GetValue1()
+		{
+			throw MissingBody.Of("NamedNode.GetValue1");
+		}
+		public virtual string GetValue2()
+		{
+			throw MissingBody.Of("NamedNode.GetValue2");
+		}
+		public virtual Actor4 GetValue3()
+		{
+			throw MissingBody.Of("NamedNode.GetValue3");
+		}
+		public virtual int[] GetValue4()
+		{
+			throw MissingBody.Of("NamedNode.GetValue4");
+		}
+		public virtual string GetValue5()
+		{
+			throw MissingBody.Of("NamedNode.GetValue5");
+		}
+		public virtual string GetValue6()
+		{
+			throw MissingBody.Of("NamedNode.GetValue6");
+		}
+		public virtual Label4[] GetValue7()
+		{
+			throw MissingBody.Of("NamedNode.GetValue7");
+		}
+		public virtual Label4[] GetValue8()
+		{
+			throw MissingBody.Of("NamedNode.GetValue8");
+		}
+		public virtual double GetNumber1()
+		{
+			throw MissingBody.Of("NamedNode.GetNumber1");
+		}
+		public virtual double GetNumber2()
+		{
+			throw MissingBody.Of("NamedNode.GetNumber2");
+		}
+		public virtual int GetNumber3()
+		{
+			throw MissingBody.Of("NamedNode.GetNumber3");
+		}
+		public virtual int GetNumber4()
+		{
+			throw MissingBody.Of("NamedNode.GetNumber4");
+		}
 	}
 }

@@ -652,5 +652,262 @@ namespace App {
         public int hero {
             get { return this.HeroId; }
         }
+
+        /// <summary>
+        /// How many items called type the player's inventories (Inventory) hold.
+        /// </summary>
+        public virtual int CountOfType(string type) {
+            return ValueConverter.ToInt(this.Inventory.__n79abd69f1fe42d5884bff21f(type));
+        }
+
+        /// <summary>
+        /// The party record (Parent) that keeps the equipment slots of every hero of the party,
+        /// keyed by the hero's class index.
+        /// </summary>
+        public DynamicRecord10 equipment {
+            get { return this.Parent; }
+        }
+
+        /// <summary>
+        /// The player record (Parent) under the name the map screen uses for the areas it reads.
+        /// </summary>
+        public DynamicRecord10 area {
+            get { return this.Parent; }
+        }
+
+        /// <summary>
+        /// Puts the party member into play or takes it out of play (Active, as set_visible does).
+        /// </summary>
+        public virtual void SetEnabled(bool enabled) {
+            this.set_visible(enabled);
+        }
+
+        /// <summary>
+        /// The record of the hero's class (its Payload is the class's icon thing, its Listeners
+        /// the class's detail): the entry of the record list at the class index (Count).
+        /// </summary>
+        public virtual DynamicRecord9 GetDefinition() {
+            return ((DynamicRecord9) (this.GetEntry(this.Count)) );
+        }
+
+        public virtual DynamicRecord9 getDefinition() {
+            return this.GetDefinition();
+        }
+
+        public virtual DynamicRecord9 GetOwner() {
+            return this.GetDefinition();
+        }
+
+        public virtual DynamicRecord9 getThing() {
+            return this.GetDefinition();
+        }
+
+        public virtual DynamicRecord9 getModel() {
+            return this.GetDefinition();
+        }
+
+        public virtual DynamicRecord9 getEntry() {
+            return this.GetDefinition();
+        }
+
+        /// <summary>
+        /// The user name of the player who controls the party member (Title); null when none is
+        /// set.
+        /// </summary>
+        public virtual string UserName {
+            get { return this.Title; }
+        }
+
+        /// <summary>
+        /// Puts the party member into play or out of play (SetEnabled, the entry's one member
+        /// that takes a flag).
+        /// </summary>
+        public virtual void clear(bool flag) {
+            this.SetEnabled(flag);
+        }
+
+        /// <summary>
+        /// The base gold of a quest reward and the base souls price of a quest: Combine of the
+        /// two numbers the quest gives.
+        /// </summary>
+        public virtual int getQuestReward(int completedCount, int goldBonus) {
+            return this.Combine(completedCount, goldBonus);
+        }
+
+        public virtual int GetSoulsPrice(int requirement, int bonus) {
+            return this.Combine(requirement, bonus);
+        }
+
+        /// <summary>
+        /// The store's purchase check; the dispatch reaches it as HandleRecord (same arguments:
+        /// the item's record, a flag and an untyped option).
+        /// </summary>
+        public virtual bool __n50399c5699fb033d026dcd8a(DynamicRecord9 record, bool flag, object option) {
+            throw MissingBody.Of("Player3.__n50399c5699fb033d026dcd8a");
+        }
+
+        public virtual object HandleRecord(DynamicRecord9 record, bool flag, object option) {
+            return this.__n50399c5699fb033d026dcd8a(record, flag, option);
+        }
+
+        public virtual object GetStateValue() {
+            throw MissingBody.Of("Player3.GetStateValue");
+        }
+
+        public virtual object GetSummary() {
+            throw MissingBody.Of("Player3.GetSummary");
+        }
+
+        public virtual double ComputeMetricA() {
+            throw MissingBody.Of("Player3.ComputeMetricA");
+        }
+
+        public virtual double ComputeMetricB() {
+            throw MissingBody.Of("Player3.ComputeMetricB");
+        }
+
+        public virtual double ComputeMetricC() {
+            throw MissingBody.Of("Player3.ComputeMetricC");
+        }
+
+        public virtual object HandlePayload(PayloadRecord payload) {
+            throw MissingBody.Of("Player3.HandlePayload");
+        }
+
+        public virtual object GetSnapshot() {
+            throw MissingBody.Of("Player3.GetSnapshot");
+        }
+
+        /// <summary>
+        /// Takes the class index and whether the member is in play again from its saved profile
+        /// (Parent2, whose Count and IsActive the character list reads the same way).
+        /// </summary>
+        public virtual void Refresh() {
+            this.Count = this.Parent2.Count;
+            this.Active = this.Parent2.IsActive;
+        }
+
+        /// <summary>
+        /// The first item with that name in the player's inventories (Inventory), or null.
+        /// </summary>
+        public virtual object FindByName(string name) {
+            return this.Inventory.__n2e8646699a09ccbf73a50181(name);
+        }
+
+        /// <summary>
+        /// The party member at party index id of the player record (Parent) this one belongs to.
+        /// </summary>
+        public virtual object FindById(int id) {
+            return this.Parent.FirstList.Get(id);
+        }
+
+        /// <summary>
+        /// Puts the record options into the record list (Items) at index, where GetEntry reads it
+        /// and ReleaseAt empties it; returns the options.
+        /// </summary>
+        public virtual object BuildView(ViewOptions options, int index) {
+            this.Items.Set(index, options);
+            return options;
+        }
+
+        public virtual void ApplyLayout(SceneObject layout, LayoutState state) {
+            throw MissingBody.Of("Player3.ApplyLayout");
+        }
+
+        /// <summary>
+        /// init (the name ResourceIconPanel's and Widget4's init have): the member belongs to the
+        /// player record and keeps its saved profile. The tracker is not kept here.
+        /// </summary>
+        public virtual void Attach(DynamicRecord10 record, ScaleTracker tracker, Profile3 profile) {
+            this.Parent = record;
+            this.Parent2 = profile;
+        }
+
+        /// <summary>
+        /// Gives the party member another class: the class index (Count).
+        /// </summary>
+        public virtual void SetMode(int mode) {
+            this.Count = mode;
+        }
+
+        public virtual object GetValueAt(int index) {
+            throw MissingBody.Of("Player3.GetValueAt");
+        }
+
+        /// <summary>
+        /// The hero the party member currently holds (Data; null for an empty slot).
+        /// </summary>
+        public virtual object GetCurrent() {
+            return this.Data;
+        }
+
+        /// <summary>
+        /// The two numbers added together.
+        /// </summary>
+        public virtual int Combine(int first, int second) {
+            return first + second;
+        }
+
+        /// <summary>
+        /// The record in the record list (Items) at index, or null.
+        /// </summary>
+        public virtual object GetEntry(int index) {
+            return this.Items.Get(index);
+        }
+
+        /// <summary>
+        /// Empties the place at index of the record list (Items).
+        /// </summary>
+        public virtual void ReleaseAt(int index) {
+            this.Items.Set(index, null);
+        }
+
+        // Game-message handlers: each takes the sender's id and one message. ApplyWindowLayout
+        // and ApplyFiveValue carry the names of StoreParent's onGameBuyMsg and onGameUseItemMsg;
+        // what the player's entry does on them is not shown in this source.
+
+        public virtual void ApplyOpacity(string srcId, Opacity msg) {
+            throw MissingBody.Of("Player3.ApplyOpacity");
+        }
+
+        public virtual void ApplyOffset(string srcId, Offset msg) {
+            throw MissingBody.Of("Player3.ApplyOffset");
+        }
+
+        public virtual void ApplyGeometry(string srcId, Geometry msg) {
+            throw MissingBody.Of("Player3.ApplyGeometry");
+        }
+
+        public virtual void ApplyCounterPair(string srcId, CounterPairObject msg) {
+            throw MissingBody.Of("Player3.ApplyCounterPair");
+        }
+
+        public virtual void ApplySizeHint(string srcId, SizeHint msg) {
+            throw MissingBody.Of("Player3.ApplySizeHint");
+        }
+
+        public virtual void ApplySwappedPair(string srcId, SwappedPairObject msg) {
+            throw MissingBody.Of("Player3.ApplySwappedPair");
+        }
+
+        public virtual void ApplyStyle(string srcId, StyleConstants msg) {
+            throw MissingBody.Of("Player3.ApplyStyle");
+        }
+
+        public virtual void ApplyDynamicObject(string srcId, DynamicObjectBase msg) {
+            throw MissingBody.Of("Player3.ApplyDynamicObject");
+        }
+
+        public virtual void ApplyTripleCounter(string srcId, TripleCounterObject msg) {
+            throw MissingBody.Of("Player3.ApplyTripleCounter");
+        }
+
+        public virtual void ApplyWindowLayout(string srcId, WindowLayout msg) {
+            throw MissingBody.Of("Player3.ApplyWindowLayout");
+        }
+
+        public virtual void ApplyFiveValue(string srcId, FiveValueObject msg) {
+            throw MissingBody.Of("Player3.ApplyFiveValue");
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace App
 				{
 					continue;
 				}
-				object obj = profile.Context.GetOwner().Value;
+				object obj = profile.Context.GetOwner().Payload;
 				// The owner is cast with as, so an owner that is not a ResourceIconPanel yields
 				// null here.
 				ResourceIconPanel panel = obj as ResourceIconPanel;

@@ -444,7 +444,152 @@ namespace App{
 		/// entry.
 		/// </summary>
 		public virtual void setType(int type){
-			this.Context.Count = type;
+			this.Context.SetMode(type);
+		}
+
+		/// <summary>
+		/// A stat of the hero by name: the named value its body holds (GetNamed).
+		/// </summary>
+		public virtual double getStat(string name){
+			return this.GetNamed(name);
+		}
+
+		/// <summary>
+		/// The hero's stats: the Character it carries as Context.
+		/// </summary>
+		public Player3 Stats {
+			get { return this.Context; }
+		}
+
+		/// <summary>
+		/// The input mapping the hero was recruited with (Speed2), which also picks its party
+		/// member slot; the hotkey glyph is drawn for it.
+		/// </summary>
+		public int @char {
+			get { return this.Speed2; }
+		}
+
+		/// <summary>
+		/// The hero at a party index of the game.
+		/// </summary>
+		public static PlayerProfile ofParty(ActorState game, int partyIndex){
+			return game.heroFromParty(partyIndex);
+		}
+
+		/// <summary>
+		/// The hero's view: the stage it stands on (ObjectRef), whose floor rectangle
+		/// (FooterBitmap) its foot point is measured against, as PathFollower does.
+		/// </summary>
+		public virtual SceneRenderer getView(){
+			return this.ObjectRef;
+		}
+
+		/// <summary>
+		/// Moves the hero's animation (Data2) on by one tick, as the body's own update does.
+		/// </summary>
+		public virtual void updateView(){
+			this.Data2.update();
+		}
+
+		/// <summary>
+		/// The packed colour of the player at index: that entry of the first of the class's int
+		/// tables.
+		/// </summary>
+		public static int GetColor(int index){
+			return Thresholds1[index];
+		}
+
+		public static int getColor(int index){
+			return GetColor(index);
+		}
+
+		public static int playerColor(int index){
+			return GetColor(index);
+		}
+
+		/// <summary>
+		/// The colour of the hero's team: the colour of the input mapping that controls it
+		/// (Speed2), as the lobby markers are tinted by mapping.
+		/// </summary>
+		public virtual int get_teamColor(){
+			return GetColor(this.Speed2);
+		}
+
+		/// <summary>
+		/// The icon of the hero's team (Effect1); teamKey is its url, for the widgets that take a
+		/// sprite name.
+		/// </summary>
+		public virtual EffectSettings get_teamIcon(){
+			return this.Effect1;
+		}
+
+		public virtual string teamKey {
+			get { return this.get_teamIcon().url; }
+		}
+
+		/// <summary>
+		/// The name of a hero class, which is also the name of its voice sound: the character type
+		/// name at that index (SceneRenderer.TypeNames).
+		/// </summary>
+		public static string heroShortName(int heroType){
+			return ValueConverter.ToStr(SceneRenderer.TypeNames.Get(heroType));
+		}
+
+		public static string getSoundName(int heroType){
+			return heroShortName(heroType);
+		}
+
+		/// <summary>
+		/// The command list sent when standard scene sceneIndex starts: the scene index as text.
+		/// </summary>
+		public static string toCommandList(int sceneIndex){
+			return ValueConverter.ToStr(sceneIndex);
+		}
+
+		/// <summary>
+		/// The frame the hero's animation (Data2) is showing.
+		/// </summary>
+		public virtual int getCurrentView(){
+			return this.Data2.Index;
+		}
+
+		/// <summary>
+		/// The store's sort reads it where the training store's sort reads getCurrentView.
+		/// </summary>
+		public virtual int __n27e585329a694b76ebd58676(){
+			return this.getCurrentView();
+		}
+
+		/// <summary>
+		/// Makes the portrait's sprite again, so it shows the hero's current class.
+		/// </summary>
+		public virtual void refreshPortrait(){
+			this.Portrait.CreateIcon();
+		}
+
+		/// <summary>
+		/// Sends a game message (buy, use, sell, quest, location and the like) from this hero: it
+		/// is handed to the hero's server record (Scheduler), which keeps the objects attached to
+		/// it.
+		/// </summary>
+		public virtual void sendMessage(DynamicObjectBase msg){
+			this.Scheduler.Attach(msg);
+		}
+
+		public virtual void Send(DynamicObjectBase msg){
+			this.sendMessage(msg);
+		}
+
+		public virtual void __n2751ace98fdfea0715fcedab(DynamicObjectBase msg){
+			this.sendMessage(msg);
+		}
+
+		public virtual void selectLocation(LabelHolder msg){
+			this.sendMessage(msg);
+		}
+
+		public virtual void __n21634cd9cfbd7ab76043c203(string text, object first, object second, object third){
+			throw MissingBody.Of("PlayerProfile.__n21634cd9cfbd7ab76043c203");
 		}
 	}
 }

@@ -465,6 +465,35 @@ namespace App {
 		}
 		
 		/// <summary>
+		/// The size of an inventory: the number of items in it (the count above).
+		/// </summary>
+		public int getSize(int inventoryIndex) {
+			return ValueConverter.ToInt(this.__n2de7125d2e5be127f194b3c7(inventoryIndex));
+		}
+		
+		/// <summary>
+		/// The holder of an inventory (the inventory itself, as the bag keeps it), whose Index the
+		/// store scales into the limit its size is measured against.
+		/// </summary>
+		public virtual ForwardingObject getMaxSize(int inventoryIndex) {
+			return (ForwardingObject) this.__n465b106fe3affe824d091f5f(inventoryIndex);
+		}
+		
+		/// <summary>
+		/// The record the bag's owner has equipped: the first item the bag holds (its inventories
+		/// in order), or null when it holds none.
+		/// </summary>
+		public virtual DynamicRecord9 GetEquipped() {
+			return (DynamicRecord9) ((DynamicArray) this.__n1151f11ed415c0ac26da23db()).Get(0);
+		}
+		
+		/// <summary>
+		/// StoreParent's name for the equipped record (its sort reads it where StoreTrainingWindow's
+		/// sort reads GetEquipped, with the same cast and fallback).
+		/// </summary>
+		public DynamicRecord9 __n90921365237b891815d1bba3() => this.GetEquipped();
+		
+		/// <summary>
 		/// The first empty slot of an inventory, or its slot count when every slot is filled.
 		/// </summary>
 		public object __n9c8da284a123a4581f1a382a(int inventoryIndex) {

@@ -279,6 +279,43 @@ namespace App {
 			DynamicBase2.Init(self);
 		}
 		/// <summary>
+		/// The state's two int properties: lsx reads and iyv(int) writes the first, iyw() reads and
+		/// iyw(int) writes the second (MeshBatch has the same two under its own names). The class
+		/// keeps no field for them, and nothing in this source shows what they read or change.
+		/// </summary>
+		public virtual int lsx() {
+			throw MissingBody.Of("SimulationState.lsx");
+		}
+		public virtual int iyv(int value) {
+			throw MissingBody.Of("SimulationState.iyv(int)");
+		}
+		public virtual int iyw() {
+			throw MissingBody.Of("SimulationState.iyw()");
+		}
+		public virtual int iyw(int value) {
+			throw MissingBody.Of("SimulationState.iyw(int)");
+		}
+		/// <summary>
+		/// The four-argument iyv the dispatch calls; it shares the name of the constructor body and
+		/// of the setter above but is a method of its own.
+		/// </summary>
+		public virtual void iyv(SimulationState state, object a, object b, object c) {
+			throw MissingBody.Of("SimulationState.iyv(SimulationState, object, object, object)");
+		}
+		/// <summary>
+		/// __n1d3ca788db08546310207f0e has the name key of the screens' init; what it does here is
+		/// not shown.
+		/// </summary>
+		public virtual void __n1d3ca788db08546310207f0e() {
+			throw MissingBody.Of("SimulationState.__n1d3ca788db08546310207f0e");
+		}
+		public virtual void __n13e645db6ab5483ac7a1529f(SimulationState state, object a, AffineMatrix matrix, object b, Quad3 quad, object c, object d) {
+			throw MissingBody.Of("SimulationState.__n13e645db6ab5483ac7a1529f");
+		}
+		public virtual void __nc2af9027bdd4ca217729bb92(SimulationState state, int first, double[] weights, int[] indices, int second, AffineMatrix matrix, object a, Quad3 quad, object b, object c, object d) {
+			throw MissingBody.Of("SimulationState.__nc2af9027bdd4ca217729bb92");
+		}
+		/// <summary>
 		/// The per-instance values (Weights) under the name the scene screens read them by.
 		/// </summary>
 		public double[] values {

@@ -464,5 +464,102 @@ namespace App
             base.__hx_getFields(baseArr);
         }
         
+        /// <summary>
+        /// Puts every field back to the value a new snapshot has: 0, null and false.
+        /// </summary>
+        public void Reset()
+        {
+            this.Count = 0;
+            this.Title = null;
+            this.Owner = null;
+            this.Weight = 0;
+            this.Label = null;
+            this.Prefix = null;
+            this.Suffix = null;
+            this.Left = 0;
+            this.Top = 0;
+            this.Right = 0;
+            this.Bottom = 0;
+            this.Depth = 0;
+            this.Scale = 0;
+            this.Tag = null;
+            this.Row = 0;
+            this.Column = 0;
+            this.Target = null;
+            this.Parent = null;
+            this.Level = 0;
+            this.IsVisible = false;
+            this.Priority = 0;
+        }
+        
+        /// <summary>
+        /// Whether the other snapshot holds the same values in every field (references compared
+        /// by identity).
+        /// </summary>
+        public bool Compare(Snapshot other)
+        {
+            return this.Count == other.Count
+                && string.Equals(this.Title, other.Title)
+                && object.ReferenceEquals(this.Owner, other.Owner)
+                && this.Weight == other.Weight
+                && string.Equals(this.Label, other.Label)
+                && string.Equals(this.Prefix, other.Prefix)
+                && string.Equals(this.Suffix, other.Suffix)
+                && this.Left == other.Left
+                && this.Top == other.Top
+                && this.Right == other.Right
+                && this.Bottom == other.Bottom
+                && this.Depth == other.Depth
+                && this.Scale == other.Scale
+                && string.Equals(this.Tag, other.Tag)
+                && this.Row == other.Row
+                && this.Column == other.Column
+                && object.ReferenceEquals(this.Target, other.Target)
+                && object.ReferenceEquals(this.Parent, other.Parent)
+                && this.Level == other.Level
+                && this.IsVisible == other.IsVisible
+                && this.Priority == other.Priority;
+        }
+        
+        /// <summary>
+        /// Takes over every value the other snapshot has set (not null, not 0, true) and keeps this
+        /// snapshot's own value where the other's is unset. Returns this snapshot.
+        /// </summary>
+        public Snapshot Merge(Snapshot other)
+        {
+            if (other.Count != 0) this.Count = other.Count;
+            if (other.Title != null) this.Title = other.Title;
+            if (other.Owner != null) this.Owner = other.Owner;
+            if (other.Weight != 0) this.Weight = other.Weight;
+            if (other.Label != null) this.Label = other.Label;
+            if (other.Prefix != null) this.Prefix = other.Prefix;
+            if (other.Suffix != null) this.Suffix = other.Suffix;
+            if (other.Left != 0) this.Left = other.Left;
+            if (other.Top != 0) this.Top = other.Top;
+            if (other.Right != 0) this.Right = other.Right;
+            if (other.Bottom != 0) this.Bottom = other.Bottom;
+            if (other.Depth != 0) this.Depth = other.Depth;
+            if (other.Scale != 0) this.Scale = other.Scale;
+            if (other.Tag != null) this.Tag = other.Tag;
+            if (other.Row != 0) this.Row = other.Row;
+            if (other.Column != 0) this.Column = other.Column;
+            if (other.Target != null) this.Target = other.Target;
+            if (other.Parent != null) this.Parent = other.Parent;
+            if (other.Level != 0) this.Level = other.Level;
+            if (other.IsVisible) this.IsVisible = true;
+            if (other.Priority != 0) this.Priority = other.Priority;
+            return this;
+        }
+        
+        /// <summary>
+        /// Apply's seven arguments (an ActorState, two flags, three ints and a number) match none
+        /// of the snapshot's fields, and nothing in this source shows what it does with them; it
+        /// has the name key of the screens' render.
+        /// </summary>
+        public void Apply(ActorState state, bool first, int second, int third, double fourth, bool fifth, int sixth)
+        {
+            throw MissingBody.Of("Snapshot.Apply");
+        }
+        
     }
 }

@@ -466,5 +466,16 @@ namespace App
 			ColorG = style.Coordinate6;
 			ColorB = style.Coordinate7;
 		}
+		/// <summary>
+		/// Sets the sprite's colour from a packed colour (a player's colour): each channel is
+		/// taken out by shift and mask and divided down to the 0..1 range of ColorR, ColorG and
+		/// ColorB, with the same table entries GuiTeamSelect uses to colour its player markers.
+		/// </summary>
+		public void SetTint(int color)
+		{
+			ColorR = ((color >> ConstantTable.Lookup(143215)) & ConstantTable.Lookup(143219)) / ConstantTable.LookupDouble(143223);
+			ColorG = ((color >> ConstantTable.Lookup(143231)) & ConstantTable.Lookup(143235)) / ConstantTable.LookupDouble(143239);
+			ColorB = (color & ConstantTable.Lookup(143247)) / ConstantTable.LookupDouble(143251);
+		}
 	}
 }

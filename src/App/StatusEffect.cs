@@ -540,6 +540,49 @@ namespace App
 		{
 			ScriptableObject2.ebi(self);
 		}
+		
+		
+		/// <summary>
+		/// Run by update once the remaining ticks have run out; what it does is not in this source.
+		/// </summary>
+		public virtual void __n82cb0b6c8239aa1dad7532c6()
+		{
+			throw MissingBody.Of("StatusEffect.__n82cb0b6c8239aa1dad7532c6");
+		}
+		
+		
+		public virtual void __ne7cb0e2eee308f3556ad0a88(object a, object b, object c)
+		{
+			throw MissingBody.Of("StatusEffect.__ne7cb0e2eee308f3556ad0a88");
+		}
+		
+		
+		/// <summary>
+		/// The getters of the effect's four properties; the class keeps no field for them and
+		/// nothing in this source shows what they read.
+		/// </summary>
+		public virtual object ebh()
+		{
+			throw MissingBody.Of("StatusEffect.ebh");
+		}
+		
+		
+		public virtual object kjn()
+		{
+			throw MissingBody.Of("StatusEffect.kjn");
+		}
+		
+		
+		public virtual object __n6f8a0b8c21586537fc32110f()
+		{
+			throw MissingBody.Of("StatusEffect.__n6f8a0b8c21586537fc32110f");
+		}
+		
+		
+		public virtual object __nfac59fd986da995eac3ad1fc()
+		{
+			throw MissingBody.Of("StatusEffect.__nfac59fd986da995eac3ad1fc");
+		}
 	}
 }
 
@@ -596,6 +639,16 @@ namespace App
 		public static void ebi(ScriptableObject2 self)
 		{
 			DynamicRecord.Initialize(self);
+		}
+		
+		
+		/// <summary>
+		/// The getter of the object's one property; the class keeps no field for it and nothing in
+		/// this source shows what it reads.
+		/// </summary>
+		public virtual object kjo()
+		{
+			throw MissingBody.Of("ScriptableObject2.kjo");
 		}
 	}
 }

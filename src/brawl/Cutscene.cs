@@ -286,6 +286,41 @@ namespace brawl
 		}
 		
 		
+		/// <summary>
+		/// Moves the camera to the camera section of the current line (found as goHelper finds it):
+		/// from where it stood when the section changed (cameraSmooth*, at
+		/// actorChangeTimeRelativeToStartTime) to the section's X, Y and Scale, eased in and out at
+		/// the scene's speed, t being the scene time. With snap the camera jumps to the section. A
+		/// line without a camera section leaves the camera where it is.
+		/// </summary>
+		public virtual    void updateCamera(int t, object snap){
+			global::App.Shape2 cameraNode = null;
+			if (this.textIndex < this.cutsceneData.Entries.Length) {
+				int cameraIndex = this.cutsceneData.Entries[(int) global::System.Math.Max(global::App.ConstantTable.LookupDouble(69208), (double) this.textIndex)].Value;
+				if (( cameraIndex != global::App.ConstantTable.Lookup(69216) )) {
+					cameraNode = this.cutsceneData.Sections[cameraIndex];
+				}
+				
+			}
+			
+			if (( cameraNode == null )) {
+				return;
+			}
+			
+			if (global::App.ValueConverter.ToBool(snap)) {
+				this.cameraPosX = cameraNode.X;
+				this.cameraPosY = cameraNode.Y;
+				this.cameraPosZ = cameraNode.Scale;
+				return;
+			}
+			
+			double progress = global::System.Math.Max(0.0, global::System.Math.Min(1.0, ( t - this.actorChangeTimeRelativeToStartTime ) * this.speed));
+			this.cameraPosX = global::brawl.Cutscene.interpEaseInOut(progress, this.cameraSmoothX, cameraNode.X);
+			this.cameraPosY = global::brawl.Cutscene.interpEaseInOut(progress, this.cameraSmoothY, cameraNode.Y);
+			this.cameraPosZ = global::brawl.Cutscene.interpEaseInOut(progress, this.cameraSmoothZ, cameraNode.Scale);
+		}
+		
+		
 		public virtual    void playAudio(){
 			string seName = this.cutsceneData.Summary;
 			string seName2 = this.cutsceneData.Title;

@@ -226,7 +226,7 @@ namespace brawl {
                 App.ProjectConfig newHero = (App.ProjectConfig)App.StaticBuffers.Parse(App.StringTable.Resolve(81973), typeof(App.ProjectConfig));
                 GuiElement.game.openScreen(new App.ItemTooltip(), App.ConstantTable.Lookup(124465), newHero);
                 GuiElement.game.setGuiStage(App.StringTable.Resolve(80951));
-                GuiElement.game.getGuiPlayer(App.ConstantTable.Lookup(124469)).refresh();
+                GuiElement.game.getGuiPlayer(App.ConstantTable.Lookup(124469)).Refresh();
                 for (int i = App.ConstantTable.Lookup(124473); i < App.ConstantTable.Lookup(124481); i += App.ConstantTable.Lookup(124477)) {
                     ((GuiCharacterSelector)GuiElement.game.screens.characterSelect_partyMember.GetAt(i)).reset();
                 }

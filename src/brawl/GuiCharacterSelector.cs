@@ -530,7 +530,7 @@ namespace brawl
 							string result = null;
 							// The displayed name is the translated prefix joined to the translated
 							// summary of the entry at this seat's position.
-							PageDetail ret = ((Player3)heroData.Context.Parent.FirstList.get(itemIndex)).getEntry().detail;
+							PageDetail ret = ((Player3)heroData.Context.Parent.FirstList.get(itemIndex)).getEntry().Listeners;
 							result = ret.Summary;
 							typeName = SharedState.translate(result);
 							characterReadyLoop.heroName.__hx_set_tkey(EmptyScriptObject.concat(created, StringTable.Resolve(80938), typeName));

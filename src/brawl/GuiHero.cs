@@ -87,7 +87,7 @@ namespace brawl
 				// index, so heroes not in the party can still be shown.
 				if (this.showUnrecruited)
 				{
-					global::App.Player3 _tpcData = ((global::App.Player3) (GuiElement.game.getDataLibrary(global::App.ConstantTable.Lookup(128762)).records.getAt(this.partyIndex)) );
+					global::App.Player3 _tpcData = ((global::App.Player3) (GuiElement.game.getDataLibrary(global::App.ConstantTable.Lookup(128762)).records.GetAt(this.partyIndex)) );
 					object __temp_tmp373 = _tpcData.Data;
 					// The "as" cast yields null for a record whose Data is not a PlayerProfile,
 					// which the null check below turns into drawing nothing.
@@ -108,8 +108,8 @@ namespace brawl
 			
 			double _offsetX = _thero.PrimaryHandle.X;
 			double _footY = _thero.PrimaryHandle.Y + _thero.Callback.Y;
-			double _top = _thero.getView().bounds.Y;
-			double _height = _thero.getView().bounds.Height;
+			double _top = _thero.getView().FooterBitmap.Y;
+			double _height = _thero.getView().FooterBitmap.Height;
 			// Ratio is how far down the view bounds the foot point sits; e.g. foot 80, top 20,
 			// height 120 gives 0.5. A zero height yields infinity or NaN.
 			double _ratio = (_footY - _top) / _height;
@@ -126,8 +126,8 @@ namespace brawl
 			_mtx.Dy = (yy - global::App.ActorState.TutorialMaxStep / global::App.ConstantTable.LookupDouble(128846) - _offsetY * global::App.ConstantTable.LookupDouble(128854)) * global::App.RenderMaterial.DefaultInstance.ValueC;
 			
 			double _depthFootY = _thero.PrimaryHandle.Y + _thero.Callback.Y;
-			double _depthTop = _thero.getView().bounds.Y;
-			double _depthHeight = _thero.getView().bounds.Height;
+			double _depthTop = _thero.getView().FooterBitmap.Y;
+			double _depthHeight = _thero.getView().FooterBitmap.Height;
 			double _depthRatio = (_depthFootY - _depthTop) / _depthHeight;
 			// Depth is interpolated between two object-state values by the same foot ratio, so
 			// lower feet draw at a different depth.

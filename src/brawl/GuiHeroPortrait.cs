@@ -71,7 +71,7 @@ namespace brawl
 			
 			string _path = null;
 			global::App.ResourceIconPanel _panel = null;
-			object __temp_tmp389 = _thero.Context.getModel().dataIntegralRef;
+			object __temp_tmp389 = _thero.Context.getModel().Payload;
 			// The "as" cast gives null for another panel type, and the next line then dereferences
 			// it, so the model must hold a ResourceIconPanel.
 			_panel = __temp_tmp389 as global::App.ResourceIconPanel;

@@ -451,6 +451,15 @@ namespace brawl {
 		}
 		
 		
+		/// <summary>
+		/// The map screen's frame step: runs simulateMap, which moves the stand marker and the
+		/// view.
+		/// </summary>
+		public virtual void update() {
+			this.simulateMap();
+		}
+		
+		
 		public virtual int getMapIndexCount() {
 			int i = this.mapAreaUrls.Length;
 			return i;

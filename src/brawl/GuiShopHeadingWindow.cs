@@ -99,6 +99,15 @@ namespace brawl {
         }
         
         
+        /// <summary>
+        /// Fades the window in as the stats window of the same shop does (StatsWindow.fadeIn). The
+        /// argument is not read here.
+        /// </summary>
+        public virtual void animateGui(object arg) {
+            global::brawl.StatsWindow.fadeIn(this);
+        }
+        
+        
         public override global::App.Widget4 instantiate() {
             return new global::brawl.GuiShopHeadingWindow();
         }

@@ -178,9 +178,9 @@ namespace brawl {
 				heroResult.initContainer((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141818));
 				portrait.initContainer((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141822));
 				if (partyMember != null) {
-					// The `as` cast yields null if thingData is another type, in which case
+					// The `as` cast yields null if the Payload is another type, in which case
 					// reading info.name throws.
-					ResourceIconPanel info = partyMember.Context.getThing().thingData as ResourceIconPanel;
+					ResourceIconPanel info = partyMember.Context.getThing().Payload as ResourceIconPanel;
 					heroResult.name.setText(info.name);
 					Player3 expFields = partyMember.Context;
 					// The XP total is never stored directly; it is recovered by XOR-ing Minimum
@@ -194,7 +194,7 @@ namespace brawl {
 					// Sets the starting stat texts before render starts animating them with its
 					// own tt values.
 					this.updateStat(partyMember, heroResult, ConstantTable.LookupDouble(141866));
-					ResourceIconPanel iconInfo = partyMember.Context.getThing().thingData as ResourceIconPanel;
+					ResourceIconPanel iconInfo = partyMember.Context.getThing().Payload as ResourceIconPanel;
 					DocumentOptions iconAnimThingData = (DocumentOptions)(object)iconInfo.iconThingData;
 					portrait.iconAnim_init(iconAnimThingData.Summary2);
 					// The level-up badge starts hidden. render reveals it once per hero when a

@@ -760,5 +760,35 @@ namespace brawl {
 			}
 			return false;
 		}
+
+		/// <summary>
+		/// True when at least one input mapping is logged in and every logged-in mapping has
+		/// finished picking (isSelecting is false for it). The markers are brought in line with
+		/// the fields on the way: joinMarker shows for a mapping that is not logged in,
+		/// chooseMarker while a logged-in mapping is still picking, readyMarker once it has
+		/// picked, and toBattle while the whole lobby is ready. The argument callers pass does not
+		/// change the result.
+		/// </summary>
+		public virtual bool checkReady(object arg) {
+			bool anyJoined = false;
+			bool allPicked = true;
+			int n = this.joinMarker.length;
+			for (int i = 0; i < n; i++) {
+				bool joined = ValueConverter.ToBool(this.userInputMappingsLoggedIn.get(i));
+				bool picking = joined && this.isSelecting(i);
+				((Widget4)this.joinMarker.get(i)).setActive(!joined);
+				((Widget4)this.chooseMarker.get(i)).setActive(picking);
+				((Widget4)this.readyMarker.get(i)).setActive(joined && !picking);
+				if (joined) {
+					anyJoined = true;
+				}
+				if (picking) {
+					allPicked = false;
+				}
+			}
+			bool ready = anyJoined && allPicked;
+			this.toBattle.setActive(ready);
+			return ready;
+		}
 	}
 }

@@ -110,6 +110,43 @@ namespace brawl
             setGUI();
         }
 
+        /// <summary>
+        /// Opens the window on one inventory in the given modes, as the store list's execute opens
+        /// that list: the inventory, the sell and repair modes, the equip-list mode (false when
+        /// not given) and the equip type are kept, the window is shown on its first frame with no
+        /// saved focus, and the list is sorted, drawn and scrolled to its start.
+        /// </summary>
+        public virtual void show(int inventoryIndex, bool sellMode, bool repairMode, object equipListMode, object equipType)
+        {
+            this.inventoryIndex = inventoryIndex;
+            this.sellMode = sellMode;
+            this.repairMode = repairMode;
+            this.equipListMode = ValueConverter.ToBool(equipListMode);
+            this.equipType = ValueConverter.ToInt(equipType);
+            this.__nc34a0b4e6f1297c63e046fcd(true);
+            this.oldFocus = null;
+            this.frameNum = 0;
+            sort();
+            setGUI();
+            scroll(0);
+        }
+
+        /// <summary>
+        /// Whether the hero's slot of the listed inventory holds equipment the hero can use now:
+        /// there is an item and it gives the hero no refusal reason (the question checkLocked and
+        /// tryUseItem ask).
+        /// </summary>
+        public virtual bool slotHasAlert(PlayerProfile hero, int slot)
+        {
+            Equipment item = (object) LevelIcon.dme(hero.Context.Parent.__nbabbe814463230d8abf59ea5(inventoryIndex, slot)) as Equipment;
+            return item != null && item.__n56b1db4d37d3ba2bce415e2f(hero, inventoryIndex, slot) == null;
+        }
+
+        public virtual object __ne8822f532ae9349b2b5743c4()
+        {
+            throw MissingBody.Of("Inventory2Window.__ne8822f532ae9349b2b5743c4");
+        }
+
         public virtual void updateAllItems()
         {
             // Skipped unless the check passes and the source is non-null. It re-sorts the whole

@@ -220,6 +220,47 @@ namespace brawl {
         
         
         /// <summary>
+        /// Opens the panel on item: the item, where it sits (inventory and slot) and the three
+        /// optional flags are kept, and the page is filled by update. A missing flag counts as
+        /// false.
+        /// </summary>
+        public virtual void show(global::App.LevelIcon item, int inventoryIndex, int slotIndex, object disallowEquip, object sellMode, object repairMode) {
+            this.item = item;
+            this.inventoryIndex = inventoryIndex;
+            this.slotIndex = slotIndex;
+            this.disallowEquip = global::App.ValueConverter.ToBool(disallowEquip);
+            this.sellMode = global::App.ValueConverter.ToBool(sellMode);
+            this.repairMode = global::App.ValueConverter.ToBool(repairMode);
+            this.update();
+        }
+        
+        
+        /// <summary>
+        /// Fills the detail page from the item for the hero of this screen, as the item rollover
+        /// does: icon, name, slot name, description, the item's skills and the jobs that can use
+        /// it. swapHero calls it after the hero changes.
+        /// </summary>
+        public virtual void update() {
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
+            global::App.IconThing2 gear = ((object) (this.item) ) as global::App.IconThing2;
+            this.detailPage.itemIcon.setItem(this.item);
+            object _g = this.detailPage.itemName.setText(this.item.name);
+            object _g1 = this.detailPage.itemType.setText(this.item.ownerReplaceSlotName(hero));
+            object _g2 = this.detailPage.itemDescription.setText(this.item.ownerReplaceDescription(hero, this.inventoryIndex));
+            this.detailPage.comboFinishers.update(hero, gear);
+            this.detailPage.jobPortraits.update(hero, gear);
+        }
+        
+        
+        /// <summary>
+        /// A new target chosen in the applicator refreshes the panel.
+        /// </summary>
+        public virtual void itemApplicatorChangeHandler(global::App.AudioNode e) {
+            this.update();
+        }
+        
+        
+        /// <summary>
         /// Only the buttons are hidden; their texts, price and recommended labels keep their
         /// current state.
         /// </summary>

@@ -811,6 +811,31 @@ namespace brawl {
 		}
 		
 		
+		/// <summary>
+		/// Opens the stats window for the item in row i, limited to the jobs listed in the item's
+		/// data, as the store list does when an item is pressed; a row without such an item (or
+		/// i = -1, no row) opens it with no limit, as back does. The two flags are not read here.
+		/// </summary>
+		public virtual void showStatsWindowForEquipListMode(int i, bool flag1, bool flag2) {
+			int sortIndex = this.scrollOffset + i;
+			App.IconThing2 gear = null;
+			if (i >= 0 && sortIndex < this.sortedIndices.bod) {
+				gear = (object)(App.LevelIcon)this.items.boh(((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank) as App.IconThing2;
+			}
+			int[] allowedJobIndices = gear == null ? null : ((App.DataRecord)(object)gear.iconThingData).Indexes;
+			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(allowedJobIndices);
+		}
+		
+		
+		/// <summary>
+		/// Whether the action on the item at list position index can be taken: the item is not
+		/// locked for the heroes (checkLocked).
+		/// </summary>
+		public virtual bool checkActionAvailable(int index) {
+			return !this.checkLocked(index);
+		}
+		
+		
 		public virtual void showSellMode() {
 			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).inventoryWindow.show(App.ConstantTable.Lookup(168179), App.ConstantTable.Lookup(168183) != 0, App.ConstantTable.Lookup(168187) != 0, null, null);
 		}

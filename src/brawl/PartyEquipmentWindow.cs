@@ -125,7 +125,7 @@ namespace brawl {
 					ResourceIconPanel uiHeroEquipment = null;
 					// The hero icon is expected to be a ResourceIconPanel. Because the "as" cast
 					// yields null otherwise, a different icon type throws on the next line.
-					object icon = tc.Context.GetDefinition().icon;
+					object icon = tc.Context.GetDefinition().Payload;
 					uiHeroEquipment = icon as ResourceIconPanel;
 					// The icon path is built once and cached in iconUrl64, so later calls skip the
 					// string concatenation.
@@ -158,13 +158,13 @@ namespace brawl {
 					// Each slot is looked up twice, once for the button and once for the name. The
 					// same lookup must give the same item both times, or the button and the name
 					// could disagree.
-					int num1 = tc.Context.equipment.GetSlot(tc.Context.hero, ConstantTable.Lookup(181009));
+					int num1 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181009));
 					itemRef = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181013), num1));
 					weaponEquipmentItemButton = ((object) (itemRef) ) as IconThing2;
 					((global::brawl.GuiHeroEquipment) (this.heroWeapon.Get(i1)) ).itemButton.setItem(weaponEquipmentItemButton, null, null, null, null, null, null);
 					IconThing2 weaponEquipmentItem = null;
 					LevelIcon itemRef1 = null;
-					int num2 = tc.Context.equipment.GetSlot(tc.Context.hero, ConstantTable.Lookup(181017));
+					int num2 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181017));
 					itemRef1 = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181021), num2));
 					weaponEquipmentItem = ((object) (itemRef1) ) as IconThing2;
 					// This reads name from the result of an "as" cast, so an empty slot or an item
@@ -172,13 +172,13 @@ namespace brawl {
 					string weaponName = ((global::brawl.GuiHeroEquipment) (this.heroWeapon.Get(i1)) ).itemName.SetLabel(weaponEquipmentItem.name);
 					IconThing2 shieldEquipmentItemButton = null;
 					LevelIcon itemRef2 = null;
-					int num3 = tc.Context.equipment.GetSlot(tc.Context.hero, ConstantTable.Lookup(181025));
+					int num3 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181025));
 					itemRef2 = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181029), num3));
 					shieldEquipmentItemButton = ((object) (itemRef2) ) as IconThing2;
 					((global::brawl.GuiHeroEquipment) (this.heroShield.Get(i1)) ).itemButton.setItem(shieldEquipmentItemButton, null, null, null, null, null, null);
 					IconThing2 shieldEquipmentItem = null;
 					LevelIcon itemRef3 = null;
-					int num4 = tc.Context.equipment.GetSlot(tc.Context.hero, ConstantTable.Lookup(181033));
+					int num4 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181033));
 					itemRef3 = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181037), num4));
 					shieldEquipmentItem = ((object) (itemRef3) ) as IconThing2;
 					string shieldName = ((global::brawl.GuiHeroEquipment) (this.heroShield.Get(i1)) ).itemName.SetLabel(shieldEquipmentItem.name);

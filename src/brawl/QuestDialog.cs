@@ -169,6 +169,42 @@ namespace brawl {
 			this.showQuestAlreadySet(GuiElement.get_hero());
 		}
 		
+		/// <summary>
+		/// Puts on questList the quests this giver can still offer the current hero, as
+		/// calcAcceptableQuests gives them from questUrls. The event is not read.
+		/// </summary>
+		public virtual void executeInternal(AudioNode e) {
+			this.questList.setData(QuestDialog.calcAcceptableQuests(GuiElement.get_hero(), this.npcUrl, this.questUrls));
+		}
+		
+		/// <summary>
+		/// Opens the quest picked from questList: it becomes the dialog's quest through setQuest.
+		/// </summary>
+		public virtual void setQuestCinematic(string questUrl) {
+			this.setQuest(questUrl);
+		}
+		
+		/// <summary>
+		/// Shows the quest that setQuest chose, for the hero: the pane gets the quest, with its
+		/// completion text once the hero has accepted it; OK then runs completeFn (acceptFn while
+		/// the quest is not accepted) and Cancel runs continueFn, through okHandler and
+		/// cancelHandler until removeButtons. Both buttons are shown and active.
+		/// </summary>
+		public virtual void showQuestAlreadySet(PlayerProfile hero) {
+			bool accepted = hero.Context.Parent.getAcceptedQuest(this.quest.Payload.Caption) != null;
+			this.scrollPane.setData(this.quest, accepted);
+			this.okButtonFn = accepted ? this.closure(140321, 184570) : this.closure(140238, 184578);
+			this.cancelButtonFn = this.closure(140389, 184582);
+			this.okButton.Subscribe(StringTable.Resolve(81779), new FieldAccessor(this, StringTable.Resolve(140255), ConstantTable.Lookup(184294)), null);
+			this.cancelButton.Subscribe(StringTable.Resolve(81779), new FieldAccessor(this, StringTable.Resolve(99831), ConstantTable.Lookup(184298)), null);
+			this.okButton.set_visible(true);
+			this.okButtonText.set_visible(true);
+			this.okButton.active = true;
+			this.cancelButton.set_visible(true);
+			this.cancelButtonText.set_visible(true);
+			this.cancelButton.active = true;
+		}
+		
 		public override void setKeyboardFocus() {
 			base.setKeyboardFocus();
 			// Focus goes to the first reward choice only when its panel is shown and its button is

@@ -167,6 +167,19 @@ namespace brawl {
             bool v = this.button1.setVisible(global::App.ConstantTable.Lookup(202356) != 0);
         }
         /// <summary>
+        /// Opens the panel on item at the given level, filled as the skill list fills its rows:
+        /// the icon, the name for that level and the type name for the hero of this screen. The
+        /// learn button that hideButtons hid is shown again.
+        /// </summary>
+        public virtual void show(global::App.IconLevelInfo item, int level){
+            this.item = item;
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
+            this.itemIcon.setItem(item);
+            this.itemName.SetText(item.GetName(level));
+            this.itemType.SetText(item.GetTypeName(hero));
+            this.button1.SetVisible(true);
+        }
+        /// <summary>
         /// During the tutorial, focus goes to the learn button when it shows and is cleared
         /// otherwise, so keyboard input cannot reach a hidden button.
         /// </summary>

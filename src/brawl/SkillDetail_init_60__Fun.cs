@@ -176,6 +176,29 @@ namespace brawl {
             keys[global::App.ConstantTable.Lookup(firstId + 4)] = global::App.ConstantTable.Lookup(firstId + 8);
             return new global::App.DynamicObject(keys, new object[global::App.ConstantTable.Lookup(firstId + 12)], new int[global::App.ConstantTable.Lookup(firstId + 16)], new double[global::App.ConstantTable.Lookup(firstId + 20)]);
         }
+        /// <summary>
+        /// Shows the skills named on item (its data's Names2, the list the skill list reads when it
+        /// examines equipment): row i shows the i-th skill, loaded by its url, with its name and
+        /// icon for hero. Rows without a skill, and all rows when there is no item, are hidden.
+        /// </summary>
+        public virtual void update(global::App.PlayerProfile hero, global::App.IconThing2 item){
+            string[] names = ( (item == null) ? null : ((global::App.DataRecord)((object)(item.iconThingData))).Names2 );
+            int i = 0;
+            int count = this.skillItem.length;
+            while (i < count) {
+                global::brawl.SkillItemMc row = ((global::brawl.SkillItemMc)(this.skillItem.__get(i)));
+                global::App.LevelIcon skill = null;
+                if (names != null && i < names.Length) {
+                    skill = ((object)(global::brawl.GuiElement.game.getThing(names[i], null))) as global::App.LevelIcon;
+                }
+                row.SetVisible(skill != null);
+                if (skill != null) {
+                    row.itemName.SetText(skill.name);
+                    row.itemButton.setItem(skill, null, null, null, null, null, hero);
+                }
+                i++;
+            }
+        }
         public new static System.Object __hx_createEmpty() {
             return new global::brawl.SkillItemsMc( ((global::App.EmptyKind)(global::App.ConstantTable.Lookup(203574))) );
         }

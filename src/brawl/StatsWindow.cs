@@ -127,6 +127,41 @@ namespace brawl {
 		}
 		
 		
+		/// <summary>
+		/// Fades the window in (fadeIn). The argument is not read here.
+		/// </summary>
+		public virtual void animateGui(object arg) {
+			global::brawl.StatsWindow.fadeIn(this);
+		}
+		
+		
+		/// <summary>
+		/// Fades a window in the way a portrait highlight fades in: the faded field is put at the
+		/// highlight's off value at once, then tweened to its on value over the highlight's
+		/// fade-in time.
+		/// </summary>
+		public static void fadeIn(Widget4 window) {
+			unchecked {
+				TypeRegistry.Apply(window, global::brawl.StatsWindow.fadeTarget(false), null);
+				TypeRegistry.tween(window, ConstantTable.LookupDouble(206572) * ConstantTable.LookupDouble(206580), global::brawl.StatsWindow.fadeTarget(true), null, null);
+			}
+		}
+		
+		
+		/// <summary>
+		/// The tween target of the portrait highlights: the faded field at its on or off value.
+		/// </summary>
+		private static DynamicObject fadeTarget(bool on) {
+			unchecked {
+				int[] numberHashes = new int[ConstantTable.Lookup(206604)];
+				numberHashes[ConstantTable.Lookup(206608)] = ConstantTable.Lookup(206612);
+				double[] numberValues = new double[ConstantTable.Lookup(206616)];
+				numberValues[ConstantTable.Lookup(206620)] = on ? ConstantTable.LookupDouble(206624) : ConstantTable.LookupDouble(206632);
+				return new DynamicObject(new int[ConstantTable.Lookup(206596)], new object[ConstantTable.Lookup(206600)], numberHashes, numberValues);
+			}
+		}
+		
+		
 		public virtual void updatePortraits() {
 			unchecked {
 				PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());

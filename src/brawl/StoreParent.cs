@@ -334,7 +334,7 @@ namespace brawl
             global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
             // If there is no equipped item, the fallback string is used. The equipment name is
             // then never read again in this method.
-            global::App.ItemPanel equippedItem = ((global::App.ItemPanel) (hero.Context.htn.__n90921365237b891815d1bba3().iay));
+            global::App.ItemPanel equippedItem = ((global::App.ItemPanel) (hero.Context.htn.__n90921365237b891815d1bba3().Payload));
             if ((equippedItem == null))
             {
                 equipment = global::App.StringTable.Resolve(113592);
@@ -416,6 +416,20 @@ namespace brawl
                 slot.__nc34a0b4e6f1297c63e046fcd(visible);
             }
             
+        }
+        
+        
+        /// <summary>
+        /// Shows the item's cost for the hero of this screen in the slot's price text, shows the
+        /// price icon, and tells whether the hero's player holds that much Gold.
+        /// </summary>
+        public virtual bool checkPrice(global::App.LevelIcon item, global::brawl.StoreItem slot, global::App.SpriteView priceIcon)
+        {
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            double price = item.GetCost(hero);
+            slot.priceText.SetText(global::App.ValueConverter.ToStr(price));
+            priceIcon.SetVisible(true);
+            return hero.Context.Gold >= price;
         }
         
         
