@@ -37,7 +37,7 @@ namespace App {
 			b = g;
 			// Arguments go to Target swapped, second first, and the result is truncated to an int,
 			// so a callback returning 2.7 yields 2.
-			return ((int) (this.Target.__hx_invoke2_f(global::App.ConstantTable.LookupDouble((int)(89126)), b, global::App.ConstantTable.LookupDouble((int)(89134)), a)) );
+			return ((int) (this.Target.__hx_invoke2_f(global::App.ConstantTable.LookupDouble((int)(89126)), a, global::App.ConstantTable.LookupDouble((int)(89134)), b)) );
 		}
 	}
 } // end namespace App
