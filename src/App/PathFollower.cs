@@ -44,6 +44,7 @@ namespace App {
 				// the footer top.
 				this.PrimaryHandle.Y = global::System.Math.Min(this.PrimaryHandle.Y, maxY);
 				global::App.PlayerProfile target = null;
+				double targetDistance = 0;
 				double nearestDistance = global::App.ConstantTable.LookupDouble(120451);
 				int index = global::App.ConstantTable.Lookup(120459);
 				int count = this.GetState().GetPlayerCount();
@@ -75,9 +76,12 @@ namespace App {
 					global::App.Vector23 delta = new global::App.Vector23() {X = playerPosition.X - ownPosition.X, Y = playerPosition.Y - ownPosition.Y};
 					double distance = global::System.Math.Sqrt(delta.X * delta.X + delta.Y * delta.Y);
 					nearestDistance = global::System.Math.Min(nearestDistance, distance);
-					// target ends up as the last player that passed the filters, not the nearest
-					// one. nearestDistance tracks the minimum on its own.
-					target = player;
+					// target ends up as the nearest player that passed the filters.
+					// nearestDistance tracks the minimum on its own.
+					if (target == null || distance < targetDistance) {
+						target = player;
+						targetDistance = distance;
+					}
 				}
 				
 				double baseline = this.Callback.X;
