@@ -34,7 +34,7 @@ namespace App {
 			global::App.Fighter b = f;
 			// The second incoming fighter is passed first and the first incoming one second; the
 			// result is truncated to an int before it returns as a double.
-			return ((int) (this.Target.__hx_invoke2_f(global::App.ConstantTable.LookupDouble((int)(89102)), b, global::App.ConstantTable.LookupDouble((int)(89110)), a)) );
+			return ((int) (this.Target.__hx_invoke2_f(global::App.ConstantTable.LookupDouble((int)(89102)), a, global::App.ConstantTable.LookupDouble((int)(89110)), b)) );
 		}
 	}
 } // end namespace App
