@@ -256,7 +256,8 @@ namespace App
 
 						// The prefab is loaded by name through Resources, so it must sit under a
 						// Resources folder.
-						GameObject prefabInstance = Instantiate(Resources.Load<GameObject>(instanceName));
+						GameObject prefabSource = Resources.Load<GameObject>(instanceName);
+						GameObject prefabInstance = prefabSource != null ? Instantiate(prefabSource) : null;
 
 						// If the prefab cannot be instantiated, an error is logged and a plain
 						// GameObject is used instead, so Instance still returns an object.
