@@ -970,9 +970,9 @@ public class Stub : UnityEngine.MonoBehaviour
                                     {
                                         global::Stub.SaveRepository.SetControllerType(id, global::App.ConstantTable.Lookup(51098));
                                     }
-                                    // break leaves the binding loop for this frame, so bindings
-                                    // after this one are not processed until the next frame.
-                                    break;
+                                    // continue moves on to the next binding and skips the
+                                    // fallback controller type below.
+                                    continue;
                                 }
                             }
                             // Reached when the last active controller is null or is of another
