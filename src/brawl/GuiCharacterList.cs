@@ -199,7 +199,9 @@ namespace brawl {
             App.ProjectConfig[] heroes = saves.Pages;
             // Erasing nulls the page rather than removing it, so later slots keep their numbers
             // and this slot renders as empty.
-            heroes[highlightIndex] = null;
+            if (highlightIndex < heroes.Length) {
+                heroes[highlightIndex] = null;
+            }
             scroll(App.ConstantTable.Lookup(124453));
             // The save is written after the in-memory page is cleared, so the saved data matches
             // what is shown.
@@ -268,11 +270,14 @@ namespace brawl {
                 }
                 // Each mapping goes to a randomly picked remaining candidate. Splice removes that
                 // candidate, so no player receives two mappings. If there are more mappings than
-                // candidates, the pick runs on an empty list.
+                // candidates, the remaining mappings are not assigned.
                 int next = App.ConstantTable.Lookup(124541);
                 while (next < mappings.Length) {
                     int mapping = App.ValueConverter.ToInt(mappings.GetAt(next));
                     next += App.ConstantTable.Lookup(124545);
+                    if (candidates.Length == 0) {
+                        break;
+                    }
                     // NextDouble is in [0, 1), so pick is always less than candidates.Length. For
                     // example, with 3 candidates the pick is 0, 1 or 2.
                     int pick = (int)(App.RandomHelper.Generator.NextDouble() * candidates.Length);
