@@ -98,13 +98,15 @@ namespace brawl
             }
             
             Quad3 b = null;
-            // This writes into the shared Quad3.Identity instance rather than a copy, so the faded
-            // alpha stays on that shared object after this call.
+            // This writes into the shared Quad3.Identity instance rather than a copy, and the
+            // previous alpha is put back on it after the draw.
+            var previousAlpha = Quad3.Identity.Coordinate8;
             Quad3.Identity.Coordinate8 = containerAlpha * this.Alpha;
             b = Quad3.Identity;
             // The first scale argument is divided by Rotation, so a Rotation of zero yields
             // infinity or NaN here; Rotation is also passed as both scale factors.
             global::brawl.GuiElement.game.renderHotKey(a_, this.hotkey, ConstantTable.LookupDouble(124177) / this.Rotation, ConstantTable.LookupDouble(124185), xx, yy, this.Rotation, this.Rotation, b);
+            Quad3.Identity.Coordinate8 = previousAlpha;
         }
         public override Widget4 instantiate()
         {

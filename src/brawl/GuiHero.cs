@@ -146,6 +146,7 @@ namespace brawl
 			
 			_thero.updateView();
 			global::App.Quad3 _ct = null;
+			var previousAlpha = global::App.Quad3.Identity.Coordinate8;
 			global::App.Quad3.Identity.Coordinate8 = this.Alpha;
 			_ct = global::App.Quad3.Identity;
 			int _maxFrames = global::App.ConstantTable.Lookup(128906);
@@ -169,6 +170,7 @@ namespace brawl
 				_ii = i + global::App.ConstantTable.Lookup(128926);
 				_thero.Data2.renderLayerRollback(i, global::App.ConstantTable.Lookup(128930) != 0, _ct, _maxFrames, _indivFrames);
 			}
+			global::App.Quad3.Identity.Coordinate8 = previousAlpha;
 			
 			// Restores the saved Width only under the same condition that changed it, so
 			// flipper-driven heroes are never touched.

@@ -82,11 +82,13 @@ namespace brawl
 			// EffectSettings.
 			global::App.ValueHolder _bitmapData = global::App.StaticRegistry.getSymbol(_path, _t);
 			global::App.Quad3 _ct = null;
+			var previousAlpha = global::App.Quad3.Identity.Coordinate8;
 			// Tint alpha multiplies container alpha by widget alpha, e.g. 0.5 × 0.8 = 0.4.
 			global::App.Quad3.Identity.Coordinate8 = containerAlpha * this.Alpha;
 			_ct = global::App.Quad3.Identity;
 			// Rotation is passed as both scale arguments, so the portrait always scales uniformly.
 			global::App.SceneDefaults.renderBitmap(( (global::App.EffectSettings) (_bitmapData.Value) ), xx, yy, this.Rotation, this.Rotation, _ct, global::App.ConstantTable.LookupDouble(129202));
+			global::App.Quad3.Identity.Coordinate8 = previousAlpha;
 		}
 		
 		

@@ -66,12 +66,14 @@ namespace brawl
 			double _iconScaleFactor = this.Rotation;
 			double _ialpha = containerAlpha * this.Alpha;
 			global::App.Quad3 _ct = null;
+			var previousAlpha = global::App.Quad3.Identity.Coordinate8;
 			// _ialpha already includes the container alpha; e.g.
 			// container 0.5 and widget 1 give 0.5.
 			global::App.Quad3.Identity.Coordinate8 = _ialpha;
 			_ct = global::App.Quad3.Identity;
 			// Rotation serves as a uniform scale for both axes.
 			global::App.SceneDefaults.renderBitmap(_icon, xx, yy, _iconScaleFactor, _iconScaleFactor, _ct, global::App.ConstantTable.LookupDouble(129282));
+			global::App.Quad3.Identity.Coordinate8 = previousAlpha;
 		}
 		
 		

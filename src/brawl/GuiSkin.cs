@@ -67,11 +67,13 @@ namespace brawl {
             // The frame comes from a named entry in the skin config, looked up on every render.
             int frameData = this.skin.Config.__n5d35afa8160ff7c78041b274(global::App.StringTable.Resolve(112242));
             double angle = global::App.ConstantTable.LookupDouble(140590);
-            // This writes to the shared Quad3.Identity value, so the alpha stays set on it after
-            // this call and is seen by any other code that reads Identity.
+            // This writes to the shared Quad3.Identity value for the draw, and the previous alpha
+            // is put back on it afterwards.
+            var previousAlpha = global::App.Quad3.Identity.Coordinate8;
             global::App.Quad3.Identity.Coordinate8 = this.Alpha;
             global::App.Quad3 color = global::App.Quad3.Identity;
             this.skin.__n5809addc9f6926fc5c4e20cf(param, offset, color, frameData, angle, global::App.ConstantTable.Lookup(140598), global::App.ConstantTable.Lookup(140602));
+            global::App.Quad3.Identity.Coordinate8 = previousAlpha;
         }
         
         

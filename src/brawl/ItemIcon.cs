@@ -55,11 +55,13 @@ namespace brawl
 				App.EffectSettings icon = App.ActorState.getIcon(iconUrl);
 				if (icon!=null)
 				{
-					// Writes the combined alpha into the shared identity quad; every call reuses
-					// this same instance, so the value lasts until the next write.
+					// Writes the combined alpha into the shared identity quad for the draw, and
+					// the previous alpha is put back on it afterwards.
+					var previousAlpha = App.Quad3.Identity.Coordinate8;
 					App.Quad3.Identity.Coordinate8 = this.Alpha * containerAlpha;
 					App.Quad3 quad = App.Quad3.Identity;
 					App.SceneDefaults.ipj(icon, xx, yy, this.Rotation, this.Rotation, quad, App.ConstantTable.LookupDouble(167163));
+					App.Quad3.Identity.Coordinate8 = previousAlpha;
 				}
 				
 			}
