@@ -399,10 +399,10 @@ namespace brawl {
 						double d = (1.0 + (0.3 * ((((double) (tag) ) - 5.0))));
 						dy = 0.4 + (0.65 * global::System.Math.Sin(tag + d * elapsed / App.ConstantTable.LookupDouble(141338)));
 					}
-					// A single baseTransform is reused. Its Dy and M22 are overwritten for every
+					// A single baseTransform is reused. Its Dx and Dy are overwritten for every
 					// tag, and tags skipped by the test above leave no values in it.
-					baseTransform.Dy = dx;
-					baseTransform.M22 = dy;
+					baseTransform.Dx = dx;
+					baseTransform.Dy = dy;
 					graphics._draw_instance(this.sceneModel.Mesh, ((App.EffectSettings) (((App.ValueHolder) (this.sceneModel.Tags.__get(tag)) ).Value) ).Style, baseTransform, 0, tag, null, null);
 				}
 			}
