@@ -228,10 +228,10 @@ namespace brawl {
 				
 				Player3 targetFields = partyMember.Context;
 				int targetXpBase = targetFields.Minimum ^ targetFields.Step;
-				// tt scales how much of the earned XP (Luck) has been applied so far. At 0 it
+				// tt scales how much of the earned XP (Luck minus Ammo) has been applied so far. At 0 it
 				// gives the starting XP, and at 1 it gives the full gain. This lets the stat
 				// count-up follow the XP bar.
-				int targetXp = (int)(targetXpBase + partyMember.Context.Luck * tt);
+				int targetXp = (int)(targetXpBase + (partyMember.Context.Luck - partyMember.Context.Ammo) * tt);
 				int targetLevel = ConstantTable2.levelForXp(targetXp);
 				double nextLevel = targetLevel + (double)(targetXp - ConstantTable2.xpForLevel(targetLevel)) / (double)ConstantTable2.xpForLevelSpan(targetLevel);
 				
