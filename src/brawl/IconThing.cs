@@ -170,7 +170,7 @@ namespace brawl
                         }
                     }
                     layerUrls64 = iconLayerUrls64;
-                    object iconLayerUrl = layerUrls64.Get(index);
+                    object iconLayerUrl = iconLayerUrls128.Get(index);
                     if (string.Equals(App.ValueConverter.ToStr(iconLayerUrl), null))
                     {
                         iconLayerUrls128.Set(index, App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
