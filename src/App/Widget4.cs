@@ -668,18 +668,6 @@ namespace App
 			}
 		}
 
-		/// <summary>
-		/// Turns point from stage space into this widget's space, in place.
-		/// </summary>
-		public void globalToLocal(Vector23 point) {
-			Widget4 w = this;
-			while (w != null) {
-				point.X -= w.X;
-				point.Y -= w.Y;
-				w = w.Owner;
-			}
-		}
-
 		public void SetPosition(Vector23 position) {
 			this.X = position.X;
 			this.Y = position.Y;

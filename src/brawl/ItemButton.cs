@@ -230,7 +230,7 @@ namespace brawl
 			Vector23 stageLoc = new Vector23();
 			// stageLoc starts at the default Vector23 and is converted in place. The X and Y
 			// checks below read the converted point.
-			this.globalToLocal(stageLoc);
+			this.LocalToGlobal(stageLoc);
 			// Creates both panels together on first use, which keeps itemRollover2 non-null for
 			// rollOutHandler.
 			if (ItemButton.itemRollover == null)
