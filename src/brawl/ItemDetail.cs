@@ -88,10 +88,9 @@ namespace brawl {
         
         public virtual int get_applyToSlotIndex() {
             if (!this.itemApplicator.isVisible()) {
-                // Returns 0 rather than -1 when the applicator is hidden, unlike
-                // get_applyToInventoryIndex and unlike the out-of-range case below; callers cannot
-                // use -1 alone to detect "no applicator shown".
-                return default(int);
+                // Returns -1 when the applicator is hidden, like get_applyToInventoryIndex and the
+                // out-of-range case below, so callers can use -1 to detect "no applicator shown".
+                return -1;
             }
             // itemIndexChosen must index slotIndices: a negative value or one at or past its
             // length falls through to -1 instead of reading out of range.
