@@ -543,7 +543,7 @@ namespace brawl {
 			// repair, enhance, take, equip and examine all read items and itemSlots with it.
 			this.actionItemIndex = actualIndex;
 			this.setFrame(App.ConstantTable.Lookup(167955));
-			this.detail.show(item, this.inventoryIndex, slotIndex, (object)this.repairMode, (object)this.sellMode, (object)this.repairMode);
+			this.detail.show(item, this.inventoryIndex, slotIndex, (object)this.enhanceMode, (object)this.sellMode, (object)this.repairMode);
 			
 			if (this.equipListMode) {
 				this.showStatsWindowForEquipListMode(i, App.ConstantTable.Lookup(167959) != 0, App.ConstantTable.Lookup(167963) != 0);
@@ -738,7 +738,7 @@ namespace brawl {
 			string name = item.iconThingData.Url;
 			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.WindowLayout.hof(name, item.Content.Weight, App.ConstantTable.Lookup(168111) != 0, App.ConstantTable.Lookup(168115)));
 			
-			App.Equipment equipment = (App.Equipment)(object)item;
+			App.Equipment equipment = (object)item as App.Equipment;
 			// Usable equipment bought with room left and no refusal reason from the hero is
 			// applied right away through a use message.
 			if (equipment != null && equipment.__n50d169ca173b4bf8b8660e31()) {
