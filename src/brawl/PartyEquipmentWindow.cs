@@ -168,8 +168,8 @@ namespace brawl {
 					itemRef1 = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181021), num2));
 					weaponEquipmentItem = ((object) (itemRef1) ) as IconThing2;
 					// This reads name from the result of an "as" cast, so an empty slot or an item
-					// that is not an IconThing2 throws here.
-					string weaponName = ((global::brawl.GuiHeroEquipment) (this.heroWeapon.Get(i1)) ).itemName.SetLabel(weaponEquipmentItem.name);
+					// that is not an IconThing2 gives no name here.
+					string weaponName = ((global::brawl.GuiHeroEquipment) (this.heroWeapon.Get(i1)) ).itemName.SetLabel(weaponEquipmentItem?.name);
 					IconThing2 shieldEquipmentItemButton = null;
 					LevelIcon itemRef2 = null;
 					int num3 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181025));
@@ -181,7 +181,7 @@ namespace brawl {
 					int num4 = tc.Context.equipment.getInt(tc.Context.hero, ConstantTable.Lookup(181033));
 					itemRef3 = LevelIcon.FromItem(tc.Context.equipment.GetItem(ConstantTable.Lookup(181037), num4));
 					shieldEquipmentItem = ((object) (itemRef3) ) as IconThing2;
-					string shieldName = ((global::brawl.GuiHeroEquipment) (this.heroShield.Get(i1)) ).itemName.SetLabel(shieldEquipmentItem.name);
+					string shieldName = ((global::brawl.GuiHeroEquipment) (this.heroShield.Get(i1)) ).itemName.SetLabel(shieldEquipmentItem?.name);
 				}
 			}
 
