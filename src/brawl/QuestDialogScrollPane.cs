@@ -246,10 +246,9 @@ namespace brawl {
         }
 
         public virtual void pressRewardChoice(int buttonIndex) {
-            // A choice is accepted only if the choice button at that index is enabled and the
-            // plain reward button at the same index is visible. Otherwise rewardChoice keeps its
-            // previous value.
-            if (( ((global::brawl.QuestReward) (this.questRewardsChoices_item.Get(buttonIndex)) ).itemButton.GetElement().IsEnabled() && ((global::brawl.QuestReward) (this.questRewards_item.Get(buttonIndex)) ).itemButton.Visible )) {
+            // A choice is accepted only if the choice button at that index is enabled and
+            // visible. Otherwise rewardChoice keeps its previous value.
+            if (( ((global::brawl.QuestReward) (this.questRewardsChoices_item.Get(buttonIndex)) ).itemButton.GetElement().IsEnabled() && ((global::brawl.QuestReward) (this.questRewardsChoices_item.Get(buttonIndex)) ).itemButton.Visible )) {
                 int z = global::App.ConstantTable.Lookup(185191);
                 // rewardChoice is assigned only when the index falls inside the loop's fixed
                 // range. An index outside it leaves the choice unchanged.
