@@ -210,7 +210,7 @@ namespace brawl {
 			// Focus is captured before any mode window opens, so setKeyboardFocus can restore it
 			// on return. Each mode handler calls this first, ahead of opening its window.
 			this.oldFocus = this.getRoot().getFocus();
-			this.setVisible(true);
+			this.setVisible(false);
 			brawl.GuiElement.game.playSoundViaGuiLookup("bop");
 		}
 		
