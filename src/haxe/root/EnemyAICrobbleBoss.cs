@@ -154,7 +154,7 @@ namespace haxe.root
                 {
                     Stage += App.ConstantTable.Lookup(37522);
                     Enraged = App.ConstantTable.Lookup(37526) != 0;
-                    SetState(App.StringTable.Resolve(42730), GetAltAnimDuration(), GetAltAnimFrames());
+                    SetState(App.StringTable.Resolve(42730), GetAnimStartFrame(), GetAnimFrames());
                 }
                 else if (!IsState(App.StringTable.Resolve(42730)))
                 {
