@@ -40,7 +40,7 @@ namespace haxe.root
 
         /// <summary>
         /// While in the first state it only restarts that state; every other state moves toward the
-        /// target.
+        /// target, unless the second state is restarted while it is short and the target is in range.
         /// </summary>
         public override void Think()
         {
@@ -51,7 +51,7 @@ namespace haxe.root
             }
             else
             {
-                if (IsState(App.StringTable.Resolve(42847)))
+                if (!IsState(App.StringTable.Resolve(42847)))
                 {
                     if (IsState(App.StringTable.Resolve(39710)) && stateFrames <= App.ConstantTable.Lookup(37670) && !IsOutOfRangeX())
                     {
