@@ -89,14 +89,14 @@ namespace Tests {
 			// The backing store may be larger than Length; places past Length still read as null.
 			a.Pop();
 			Assert.Null(a.get(1));
-			Assert.Equal(1, a.bod);
+			Assert.Equal(1, a.Length);
 		}
 
 		[Fact]
 		public void PushPopShiftUnshiftKeepOrder() {
 			DynamicArray a = new DynamicArray();
 			Assert.Equal(1, a.Push(1));
-			Assert.Equal(2, a.bof(2));
+			Assert.Equal(2, a.Push(2));
 			a.Unshift(0);
 			Assert.Equal(0, a.Shift());
 			Assert.Equal(2, a.Pop());
@@ -143,7 +143,7 @@ namespace Tests {
 			Assert.Equal(2, a.IndexOf(1, 1));
 			Assert.Equal(0, a.indexOf(1, null));
 			Assert.Equal(-1, a.IndexOf(1, 4));
-			Assert.Equal(3, a.bof(null, -1));
+			Assert.Equal(3, a.IndexOf(null, -1));
 			Assert.Equal(2, a.LastIndexOf(1, null));
 			Assert.Equal(0, a.LastIndexOf(1, 1));
 			Assert.Equal(-1, new DynamicArray().LastIndexOf(1, null));

@@ -145,10 +145,10 @@ namespace App {
 				// Arguments are fetched by table-given positions and converted with
 				// ValueConverter. Missing or unconvertible values fail inside the conversion,
 				// before the member is entered.
-				this.ShootOrIdle(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73418))));
+				this.ShootOrIdle(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73418))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73146)) {
-				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73326))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73330))));
+				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73326))), global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73330))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73150)) {
 				this.OnTick();
@@ -156,24 +156,24 @@ namespace App {
 			else if (hash == global::App.ConstantTable.Lookup(73154)) {
 				// Six arguments in a fixed order (double, double, bool, string, int, double).
 				// Callers must supply them in exactly this order.
-				this.Configure(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73338))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73342))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73346))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73350))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73354))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73358))));
+				this.Configure(global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73338))), global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73342))), global::App.ValueConverter.ToBool(dynargs.GetAt(global::App.ConstantTable.Lookup(73346))), global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73350))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73354))), global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73358))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73158)) {
 				// The second argument is passed through unconverted, so any dynamic value reaches
 				// Store.
-				this.Store(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73422))), dynargs.boh(global::App.ConstantTable.Lookup(73426)));
+				this.Store(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73422))), dynargs.GetAt(global::App.ConstantTable.Lookup(73426)));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73162)) {
 				this.Think();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73166)) {
-				this.Open(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73430))));
+				this.Open(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73430))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73170)) {
 				this.OnAttackEffect();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73174)) {
-				this.Configure(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73362))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73366))), global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(73370))), global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73374))));
+				this.Configure(global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73362))), global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73366))), global::App.ValueConverter.ToBool(dynargs.GetAt(global::App.ConstantTable.Lookup(73370))), global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73374))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73178)) {
 				this.UpdateBehavior();
@@ -183,13 +183,13 @@ namespace App {
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73186)) {
 				// Cast, not converted. A value that is not an IRegionStore throws here.
-				this.Attach(((global::App.IRegionStore) (dynargs.boh(global::App.ConstantTable.Lookup(73434))) ));
+				this.Attach(((global::App.IRegionStore) (dynargs.GetAt(global::App.ConstantTable.Lookup(73434))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73190)) {
-				this.SetState(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73406))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73410))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73414))));
+				this.SetState(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73406))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73410))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73414))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73194)) {
-				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73378))), global::App.ValueConverter.ToDouble(dynargs.boh(global::App.ConstantTable.Lookup(73382))));
+				this.MoveTo(global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73378))), global::App.ValueConverter.ToDouble(dynargs.GetAt(global::App.ConstantTable.Lookup(73382))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73198)) {
 				// Unlike the void overloads above, this branch returns the overload's result to
@@ -203,7 +203,7 @@ namespace App {
 				this.ApplyPursuit();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73210)) {
-				return this.IsOpen(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73334))));
+				return this.IsOpen(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73334))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73214)) {
 				this.Spit();
@@ -218,7 +218,7 @@ namespace App {
 				return global::App.ValueConverter.ToDouble(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73230)) {
-				this.SetRect(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(73386))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73390))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73394))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73398))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(73402))));
+				this.SetRect(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73386))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73390))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73394))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73398))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73402))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73234)) {
 				return global::App.ValueConverter.ToDouble(this, field, dynargs);
@@ -244,9 +244,9 @@ namespace App {
 		/// Three names are added ahead of those from the base class.
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr) {
-			baseArr.bof(global::App.StringTable.Resolve(63257));
-			baseArr.bof(global::App.StringTable.Resolve(63278));
-			baseArr.bof(global::App.StringTable.Resolve(14540));
+			baseArr.Push(global::App.StringTable.Resolve(63257));
+			baseArr.Push(global::App.StringTable.Resolve(63278));
+			baseArr.Push(global::App.StringTable.Resolve(14540));
 			base.__hx_getFields(baseArr);
 		}
 

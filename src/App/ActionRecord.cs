@@ -42,7 +42,7 @@ namespace App {
 		/// Lists one name and then the names of the base.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(60249));
+			baseArr.Push(StringTable.Resolve(60249));
 			{
 				base.__hx_getFields(baseArr);
 			}

@@ -332,7 +332,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(279764))
 			{
-				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(279808))));
+				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(279808))));
 			}
 			if (hash == ConstantTable.Lookup(279768))
 			{
@@ -379,24 +379,24 @@ namespace App {
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(20061));
-			baseArr.bof(StringTable.Resolve(208599));
-			baseArr.bof(StringTable.Resolve(212753));
-			baseArr.bof(StringTable.Resolve(164324));
-			baseArr.bof(StringTable.Resolve(20058));
-			baseArr.bof(StringTable.Resolve(191000));
-			baseArr.bof(StringTable.Resolve(195779));
-			baseArr.bof(StringTable.Resolve(164317));
-			baseArr.bof(StringTable.Resolve(163950));
-			baseArr.bof(StringTable.Resolve(191443));
-			baseArr.bof(StringTable.Resolve(208059));
-			baseArr.bof(StringTable.Resolve(196707));
-			baseArr.bof(StringTable.Resolve(163945));
-			baseArr.bof(StringTable.Resolve(173994));
-			baseArr.bof(StringTable.Resolve(190632));
-			baseArr.bof(StringTable.Resolve(196698));
-			baseArr.bof(StringTable.Resolve(192174));
-			baseArr.bof(StringTable.Resolve(197055));
+			baseArr.Push(StringTable.Resolve(20061));
+			baseArr.Push(StringTable.Resolve(208599));
+			baseArr.Push(StringTable.Resolve(212753));
+			baseArr.Push(StringTable.Resolve(164324));
+			baseArr.Push(StringTable.Resolve(20058));
+			baseArr.Push(StringTable.Resolve(191000));
+			baseArr.Push(StringTable.Resolve(195779));
+			baseArr.Push(StringTable.Resolve(164317));
+			baseArr.Push(StringTable.Resolve(163950));
+			baseArr.Push(StringTable.Resolve(191443));
+			baseArr.Push(StringTable.Resolve(208059));
+			baseArr.Push(StringTable.Resolve(196707));
+			baseArr.Push(StringTable.Resolve(163945));
+			baseArr.Push(StringTable.Resolve(173994));
+			baseArr.Push(StringTable.Resolve(190632));
+			baseArr.Push(StringTable.Resolve(196698));
+			baseArr.Push(StringTable.Resolve(192174));
+			baseArr.Push(StringTable.Resolve(197055));
 			base.__hx_getFields(baseArr);
 		}
 

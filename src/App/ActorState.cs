@@ -1761,16 +1761,16 @@ namespace App
 			skillItems[ConstantTable.Lookup(112122)] = ConstantTable.Lookup(112126);
 			skillItems[ConstantTable.Lookup(112130)] = ConstantTable.Lookup(112134);
 			DynamicArray skillList = new DynamicArray(skillItems);
-			// The typed array is sized from the wrapper's bod count, not from skillItems, so both
+			// The typed array is sized from the wrapper's Length count, not from skillItems, so both
 			// arrays must agree on length for the copy loop to cover every id.
-			int[] unlockedSkills = new int[skillList.bod];
+			int[] unlockedSkills = new int[skillList.Length];
 			// The start and step come from the table. Any index the loop skips keeps the int
 			// default of zero in unlockedSkills.
-			for (int index = ConstantTable.Lookup(112138), count = skillList.bod; index < count; index += ConstantTable.Lookup(112142))
+			for (int index = ConstantTable.Lookup(112138), count = skillList.Length; index < count; index += ConstantTable.Lookup(112142))
 			{
 				// Every element goes through ValueConverter.ToInt, so the stored items may be any
 				// value that converter accepts.
-				unlockedSkills[index] = ValueConverter.ToInt(skillList.boh(index));
+				unlockedSkills[index] = ValueConverter.ToInt(skillList.GetAt(index));
 			}
 			ActorState.UnlockedSkillIds = unlockedSkills;
 
@@ -1920,16 +1920,16 @@ namespace App
 			ActorState.SavedState = new DynamicObject(savedKeys, savedEntries, new int[ConstantTable.Lookup(112735)], new double[ConstantTable.Lookup(112739)]);
 
 			// Spawn ids follow the same pattern as the skill ids: an object list is wrapped, then
-			// copied into an int array sized by bod.
+			// copied into an int array sized by Length.
 			object[] spawnItems = new object[ConstantTable.Lookup(112743)];
 			spawnItems[ConstantTable.Lookup(112747)] = ConstantTable.Lookup(112751);
 			spawnItems[ConstantTable.Lookup(112755)] = ConstantTable.Lookup(112759);
 			spawnItems[ConstantTable.Lookup(112763)] = ConstantTable.Lookup(112767);
 			DynamicArray spawnList = new DynamicArray(spawnItems);
-			int[] spawnIds = new int[spawnList.bod];
-			for (int index = ConstantTable.Lookup(112771), count = spawnList.bod; index < count; index += ConstantTable.Lookup(112775))
+			int[] spawnIds = new int[spawnList.Length];
+			for (int index = ConstantTable.Lookup(112771), count = spawnList.Length; index < count; index += ConstantTable.Lookup(112775))
 			{
-				spawnIds[index] = ValueConverter.ToInt(spawnList.boh(index));
+				spawnIds[index] = ValueConverter.ToInt(spawnList.GetAt(index));
 			}
 			ActorState.SpawnPointIds = spawnIds;
 			// Item and shop lists start with no given length, unlike the menu and overlay lists
@@ -2619,12 +2619,12 @@ namespace App
 			announcerItems[ConstantTable.Lookup(117319)] = StringTable.Resolve(81102);
 			announcerItems[ConstantTable.Lookup(117323)] = StringTable.Resolve(81071);
 			DynamicArray announcerList = new DynamicArray(announcerItems);
-			// The typed array length comes from the wrapper's bod count. Any index the loop skips
+			// The typed array length comes from the wrapper's Length count. Any index the loop skips
 			// stays null in announcerLines.
-			string[] announcerLines = new string[announcerList.bod];
-			for (int index = ConstantTable.Lookup(117327), count = announcerList.bod; index < count; index += ConstantTable.Lookup(117331))
+			string[] announcerLines = new string[announcerList.Length];
+			for (int index = ConstantTable.Lookup(117327), count = announcerList.Length; index < count; index += ConstantTable.Lookup(117331))
 			{
-				announcerLines[index] = ValueConverter.ToStr(announcerList.boh(index));
+				announcerLines[index] = ValueConverter.ToStr(announcerList.GetAt(index));
 			}
 			ActorState.AnnouncerLines = announcerLines;
 
@@ -2650,10 +2650,10 @@ namespace App
 			hintItems[ConstantTable.Lookup(117403)] = StringTable.Resolve(82831);
 			hintItems[ConstantTable.Lookup(117407)] = StringTable.Resolve(82854);
 			DynamicArray hintList = new DynamicArray(hintItems);
-			string[] hintTexts = new string[hintList.bod];
-			for (int index = ConstantTable.Lookup(117411), count = hintList.bod; index < count; index += ConstantTable.Lookup(117415))
+			string[] hintTexts = new string[hintList.Length];
+			for (int index = ConstantTable.Lookup(117411), count = hintList.Length; index < count; index += ConstantTable.Lookup(117415))
 			{
-				hintTexts[index] = ValueConverter.ToStr(hintList.boh(index));
+				hintTexts[index] = ValueConverter.ToStr(hintList.GetAt(index));
 			}
 			ActorState.HintTexts = hintTexts;
 
@@ -2670,10 +2670,10 @@ namespace App
 			chatItems[ConstantTable.Lookup(117451)] = StringTable.Resolve(82831);
 			chatItems[ConstantTable.Lookup(117455)] = StringTable.Resolve(82964);
 			DynamicArray chatList = new DynamicArray(chatItems);
-			string[] chatMessages = new string[chatList.bod];
-			for (int index = ConstantTable.Lookup(117459), count = chatList.bod; index < count; index += ConstantTable.Lookup(117463))
+			string[] chatMessages = new string[chatList.Length];
+			for (int index = ConstantTable.Lookup(117459), count = chatList.Length; index < count; index += ConstantTable.Lookup(117463))
 			{
-				chatMessages[index] = ValueConverter.ToStr(chatList.boh(index));
+				chatMessages[index] = ValueConverter.ToStr(chatList.GetAt(index));
 			}
 			ActorState.ChatMessages = chatMessages;
 
@@ -2691,13 +2691,13 @@ namespace App
 			errorItems[ConstantTable.Lookup(117503)] = StringTable.Resolve(82964);
 			errorItems[ConstantTable.Lookup(117507)] = StringTable.Resolve(82529);
 			DynamicArray errorList = new DynamicArray(errorItems);
-			string[] errorMessages = new string[errorList.bod];
+			string[] errorMessages = new string[errorList.Length];
 			// The final assignment below is the last step of initialisation. Anything reading
 			// ErrorMessages before that point would see null, but a static constructor completes
 			// before outside code can read the type's fields.
-			for (int index = ConstantTable.Lookup(117511), count = errorList.bod; index < count; index += ConstantTable.Lookup(117515))
+			for (int index = ConstantTable.Lookup(117511), count = errorList.Length; index < count; index += ConstantTable.Lookup(117515))
 			{
-				errorMessages[index] = ValueConverter.ToStr(errorList.boh(index));
+				errorMessages[index] = ValueConverter.ToStr(errorList.GetAt(index));
 			}
 			ActorState.ErrorMessages = errorMessages;
 		}

@@ -1620,9 +1620,9 @@ namespace App {
 		/// subclass first and then base class.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(39457));
-			baseArr.bof((object)StringTable.Resolve(39454));
-			baseArr.bof((object)StringTable.Resolve(53606));
+			baseArr.Push((object)StringTable.Resolve(39457));
+			baseArr.Push((object)StringTable.Resolve(39454));
+			baseArr.Push((object)StringTable.Resolve(53606));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
@@ -1712,8 +1712,8 @@ namespace App {
 			return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
 		}
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(127205));
-			baseArr.bof((object)StringTable.Resolve(193800));
+			baseArr.Push((object)StringTable.Resolve(127205));
+			baseArr.Push((object)StringTable.Resolve(193800));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
@@ -1846,7 +1846,7 @@ namespace App {
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 			int key = hash;
 			if (key == ConstantTable.Lookup(367436)) {
-				__n376c8353f8b69e84c3a7f00e(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367516))));
+				__n376c8353f8b69e84c3a7f00e(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367516))));
 				return null;
 			}
 			if (key == ConstantTable.Lookup(367440)) {
@@ -1854,19 +1854,19 @@ namespace App {
 				return null;
 			}
 			if (key == ConstantTable.Lookup(367444)) {
-				return __nc3aefc14ee1131201d705d4d((Player3)dynargs.boh(ConstantTable.Lookup(367484)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367488))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367492))));
+				return __nc3aefc14ee1131201d705d4d((Player3)dynargs.GetAt(ConstantTable.Lookup(367484)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367488))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367492))));
 			}
 			if (key == ConstantTable.Lookup(367448)) {
 				return __n0775dc2c55f6afbf4975006e();
 			}
 			if (key == ConstantTable.Lookup(367452)) {
-				return __n140ad0841b7999e39160d942((Player3)dynargs.boh(ConstantTable.Lookup(367496)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367500))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367504))));
+				return __n140ad0841b7999e39160d942((Player3)dynargs.GetAt(ConstantTable.Lookup(367496)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367500))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367504))));
 			}
 			if (key == ConstantTable.Lookup(367456)) {
-				return __na79298be487c0b3277114618((Player3)dynargs.boh(ConstantTable.Lookup(367480)));
+				return __na79298be487c0b3277114618((Player3)dynargs.GetAt(ConstantTable.Lookup(367480)));
 			}
 			if (key == ConstantTable.Lookup(367460)) {
-				return __na54938d7f4161098f0c3961f((Player3)dynargs.boh(ConstantTable.Lookup(367476)));
+				return __na54938d7f4161098f0c3961f((Player3)dynargs.GetAt(ConstantTable.Lookup(367476)));
 			}
 			if (key == ConstantTable.Lookup(367464)) {
 				// This branch calls the public method of that name on the receiver by reflection,
@@ -1874,7 +1874,7 @@ namespace App {
 				return ValueConverter.ToDouble((object)this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(367468)) {
-				return __n26c6993d26cec79b863510ed(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367508))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(367512))));
+				return __n26c6993d26cec79b863510ed(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367508))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367512))));
 			}
 			if (key == ConstantTable.Lookup(367472)) {
 				return lqs();
@@ -1886,10 +1886,10 @@ namespace App {
 		/// last.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(187438));
-			baseArr.bof((object)StringTable.Resolve(126909));
-			baseArr.bof((object)StringTable.Resolve(103586));
-			baseArr.bof((object)StringTable.Resolve(65911));
+			baseArr.Push((object)StringTable.Resolve(187438));
+			baseArr.Push((object)StringTable.Resolve(126909));
+			baseArr.Push((object)StringTable.Resolve(103586));
+			baseArr.Push((object)StringTable.Resolve(65911));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
@@ -1993,8 +1993,8 @@ namespace App {
 			return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
 		}
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(96174));
-			baseArr.bof((object)StringTable.Resolve(154272));
+			baseArr.Push((object)StringTable.Resolve(96174));
+			baseArr.Push((object)StringTable.Resolve(154272));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
@@ -2188,18 +2188,18 @@ namespace App {
 		/// This class lists twelve names before the DataContainer entries.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(128203));
-			baseArr.bof((object)StringTable.Resolve(128222));
-			baseArr.bof((object)StringTable.Resolve(128245));
-			baseArr.bof((object)StringTable.Resolve(96174));
-			baseArr.bof((object)StringTable.Resolve(128264));
-			baseArr.bof((object)StringTable.Resolve(128295));
-			baseArr.bof((object)StringTable.Resolve(128316));
-			baseArr.bof((object)StringTable.Resolve(128335));
-			baseArr.bof((object)StringTable.Resolve(128352));
-			baseArr.bof((object)StringTable.Resolve(128381));
-			baseArr.bof((object)StringTable.Resolve(128410));
-			baseArr.bof((object)StringTable.Resolve(128445));
+			baseArr.Push((object)StringTable.Resolve(128203));
+			baseArr.Push((object)StringTable.Resolve(128222));
+			baseArr.Push((object)StringTable.Resolve(128245));
+			baseArr.Push((object)StringTable.Resolve(96174));
+			baseArr.Push((object)StringTable.Resolve(128264));
+			baseArr.Push((object)StringTable.Resolve(128295));
+			baseArr.Push((object)StringTable.Resolve(128316));
+			baseArr.Push((object)StringTable.Resolve(128335));
+			baseArr.Push((object)StringTable.Resolve(128352));
+			baseArr.Push((object)StringTable.Resolve(128381));
+			baseArr.Push((object)StringTable.Resolve(128410));
+			baseArr.Push((object)StringTable.Resolve(128445));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>
@@ -2274,13 +2274,13 @@ namespace App {
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 			int key = hash;
 			if (key == ConstantTable.Lookup(367808)) {
-				__n1d3ca788db08546310207f0e((DynamicObject2)dynargs.boh(ConstantTable.Lookup(367812)), (PageDetail)dynargs.boh(ConstantTable.Lookup(367816)), (SearchSession)dynargs.boh(ConstantTable.Lookup(367820)));
+				__n1d3ca788db08546310207f0e((DynamicObject2)dynargs.GetAt(ConstantTable.Lookup(367812)), (PageDetail)dynargs.GetAt(ConstantTable.Lookup(367816)), (SearchSession)dynargs.GetAt(ConstantTable.Lookup(367820)));
 				return null;
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof((object)StringTable.Resolve(127723));
+			baseArr.Push((object)StringTable.Resolve(127723));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -124,7 +124,7 @@ namespace App
             if (code == ConstantTable.Lookup(61826))
             {
                 // Both arguments are converted from dynargs before Fetch is called.
-                return this.Fetch(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61894))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61898))));
+                return this.Fetch(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61894))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61898))));
             }
             if (code == ConstantTable.Lookup(61830))
             {
@@ -133,7 +133,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(61834))
             {
-                return this.GetAt(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61878))));
+                return this.GetAt(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61878))));
             }
             if (code == ConstantTable.Lookup(61838))
             {
@@ -145,12 +145,12 @@ namespace App
             }
             if (code == ConstantTable.Lookup(61846))
             {
-                this.Move(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61862))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61866))));
+                this.Move(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61862))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61866))));
                 return default(object);
             }
             if (code == ConstantTable.Lookup(61850))
             {
-                return this.Find(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61882))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61886))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61890))));
+                return this.Find(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61882))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61886))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61890))));
             }
             if (code == ConstantTable.Lookup(61854))
             {
@@ -161,7 +161,7 @@ namespace App
             {
                 // Insert takes an int position and a string, and its result is returned to the
                 // caller.
-                return this.Insert(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61870))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(61874))));
+                return this.Insert(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61870))), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(61874))));
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }
@@ -170,14 +170,14 @@ namespace App
         /// Adds the eight field names of this class before the base names.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr){
-            baseArr.bof(((object) (StringTable.Resolve(53377)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53406)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53445)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53484)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53521)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53552)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53579)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53606)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53377)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53406)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53445)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53484)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53521)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53552)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53579)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53606)) ));
             base.__hx_getFields(baseArr);
         }
         

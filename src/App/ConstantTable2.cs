@@ -88,19 +88,19 @@ namespace App
 		private static int[] ReadIntTable(ref int key, int entryCount)
 		{
 			DynamicArray array = ReadArray(ref key, entryCount, entry => false);
-			int[] table = new int[array.bod];
+			int[] table = new int[array.Length];
 			int index = NextInt(ref key);
 			// A single stored step is reused for every iteration, so only every step-th slot from
 			// the start index is filled and the rest stay zero; a step of zero or less never ends
 			// the loop.
 			int stepKey = key;
 			key += 4;
-			int count = array.bod;
+			int count = array.Length;
 			while (index < count)
 			{
 				int current = index;
 				index = current + ConstantTable.Lookup(stepKey);
-				table[current] = ValueConverter.ToInt(array.boh(current));
+				table[current] = ValueConverter.ToInt(array.GetAt(current));
 			}
 			return table;
 		}
@@ -108,16 +108,16 @@ namespace App
 		private static double[] ReadDoubleTable(ref int key, int entryCount, Func<int, bool> isDouble)
 		{
 			DynamicArray array = ReadArray(ref key, entryCount, isDouble);
-			double[] table = new double[array.bod];
+			double[] table = new double[array.Length];
 			int index = NextInt(ref key);
 			int stepKey = key;
 			key += 4;
-			int count = array.bod;
+			int count = array.Length;
 			while (index < count)
 			{
 				int current = index;
 				index = current + ConstantTable.Lookup(stepKey);
-				table[current] = ValueConverter.ToDouble(array.boh(current));
+				table[current] = ValueConverter.ToDouble(array.GetAt(current));
 			}
 			return table;
 		}

@@ -116,7 +116,7 @@ namespace App
 			else if (hash == ConstantTable.Lookup(376566))
 			{
 				// Apply takes one positional argument, cast directly.
-				return this.Apply((DynamicRecord10)dynargs.boh(ConstantTable.Lookup(376602)));
+				return this.Apply((DynamicRecord10)dynargs.GetAt(ConstantTable.Lookup(376602)));
 			}
 			else if (hash == ConstantTable.Lookup(376570) || hash == ConstantTable.Lookup(376574))
 			{
@@ -141,8 +141,8 @@ namespace App
 		}
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(150919));
-			baseArr.bof(StringTable.Resolve(150942));
+			baseArr.Push(StringTable.Resolve(150919));
+			baseArr.Push(StringTable.Resolve(150942));
 			base.__hx_getFields(baseArr);
 		}
 		public static void Construct(DefaultedNode instance)

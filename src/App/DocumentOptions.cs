@@ -440,24 +440,24 @@ namespace App
 		/// </summary>
 		public override  void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(78757));
-			baseArr.bof(global::App.StringTable.Resolve(165226));
-			baseArr.bof(global::App.StringTable.Resolve(78774));
-			baseArr.bof(global::App.StringTable.Resolve(199834));
-			baseArr.bof(global::App.StringTable.Resolve(132421));
-			baseArr.bof(global::App.StringTable.Resolve(166974));
-			baseArr.bof(global::App.StringTable.Resolve(132438));
-			baseArr.bof(global::App.StringTable.Resolve(203763));
-			baseArr.bof(global::App.StringTable.Resolve(59115));
-			baseArr.bof(global::App.StringTable.Resolve(194559));
-			baseArr.bof(global::App.StringTable.Resolve(132463));
-			baseArr.bof(global::App.StringTable.Resolve(165586));
-			baseArr.bof(global::App.StringTable.Resolve(132476));
-			baseArr.bof(global::App.StringTable.Resolve(189410));
-			baseArr.bof(global::App.StringTable.Resolve(132505));
-			baseArr.bof(global::App.StringTable.Resolve(198471));
-			baseArr.bof(global::App.StringTable.Resolve(59153));
-			baseArr.bof(global::App.StringTable.Resolve(181703));
+			baseArr.Push(global::App.StringTable.Resolve(78757));
+			baseArr.Push(global::App.StringTable.Resolve(165226));
+			baseArr.Push(global::App.StringTable.Resolve(78774));
+			baseArr.Push(global::App.StringTable.Resolve(199834));
+			baseArr.Push(global::App.StringTable.Resolve(132421));
+			baseArr.Push(global::App.StringTable.Resolve(166974));
+			baseArr.Push(global::App.StringTable.Resolve(132438));
+			baseArr.Push(global::App.StringTable.Resolve(203763));
+			baseArr.Push(global::App.StringTable.Resolve(59115));
+			baseArr.Push(global::App.StringTable.Resolve(194559));
+			baseArr.Push(global::App.StringTable.Resolve(132463));
+			baseArr.Push(global::App.StringTable.Resolve(165586));
+			baseArr.Push(global::App.StringTable.Resolve(132476));
+			baseArr.Push(global::App.StringTable.Resolve(189410));
+			baseArr.Push(global::App.StringTable.Resolve(132505));
+			baseArr.Push(global::App.StringTable.Resolve(198471));
+			baseArr.Push(global::App.StringTable.Resolve(59153));
+			baseArr.Push(global::App.StringTable.Resolve(181703));
 			// The base is called last and appends its own names to the same array.
 			base.__hx_getFields(baseArr);
 		}

@@ -691,21 +691,16 @@ namespace App {
 		}
 		// The other names callers use for the same operations.
 		public int length { get { return this.Length; } }
-		public int bod { get { return this.Length; } }
 		public int Count { get { return this.Length; } }
 		public object Get(int index) { return this.GetAt(index); }
 		public object get(int index) { return this.GetAt(index); }
 		public object __get(int index) { return this.GetAt(index); }
 		public object At(int index) { return this.GetAt(index); }
-		public object boh(int index) { return this.GetAt(index); }
 		public object Set(int index, object value) { return this.SetAt(index, value); }
 		public object set(int index, object value) { return this.SetAt(index, value); }
 		public object __set(int index, object value) { return this.SetAt(index, value); }
-		public object boj(int index, object value) { return this.SetAt(index, value); }
 		public object Store(int index, object value) { return this.SetAt(index, value); }
 		public int push(object x) { return this.Push(x); }
-		public int bof(object x) { return this.Push(x); }
-		public int bof(object x, object fromIndex) { return this.IndexOf(x, fromIndex); }
 		public int indexOf(object x, object fromIndex) { return this.IndexOf(x, fromIndex); }
 		public global::App.DynamicArray copy() { return this.Copy(); }
 		public void RemoveRange(int pos, int len) { this.Splice(pos, len); }

@@ -613,22 +613,22 @@ namespace App {
 			if( id == ConstantTable.Lookup( 366604 ) ) {
 				return __n4a095b18e3bbcbddb68389e0();
 			} else if( id == ConstantTable.Lookup( 366608 ) ) {
-				return __n323b730f87b4e7cc0948351a( (DynamicRecord10) dynargs.boh( ConstantTable.Lookup( 366840 ) ) );
+				return __n323b730f87b4e7cc0948351a( (DynamicRecord10) dynargs.GetAt( ConstantTable.Lookup( 366840 ) ) );
 			} else if( id == ConstantTable.Lookup( 366612 ) ) {
 				__n317d6174138939d58d64b45e();
 				return null;
 			} else if( id == ConstantTable.Lookup( 366616 ) ) {
-				return __n34d9ef9208d1b26bc3c7c614( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366796 ) ) ) );
+				return __n34d9ef9208d1b26bc3c7c614( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366796 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366620 ) ) {
-				return __n94b6d7efebcc0a9b91c8b7d4( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366856 ) ) ) );
+				return __n94b6d7efebcc0a9b91c8b7d4( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366856 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366624 ) ) {
-				return __nd2b626dae0c97499d0cc2bdc( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366784 ) ) ) );
+				return __nd2b626dae0c97499d0cc2bdc( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366784 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366628 ) ) {
-				return __n51b05cecae8a29507731d305( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366852 ) ) ) );
+				return __n51b05cecae8a29507731d305( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366852 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366632 ) ) {
-				return __n988af319139bfea146ca2abd( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366788 ) ) ), (SearchSession) dynargs.boh( ConstantTable.Lookup( 366792 ) ) );
+				return __n988af319139bfea146ca2abd( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366788 ) ) ), (SearchSession) dynargs.GetAt( ConstantTable.Lookup( 366792 ) ) );
 			} else if( id == ConstantTable.Lookup( 366636 ) ) {
-				__n430c0c4e4652189800774c57( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366868 ) ) ) );
+				__n430c0c4e4652189800774c57( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366868 ) ) ) );
 				return null;
 			} else if( id == ConstantTable.Lookup( 366640 ) ) {
 				__n373f49926f195fbfd091394b();
@@ -639,27 +639,27 @@ namespace App {
 			} else if( id == ConstantTable.Lookup( 366648 ) ) {
 				return __n70e34c863b2cd26829ca7eaf();
 			} else if( id == ConstantTable.Lookup( 366652 ) ) {
-				return __n128989930f03905ed4506023( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366860 ) ) ) );
+				return __n128989930f03905ed4506023( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366860 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366656 ) ) {
 				return __n5c6037e17112ad2502ced33a();
 			} else if( id == ConstantTable.Lookup( 366660 ) ) {
-				return __n170f7f9197ab92fa15a0a1ab( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366804 ) ) ) );
+				return __n170f7f9197ab92fa15a0a1ab( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366804 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366664 ) ) {
 				// All three arguments are read from their table positions before the call is made.
-				return __n4e354948009000152409650b( (RenderOptions) dynargs.boh( ConstantTable.Lookup( 366764 ) ), (LayoutState) dynargs.boh( ConstantTable.Lookup( 366768 ) ), ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366772 ) ) ) );
+				return __n4e354948009000152409650b( (RenderOptions) dynargs.GetAt( ConstantTable.Lookup( 366764 ) ), (LayoutState) dynargs.GetAt( ConstantTable.Lookup( 366768 ) ), ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366772 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366668 ) ) {
 				return iai();
 			} else if( id == ConstantTable.Lookup( 366672 ) ) {
 				return iaj();
 			} else if( id == ConstantTable.Lookup( 366676 ) ) {
-				return __nc04b5bb1a5b2eb3e9cd48054( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366848 ) ) ) );
+				return __nc04b5bb1a5b2eb3e9cd48054( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366848 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366680 ) ) {
-				__ne16f1596201850fd4a63680b( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366816 ) ) ) );
+				__ne16f1596201850fd4a63680b( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366816 ) ) ) );
 				return null;
 			} else if( id == ConstantTable.Lookup( 366684 ) ) {
 				return __n1b74f2257e81bd9d3a82c574();
 			} else if( id == ConstantTable.Lookup( 366688 ) ) {
-				__n3583fc672f8bba139cdb6f8a( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366808 ) ) ), ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366812 ) ) ) );
+				__n3583fc672f8bba139cdb6f8a( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366808 ) ) ), ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366812 ) ) ) );
 				return null;
 			} else if( id == ConstantTable.Lookup( 366692 ) ) {
 				return __nae965099cdcae8a879067353();
@@ -671,7 +671,7 @@ namespace App {
 			} else if( id == ConstantTable.Lookup( 366704 ) ) {
 				return iak();
 			} else if( id == ConstantTable.Lookup( 366708 ) ) {
-				__n7ca19a2994e0f667ba5e504e( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366824 ) ) ) );
+				__n7ca19a2994e0f667ba5e504e( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366824 ) ) ) );
 				return null;
 			} else if( id == ConstantTable.Lookup( 366712 ) ) {
 				return ial();
@@ -682,24 +682,24 @@ namespace App {
 			} else if( id == ConstantTable.Lookup( 366724 ) ) {
 				// The setter form of iah returns its result, unlike the void methods in this
 				// dispatch.
-				return iah( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366876 ) ) ) );
+				return iah( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366876 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366728 ) ) {
-				return __n9c7ab60687139eb2964970da( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366844 ) ) ) );
+				return __n9c7ab60687139eb2964970da( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366844 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366732 ) ) {
 				__n6cd1a1a840a03e7e590161f9();
 				return null;
 			} else if( id == ConstantTable.Lookup( 366736 ) ) {
-				return __nd26b715881de3752c4e857a1( (DynamicRecord5) dynargs.boh( ConstantTable.Lookup( 366776 ) ), (LayoutState) dynargs.boh( ConstantTable.Lookup( 366780 ) ) );
+				return __nd26b715881de3752c4e857a1( (DynamicRecord5) dynargs.GetAt( ConstantTable.Lookup( 366776 ) ), (LayoutState) dynargs.GetAt( ConstantTable.Lookup( 366780 ) ) );
 			} else if( id == ConstantTable.Lookup( 366740 ) ) {
-				return __nbc5959f43bc6e47175374b67( (DynamicRecord10) dynargs.boh( ConstantTable.Lookup( 366828 ) ), ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366832 ) ) ), (ProjectConfig) dynargs.boh( ConstantTable.Lookup( 366836 ) ) );
+				return __nbc5959f43bc6e47175374b67( (DynamicRecord10) dynargs.GetAt( ConstantTable.Lookup( 366828 ) ), ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366832 ) ) ), (ProjectConfig) dynargs.GetAt( ConstantTable.Lookup( 366836 ) ) );
 			} else if( id == ConstantTable.Lookup( 366744 ) ) {
-				return __n66ccdeadef729277d7d3d36f( ValueConverter.ToInt( dynargs.boh( ConstantTable.Lookup( 366864 ) ) ) );
+				return __n66ccdeadef729277d7d3d36f( ValueConverter.ToInt( dynargs.GetAt( ConstantTable.Lookup( 366864 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366748 ) ) {
-				return __n2e8646699a09ccbf73a50181( ValueConverter.ToStr( dynargs.boh( ConstantTable.Lookup( 366820 ) ) ) );
+				return __n2e8646699a09ccbf73a50181( ValueConverter.ToStr( dynargs.GetAt( ConstantTable.Lookup( 366820 ) ) ) );
 			} else if( id == ConstantTable.Lookup( 366752 ) ) {
-				return __n59de9659aa68ef0274f5b310( (NamedValue2) dynargs.boh( ConstantTable.Lookup( 366800 ) ) );
+				return __n59de9659aa68ef0274f5b310( (NamedValue2) dynargs.GetAt( ConstantTable.Lookup( 366800 ) ) );
 			} else if( id == ConstantTable.Lookup( 366756 ) ) {
-				__n678feb3f747a2d2f550e9442( ValueConverter.ToBool( dynargs.boh( ConstantTable.Lookup( 366872 ) ) ) );
+				__n678feb3f747a2d2f550e9442( ValueConverter.ToBool( dynargs.GetAt( ConstantTable.Lookup( 366872 ) ) ) );
 				return null;
 			} else if( id == ConstantTable.Lookup( 366760 ) ) {
 				__nca48add3f02da5be26aadd79();
@@ -716,32 +716,32 @@ namespace App {
 		/// with the fields handled by the getters and setters.
 		/// </summary>
 		public override void __hx_getFields ( DynamicArray baseArr ) {
-			baseArr.bof( StringTable.Resolve( 183533 ) );
-			baseArr.bof( StringTable.Resolve( 174048 ) );
-			baseArr.bof( StringTable.Resolve( 215676 ) );
-			baseArr.bof( StringTable.Resolve( 189745 ) );
-			baseArr.bof( StringTable.Resolve( 198601 ) );
-			baseArr.bof( StringTable.Resolve( 203866 ) );
-			baseArr.bof( StringTable.Resolve( 166072 ) );
-			baseArr.bof( StringTable.Resolve( 185574 ) );
-			baseArr.bof( StringTable.Resolve( 125066 ) );
-			baseArr.bof( StringTable.Resolve( 194626 ) );
-			baseArr.bof( StringTable.Resolve( 207940 ) );
-			baseArr.bof( StringTable.Resolve( 207099 ) );
-			baseArr.bof( StringTable.Resolve( 125253 ) );
-			baseArr.bof( StringTable.Resolve( 125230 ) );
-			baseArr.bof( StringTable.Resolve( 52795 ) );
-			baseArr.bof( StringTable.Resolve( 178554 ) );
-			baseArr.bof( StringTable.Resolve( 214267 ) );
-			baseArr.bof( StringTable.Resolve( 195292 ) );
-			baseArr.bof( StringTable.Resolve( 207194 ) );
-			baseArr.bof( StringTable.Resolve( 210485 ) );
-			baseArr.bof( StringTable.Resolve( 200025 ) );
-			baseArr.bof( StringTable.Resolve( 178249 ) );
-			baseArr.bof( StringTable.Resolve( 164466 ) );
-			baseArr.bof( StringTable.Resolve( 182119 ) );
-			baseArr.bof( StringTable.Resolve( 164411 ) );
-			baseArr.bof( StringTable.Resolve( 166099 ) );
+			baseArr.Push( StringTable.Resolve( 183533 ) );
+			baseArr.Push( StringTable.Resolve( 174048 ) );
+			baseArr.Push( StringTable.Resolve( 215676 ) );
+			baseArr.Push( StringTable.Resolve( 189745 ) );
+			baseArr.Push( StringTable.Resolve( 198601 ) );
+			baseArr.Push( StringTable.Resolve( 203866 ) );
+			baseArr.Push( StringTable.Resolve( 166072 ) );
+			baseArr.Push( StringTable.Resolve( 185574 ) );
+			baseArr.Push( StringTable.Resolve( 125066 ) );
+			baseArr.Push( StringTable.Resolve( 194626 ) );
+			baseArr.Push( StringTable.Resolve( 207940 ) );
+			baseArr.Push( StringTable.Resolve( 207099 ) );
+			baseArr.Push( StringTable.Resolve( 125253 ) );
+			baseArr.Push( StringTable.Resolve( 125230 ) );
+			baseArr.Push( StringTable.Resolve( 52795 ) );
+			baseArr.Push( StringTable.Resolve( 178554 ) );
+			baseArr.Push( StringTable.Resolve( 214267 ) );
+			baseArr.Push( StringTable.Resolve( 195292 ) );
+			baseArr.Push( StringTable.Resolve( 207194 ) );
+			baseArr.Push( StringTable.Resolve( 210485 ) );
+			baseArr.Push( StringTable.Resolve( 200025 ) );
+			baseArr.Push( StringTable.Resolve( 178249 ) );
+			baseArr.Push( StringTable.Resolve( 164466 ) );
+			baseArr.Push( StringTable.Resolve( 182119 ) );
+			baseArr.Push( StringTable.Resolve( 164411 ) );
+			baseArr.Push( StringTable.Resolve( 166099 ) );
 			// The base class is called last, so its field names follow this class's names in
 			// baseArr.
 			base.__hx_getFields( baseArr );

@@ -82,12 +82,12 @@ namespace App
 			{
 				// Arguments are taken from dynargs by position and cast, so a wrong type throws
 				// before the call runs.
-				DynamicRecord8.__n0ad8e0b335efc1a90ca24b03((Layout)dynargs.boh(ConstantTable.Lookup(365324)));
+				DynamicRecord8.__n0ad8e0b335efc1a90ca24b03((Layout)dynargs.GetAt(ConstantTable.Lookup(365324)));
 				return null;
 			}
 			if (num == ConstantTable.Lookup(365304))
 			{
-				DynamicRecord8.__n1d3ca788db08546310207f0e((SceneObject)dynargs.boh(ConstantTable.Lookup(365312)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365316))), (Layout)dynargs.boh(ConstantTable.Lookup(365320)));
+				DynamicRecord8.__n1d3ca788db08546310207f0e((SceneObject)dynargs.GetAt(ConstantTable.Lookup(365312)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(365316))), (Layout)dynargs.GetAt(ConstantTable.Lookup(365320)));
 				return null;
 			}
 			if (num == ConstantTable.Lookup(365308))
@@ -99,7 +99,7 @@ namespace App
 
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			int num = baseArr.bof(StringTable.Resolve(212036));
+			int num = baseArr.Push(StringTable.Resolve(212036));
 			base.__hx_getFields(baseArr);
 		}
 

@@ -66,7 +66,7 @@ namespace App {
 		/// Only Elements is listed as a data field; method names are not added to the list.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(210037));
+			baseArr.Push(StringTable.Resolve(210037));
 			{
 				base.__hx_getFields(baseArr);
 			}

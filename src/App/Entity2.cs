@@ -308,19 +308,19 @@ namespace App {
 		/// </summary>
 		public override  object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(171965)) {
-				this.__n7991e5727f4e5f4d6d8e679e(((FadeSettings) (dynargs.boh(ConstantTable.Lookup(171993)) ) ));
+				this.__n7991e5727f4e5f4d6d8e679e(((FadeSettings) (dynargs.GetAt(ConstantTable.Lookup(171993)) ) ));
 			}
 			else if (hash == ConstantTable.Lookup(171969)) {
 				this.__n3c3698a1078c2cc4bd54577e();
 			}
 			else if (hash == ConstantTable.Lookup(171973)) {
-				this.__n0dcf836e8c7001d0faf4a4b2(((FadeSettings) (dynargs.boh(ConstantTable.Lookup(171989)) ) ));
+				this.__n0dcf836e8c7001d0faf4a4b2(((FadeSettings) (dynargs.GetAt(ConstantTable.Lookup(171989)) ) ));
 			}
 			else if (hash == ConstantTable.Lookup(171977)) {
-				this.__ned84881810218c8698a054fd(((AssetPath) (dynargs.boh(ConstantTable.Lookup(171985)) ) ));
+				this.__ned84881810218c8698a054fd(((AssetPath) (dynargs.GetAt(ConstantTable.Lookup(171985)) ) ));
 			}
 			else if (hash == ConstantTable.Lookup(171981)) {
-				this.__nbe6554d953b60391e44550af(((FadeSettings) (dynargs.boh(ConstantTable.Lookup(171997)) ) ));
+				this.__nbe6554d953b60391e44550af(((FadeSettings) (dynargs.GetAt(ConstantTable.Lookup(171997)) ) ));
 			}
 			else {
 				return base.__hx_invokeField(field, hash, dynargs);
@@ -335,21 +335,21 @@ namespace App {
 		/// inherited ones in baseArr.
 		/// </summary>
 		public override  void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(132884));
-			baseArr.bof(StringTable.Resolve(132913));
-			baseArr.bof(StringTable.Resolve(93691));
-			baseArr.bof(StringTable.Resolve(132942));
-			baseArr.bof(StringTable.Resolve(132959));
-			baseArr.bof(StringTable.Resolve(132986));
-			baseArr.bof(StringTable.Resolve(133015));
-			baseArr.bof(StringTable.Resolve(133046));
-			baseArr.bof(StringTable.Resolve(133071));
-			baseArr.bof(StringTable.Resolve(133102));
-			baseArr.bof(StringTable.Resolve(133135));
-			baseArr.bof(StringTable.Resolve(133162));
-			baseArr.bof(StringTable.Resolve(133197));
-			baseArr.bof(StringTable.Resolve(133236));
-			baseArr.bof(StringTable.Resolve(53606));
+			baseArr.Push(StringTable.Resolve(132884));
+			baseArr.Push(StringTable.Resolve(132913));
+			baseArr.Push(StringTable.Resolve(93691));
+			baseArr.Push(StringTable.Resolve(132942));
+			baseArr.Push(StringTable.Resolve(132959));
+			baseArr.Push(StringTable.Resolve(132986));
+			baseArr.Push(StringTable.Resolve(133015));
+			baseArr.Push(StringTable.Resolve(133046));
+			baseArr.Push(StringTable.Resolve(133071));
+			baseArr.Push(StringTable.Resolve(133102));
+			baseArr.Push(StringTable.Resolve(133135));
+			baseArr.Push(StringTable.Resolve(133162));
+			baseArr.Push(StringTable.Resolve(133197));
+			baseArr.Push(StringTable.Resolve(133236));
+			baseArr.Push(StringTable.Resolve(53606));
 			base.__hx_getFields(baseArr);
 		}
 		

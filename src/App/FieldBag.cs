@@ -235,14 +235,14 @@ namespace App
             {
                 // The argument is converted with ValueConverter.ToInt, so a non-integer argument
                 // is coerced rather than rejected.
-                this.ApplyLevel(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61022))));
+                this.ApplyLevel(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61022))));
                 return default(object);
             }
             if (code == ConstantTable.Lookup(60974))
             {
                 // A direct cast on the argument: a wrong type throws, and null is passed through
                 // to SetTarget.
-                return this.SetTarget(((Fighter) (dynargs.boh(ConstantTable.Lookup(61030))) ));
+                return this.SetTarget(((Fighter) (dynargs.GetAt(ConstantTable.Lookup(61030))) ));
             }
             if (code == ConstantTable.Lookup(60978) || code == ConstantTable.Lookup(60982) || code == ConstantTable.Lookup(60986) || code == ConstantTable.Lookup(60990))
             {
@@ -258,12 +258,12 @@ namespace App
             }
             if (code == ConstantTable.Lookup(61002))
             {
-                this.SetEnabled(ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(61018))));
+                this.SetEnabled(ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(61018))));
                 return default(object);
             }
             if (code == ConstantTable.Lookup(61006))
             {
-                this.ApplyIndex(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(61026))));
+                this.ApplyIndex(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(61026))));
                 return default(object);
             }
             if (code == ConstantTable.Lookup(61010) || code == ConstantTable.Lookup(61014))
@@ -279,15 +279,15 @@ namespace App
         /// names ahead of inherited ones.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr){
-            baseArr.bof(((object) (StringTable.Resolve(52760)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52795)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52842)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52867)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52900)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52937)) ));
-            baseArr.bof(((object) (StringTable.Resolve(52978)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53017)) ));
-            baseArr.bof(((object) (StringTable.Resolve(51462)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52760)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52795)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52842)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52867)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52900)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52937)) ));
+            baseArr.Push(((object) (StringTable.Resolve(52978)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53017)) ));
+            baseArr.Push(((object) (StringTable.Resolve(51462)) ));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

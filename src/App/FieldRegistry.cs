@@ -164,15 +164,15 @@ namespace App {
 		/// used in __hx_getField.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(59034));
-			baseArr.bof(StringTable.Resolve(59063));
-			baseArr.bof(StringTable.Resolve(59084));
-			baseArr.bof(StringTable.Resolve(59115));
-			baseArr.bof(StringTable.Resolve(59138));
-			baseArr.bof(StringTable.Resolve(59153));
-			baseArr.bof(StringTable.Resolve(59172));
-			baseArr.bof(StringTable.Resolve(59195));
-			baseArr.bof(StringTable.Resolve(59214));
+			baseArr.Push(StringTable.Resolve(59034));
+			baseArr.Push(StringTable.Resolve(59063));
+			baseArr.Push(StringTable.Resolve(59084));
+			baseArr.Push(StringTable.Resolve(59115));
+			baseArr.Push(StringTable.Resolve(59138));
+			baseArr.Push(StringTable.Resolve(59153));
+			baseArr.Push(StringTable.Resolve(59172));
+			baseArr.Push(StringTable.Resolve(59195));
+			baseArr.Push(StringTable.Resolve(59214));
 			{
 				base.__hx_getFields(baseArr);
 			}

@@ -116,12 +116,12 @@ namespace App {
         /// Six names are appended before the base class list.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof((object)StringTable.Resolve(169211));
-            baseArr.bof((object)StringTable.Resolve(189601));
-            baseArr.bof((object)StringTable.Resolve(218278));
-            baseArr.bof((object)StringTable.Resolve(185750));
-            baseArr.bof((object)StringTable.Resolve(187841));
-            baseArr.bof((object)StringTable.Resolve(165926));
+            baseArr.Push((object)StringTable.Resolve(169211));
+            baseArr.Push((object)StringTable.Resolve(189601));
+            baseArr.Push((object)StringTable.Resolve(218278));
+            baseArr.Push((object)StringTable.Resolve(185750));
+            baseArr.Push((object)StringTable.Resolve(187841));
+            baseArr.Push((object)StringTable.Resolve(165926));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

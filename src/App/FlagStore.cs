@@ -140,7 +140,7 @@ namespace App {
 			else if (hash == global::App.ConstantTable.Lookup(72618)) {
 				// Arguments are read by position from the dynamic array and cast. A missing or
 				// wrongly typed argument fails here, before the member runs.
-				this.__nb35830652a472b4390cfd2ad(((global::App.PlayerProfile) (dynargs.boh(global::App.ConstantTable.Lookup(72658))) ), ((global::App.Offset) (dynargs.boh(global::App.ConstantTable.Lookup(72662))) ));
+				this.__nb35830652a472b4390cfd2ad(((global::App.PlayerProfile) (dynargs.GetAt(global::App.ConstantTable.Lookup(72658))) ), ((global::App.Offset) (dynargs.GetAt(global::App.ConstantTable.Lookup(72662))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(72650)) {
 				this.__necf588d27e7d26b5a05e4eef();
@@ -158,9 +158,9 @@ namespace App {
 		/// Adds this class's three names ahead of those from the base class.
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr) {
-			baseArr.bof(global::App.StringTable.Resolve(62710));
-			baseArr.bof(global::App.StringTable.Resolve(62749));
-			baseArr.bof(global::App.StringTable.Resolve(62790));
+			baseArr.Push(global::App.StringTable.Resolve(62710));
+			baseArr.Push(global::App.StringTable.Resolve(62749));
+			baseArr.Push(global::App.StringTable.Resolve(62790));
 			base.__hx_getFields(baseArr);
 		}
 		

@@ -746,31 +746,31 @@ namespace App {
 		/// </summary>
 		public override  object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(174953)) {
-				this.__n5809addc9f6926fc5c4e20cf(((Fighter) (dynargs.boh(ConstantTable.Lookup(174997))) ), ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(175001))), ((GameObject2) (dynargs.boh(ConstantTable.Lookup(175005))) ), ((Quad3) (dynargs.boh(ConstantTable.Lookup(175009))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175013))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175017))));
+				this.__n5809addc9f6926fc5c4e20cf(((Fighter) (dynargs.GetAt(ConstantTable.Lookup(174997))) ), ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(175001))), ((GameObject2) (dynargs.GetAt(ConstantTable.Lookup(175005))) ), ((Quad3) (dynargs.GetAt(ConstantTable.Lookup(175009))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175013))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175017))));
 			}
 			else if (hash == ConstantTable.Lookup(174957)) {
-				this.__n5d9ae980408df9325fbc46da(((Fighter) (dynargs.boh(ConstantTable.Lookup(174993))) ));
+				this.__n5d9ae980408df9325fbc46da(((Fighter) (dynargs.GetAt(ConstantTable.Lookup(174993))) ));
 			}
 			else if (hash == ConstantTable.Lookup(174961)) {
-				this.__n4bcf3576ff5b7b3116d64c01(((UiElement[]) (dynargs.boh(ConstantTable.Lookup(175065))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175069))));
+				this.__n4bcf3576ff5b7b3116d64c01(((UiElement[]) (dynargs.GetAt(ConstantTable.Lookup(175065))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175069))));
 			}
 			else if (hash == ConstantTable.Lookup(174965)) {
 				return this.kid();
 			}
 			else if (hash == ConstantTable.Lookup(174969)) {
-				this.__n067ed4c6df693296a14bf61f(((Fighter) (dynargs.boh(ConstantTable.Lookup(175053))) ), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(175057))));
+				this.__n067ed4c6df693296a14bf61f(((Fighter) (dynargs.GetAt(ConstantTable.Lookup(175053))) ), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(175057))));
 			}
 			else if (hash == ConstantTable.Lookup(174973)) {
-				this.dqs(((Fighter) (dynargs.boh(ConstantTable.Lookup(175045))) ), ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(175049))));
+				this.dqs(((Fighter) (dynargs.GetAt(ConstantTable.Lookup(175045))) ), ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(175049))));
 			}
 			else if (hash == ConstantTable.Lookup(174977)) {
-				this.__n8f95ad753aa046dc6939de9f(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175061))));
+				this.__n8f95ad753aa046dc6939de9f(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175061))));
 			}
 			else if (hash == ConstantTable.Lookup(174981)) {
 				return this.__n642a90851e24a77d1c836f9f();
 			}
 			else if (hash == ConstantTable.Lookup(174985)) {
-				this.__n35ca2478f67de0b2fee087ba(((Quad3) (dynargs.boh(ConstantTable.Lookup(175021))) ), ((Fighter) (dynargs.boh(ConstantTable.Lookup(175025))) ), ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(175029))), ((GameObject2) (dynargs.boh(ConstantTable.Lookup(175033))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175037))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(175041))));
+				this.__n35ca2478f67de0b2fee087ba(((Quad3) (dynargs.GetAt(ConstantTable.Lookup(175021))) ), ((Fighter) (dynargs.GetAt(ConstantTable.Lookup(175025))) ), ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(175029))), ((GameObject2) (dynargs.GetAt(ConstantTable.Lookup(175033))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175037))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(175041))));
 			}
 			else if (hash == ConstantTable.Lookup(174989)) {
 				this.__n1d88e9361d2516fcec3294ae();
@@ -788,38 +788,38 @@ namespace App {
 		/// list fields.
 		/// </summary>
 		public override  void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(133950));
-			baseArr.bof(StringTable.Resolve(133392));
-			baseArr.bof(StringTable.Resolve(134005));
-			baseArr.bof(StringTable.Resolve(134034));
-			baseArr.bof(StringTable.Resolve(134095));
-			baseArr.bof(StringTable.Resolve(134108));
-			baseArr.bof(StringTable.Resolve(96421));
-			baseArr.bof(StringTable.Resolve(96430));
-			baseArr.bof(StringTable.Resolve(79356));
-			baseArr.bof(StringTable.Resolve(134121));
-			baseArr.bof(StringTable.Resolve(134150));
-			baseArr.bof(StringTable.Resolve(134179));
-			baseArr.bof(StringTable.Resolve(134202));
-			baseArr.bof(StringTable.Resolve(134241));
-			baseArr.bof(StringTable.Resolve(134280));
-			baseArr.bof(StringTable.Resolve(134315));
-			baseArr.bof(StringTable.Resolve(134354));
-			baseArr.bof(StringTable.Resolve(134423));
-			baseArr.bof(StringTable.Resolve(134492));
-			baseArr.bof(StringTable.Resolve(134555));
-			baseArr.bof(StringTable.Resolve(134608));
-			baseArr.bof(StringTable.Resolve(134671));
-			baseArr.bof(StringTable.Resolve(134736));
-			baseArr.bof(StringTable.Resolve(134789));
-			baseArr.bof(StringTable.Resolve(134844));
-			baseArr.bof(StringTable.Resolve(134909));
-			baseArr.bof(StringTable.Resolve(134966));
-			baseArr.bof(StringTable.Resolve(135023));
-			baseArr.bof(StringTable.Resolve(135062));
-			baseArr.bof(StringTable.Resolve(135105));
-			baseArr.bof(StringTable.Resolve(135116));
-			baseArr.bof(StringTable.Resolve(135125));
+			baseArr.Push(StringTable.Resolve(133950));
+			baseArr.Push(StringTable.Resolve(133392));
+			baseArr.Push(StringTable.Resolve(134005));
+			baseArr.Push(StringTable.Resolve(134034));
+			baseArr.Push(StringTable.Resolve(134095));
+			baseArr.Push(StringTable.Resolve(134108));
+			baseArr.Push(StringTable.Resolve(96421));
+			baseArr.Push(StringTable.Resolve(96430));
+			baseArr.Push(StringTable.Resolve(79356));
+			baseArr.Push(StringTable.Resolve(134121));
+			baseArr.Push(StringTable.Resolve(134150));
+			baseArr.Push(StringTable.Resolve(134179));
+			baseArr.Push(StringTable.Resolve(134202));
+			baseArr.Push(StringTable.Resolve(134241));
+			baseArr.Push(StringTable.Resolve(134280));
+			baseArr.Push(StringTable.Resolve(134315));
+			baseArr.Push(StringTable.Resolve(134354));
+			baseArr.Push(StringTable.Resolve(134423));
+			baseArr.Push(StringTable.Resolve(134492));
+			baseArr.Push(StringTable.Resolve(134555));
+			baseArr.Push(StringTable.Resolve(134608));
+			baseArr.Push(StringTable.Resolve(134671));
+			baseArr.Push(StringTable.Resolve(134736));
+			baseArr.Push(StringTable.Resolve(134789));
+			baseArr.Push(StringTable.Resolve(134844));
+			baseArr.Push(StringTable.Resolve(134909));
+			baseArr.Push(StringTable.Resolve(134966));
+			baseArr.Push(StringTable.Resolve(135023));
+			baseArr.Push(StringTable.Resolve(135062));
+			baseArr.Push(StringTable.Resolve(135105));
+			baseArr.Push(StringTable.Resolve(135116));
+			baseArr.Push(StringTable.Resolve(135125));
 			base.__hx_getFields(baseArr);
 		}
 		

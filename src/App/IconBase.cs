@@ -75,13 +75,13 @@ namespace App{
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		/// <summary>
-		/// Appends this class's names before the inherited ones. The results of bof are not used.
+		/// Appends this class's names before the inherited ones. The results of Push are not used.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			int e = baseArr.bof(StringTable.Resolve(160536));
-			int i = baseArr.bof(StringTable.Resolve(160571));
-			int t = baseArr.bof(StringTable.Resolve(160608));
-			int x = baseArr.bof(StringTable.Resolve(59172));
+			int e = baseArr.Push(StringTable.Resolve(160536));
+			int i = baseArr.Push(StringTable.Resolve(160571));
+			int t = baseArr.Push(StringTable.Resolve(160608));
+			int x = baseArr.Push(StringTable.Resolve(59172));
 			base.__hx_getFields(baseArr);
 		}
 			/// <summary>

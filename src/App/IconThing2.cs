@@ -44,13 +44,13 @@ namespace App
 			object[] values = new object[ConstantTable.Lookup(77806)];
 			values[ConstantTable.Lookup(77810)] = new ViewSettings();
 			DynamicArray source = new DynamicArray(values);
-			ViewSettings[] settings = new ViewSettings[source.bod];
+			ViewSettings[] settings = new ViewSettings[source.Length];
 			int index = ConstantTable.Lookup(77814);
-			int count = source.bod;
+			int count = source.Length;
 			while (index < count) {
 				int current = index;
 				index = current + ConstantTable.Lookup(77818);
-				settings[current] = ((ViewSettings)(source.boh(current)));
+				settings[current] = ((ViewSettings)(source.GetAt(current)));
 			}
 			table = settings;
 			IconThing2.SpriteTable = table;
@@ -95,8 +95,8 @@ namespace App
 			pos = (level - ConstantTable.Lookup(76462));
 			// pos is only used when it falls inside costLevels. Otherwise no linked item is
 			// chosen, LinkedThing keeps its prior value, and the name stays as set above.
-			if (((pos >= ConstantTable.Lookup(76466)) && (pos < costLevels.bod))) {
-				string tmp2 = ValueConverter.ToStr(costLevels.boh(pos));
+			if (((pos >= ConstantTable.Lookup(76466)) && (pos < costLevels.Length))) {
+				string tmp2 = ValueConverter.ToStr(costLevels.GetAt(pos));
 				if (!(string.Equals(tmp2, null))) {
 					ItemList2 types = ((ItemList2)(StaticBuffers.jer(tmp2, typeof(ItemList2))));
 					int seed = ConstantTable.Lookup(76470);
@@ -164,20 +164,20 @@ namespace App
 						int layer = label.Index;
 						// The list is padded with nulls until the label's Index is a valid slot,
 						// so sparse or unordered indices work.
-						while (iconLayerUrls64.bod <= layer) {
-							iconLayerUrls64.bof(null);
+						while (iconLayerUrls64.Length <= layer) {
+							iconLayerUrls64.Push(null);
 						}
 						// Only the first label seen for a layer is written. Later labels with the
 						// same Index are ignored.
-						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				small = iconLayerUrls64;
 				// This slot is overwritten with the tier's mask entry on every call, even when the
 				// list was reused rather than built here.
-				object smallMask = small.boj(ConstantTable.Lookup(76538), StringTable.Resolve(66380));
+				object smallMask = small.SetAt(ConstantTable.Lookup(76538), StringTable.Resolve(66380));
 				DynamicArray large = null;
 				if ((iconLayerUrls128 == null)) {
 					iconLayerUrls128 = new DynamicArray();
@@ -187,8 +187,8 @@ namespace App
 						LabelOptions largeLabel = largeLabels[largeIndex];
 						largeIndex += ConstantTable.Lookup(76546);
 						int largeLayer = largeLabel.Index;
-						while (iconLayerUrls128.bod <= largeLayer) {
-							iconLayerUrls128.bof(null);
+						while (iconLayerUrls128.Length <= largeLayer) {
+							iconLayerUrls128.Push(null);
 						}
 						DynamicArray smallUrls = null;
 						// This repeats the small-list fill in case it is still null, because the
@@ -201,27 +201,27 @@ namespace App
 								LabelOptions label = labels[index];
 								index += ConstantTable.Lookup(76554);
 								int layer = label.Index;
-								while (iconLayerUrls64.bod <= layer) {
-									iconLayerUrls64.bof(null);
+								while (iconLayerUrls64.Length <= layer) {
+									iconLayerUrls64.Push(null);
 								}
-								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
 						smallUrls = iconLayerUrls64;
-						object smallUrl = smallUrls.boh(largeLayer);
+						object smallUrl = smallUrls.GetAt(largeLayer);
 						// A large path is written only where the small list has no entry at this
 						// layer. Layers already set in the small list stay null in the large list.
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.boj(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				large = iconLayerUrls128;
 				// As with the small list, this slot is rewritten with the tier's mask on every
 				// call.
-				object largeMask = large.boj(ConstantTable.Lookup(76558), StringTable.Resolve(66490));
+				object largeMask = large.SetAt(ConstantTable.Lookup(76558), StringTable.Resolve(66490));
 			}
 			else if ((tmp5 == ConstantTable.LookupDouble(76562))) {
 				DynamicArray small = null;
@@ -233,16 +233,16 @@ namespace App
 						LabelOptions label = labels[index];
 						index += ConstantTable.Lookup(76574);
 						int layer = label.Index;
-						while (iconLayerUrls64.bod <= layer) {
-							iconLayerUrls64.bof(null);
+						while (iconLayerUrls64.Length <= layer) {
+							iconLayerUrls64.Push(null);
 						}
-						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				small = iconLayerUrls64;
-				object smallMask = small.boj(ConstantTable.Lookup(76578), StringTable.Resolve(66565));
+				object smallMask = small.SetAt(ConstantTable.Lookup(76578), StringTable.Resolve(66565));
 				DynamicArray large = null;
 				if ((iconLayerUrls128 == null)) {
 					iconLayerUrls128 = new DynamicArray();
@@ -252,8 +252,8 @@ namespace App
 						LabelOptions largeLabel = largeLabels[largeIndex];
 						largeIndex += ConstantTable.Lookup(76586);
 						int largeLayer = largeLabel.Index;
-						while (iconLayerUrls128.bod <= largeLayer) {
-							iconLayerUrls128.bof(null);
+						while (iconLayerUrls128.Length <= largeLayer) {
+							iconLayerUrls128.Push(null);
 						}
 						DynamicArray smallUrls = null;
 						if ((iconLayerUrls64 == null)) {
@@ -264,23 +264,23 @@ namespace App
 								LabelOptions label = labels[index];
 								index += ConstantTable.Lookup(76594);
 								int layer = label.Index;
-								while (iconLayerUrls64.bod <= layer) {
-									iconLayerUrls64.bof(null);
+								while (iconLayerUrls64.Length <= layer) {
+									iconLayerUrls64.Push(null);
 								}
-								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
 						smallUrls = iconLayerUrls64;
-						object smallUrl = smallUrls.boh(largeLayer);
+						object smallUrl = smallUrls.GetAt(largeLayer);
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.boj(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				large = iconLayerUrls128;
-				object largeMask = large.boj(ConstantTable.Lookup(76598), StringTable.Resolve(66630));
+				object largeMask = large.SetAt(ConstantTable.Lookup(76598), StringTable.Resolve(66630));
 			}
 			else if ((tmp5 == ConstantTable.LookupDouble(76602))) {
 				DynamicArray small = null;
@@ -292,16 +292,16 @@ namespace App
 						LabelOptions label = labels[index];
 						index += ConstantTable.Lookup(76614);
 						int layer = label.Index;
-						while (iconLayerUrls64.bod <= layer) {
-							iconLayerUrls64.bof(null);
+						while (iconLayerUrls64.Length <= layer) {
+							iconLayerUrls64.Push(null);
 						}
-						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				small = iconLayerUrls64;
-				object smallMask = small.boj(ConstantTable.Lookup(76618), StringTable.Resolve(66697));
+				object smallMask = small.SetAt(ConstantTable.Lookup(76618), StringTable.Resolve(66697));
 				DynamicArray large = null;
 				if ((iconLayerUrls128 == null)) {
 					iconLayerUrls128 = new DynamicArray();
@@ -311,8 +311,8 @@ namespace App
 						LabelOptions largeLabel = largeLabels[largeIndex];
 						largeIndex += ConstantTable.Lookup(76626);
 						int largeLayer = largeLabel.Index;
-						while (iconLayerUrls128.bod <= largeLayer) {
-							iconLayerUrls128.bof(null);
+						while (iconLayerUrls128.Length <= largeLayer) {
+							iconLayerUrls128.Push(null);
 						}
 						DynamicArray smallUrls = null;
 						if ((iconLayerUrls64 == null)) {
@@ -323,23 +323,23 @@ namespace App
 								LabelOptions label = labels[index];
 								index += ConstantTable.Lookup(76634);
 								int layer = label.Index;
-								while (iconLayerUrls64.bod <= layer) {
-									iconLayerUrls64.bof(null);
+								while (iconLayerUrls64.Length <= layer) {
+									iconLayerUrls64.Push(null);
 								}
-								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.boh(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.boj(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
 						smallUrls = iconLayerUrls64;
-						object smallUrl = smallUrls.boh(largeLayer);
+						object smallUrl = smallUrls.GetAt(largeLayer);
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.boj(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
 				large = iconLayerUrls128;
-				object largeMask = large.boj(ConstantTable.Lookup(76638), StringTable.Resolve(66772));
+				object largeMask = large.SetAt(ConstantTable.Lookup(76638), StringTable.Resolve(66772));
 			}
 			this.PrimaryStats = UnusedF.CreateSet();
 			this.SecondaryStats = UnusedF.CreateSet();
@@ -605,12 +605,12 @@ namespace App
 			if (hash == ConstantTable.Lookup(77634)) {
 				// Arguments are read from dynargs by fixed positions and cast directly, so a wrong
 				// argument type throws an invalid cast.
-				return this.__n4a30c32f84e77e3e56db43c4(((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77794)))));
+				return this.__n4a30c32f84e77e3e56db43c4(((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77794)))));
 			} else if (hash == ConstantTable.Lookup(77638)) {
 				this.__nc12e4186f7d657a96bedc0d0();
 				return null;
 			} else if (hash == ConstantTable.Lookup(77642)) {
-				this.__n078518fe2a4de331183b7ea3(((Fighter)(dynargs.boh(ConstantTable.Lookup(77782)))), ((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77786)))));
+				this.__n078518fe2a4de331183b7ea3(((Fighter)(dynargs.GetAt(ConstantTable.Lookup(77782)))), ((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77786)))));
 				return null;
 			} else if (hash == ConstantTable.Lookup(77646) || hash == ConstantTable.Lookup(77650)
 				|| hash == ConstantTable.Lookup(77662) || hash == ConstantTable.Lookup(77666) || hash == ConstantTable.Lookup(77670)
@@ -618,7 +618,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(77714) || hash == ConstantTable.Lookup(77722)) {
 				return ValueConverter.ToDouble(this, field, dynargs);
 			} else if (hash == ConstantTable.Lookup(77654)) {
-				return this.__n9883f0e5243f679c63323ba7(((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77726)))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77730))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77734))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77738))));
+				return this.__n9883f0e5243f679c63323ba7(((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77726)))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77730))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77734))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77738))));
 			} else if (hash == ConstantTable.Lookup(77658)) {
 				return this.__ne6ee04203ed8830f5f46564c();
 			} else if (hash == ConstantTable.Lookup(77674)) {
@@ -628,17 +628,17 @@ namespace App
 			} else if (hash == ConstantTable.Lookup(77682)) {
 				return this.__n70c756aca20fa6fa9a13a080();
 			} else if (hash == ConstantTable.Lookup(77686)) {
-				return this.__n0f6cb7d0e44b643c213ddd9c(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77766))));
+				return this.__n0f6cb7d0e44b643c213ddd9c(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77766))));
 			} else if (hash == ConstantTable.Lookup(77690)) {
 				this.__nf2b7ac36c085b4414e994c3a();
 				return null;
 			} else if (hash == ConstantTable.Lookup(77694)) {
-				this.__n4e94a349ac855273f3075374(((Fighter)(dynargs.boh(ConstantTable.Lookup(77770)))), ((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77774)))), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(77778))));
+				this.__n4e94a349ac855273f3075374(((Fighter)(dynargs.GetAt(ConstantTable.Lookup(77770)))), ((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77774)))), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(77778))));
 				return null;
 			} else if (hash == ConstantTable.Lookup(77698)) {
-				return this.__ndee797400aead4c2408f98cb(((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77790)))));
+				return this.__ndee797400aead4c2408f98cb(((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77790)))));
 			} else if (hash == ConstantTable.Lookup(77718)) {
-				return this.__n6aed3d9583fd4a13463ca873(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(77742))), ((IconThing2)(dynargs.boh(ConstantTable.Lookup(77746)))), ((PlayerProfile)(dynargs.boh(ConstantTable.Lookup(77750)))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77754))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77758))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(77762))));
+				return this.__n6aed3d9583fd4a13463ca873(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(77742))), ((IconThing2)(dynargs.GetAt(ConstantTable.Lookup(77746)))), ((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77750)))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77754))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77758))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77762))));
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -648,19 +648,19 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(69465));
-			baseArr.bof(StringTable.Resolve(69498));
-			baseArr.bof(StringTable.Resolve(69533));
-			baseArr.bof(StringTable.Resolve(69554));
-			baseArr.bof(StringTable.Resolve(69575));
-			baseArr.bof(StringTable.Resolve(69592));
-			baseArr.bof(StringTable.Resolve(58719));
-			baseArr.bof(StringTable.Resolve(69631));
-			baseArr.bof(StringTable.Resolve(69672));
-			baseArr.bof(StringTable.Resolve(69713));
-			baseArr.bof(StringTable.Resolve(69766));
-			baseArr.bof(StringTable.Resolve(69809));
-			baseArr.bof(StringTable.Resolve(69846));
+			baseArr.Push(StringTable.Resolve(69465));
+			baseArr.Push(StringTable.Resolve(69498));
+			baseArr.Push(StringTable.Resolve(69533));
+			baseArr.Push(StringTable.Resolve(69554));
+			baseArr.Push(StringTable.Resolve(69575));
+			baseArr.Push(StringTable.Resolve(69592));
+			baseArr.Push(StringTable.Resolve(58719));
+			baseArr.Push(StringTable.Resolve(69631));
+			baseArr.Push(StringTable.Resolve(69672));
+			baseArr.Push(StringTable.Resolve(69713));
+			baseArr.Push(StringTable.Resolve(69766));
+			baseArr.Push(StringTable.Resolve(69809));
+			baseArr.Push(StringTable.Resolve(69846));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -143,7 +143,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(365428))
 			{
-				this.__nba3d722a88cacce18f229626(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365432))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365436))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(365440))));
+				this.__nba3d722a88cacce18f229626(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(365432))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(365436))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(365440))));
 				return null;
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
@@ -155,9 +155,9 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(164324));
-			int num2 = baseArr.bof(StringTable.Resolve(164317));
-			int num3 = baseArr.bof(StringTable.Resolve(208484));
+			baseArr.Push(StringTable.Resolve(164324));
+			int num2 = baseArr.Push(StringTable.Resolve(164317));
+			int num3 = baseArr.Push(StringTable.Resolve(208484));
 			base.__hx_getFields(baseArr);
 		}
 

@@ -138,7 +138,7 @@ namespace App
 			if (hash == global::App.ConstantTable.Lookup(311668))
 			{
 				// Only the argument at the looked-up index is used, converted to a string.
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(311700))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(311700))));
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311672))
@@ -175,10 +175,10 @@ namespace App
 		/// </summary>
 		public override  void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(65911));
-			baseArr.bof(global::App.StringTable.Resolve(184218));
-			baseArr.bof(global::App.StringTable.Resolve(127205));
-			baseArr.bof(global::App.StringTable.Resolve(213759));
+			baseArr.Push(global::App.StringTable.Resolve(65911));
+			baseArr.Push(global::App.StringTable.Resolve(184218));
+			baseArr.Push(global::App.StringTable.Resolve(127205));
+			baseArr.Push(global::App.StringTable.Resolve(213759));
 			base.__hx_getFields(baseArr);
 		}
 			

@@ -91,11 +91,11 @@ namespace App{
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			int a = hash;
 			if (a == ConstantTable.Lookup(214628)) {
-				__n5809addc9f6926fc5c4e20cf((ActorState)dynargs.boh(ConstantTable.Lookup(214660)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(214664))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(214668))), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(214672))));
+				__n5809addc9f6926fc5c4e20cf((ActorState)dynargs.GetAt(ConstantTable.Lookup(214660)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(214664))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(214668))), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(214672))));
 				return null;
 			}
 			if (a == ConstantTable.Lookup(214632)) {
-				__ne583ba1359ea3383562f9fb0((PlayerProfile)dynargs.boh(ConstantTable.Lookup(214640)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(214644))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(214648))), (Fighter)dynargs.boh(ConstantTable.Lookup(214652)), (brawl.GuiPartyMemberData)dynargs.boh(ConstantTable.Lookup(214656)));
+				__ne583ba1359ea3383562f9fb0((PlayerProfile)dynargs.GetAt(ConstantTable.Lookup(214640)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(214644))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(214648))), (Fighter)dynargs.GetAt(ConstantTable.Lookup(214652)), (brawl.GuiPartyMemberData)dynargs.GetAt(ConstantTable.Lookup(214656)));
 				return null;
 			}
 			if (a == ConstantTable.Lookup(214636)) {
@@ -105,15 +105,15 @@ namespace App{
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		/// <summary>
-		/// Registers this panel's names before the inherited ones. The bof results are not used.
+		/// Registers this panel's names before the inherited ones. The Push results are not used.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			int e = baseArr.bof(StringTable.Resolve(160688));
-			int i = baseArr.bof(StringTable.Resolve(160715));
-			int r = baseArr.bof(StringTable.Resolve(160748));
-			baseArr.bof(StringTable.Resolve(160793));
-			int z = baseArr.bof(StringTable.Resolve(160836));
-			int cc = baseArr.bof(StringTable.Resolve(160859));
+			int e = baseArr.Push(StringTable.Resolve(160688));
+			int i = baseArr.Push(StringTable.Resolve(160715));
+			int r = baseArr.Push(StringTable.Resolve(160748));
+			baseArr.Push(StringTable.Resolve(160793));
+			int z = baseArr.Push(StringTable.Resolve(160836));
+			int cc = baseArr.Push(StringTable.Resolve(160859));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

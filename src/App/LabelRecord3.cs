@@ -135,10 +135,10 @@ namespace App {
 		/// Lists four names, which may include the computed members as well as Label and Priority.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(179026));
-			baseArr.bof(StringTable.Resolve(169689));
-			baseArr.bof(StringTable.Resolve(96174));
-			baseArr.bof(StringTable.Resolve(208284));
+			baseArr.Push(StringTable.Resolve(179026));
+			baseArr.Push(StringTable.Resolve(169689));
+			baseArr.Push(StringTable.Resolve(96174));
+			baseArr.Push(StringTable.Resolve(208284));
 			{
 				base.__hx_getFields(baseArr);
 			}

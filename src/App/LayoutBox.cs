@@ -604,9 +604,9 @@ namespace App {
             if (hash == ConstantTable.Lookup(279048)) {
                 // This is the only branch that reads an argument. It takes the element at index
                 // ConstantTable.Lookup(279172) from dynargs and converts it to a string before
-                // making the call. A shorter dynargs depends on what DynamicArray.boh returns for
+                // making the call. A shorter dynargs depends on what DynamicArray.GetAt returns for
                 // a missing index.
-                return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(279172))));
+                return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(279172))));
             }
             if (hash == ConstantTable.Lookup(279052)) {
                 return ValueConverter.ToDouble(this, field, dynargs);
@@ -706,56 +706,56 @@ namespace App {
         /// enumeration, even though it can still be reached by hash.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof(StringTable.Resolve(181611));
-            baseArr.bof(StringTable.Resolve(170303));
-            baseArr.bof(StringTable.Resolve(146941));
-            baseArr.bof(StringTable.Resolve(175296));
-            baseArr.bof(StringTable.Resolve(146892));
-            baseArr.bof(StringTable.Resolve(203118));
-            baseArr.bof(StringTable.Resolve(198910));
-            baseArr.bof(StringTable.Resolve(174524));
-            baseArr.bof(StringTable.Resolve(65911));
-            baseArr.bof(StringTable.Resolve(184218));
-            baseArr.bof(StringTable.Resolve(198601));
-            baseArr.bof(StringTable.Resolve(174354));
-            baseArr.bof(StringTable.Resolve(189996));
-            baseArr.bof(StringTable.Resolve(182418));
-            baseArr.bof(StringTable.Resolve(60996));
-            baseArr.bof(StringTable.Resolve(189261));
-            baseArr.bof(StringTable.Resolve(166889));
-            baseArr.bof(StringTable.Resolve(179043));
-            baseArr.bof(StringTable.Resolve(60556));
-            baseArr.bof(StringTable.Resolve(172810));
-            baseArr.bof(StringTable.Resolve(147071));
-            baseArr.bof(StringTable.Resolve(188712));
-            baseArr.bof(StringTable.Resolve(176831));
-            baseArr.bof(StringTable.Resolve(168379));
-            baseArr.bof(StringTable.Resolve(170780));
-            baseArr.bof(StringTable.Resolve(167630));
-            baseArr.bof(StringTable.Resolve(210429));
-            baseArr.bof(StringTable.Resolve(172737));
-            baseArr.bof(StringTable.Resolve(191991));
-            baseArr.bof(StringTable.Resolve(189369));
-            baseArr.bof(StringTable.Resolve(178435));
-            baseArr.bof(StringTable.Resolve(194428));
-            baseArr.bof(StringTable.Resolve(154363));
-            baseArr.bof(StringTable.Resolve(215265));
-            baseArr.bof(StringTable.Resolve(194360));
-            baseArr.bof(StringTable.Resolve(174452));
-            baseArr.bof(StringTable.Resolve(193520));
-            baseArr.bof(StringTable.Resolve(169382));
-            baseArr.bof(StringTable.Resolve(165618));
-            baseArr.bof(StringTable.Resolve(178042));
-            baseArr.bof(StringTable.Resolve(204468));
-            baseArr.bof(StringTable.Resolve(179999));
-            baseArr.bof(StringTable.Resolve(146849));
-            baseArr.bof(StringTable.Resolve(218033));
-            baseArr.bof(StringTable.Resolve(146800));
-            baseArr.bof(StringTable.Resolve(190462));
-            baseArr.bof(StringTable.Resolve(171387));
-            baseArr.bof(StringTable.Resolve(183643));
-            baseArr.bof(StringTable.Resolve(147040));
-            baseArr.bof(StringTable.Resolve(186887));
+            baseArr.Push(StringTable.Resolve(181611));
+            baseArr.Push(StringTable.Resolve(170303));
+            baseArr.Push(StringTable.Resolve(146941));
+            baseArr.Push(StringTable.Resolve(175296));
+            baseArr.Push(StringTable.Resolve(146892));
+            baseArr.Push(StringTable.Resolve(203118));
+            baseArr.Push(StringTable.Resolve(198910));
+            baseArr.Push(StringTable.Resolve(174524));
+            baseArr.Push(StringTable.Resolve(65911));
+            baseArr.Push(StringTable.Resolve(184218));
+            baseArr.Push(StringTable.Resolve(198601));
+            baseArr.Push(StringTable.Resolve(174354));
+            baseArr.Push(StringTable.Resolve(189996));
+            baseArr.Push(StringTable.Resolve(182418));
+            baseArr.Push(StringTable.Resolve(60996));
+            baseArr.Push(StringTable.Resolve(189261));
+            baseArr.Push(StringTable.Resolve(166889));
+            baseArr.Push(StringTable.Resolve(179043));
+            baseArr.Push(StringTable.Resolve(60556));
+            baseArr.Push(StringTable.Resolve(172810));
+            baseArr.Push(StringTable.Resolve(147071));
+            baseArr.Push(StringTable.Resolve(188712));
+            baseArr.Push(StringTable.Resolve(176831));
+            baseArr.Push(StringTable.Resolve(168379));
+            baseArr.Push(StringTable.Resolve(170780));
+            baseArr.Push(StringTable.Resolve(167630));
+            baseArr.Push(StringTable.Resolve(210429));
+            baseArr.Push(StringTable.Resolve(172737));
+            baseArr.Push(StringTable.Resolve(191991));
+            baseArr.Push(StringTable.Resolve(189369));
+            baseArr.Push(StringTable.Resolve(178435));
+            baseArr.Push(StringTable.Resolve(194428));
+            baseArr.Push(StringTable.Resolve(154363));
+            baseArr.Push(StringTable.Resolve(215265));
+            baseArr.Push(StringTable.Resolve(194360));
+            baseArr.Push(StringTable.Resolve(174452));
+            baseArr.Push(StringTable.Resolve(193520));
+            baseArr.Push(StringTable.Resolve(169382));
+            baseArr.Push(StringTable.Resolve(165618));
+            baseArr.Push(StringTable.Resolve(178042));
+            baseArr.Push(StringTable.Resolve(204468));
+            baseArr.Push(StringTable.Resolve(179999));
+            baseArr.Push(StringTable.Resolve(146849));
+            baseArr.Push(StringTable.Resolve(218033));
+            baseArr.Push(StringTable.Resolve(146800));
+            baseArr.Push(StringTable.Resolve(190462));
+            baseArr.Push(StringTable.Resolve(171387));
+            baseArr.Push(StringTable.Resolve(183643));
+            baseArr.Push(StringTable.Resolve(147040));
+            baseArr.Push(StringTable.Resolve(186887));
             base.__hx_getFields(baseArr);
         }
         

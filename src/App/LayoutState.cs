@@ -464,25 +464,25 @@ namespace App
 			{
 				// Each argument is converted or cast on its own, so a wrong type in any position
 				// fails before CreateAt runs.
-				return this.CreateAt(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(375974))), (DynamicObject2)dynargs.boh(ConstantTable.Lookup(375978)), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(375982))), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(375986))), (GridPosition)dynargs.boh(ConstantTable.Lookup(375990)));
+				return this.CreateAt(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(375974))), (DynamicObject2)dynargs.GetAt(ConstantTable.Lookup(375978)), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(375982))), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(375986))), (GridPosition)dynargs.GetAt(ConstantTable.Lookup(375990)));
 			}
 			else if (hash == ConstantTable.Lookup(375946))
 			{
 				// Void methods return null so script code always gets a value back.
-				this.AttachTo((DynamicRecord6)dynargs.boh(ConstantTable.Lookup(376026)));
+				this.AttachTo((DynamicRecord6)dynargs.GetAt(ConstantTable.Lookup(376026)));
 				return null;
 			}
 			else if (hash == ConstantTable.Lookup(375950))
 			{
 				// Fourteen positional arguments; adding a parameter to Configure means adding one
 				// position here as well.
-				this.Configure((DynamicArray)dynargs.boh(ConstantTable.Lookup(376030)), (DynamicArray)dynargs.boh(ConstantTable.Lookup(376034)), (DynamicArray)dynargs.boh(ConstantTable.Lookup(376038)), (Handle)dynargs.boh(ConstantTable.Lookup(376042)), (DynamicArray)dynargs.boh(ConstantTable.Lookup(376046)), (DynamicArray)dynargs.boh(ConstantTable.Lookup(376050)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376054))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376058))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376062))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376066))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376070))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376074))), ValueConverter.ToDouble(dynargs.boh(ConstantTable.Lookup(376078))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376082))));
+				this.Configure((DynamicArray)dynargs.GetAt(ConstantTable.Lookup(376030)), (DynamicArray)dynargs.GetAt(ConstantTable.Lookup(376034)), (DynamicArray)dynargs.GetAt(ConstantTable.Lookup(376038)), (Handle)dynargs.GetAt(ConstantTable.Lookup(376042)), (DynamicArray)dynargs.GetAt(ConstantTable.Lookup(376046)), (DynamicArray)dynargs.GetAt(ConstantTable.Lookup(376050)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376054))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376058))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376062))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376066))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376070))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376074))), ValueConverter.ToDouble(dynargs.GetAt(ConstantTable.Lookup(376078))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376082))));
 				return null;
 			}
 			else if (hash == ConstantTable.Lookup(375954))
 			{
 				// The last argument is passed uncast as object.
-				this.Setup((SceneObject)dynargs.boh(ConstantTable.Lookup(375994)), (DynamicRecord6)dynargs.boh(ConstantTable.Lookup(375998)), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(376002))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376006))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376010))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376014))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(376018))), dynargs.boh(ConstantTable.Lookup(376022)));
+				this.Setup((SceneObject)dynargs.GetAt(ConstantTable.Lookup(375994)), (DynamicRecord6)dynargs.GetAt(ConstantTable.Lookup(375998)), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(376002))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376006))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376010))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376014))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(376018))), dynargs.GetAt(ConstantTable.Lookup(376022)));
 				return null;
 			}
 			else if (hash == ConstantTable.Lookup(375958))
@@ -513,27 +513,27 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(208463));
-			baseArr.bof(StringTable.Resolve(209522));
-			baseArr.bof(StringTable.Resolve(205432));
-			baseArr.bof(StringTable.Resolve(182646));
-			baseArr.bof(StringTable.Resolve(205729));
-			baseArr.bof(StringTable.Resolve(202966));
-			baseArr.bof(StringTable.Resolve(172979));
-			baseArr.bof(StringTable.Resolve(212660));
-			baseArr.bof(StringTable.Resolve(195078));
-			baseArr.bof(StringTable.Resolve(216931));
-			baseArr.bof(StringTable.Resolve(165510));
-			baseArr.bof(StringTable.Resolve(165499));
-			baseArr.bof(StringTable.Resolve(100957));
-			baseArr.bof(StringTable.Resolve(215464));
-			baseArr.bof(StringTable.Resolve(201273));
-			baseArr.bof(StringTable.Resolve(132170));
-			baseArr.bof(StringTable.Resolve(202868));
-			baseArr.bof(StringTable.Resolve(189472));
-			baseArr.bof(StringTable.Resolve(203826));
-			baseArr.bof(StringTable.Resolve(125153));
-			baseArr.bof(StringTable.Resolve(201123));
+			baseArr.Push(StringTable.Resolve(208463));
+			baseArr.Push(StringTable.Resolve(209522));
+			baseArr.Push(StringTable.Resolve(205432));
+			baseArr.Push(StringTable.Resolve(182646));
+			baseArr.Push(StringTable.Resolve(205729));
+			baseArr.Push(StringTable.Resolve(202966));
+			baseArr.Push(StringTable.Resolve(172979));
+			baseArr.Push(StringTable.Resolve(212660));
+			baseArr.Push(StringTable.Resolve(195078));
+			baseArr.Push(StringTable.Resolve(216931));
+			baseArr.Push(StringTable.Resolve(165510));
+			baseArr.Push(StringTable.Resolve(165499));
+			baseArr.Push(StringTable.Resolve(100957));
+			baseArr.Push(StringTable.Resolve(215464));
+			baseArr.Push(StringTable.Resolve(201273));
+			baseArr.Push(StringTable.Resolve(132170));
+			baseArr.Push(StringTable.Resolve(202868));
+			baseArr.Push(StringTable.Resolve(189472));
+			baseArr.Push(StringTable.Resolve(203826));
+			baseArr.Push(StringTable.Resolve(125153));
+			baseArr.Push(StringTable.Resolve(201123));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

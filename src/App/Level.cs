@@ -204,7 +204,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(280284))
 			{
-				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(280316))));
+				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(280316))));
 			}
 			if (hash == ConstantTable.Lookup(280288) || hash == ConstantTable.Lookup(280292))
 			{
@@ -230,14 +230,14 @@ namespace App {
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(20061));
-			baseArr.bof(StringTable.Resolve(164324));
-			baseArr.bof(StringTable.Resolve(20058));
-			baseArr.bof(StringTable.Resolve(164317));
-			baseArr.bof(StringTable.Resolve(65911));
-			baseArr.bof(StringTable.Resolve(184218));
-			baseArr.bof(StringTable.Resolve(182275));
-			baseArr.bof(StringTable.Resolve(202853));
+			baseArr.Push(StringTable.Resolve(20061));
+			baseArr.Push(StringTable.Resolve(164324));
+			baseArr.Push(StringTable.Resolve(20058));
+			baseArr.Push(StringTable.Resolve(164317));
+			baseArr.Push(StringTable.Resolve(65911));
+			baseArr.Push(StringTable.Resolve(184218));
+			baseArr.Push(StringTable.Resolve(182275));
+			baseArr.Push(StringTable.Resolve(202853));
 			base.__hx_getFields(baseArr);
 		}
 	

@@ -223,7 +223,7 @@ namespace App
             // argument of the wrong type throws on the cast.
             if (hash == ConstantTable.Lookup(162772))
             {
-                return __n6955e033387d66926f9db5df((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162876)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162880))));
+                return __n6955e033387d66926f9db5df((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162876)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162880))));
             }
 
             if (hash == ConstantTable.Lookup(162776))
@@ -234,18 +234,18 @@ namespace App
             if (hash == ConstantTable.Lookup(162780))
             {
                 // This call returns nothing, so the lookup returns null.
-                __n21fd949f7935c73e159508bb((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162856)), (Widget4) dynargs.boh(ConstantTable.Lookup(162860)));
+                __n21fd949f7935c73e159508bb((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162856)), (Widget4) dynargs.GetAt(ConstantTable.Lookup(162860)));
                 return null;
             }
 
             if (hash == ConstantTable.Lookup(162784))
             {
-                return __n140ad0841b7999e39160d942((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162928)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162932))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162936))));
+                return __n140ad0841b7999e39160d942((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162928)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162932))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162936))));
             }
 
             if (hash == ConstantTable.Lookup(162788))
             {
-                return __n25537ca1b3e6d7e7066c7690((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162868)));
+                return __n25537ca1b3e6d7e7066c7690((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162868)));
             }
 
             if (hash == ConstantTable.Lookup(162792))
@@ -255,12 +255,12 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162796))
             {
-                return __na79298be487c0b3277114618((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162912)));
+                return __na79298be487c0b3277114618((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162912)));
             }
 
             if (hash == ConstantTable.Lookup(162800))
             {
-                return __n169c79a1eaf2687c8fd9d080(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162872))));
+                return __n169c79a1eaf2687c8fd9d080(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162872))));
             }
 
             if (hash == ConstantTable.Lookup(162804))
@@ -270,7 +270,7 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162808))
             {
-                return __n03298d90a9376a381db2479a((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162864)));
+                return __n03298d90a9376a381db2479a((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162864)));
             }
 
             if (hash == ConstantTable.Lookup(162812))
@@ -280,7 +280,7 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162816))
             {
-                return __n56b1db4d37d3ba2bce415e2f((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162916)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162920))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162924))));
+                return __n56b1db4d37d3ba2bce415e2f((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162916)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162920))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162924))));
             }
 
             if (hash == ConstantTable.Lookup(162820))
@@ -305,27 +305,27 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162836))
             {
-                return __nf4078feff3099697b696ac32((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162896)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162900))));
+                return __nf4078feff3099697b696ac32((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162896)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162900))));
             }
 
             if (hash == ConstantTable.Lookup(162840))
             {
-                return __ne8008bd6c9cabff95d75988d((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162904)));
+                return __ne8008bd6c9cabff95d75988d((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162904)));
             }
 
             if (hash == ConstantTable.Lookup(162844))
             {
-                return __n53149723cad626d20d8e769e((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162884)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162888))));
+                return __n53149723cad626d20d8e769e((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162884)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162888))));
             }
 
             if (hash == ConstantTable.Lookup(162848))
             {
-                return __n0cf87659c672b5e7bbe13bf8((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162908)));
+                return __n0cf87659c672b5e7bbe13bf8((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162908)));
             }
 
             if (hash == ConstantTable.Lookup(162852))
             {
-                return __n88bdf9a505fbc2c5cfa0fa7e((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162892)));
+                return __n88bdf9a505fbc2c5cfa0fa7e((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162892)));
             }
 
             return base.__hx_invokeField(@field, hash, dynargs);
@@ -334,8 +334,8 @@ namespace App
         public override void __hx_getFields(DynamicArray baseArr)
         {
             // Two names are added before the base's, so they come first in baseArr.
-            baseArr.bof(StringTable.Resolve(126909));
-            baseArr.bof(StringTable.Resolve(103586));
+            baseArr.Push(StringTable.Resolve(126909));
+            baseArr.Push(StringTable.Resolve(103586));
             base.__hx_getFields(baseArr);
         }
 

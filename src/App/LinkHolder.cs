@@ -116,7 +116,7 @@ namespace App
 			{
 				// Only the argument at the looked-up index is read, converted to a string and
 				// passed on.
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(311340))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(311340))));
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311316) || hash == global::App.ConstantTable.Lookup(311320) || hash == global::App.ConstantTable.Lookup(311324) || hash == global::App.ConstantTable.Lookup(311328) || hash == global::App.ConstantTable.Lookup(311332))
@@ -138,8 +138,8 @@ namespace App
 		/// </summary>
 		public override  void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(215981));
-			baseArr.bof(global::App.StringTable.Resolve(166007));
+			baseArr.Push(global::App.StringTable.Resolve(215981));
+			baseArr.Push(global::App.StringTable.Resolve(166007));
 			base.__hx_getFields(baseArr);
 		}
 			

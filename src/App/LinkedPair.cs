@@ -91,7 +91,7 @@ namespace App {
             if (hash == ConstantTable.Lookup(298088)) {
                 // Only the argument at the looked-up index is read and converted to a string
                 // before the call.
-                return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(298120))));
+                return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(298120))));
             }
             if (hash == ConstantTable.Lookup(298092)) {
                 return ValueConverter.ToDouble(this, field, dynargs);
@@ -112,10 +112,10 @@ namespace App {
         /// derived fields to base fields.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof((object)StringTable.Resolve(204103));
-            baseArr.bof((object)StringTable.Resolve(164142));
-            baseArr.bof((object)StringTable.Resolve(194399));
-            baseArr.bof((object)StringTable.Resolve(214345));
+            baseArr.Push((object)StringTable.Resolve(204103));
+            baseArr.Push((object)StringTable.Resolve(164142));
+            baseArr.Push((object)StringTable.Resolve(194399));
+            baseArr.Push((object)StringTable.Resolve(214345));
             base.__hx_getFields(baseArr);
         }
             /// <summary>

@@ -197,7 +197,7 @@ namespace App {
 			if (hash == ConstantTable.Lookup(395311)) {
 				// ToInt converts the dynamic argument before the call. A value that cannot be
 				// converted fails here, before iyf runs.
-				return this.iyf(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(395363))));
+				return this.iyf(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(395363))));
 			}
 			if (hash == ConstantTable.Lookup(395315)) {
 				return this.lsw();
@@ -211,7 +211,7 @@ namespace App {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(395327)) {
-				this.__ne0c06eba2f471b2fd8b6b4c8((UnityEngine.Mesh) (dynargs.boh(ConstantTable.Lookup(395355))));
+				this.__ne0c06eba2f471b2fd8b6b4c8((UnityEngine.Mesh) (dynargs.GetAt(ConstantTable.Lookup(395355))));
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(395331)) {
@@ -221,7 +221,7 @@ namespace App {
 				return this.__n4fa6a745891da8c465f62189();
 			}
 			if (hash == ConstantTable.Lookup(395339)) {
-				return this.iyg(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(395359))));
+				return this.iyg(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(395359))));
 			}
 			if (hash == ConstantTable.Lookup(395343)) {
 				this.__n27c24fcb8474773e2af799d0();
@@ -231,7 +231,7 @@ namespace App {
 				return this.__n372e4987009545e435e6f1e8();
 			}
 			if (hash == ConstantTable.Lookup(395351)) {
-				return this.iyf(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(395367))), (UnityEngine.Material) (dynargs.boh(ConstantTable.Lookup(395371))));
+				return this.iyf(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(395367))), (UnityEngine.Material) (dynargs.GetAt(ConstantTable.Lookup(395371))));
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}
@@ -240,16 +240,16 @@ namespace App {
 		/// result is the full list of names that reflection sees.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(215699));
-			baseArr.bof(StringTable.Resolve(173889));
-			baseArr.bof(StringTable.Resolve(196905));
-			baseArr.bof(StringTable.Resolve(195925));
-			baseArr.bof(StringTable.Resolve(164373));
-			baseArr.bof(StringTable.Resolve(200420));
-			baseArr.bof(StringTable.Resolve(196213));
-			baseArr.bof(StringTable.Resolve(209003));
-			baseArr.bof(StringTable.Resolve(209166));
-			baseArr.bof(StringTable.Resolve(206043));
+			baseArr.Push(StringTable.Resolve(215699));
+			baseArr.Push(StringTable.Resolve(173889));
+			baseArr.Push(StringTable.Resolve(196905));
+			baseArr.Push(StringTable.Resolve(195925));
+			baseArr.Push(StringTable.Resolve(164373));
+			baseArr.Push(StringTable.Resolve(200420));
+			baseArr.Push(StringTable.Resolve(196213));
+			baseArr.Push(StringTable.Resolve(209003));
+			baseArr.Push(StringTable.Resolve(209166));
+			baseArr.Push(StringTable.Resolve(206043));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -249,7 +249,7 @@ namespace App
 			{
 				// Only the argument at the looked-up index is read, converted to a string and
 				// passed on.
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(312100))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(312100))));
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(312064))
@@ -301,14 +301,14 @@ namespace App
 		/// </summary>
 		public override  void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(210429));
-			baseArr.bof(global::App.StringTable.Resolve(172737));
-			baseArr.bof(global::App.StringTable.Resolve(154272));
-			baseArr.bof(global::App.StringTable.Resolve(210602));
-			baseArr.bof(global::App.StringTable.Resolve(71643));
-			baseArr.bof(global::App.StringTable.Resolve(198255));
-			baseArr.bof(global::App.StringTable.Resolve(96174));
-			baseArr.bof(global::App.StringTable.Resolve(179026));
+			baseArr.Push(global::App.StringTable.Resolve(210429));
+			baseArr.Push(global::App.StringTable.Resolve(172737));
+			baseArr.Push(global::App.StringTable.Resolve(154272));
+			baseArr.Push(global::App.StringTable.Resolve(210602));
+			baseArr.Push(global::App.StringTable.Resolve(71643));
+			baseArr.Push(global::App.StringTable.Resolve(198255));
+			baseArr.Push(global::App.StringTable.Resolve(96174));
+			baseArr.Push(global::App.StringTable.Resolve(179026));
 			base.__hx_getFields(baseArr);
 		}
 			

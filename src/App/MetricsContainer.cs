@@ -157,7 +157,7 @@ namespace App {
             if (a == ConstantTable.Lookup(320976)) {
                 // The single string argument is read from dynargs at a fixed index and converted
                 // with ValueConverter.ToStr before the call.
-                return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(321024)))));
+                return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(321024)))));
             }
             else if (a == ConstantTable.Lookup(320980)) {
                 return ValueConverter.ToDouble((object)(this), @field, dynargs);
@@ -203,18 +203,18 @@ namespace App {
         public override void __hx_getFields(DynamicArray baseArr) {
             // The returned ints are kept in locals that nothing reads; only the append into
             // baseArr has effect.
-            int a = baseArr.bof(((StringTable.Resolve(195579))));
-            int b = baseArr.bof(((StringTable.Resolve(210910))));
-            baseArr.bof(((StringTable.Resolve(204178))));
-            baseArr.bof(((StringTable.Resolve(180443))));
-            int r = baseArr.bof(((StringTable.Resolve(167617))));
-            int s = baseArr.bof(((StringTable.Resolve(200135))));
-            baseArr.bof(((StringTable.Resolve(205718))));
-            int y = baseArr.bof(((StringTable.Resolve(171262))));
-            int by = baseArr.bof(((StringTable.Resolve(50464))));
-            baseArr.bof(((StringTable.Resolve(172220))));
-            int @in = baseArr.bof(((StringTable.Resolve(134005))));
-            int no = baseArr.bof(((StringTable.Resolve(195892))));
+            int a = baseArr.Push(((StringTable.Resolve(195579))));
+            int b = baseArr.Push(((StringTable.Resolve(210910))));
+            baseArr.Push(((StringTable.Resolve(204178))));
+            baseArr.Push(((StringTable.Resolve(180443))));
+            int r = baseArr.Push(((StringTable.Resolve(167617))));
+            int s = baseArr.Push(((StringTable.Resolve(200135))));
+            baseArr.Push(((StringTable.Resolve(205718))));
+            int y = baseArr.Push(((StringTable.Resolve(171262))));
+            int by = baseArr.Push(((StringTable.Resolve(50464))));
+            baseArr.Push(((StringTable.Resolve(172220))));
+            int @in = baseArr.Push(((StringTable.Resolve(134005))));
+            int no = baseArr.Push(((StringTable.Resolve(195892))));
             base.__hx_getFields(baseArr);
         }
             /// <summary>

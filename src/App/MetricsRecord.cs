@@ -475,7 +475,7 @@ namespace App {
             else if (a == ConstantTable.Lookup(320112)) {
                 // Takes one string argument read from dynargs at a fixed index and converted with
                 // ValueConverter.ToStr.
-                return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(320168)))));
+                return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(320168)))));
             }
             else if (a == ConstantTable.Lookup(320116)) {
                 return ValueConverter.ToDouble((object)(this), @field, dynargs);
@@ -525,38 +525,38 @@ namespace App {
         /// the captured ints are never read.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            int e = baseArr.bof(((StringTable.Resolve(164916))));
-            int f = baseArr.bof(((StringTable.Resolve(196409))));
-            int r = baseArr.bof(((StringTable.Resolve(58580))));
-            int s = baseArr.bof(((StringTable.Resolve(174511))));
-            int y = baseArr.bof(((StringTable.Resolve(61274))));
-            int by = baseArr.bof(((StringTable.Resolve(204680))));
-            int cc = baseArr.bof(((StringTable.Resolve(168028))));
-            baseArr.bof(((StringTable.Resolve(193116))));
-            baseArr.bof(((StringTable.Resolve(133372))));
-            int no = baseArr.bof(((StringTable.Resolve(196797))));
-            int rt = baseArr.bof(((StringTable.Resolve(133352))));
-            int xx = baseArr.bof(((StringTable.Resolve(196788))));
-            baseArr.bof(((StringTable.Resolve(133377))));
-            int @and = baseArr.bof(((StringTable.Resolve(196743))));
-            baseArr.bof(((StringTable.Resolve(133357))));
-            int dir = baseArr.bof(((StringTable.Resolve(196734))));
-            int @get = baseArr.bof(((StringTable.Resolve(135164))));
-            int key = baseArr.bof(((StringTable.Resolve(196716))));
-            int let = baseArr.bof(((StringTable.Resolve(206968))));
-            int ltw = baseArr.bof(((StringTable.Resolve(171091))));
-            baseArr.bof(((StringTable.Resolve(203171))));
-            int ltz = baseArr.bof(((StringTable.Resolve(168246))));
-            int luc = baseArr.bof(((StringTable.Resolve(186744))));
-            int luf = baseArr.bof(((StringTable.Resolve(183556))));
-            int lui = baseArr.bof(((StringTable.Resolve(133382))));
-            int lul = baseArr.bof(((StringTable.Resolve(196689))));
-            int lum = baseArr.bof(((StringTable.Resolve(133362))));
-            int lup = baseArr.bof(((StringTable.Resolve(196680))));
-            int luq = baseArr.bof(((StringTable.Resolve(133387))));
-            int lut = baseArr.bof(((StringTable.Resolve(196671))));
-            int luw = baseArr.bof(((StringTable.Resolve(133367))));
-            int luz = baseArr.bof(((StringTable.Resolve(196662))));
+            int e = baseArr.Push(((StringTable.Resolve(164916))));
+            int f = baseArr.Push(((StringTable.Resolve(196409))));
+            int r = baseArr.Push(((StringTable.Resolve(58580))));
+            int s = baseArr.Push(((StringTable.Resolve(174511))));
+            int y = baseArr.Push(((StringTable.Resolve(61274))));
+            int by = baseArr.Push(((StringTable.Resolve(204680))));
+            int cc = baseArr.Push(((StringTable.Resolve(168028))));
+            baseArr.Push(((StringTable.Resolve(193116))));
+            baseArr.Push(((StringTable.Resolve(133372))));
+            int no = baseArr.Push(((StringTable.Resolve(196797))));
+            int rt = baseArr.Push(((StringTable.Resolve(133352))));
+            int xx = baseArr.Push(((StringTable.Resolve(196788))));
+            baseArr.Push(((StringTable.Resolve(133377))));
+            int @and = baseArr.Push(((StringTable.Resolve(196743))));
+            baseArr.Push(((StringTable.Resolve(133357))));
+            int dir = baseArr.Push(((StringTable.Resolve(196734))));
+            int @get = baseArr.Push(((StringTable.Resolve(135164))));
+            int key = baseArr.Push(((StringTable.Resolve(196716))));
+            int let = baseArr.Push(((StringTable.Resolve(206968))));
+            int ltw = baseArr.Push(((StringTable.Resolve(171091))));
+            baseArr.Push(((StringTable.Resolve(203171))));
+            int ltz = baseArr.Push(((StringTable.Resolve(168246))));
+            int luc = baseArr.Push(((StringTable.Resolve(186744))));
+            int luf = baseArr.Push(((StringTable.Resolve(183556))));
+            int lui = baseArr.Push(((StringTable.Resolve(133382))));
+            int lul = baseArr.Push(((StringTable.Resolve(196689))));
+            int lum = baseArr.Push(((StringTable.Resolve(133362))));
+            int lup = baseArr.Push(((StringTable.Resolve(196680))));
+            int luq = baseArr.Push(((StringTable.Resolve(133387))));
+            int lut = baseArr.Push(((StringTable.Resolve(196671))));
+            int luw = baseArr.Push(((StringTable.Resolve(133367))));
+            int luz = baseArr.Push(((StringTable.Resolve(196662))));
             base.__hx_getFields(baseArr);
         }
             /// <summary>

@@ -255,20 +255,20 @@ namespace App {
         /// Fourteen names come before the base list. Their order sets the order callers see.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof((object)StringTable.Resolve(20064));
-            baseArr.bof((object)StringTable.Resolve(164331));
-            baseArr.bof((object)StringTable.Resolve(58531));
-            baseArr.bof((object)StringTable.Resolve(216569));
-            baseArr.bof((object)StringTable.Resolve(98923));
-            baseArr.bof((object)StringTable.Resolve(165247));
-            baseArr.bof((object)StringTable.Resolve(203391));
-            baseArr.bof((object)StringTable.Resolve(207269));
-            baseArr.bof((object)StringTable.Resolve(203376));
-            baseArr.bof((object)StringTable.Resolve(207250));
-            baseArr.bof((object)StringTable.Resolve(58518));
-            baseArr.bof((object)StringTable.Resolve(198130));
-            baseArr.bof((object)StringTable.Resolve(180312));
-            baseArr.bof((object)StringTable.Resolve(201290));
+            baseArr.Push((object)StringTable.Resolve(20064));
+            baseArr.Push((object)StringTable.Resolve(164331));
+            baseArr.Push((object)StringTable.Resolve(58531));
+            baseArr.Push((object)StringTable.Resolve(216569));
+            baseArr.Push((object)StringTable.Resolve(98923));
+            baseArr.Push((object)StringTable.Resolve(165247));
+            baseArr.Push((object)StringTable.Resolve(203391));
+            baseArr.Push((object)StringTable.Resolve(207269));
+            baseArr.Push((object)StringTable.Resolve(203376));
+            baseArr.Push((object)StringTable.Resolve(207250));
+            baseArr.Push((object)StringTable.Resolve(58518));
+            baseArr.Push((object)StringTable.Resolve(198130));
+            baseArr.Push((object)StringTable.Resolve(180312));
+            baseArr.Push((object)StringTable.Resolve(201290));
             base.__hx_getFields(baseArr);
         }
             /// <summary>

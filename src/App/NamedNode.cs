@@ -271,20 +271,20 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(151455));
-			baseArr.bof(StringTable.Resolve(151464));
-			baseArr.bof(StringTable.Resolve(107106));
-			baseArr.bof(StringTable.Resolve(151489));
-			baseArr.bof(StringTable.Resolve(151508));
-			baseArr.bof(StringTable.Resolve(151541));
-			baseArr.bof(StringTable.Resolve(151584));
-			baseArr.bof(StringTable.Resolve(151617));
-			baseArr.bof(StringTable.Resolve(151650));
-			baseArr.bof(StringTable.Resolve(151683));
-			baseArr.bof(StringTable.Resolve(151716));
-			baseArr.bof(StringTable.Resolve(151733));
-			baseArr.bof(StringTable.Resolve(151770));
-			baseArr.bof(StringTable.Resolve(151787));
+			baseArr.Push(StringTable.Resolve(151455));
+			baseArr.Push(StringTable.Resolve(151464));
+			baseArr.Push(StringTable.Resolve(107106));
+			baseArr.Push(StringTable.Resolve(151489));
+			baseArr.Push(StringTable.Resolve(151508));
+			baseArr.Push(StringTable.Resolve(151541));
+			baseArr.Push(StringTable.Resolve(151584));
+			baseArr.Push(StringTable.Resolve(151617));
+			baseArr.Push(StringTable.Resolve(151650));
+			baseArr.Push(StringTable.Resolve(151683));
+			baseArr.Push(StringTable.Resolve(151716));
+			baseArr.Push(StringTable.Resolve(151733));
+			baseArr.Push(StringTable.Resolve(151770));
+			baseArr.Push(StringTable.Resolve(151787));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -212,16 +212,16 @@ namespace App {
         /// so it covers more than the writable fields.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof((object)StringTable.Resolve(98923));
-            baseArr.bof((object)StringTable.Resolve(165247));
-            baseArr.bof((object)StringTable.Resolve(212882));
-            baseArr.bof((object)StringTable.Resolve(168740));
-            baseArr.bof((object)StringTable.Resolve(206830));
-            baseArr.bof((object)StringTable.Resolve(168181));
-            baseArr.bof((object)StringTable.Resolve(164212));
-            baseArr.bof((object)StringTable.Resolve(165067));
-            baseArr.bof((object)StringTable.Resolve(166155));
-            baseArr.bof((object)StringTable.Resolve(192072));
+            baseArr.Push((object)StringTable.Resolve(98923));
+            baseArr.Push((object)StringTable.Resolve(165247));
+            baseArr.Push((object)StringTable.Resolve(212882));
+            baseArr.Push((object)StringTable.Resolve(168740));
+            baseArr.Push((object)StringTable.Resolve(206830));
+            baseArr.Push((object)StringTable.Resolve(168181));
+            baseArr.Push((object)StringTable.Resolve(164212));
+            baseArr.Push((object)StringTable.Resolve(165067));
+            baseArr.Push((object)StringTable.Resolve(166155));
+            baseArr.Push((object)StringTable.Resolve(192072));
             base.__hx_getFields(baseArr);
         }
             /// <summary>

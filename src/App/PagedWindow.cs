@@ -103,32 +103,32 @@ namespace App{
 		}
 		/// <summary>
 		/// Arguments are taken from dynargs by position and converted before the call. A script
-		/// that passes too few arguments fails in dynargs.boh, not here. getReadyForNextPage
+		/// that passes too few arguments fails in dynargs.GetAt, not here. getReadyForNextPage
 		/// returns nothing, so the call yields null to the script.
 		/// </summary>
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			int a = hash;
 			if (a == ConstantTable.Lookup(212968)) {
-				return __na6d286d70768d37e88f7e51c(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(212980))));
+				return __na6d286d70768d37e88f7e51c(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212980))));
 			}
 			if (a == ConstantTable.Lookup(212972)) {
 				this.getReadyForNextPage();
 				return null;
 			}
 			if (a == ConstantTable.Lookup(212976)) {
-				return __n1d3ca788db08546310207f0e(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(212984))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(212988))));
+				return __n1d3ca788db08546310207f0e(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(212984))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212988))));
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		/// <summary>
 		/// Own field names are appended first, then the base class adds its own. The index values
-		/// returned by bof are not used.
+		/// returned by Push are not used.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			int e = baseArr.bof(StringTable.Resolve(160201));
-			int i = baseArr.bof(StringTable.Resolve(61274));
-			int t = baseArr.bof(StringTable.Resolve(160248));
-			int z = baseArr.bof(StringTable.Resolve(58589));
+			int e = baseArr.Push(StringTable.Resolve(160201));
+			int i = baseArr.Push(StringTable.Resolve(61274));
+			int t = baseArr.Push(StringTable.Resolve(160248));
+			int z = baseArr.Push(StringTable.Resolve(58589));
 			base.__hx_getFields(baseArr);
 		}
 

@@ -51,8 +51,8 @@ namespace App
 		}
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(208257));
-			baseArr.bof(StringTable.Resolve(181368));
+			baseArr.Push(StringTable.Resolve(208257));
+			baseArr.Push(StringTable.Resolve(181368));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

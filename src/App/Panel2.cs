@@ -238,7 +238,7 @@ namespace App {
 		{
 			if (hash == ConstantTable.Lookup(281096))
 			{
-				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(281148))));
+				return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(281148))));
 			}
 			if (hash == ConstantTable.Lookup(281100))
 			{
@@ -288,20 +288,20 @@ namespace App {
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(125085));
-			baseArr.bof(StringTable.Resolve(207712));
-			baseArr.bof(StringTable.Resolve(217879));
-			baseArr.bof(StringTable.Resolve(218572));
-			baseArr.bof(StringTable.Resolve(191927));
-			baseArr.bof(StringTable.Resolve(211075));
-			baseArr.bof(StringTable.Resolve(171173));
-			baseArr.bof(StringTable.Resolve(183319));
-			baseArr.bof(StringTable.Resolve(189758));
-			baseArr.bof(StringTable.Resolve(164676));
-			baseArr.bof(StringTable.Resolve(175405));
-			baseArr.bof(StringTable.Resolve(206611));
-			baseArr.bof(StringTable.Resolve(202830));
-			baseArr.bof(StringTable.Resolve(212608));
+			baseArr.Push(StringTable.Resolve(125085));
+			baseArr.Push(StringTable.Resolve(207712));
+			baseArr.Push(StringTable.Resolve(217879));
+			baseArr.Push(StringTable.Resolve(218572));
+			baseArr.Push(StringTable.Resolve(191927));
+			baseArr.Push(StringTable.Resolve(211075));
+			baseArr.Push(StringTable.Resolve(171173));
+			baseArr.Push(StringTable.Resolve(183319));
+			baseArr.Push(StringTable.Resolve(189758));
+			baseArr.Push(StringTable.Resolve(164676));
+			baseArr.Push(StringTable.Resolve(175405));
+			baseArr.Push(StringTable.Resolve(206611));
+			baseArr.Push(StringTable.Resolve(202830));
+			baseArr.Push(StringTable.Resolve(212608));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -105,7 +105,7 @@ namespace App {
 				// Seven arguments are read by index. The SceneObject, the ItemList2[] array and
 				// the GridPosition are cast directly, so mismatched types throw; the two trailing
 				// objects are passed through unconverted.
-				return this.__n86b0fd7a0f97f4f4c0be18e2(((SceneObject) (dynargs.boh(ConstantTable.Lookup(357400))) ), ((ItemList2[]) (dynargs.boh(ConstantTable.Lookup(357404))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(357408))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(357412))), ((GridPosition) (dynargs.boh(ConstantTable.Lookup(357416))) ), dynargs.boh(ConstantTable.Lookup(357420)), dynargs.boh(ConstantTable.Lookup(357424)));
+				return this.__n86b0fd7a0f97f4f4c0be18e2(((SceneObject) (dynargs.GetAt(ConstantTable.Lookup(357400))) ), ((ItemList2[]) (dynargs.GetAt(ConstantTable.Lookup(357404))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(357408))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(357412))), ((GridPosition) (dynargs.GetAt(ConstantTable.Lookup(357416))) ), dynargs.GetAt(ConstantTable.Lookup(357420)), dynargs.GetAt(ConstantTable.Lookup(357424)));
 			}
 			
 			return base.__hx_invokeField(field, hash, dynargs);
@@ -113,9 +113,9 @@ namespace App {
 		
 		
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(78844));
-			baseArr.bof(StringTable.Resolve(65911));
-			baseArr.bof(StringTable.Resolve(176568));
+			baseArr.Push(StringTable.Resolve(78844));
+			baseArr.Push(StringTable.Resolve(65911));
+			baseArr.Push(StringTable.Resolve(176568));
 			{
 				base.__hx_getFields(baseArr);
 			}

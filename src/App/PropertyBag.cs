@@ -198,31 +198,31 @@ namespace App {
 		/// </summary>
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(355604)) {
-				return this.__n2de7125d2e5be127f194b3c7(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355736))));
+				return this.__n2de7125d2e5be127f194b3c7(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355736))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355712)) {
-				return this.__n2e8646699a09ccbf73a50181(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355740))));
+				return this.__n2e8646699a09ccbf73a50181(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355740))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355704)) {
-				return this.__n9c8da284a123a4581f1a382a(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355744))));
+				return this.__n9c8da284a123a4581f1a382a(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355744))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355652)) {
-				return this.__n79abd69f1fe42d5884bff21f(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355748))));
+				return this.__n79abd69f1fe42d5884bff21f(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355748))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355648)) {
 				// Four arguments, read in order: int, string, int, and an untyped object passed
 				// through without conversion.
-				return this.__n0b8cdd05938091807dbc06c0(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355752))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355756))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355760))), dynargs.boh(ConstantTable.Lookup(355764)));
+				return this.__n0b8cdd05938091807dbc06c0(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355752))), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355756))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355760))), dynargs.GetAt(ConstantTable.Lookup(355764)));
 			}
 			
 			if (hash == ConstantTable.Lookup(355612)) {
 				// The first argument is cast directly to DynamicArray, so a wrong type throws; the
 				// second is passed through as it is.
-				return this.__nb8ce192fec479e51b95a7466(((DynamicArray) (dynargs.boh(ConstantTable.Lookup(355768))) ), dynargs.boh(ConstantTable.Lookup(355772)));
+				return this.__nb8ce192fec479e51b95a7466(((DynamicArray) (dynargs.GetAt(ConstantTable.Lookup(355768))) ), dynargs.GetAt(ConstantTable.Lookup(355772)));
 			}
 			
 			if (hash == ConstantTable.Lookup(355628)) {
@@ -231,78 +231,78 @@ namespace App {
 			
 			if (hash == ConstantTable.Lookup(355672)) {
 				// Void methods return null so that the dynamic caller always gets an object back.
-				this.__n8f6314042f2a1bd8faa382a8(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355776))));
+				this.__n8f6314042f2a1bd8faa382a8(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355776))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355608)) {
-				return this.__naf340aa58ea7d72c2f9a7405(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355780))));
+				return this.__naf340aa58ea7d72c2f9a7405(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355780))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355696)) {
-				return this.__nadfeab4bbcb45201ceffbedb(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355784))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355788))));
+				return this.__nadfeab4bbcb45201ceffbedb(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355784))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355788))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355656)) {
-				return this.__n04950f6ebfd8a69f60415b1c(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355792))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355796))));
+				return this.__n04950f6ebfd8a69f60415b1c(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355792))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355796))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355708)) {
-				return this.__nd9ed4910d9606dc2eba9e140(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355800))));
+				return this.__nd9ed4910d9606dc2eba9e140(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355800))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355720)) {
 				// The first argument has to be a DynamicRecord9 or null, because a direct cast
 				// throws on any other type.
-				this.__nac80478fc27a2d8588cea3d7(((DynamicRecord9) (dynargs.boh(ConstantTable.Lookup(355804))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355808))));
+				this.__nac80478fc27a2d8588cea3d7(((DynamicRecord9) (dynargs.GetAt(ConstantTable.Lookup(355804))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355808))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355688)) {
-				this.__n1d2df808ddc5f9f6b7c02a15(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355812))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355816))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355820))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355824))));
+				this.__n1d2df808ddc5f9f6b7c02a15(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355812))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355816))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355820))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355824))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355692)) {
-				this.__n34ea94b308fcf29ba95c68fb(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355828))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355832))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355836))));
+				this.__n34ea94b308fcf29ba95c68fb(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355828))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355832))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355836))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355676)) {
-				this.__n77cdd8dbe96bda17bb5498f1(((DynamicRecord9) (dynargs.boh(ConstantTable.Lookup(355840))) ), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355844))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355848))));
+				this.__n77cdd8dbe96bda17bb5498f1(((DynamicRecord9) (dynargs.GetAt(ConstantTable.Lookup(355840))) ), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355844))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355848))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355640)) {
-				return this.__nebfb551529ded0fe71511dc8(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355852))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355856))));
+				return this.__nebfb551529ded0fe71511dc8(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355852))), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355856))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355624)) {
-				return this.__n4194a5dedabc2c8d12aefadf(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355860))));
+				return this.__n4194a5dedabc2c8d12aefadf(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355860))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355616)) {
-				return this.__nfe09cbf95619345cde91e0de(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355864))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355868))));
+				return this.__nfe09cbf95619345cde91e0de(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355864))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355868))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355680)) {
-				return this.__nbabbe814463230d8abf59ea5(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355872))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355876))));
+				return this.__nbabbe814463230d8abf59ea5(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355872))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355876))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355620)) {
-				return this.__n4a492b8bd19e97f4e8bc667f(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355880))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355884))));
+				return this.__n4a492b8bd19e97f4e8bc667f(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355880))), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355884))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355632)) {
-				return this.__n4b84350f693b6609a1fcf87e(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355888))), ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355892))));
+				return this.__n4b84350f693b6609a1fcf87e(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355888))), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355892))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355700)) {
-				return this.__na6b4bd4596cef75cfa2655c3(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355896))));
+				return this.__na6b4bd4596cef75cfa2655c3(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355896))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355664)) {
-				return this.__n465b106fe3affe824d091f5f(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(355900))));
+				return this.__n465b106fe3affe824d091f5f(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(355900))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355716)) {
@@ -310,18 +310,18 @@ namespace App {
 			}
 			
 			if (hash == ConstantTable.Lookup(355684)) {
-				this.__n03b6dc6028b1952dd32c9d44(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355724))));
+				this.__n03b6dc6028b1952dd32c9d44(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355724))));
 				return null;
 			}
 			
 			if (hash == ConstantTable.Lookup(355660)) {
-				return this.__n6deee4c736ca38568070d985(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355728))));
+				return this.__n6deee4c736ca38568070d985(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355728))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355668)) {
 				// htp also runs from the default constructor; this overload takes a string
 				// argument.
-				return this.htp(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(355732))));
+				return this.htp(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(355732))));
 			}
 			
 			if (hash == ConstantTable.Lookup(355644)) {
@@ -343,8 +343,8 @@ namespace App {
 		/// the list runs from derived to base.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(191269));
-			baseArr.bof(StringTable.Resolve(111661));
+			baseArr.Push(StringTable.Resolve(191269));
+			baseArr.Push(StringTable.Resolve(111661));
 			{
 				base.__hx_getFields(baseArr);
 			}

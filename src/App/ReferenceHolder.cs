@@ -74,10 +74,10 @@ namespace App
         /// Adds four field names ahead of the base list.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr){
-            baseArr.bof(((object) (StringTable.Resolve(53640)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53681)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53706)) ));
-            baseArr.bof(((object) (StringTable.Resolve(53749)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53640)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53681)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53706)) ));
+            baseArr.Push(((object) (StringTable.Resolve(53749)) ));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

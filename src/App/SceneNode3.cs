@@ -421,8 +421,8 @@ namespace App {
 				if (hash == ConstantTable.Lookup(347104)) {
 					// Takes one element from dynargs, converts it to a string, and passes it to
 					// the method with the long name. A missing or non-string argument is handled
-					// by boh and ToStr, not here.
-					return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(347196))));
+					// by GetAt and ToStr, not here.
+					return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(347196))));
 				}
 				if (hash == ConstantTable.Lookup(347108)) {
 					return ValueConverter.ToDouble(this, field, dynargs);
@@ -496,40 +496,40 @@ namespace App {
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
 			unchecked {
-				baseArr.bof(StringTable.Resolve(182482));
-				baseArr.bof(StringTable.Resolve(187130));
-				baseArr.bof(StringTable.Resolve(135161));
-				baseArr.bof(StringTable.Resolve(164303));
-				baseArr.bof(StringTable.Resolve(164799));
-				baseArr.bof(StringTable.Resolve(187711));
-				baseArr.bof(StringTable.Resolve(104865));
-				baseArr.bof(StringTable.Resolve(187449));
-				baseArr.bof(StringTable.Resolve(79356));
-				baseArr.bof(StringTable.Resolve(166701));
-				baseArr.bof(StringTable.Resolve(197941));
-				baseArr.bof(StringTable.Resolve(209132));
-				baseArr.bof(StringTable.Resolve(164359));
-				baseArr.bof(StringTable.Resolve(165193));
-				baseArr.bof(StringTable.Resolve(103806));
-				baseArr.bof(StringTable.Resolve(184868));
-				baseArr.bof(StringTable.Resolve(197970));
-				baseArr.bof(StringTable.Resolve(174222));
-				baseArr.bof(StringTable.Resolve(134034));
-				baseArr.bof(StringTable.Resolve(198682));
-				baseArr.bof(StringTable.Resolve(182776));
-				baseArr.bof(StringTable.Resolve(187332));
-				baseArr.bof(StringTable.Resolve(187969));
-				baseArr.bof(StringTable.Resolve(166539));
-				baseArr.bof(StringTable.Resolve(212854));
-				baseArr.bof(StringTable.Resolve(179984));
-				baseArr.bof(StringTable.Resolve(194777));
-				baseArr.bof(StringTable.Resolve(170185));
-				baseArr.bof(StringTable.Resolve(163955));
-				baseArr.bof(StringTable.Resolve(196725));
-				baseArr.bof(StringTable.Resolve(163887));
-				baseArr.bof(StringTable.Resolve(164233));
-				baseArr.bof(StringTable.Resolve(196326));
-				baseArr.bof(StringTable.Resolve(165351));
+				baseArr.Push(StringTable.Resolve(182482));
+				baseArr.Push(StringTable.Resolve(187130));
+				baseArr.Push(StringTable.Resolve(135161));
+				baseArr.Push(StringTable.Resolve(164303));
+				baseArr.Push(StringTable.Resolve(164799));
+				baseArr.Push(StringTable.Resolve(187711));
+				baseArr.Push(StringTable.Resolve(104865));
+				baseArr.Push(StringTable.Resolve(187449));
+				baseArr.Push(StringTable.Resolve(79356));
+				baseArr.Push(StringTable.Resolve(166701));
+				baseArr.Push(StringTable.Resolve(197941));
+				baseArr.Push(StringTable.Resolve(209132));
+				baseArr.Push(StringTable.Resolve(164359));
+				baseArr.Push(StringTable.Resolve(165193));
+				baseArr.Push(StringTable.Resolve(103806));
+				baseArr.Push(StringTable.Resolve(184868));
+				baseArr.Push(StringTable.Resolve(197970));
+				baseArr.Push(StringTable.Resolve(174222));
+				baseArr.Push(StringTable.Resolve(134034));
+				baseArr.Push(StringTable.Resolve(198682));
+				baseArr.Push(StringTable.Resolve(182776));
+				baseArr.Push(StringTable.Resolve(187332));
+				baseArr.Push(StringTable.Resolve(187969));
+				baseArr.Push(StringTable.Resolve(166539));
+				baseArr.Push(StringTable.Resolve(212854));
+				baseArr.Push(StringTable.Resolve(179984));
+				baseArr.Push(StringTable.Resolve(194777));
+				baseArr.Push(StringTable.Resolve(170185));
+				baseArr.Push(StringTable.Resolve(163955));
+				baseArr.Push(StringTable.Resolve(196725));
+				baseArr.Push(StringTable.Resolve(163887));
+				baseArr.Push(StringTable.Resolve(164233));
+				baseArr.Push(StringTable.Resolve(196326));
+				baseArr.Push(StringTable.Resolve(165351));
 				// The base class appends after this class, so callers must not assume the names
 				// are unique or sorted.
 				base.__hx_getFields(baseArr);

@@ -225,14 +225,14 @@ namespace App {
 		/// </summary>
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(398099)) {
-				this.__n13e645db6ab5483ac7a1529f((SimulationState) (dynargs.boh(ConstantTable.Lookup(398175))), dynargs.boh(ConstantTable.Lookup(398179)), (AffineMatrix) (dynargs.boh(ConstantTable.Lookup(398183))), dynargs.boh(ConstantTable.Lookup(398187)), (Quad3) (dynargs.boh(ConstantTable.Lookup(398191))), dynargs.boh(ConstantTable.Lookup(398195)), dynargs.boh(ConstantTable.Lookup(398199)));
+				this.__n13e645db6ab5483ac7a1529f((SimulationState) (dynargs.GetAt(ConstantTable.Lookup(398175))), dynargs.GetAt(ConstantTable.Lookup(398179)), (AffineMatrix) (dynargs.GetAt(ConstantTable.Lookup(398183))), dynargs.GetAt(ConstantTable.Lookup(398187)), (Quad3) (dynargs.GetAt(ConstantTable.Lookup(398191))), dynargs.GetAt(ConstantTable.Lookup(398195)), dynargs.GetAt(ConstantTable.Lookup(398199)));
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(398103)) {
 				return this.iyw();
 			}
 			if (hash == ConstantTable.Lookup(398107)) {
-				return this.iyv(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(398223))));
+				return this.iyv(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(398223))));
 			}
 			if (hash == ConstantTable.Lookup(398111)) {
 				return this.lsx();
@@ -240,11 +240,11 @@ namespace App {
 			if (hash == ConstantTable.Lookup(398115)) {
 				// This overload of iyv takes four arguments and is told apart from the
 				// one-argument form only by the hash.
-				this.iyv((SimulationState) (dynargs.boh(ConstantTable.Lookup(398203))), dynargs.boh(ConstantTable.Lookup(398207)), dynargs.boh(ConstantTable.Lookup(398211)), dynargs.boh(ConstantTable.Lookup(398215)));
+				this.iyv((SimulationState) (dynargs.GetAt(ConstantTable.Lookup(398203))), dynargs.GetAt(ConstantTable.Lookup(398207)), dynargs.GetAt(ConstantTable.Lookup(398211)), dynargs.GetAt(ConstantTable.Lookup(398215)));
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(398119)) {
-				this.__nc2af9027bdd4ca217729bb92((SimulationState) (dynargs.boh(ConstantTable.Lookup(398131))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(398135))), (double[]) (dynargs.boh(ConstantTable.Lookup(398139))), (int[]) (dynargs.boh(ConstantTable.Lookup(398143))), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(398147))), (AffineMatrix) (dynargs.boh(ConstantTable.Lookup(398151))), dynargs.boh(ConstantTable.Lookup(398155)), (Quad3) (dynargs.boh(ConstantTable.Lookup(398159))), dynargs.boh(ConstantTable.Lookup(398163)), dynargs.boh(ConstantTable.Lookup(398167)), dynargs.boh(ConstantTable.Lookup(398171)));
+				this.__nc2af9027bdd4ca217729bb92((SimulationState) (dynargs.GetAt(ConstantTable.Lookup(398131))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(398135))), (double[]) (dynargs.GetAt(ConstantTable.Lookup(398139))), (int[]) (dynargs.GetAt(ConstantTable.Lookup(398143))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(398147))), (AffineMatrix) (dynargs.GetAt(ConstantTable.Lookup(398151))), dynargs.GetAt(ConstantTable.Lookup(398155)), (Quad3) (dynargs.GetAt(ConstantTable.Lookup(398159))), dynargs.GetAt(ConstantTable.Lookup(398163)), dynargs.GetAt(ConstantTable.Lookup(398167)), dynargs.GetAt(ConstantTable.Lookup(398171)));
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(398123)) {
@@ -252,7 +252,7 @@ namespace App {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(398127)) {
-				return this.iyw(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(398219))));
+				return this.iyw(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(398219))));
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}
@@ -260,15 +260,15 @@ namespace App {
 		/// Lists this class's member names, then the base class's.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(193462));
-			baseArr.bof(StringTable.Resolve(215699));
-			baseArr.bof(StringTable.Resolve(169192));
-			baseArr.bof(StringTable.Resolve(47619));
-			baseArr.bof(StringTable.Resolve(135956));
-			baseArr.bof(StringTable.Resolve(47639));
-			baseArr.bof(StringTable.Resolve(135949));
-			baseArr.bof(StringTable.Resolve(209166));
-			baseArr.bof(StringTable.Resolve(206043));
+			baseArr.Push(StringTable.Resolve(193462));
+			baseArr.Push(StringTable.Resolve(215699));
+			baseArr.Push(StringTable.Resolve(169192));
+			baseArr.Push(StringTable.Resolve(47619));
+			baseArr.Push(StringTable.Resolve(135956));
+			baseArr.Push(StringTable.Resolve(47639));
+			baseArr.Push(StringTable.Resolve(135949));
+			baseArr.Push(StringTable.Resolve(209166));
+			baseArr.Push(StringTable.Resolve(206043));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

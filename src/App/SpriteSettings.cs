@@ -263,22 +263,22 @@ namespace App {
         /// type's names come before the inherited ones.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof(StringTable.Resolve(172051));
-            baseArr.bof(StringTable.Resolve(189669));
-            baseArr.bof(StringTable.Resolve(193195));
-            baseArr.bof(StringTable.Resolve(212077));
-            baseArr.bof(StringTable.Resolve(197028));
-            baseArr.bof(StringTable.Resolve(215049));
-            baseArr.bof(StringTable.Resolve(181477));
-            baseArr.bof(StringTable.Resolve(191416));
-            baseArr.bof(StringTable.Resolve(172628));
-            baseArr.bof(StringTable.Resolve(184393));
-            baseArr.bof(StringTable.Resolve(71422));
-            baseArr.bof(StringTable.Resolve(172609));
-            baseArr.bof(StringTable.Resolve(71664));
-            baseArr.bof(StringTable.Resolve(167201));
-            baseArr.bof(StringTable.Resolve(203421));
-            baseArr.bof(StringTable.Resolve(194846));
+            baseArr.Push(StringTable.Resolve(172051));
+            baseArr.Push(StringTable.Resolve(189669));
+            baseArr.Push(StringTable.Resolve(193195));
+            baseArr.Push(StringTable.Resolve(212077));
+            baseArr.Push(StringTable.Resolve(197028));
+            baseArr.Push(StringTable.Resolve(215049));
+            baseArr.Push(StringTable.Resolve(181477));
+            baseArr.Push(StringTable.Resolve(191416));
+            baseArr.Push(StringTable.Resolve(172628));
+            baseArr.Push(StringTable.Resolve(184393));
+            baseArr.Push(StringTable.Resolve(71422));
+            baseArr.Push(StringTable.Resolve(172609));
+            baseArr.Push(StringTable.Resolve(71664));
+            baseArr.Push(StringTable.Resolve(167201));
+            baseArr.Push(StringTable.Resolve(203421));
+            baseArr.Push(StringTable.Resolve(194846));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

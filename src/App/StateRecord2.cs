@@ -95,10 +95,10 @@ namespace App {
 		/// Appends four names before those of the base.
 		/// </summary>
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(59404));
-			baseArr.bof(StringTable.Resolve(59423));
-			baseArr.bof(StringTable.Resolve(59432));
-			baseArr.bof(StringTable.Resolve(59447));
+			baseArr.Push(StringTable.Resolve(59404));
+			baseArr.Push(StringTable.Resolve(59423));
+			baseArr.Push(StringTable.Resolve(59432));
+			baseArr.Push(StringTable.Resolve(59447));
 			{
 				base.__hx_getFields(baseArr);
 			}

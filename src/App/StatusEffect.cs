@@ -61,11 +61,11 @@ namespace App
 				// Checks for this effect by reference before looking for a free slot. Without it,
 				// a repeated showIcon call would take a second slot.
 				int _g = 0;
-				int _g1 = gui.statusEffectIconsInUse.bod;
+				int _g1 = gui.statusEffectIconsInUse.Length;
 				while (_g < _g1)
 				{
 					int i = _g++;
-					if (object.ReferenceEquals((StatusEffect)gui.statusEffectIconsInUse.boh(i), this))
+					if (object.ReferenceEquals((StatusEffect)gui.statusEffectIconsInUse.GetAt(i), this))
 					{
 						return;
 					}
@@ -73,9 +73,9 @@ namespace App
 			}
 			
 			int slot = 0;
-			for (; slot < gui.statusEffectIconsInUse.bod; slot++)
+			for (; slot < gui.statusEffectIconsInUse.Length; slot++)
 			{
-				if ((StatusEffect)gui.statusEffectIconsInUse.boh(slot) == null)
+				if ((StatusEffect)gui.statusEffectIconsInUse.GetAt(slot) == null)
 				{
 					break;
 				}
@@ -83,12 +83,12 @@ namespace App
 			
 			// The loop only stops early on a null slot, so slot equal to the count means every
 			// slot is taken; the effect then gets no icon.
-			if (slot >= gui.statusEffectIconsInUse.bod)
+			if (slot >= gui.statusEffectIconsInUse.Length)
 			{
 				return;
 			}
 			
-			gui.statusEffectIconsInUse.boj(slot, this);
+			gui.statusEffectIconsInUse.SetAt(slot, this);
 			// The slot is claimed before updateIcon runs, because updateIcon looks the slot up by
 			// reference and returns early when it finds none.
 			this.updateIcon();
@@ -108,13 +108,13 @@ namespace App
 			}
 			
 			int _g = 0;
-			int _g1 = gui.statusEffectIconsInUse.bod;
+			int _g1 = gui.statusEffectIconsInUse.Length;
 			while (_g < _g1)
 			{
 				int i = _g++;
-				if (object.ReferenceEquals((StatusEffect)gui.statusEffectIconsInUse.boh(i), this))
+				if (object.ReferenceEquals((StatusEffect)gui.statusEffectIconsInUse.GetAt(i), this))
 				{
-					gui.statusEffectIconsInUse.boj(i, null);
+					gui.statusEffectIconsInUse.SetAt(i, null);
 					break;
 				}
 			}
@@ -134,7 +134,7 @@ namespace App
 			}
 			
 			// Returns -1 when this effect is in no slot.
-			int slot = gui.statusEffectIconsInUse.bof(this, null);
+			int slot = gui.statusEffectIconsInUse.IndexOf(this, null);
 			if (slot == -1)
 			{
 				return;
@@ -163,10 +163,10 @@ namespace App
 				// Finds the party index of the profile's player by reference. This search is
 				// repeated in each branch below.
 				int index = 0;
-				int count = members.bod;
+				int count = members.Length;
 				for (; index < count; index++)
 				{
-					if (object.ReferenceEquals((Player3)members.boh(index), player))
+					if (object.ReferenceEquals((Player3)members.GetAt(index), player))
 					{
 						break;
 					}
@@ -185,9 +185,9 @@ namespace App
 				// profile list stays unchanged.
 				if (memberData != null)
 				{
-					global::brawl.GuiItem icon = (global::brawl.GuiItem)((Widget4)memberData.statusEffect.boh(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(153842));
+					global::brawl.GuiItem icon = (global::brawl.GuiItem)((Widget4)memberData.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(153842));
 					icon.url = url;
-					ColoredLabel tooltip = (ColoredLabel)((Widget4)memberData.statusEffect.boh(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(60556));
+					ColoredLabel tooltip = (ColoredLabel)((Widget4)memberData.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(60556));
 					tooltip.__n60577612fe628b6390cb80f7(this.__n8155675d252720b1ca30eca6().__nd81524a9a9ca609f9a40b4e5(ValueConverter.ToDouble(StringTable.Resolve(71890), GameSession.dry)));
 				}
 			}
@@ -199,10 +199,10 @@ namespace App
 				Player3 player = gui.Context;
 				DynamicArray members = player.Parent.ide;
 				int index = 0;
-				int count = members.bod;
+				int count = members.Length;
 				for (; index < count; index++)
 				{
-					if (object.ReferenceEquals((Player3)members.boh(index), player))
+					if (object.ReferenceEquals((Player3)members.GetAt(index), player))
 					{
 						break;
 					}
@@ -217,7 +217,7 @@ namespace App
 				global::brawl.GuiPartyMemberData memberData1 = state.getGuiPartyMemberData(index);
 				if (memberData1 != null)
 				{
-					ColoredLabel tip = (ColoredLabel)((Widget4)memberData1.statusEffect.boh(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
+					ColoredLabel tip = (ColoredLabel)((Widget4)memberData1.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
 					tip.__n60577612fe628b6390cb80f7(string.Empty);
 				}
 			}
@@ -229,10 +229,10 @@ namespace App
 				Player3 player = gui.Context;
 				DynamicArray members = player.Parent.ide;
 				int index = 0;
-				int count = members.bod;
+				int count = members.Length;
 				for (; index < count; index++)
 				{
-					if (object.ReferenceEquals((Player3)members.boh(index), player))
+					if (object.ReferenceEquals((Player3)members.GetAt(index), player))
 					{
 						break;
 					}
@@ -248,7 +248,7 @@ namespace App
 				if (memberData2 != null)
 				{
 					string duration = ArgumentDefaults.jnk(time);
-					ColoredLabel tip = (ColoredLabel)((Widget4)memberData2.statusEffect.boh(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
+					ColoredLabel tip = (ColoredLabel)((Widget4)memberData2.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
 					tip.__n60577612fe628b6390cb80f7(duration);
 				}
 			}
@@ -488,7 +488,7 @@ namespace App
 			else if (hash == ConstantTable.Lookup(208161))
 			{
 				// Expects at least three entries in dynargs.
-				this.__ne7cb0e2eee308f3556ad0a88(dynargs.boh(0), dynargs.boh(1), dynargs.boh(2));
+				this.__ne7cb0e2eee308f3556ad0a88(dynargs.GetAt(0), dynargs.GetAt(1), dynargs.GetAt(2));
 			}
 			else if (hash == ConstantTable.Lookup(208169))
 			{
@@ -521,14 +521,14 @@ namespace App
 		
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(99037));
-			baseArr.bof(StringTable.Resolve(99060));
-			baseArr.bof(StringTable.Resolve(99077));
-			baseArr.bof(StringTable.Resolve(154100));
-			baseArr.bof(StringTable.Resolve(154123));
-			baseArr.bof(StringTable.Resolve(154150));
-			baseArr.bof(StringTable.Resolve(154179));
-			baseArr.bof(StringTable.Resolve(154208));
+			baseArr.Push(StringTable.Resolve(99037));
+			baseArr.Push(StringTable.Resolve(99060));
+			baseArr.Push(StringTable.Resolve(99077));
+			baseArr.Push(StringTable.Resolve(154100));
+			baseArr.Push(StringTable.Resolve(154123));
+			baseArr.Push(StringTable.Resolve(154150));
+			baseArr.Push(StringTable.Resolve(154179));
+			baseArr.Push(StringTable.Resolve(154208));
 			base.__hx_getFields(baseArr);
 		}
 		
@@ -629,7 +629,7 @@ namespace App
 		
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(107106));
+			baseArr.Push(StringTable.Resolve(107106));
 			base.__hx_getFields(baseArr);
 		}
 		

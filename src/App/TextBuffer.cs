@@ -174,7 +174,7 @@ namespace App
 			{
 				// Takes the argument at the looked-up index, converts it to a string and passes it
 				// on as a single argument. Any further arguments are ignored.
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(311076))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(311076))));
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311048))
@@ -206,10 +206,10 @@ namespace App
 		/// </summary>
 		public override  void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(208284));
-			baseArr.bof(global::App.StringTable.Resolve(169689));
-			baseArr.bof(global::App.StringTable.Resolve(96174));
-			baseArr.bof(global::App.StringTable.Resolve(179026));
+			baseArr.Push(global::App.StringTable.Resolve(208284));
+			baseArr.Push(global::App.StringTable.Resolve(169689));
+			baseArr.Push(global::App.StringTable.Resolve(96174));
+			baseArr.Push(global::App.StringTable.Resolve(179026));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

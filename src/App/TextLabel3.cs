@@ -194,12 +194,12 @@ namespace App {
 			return base.__hx_getField_f(@field, hash, throwErrors, handleProperties);
 		}
 		public override void __hx_getFields(DynamicArray baseArr) {
-			baseArr.bof(StringTable.Resolve(210621));
-			baseArr.bof(StringTable.Resolve(164212));
-			baseArr.bof(StringTable.Resolve(206830));
-			baseArr.bof(StringTable.Resolve(166155));
-			baseArr.bof(StringTable.Resolve(212882));
-			baseArr.bof(StringTable.Resolve(98923));
+			baseArr.Push(StringTable.Resolve(210621));
+			baseArr.Push(StringTable.Resolve(164212));
+			baseArr.Push(StringTable.Resolve(206830));
+			baseArr.Push(StringTable.Resolve(166155));
+			baseArr.Push(StringTable.Resolve(212882));
+			baseArr.Push(StringTable.Resolve(98923));
 			base.__hx_getFields(baseArr);
 		}
 

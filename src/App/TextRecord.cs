@@ -153,12 +153,12 @@ namespace App {
         /// Six names are appended ahead of the base class list.
         /// </summary>
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof((object)StringTable.Resolve(58531));
-            baseArr.bof((object)StringTable.Resolve(216569));
-            baseArr.bof((object)StringTable.Resolve(98923));
-            baseArr.bof((object)StringTable.Resolve(165247));
-            baseArr.bof((object)StringTable.Resolve(58518));
-            baseArr.bof((object)StringTable.Resolve(198130));
+            baseArr.Push((object)StringTable.Resolve(58531));
+            baseArr.Push((object)StringTable.Resolve(216569));
+            baseArr.Push((object)StringTable.Resolve(98923));
+            baseArr.Push((object)StringTable.Resolve(165247));
+            baseArr.Push((object)StringTable.Resolve(58518));
+            baseArr.Push((object)StringTable.Resolve(198130));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

@@ -101,7 +101,7 @@ namespace App
 			if (hash == ConstantTable.Lookup(376218))
 			{
 				// Setup takes its three arguments by position, each cast directly.
-				this.Setup((DynamicObject2)dynargs.boh(ConstantTable.Lookup(376222)), (LayoutState)dynargs.boh(ConstantTable.Lookup(376226)), (DynamicRecord5)dynargs.boh(ConstantTable.Lookup(376230)));
+				this.Setup((DynamicObject2)dynargs.GetAt(ConstantTable.Lookup(376222)), (LayoutState)dynargs.GetAt(ConstantTable.Lookup(376226)), (DynamicRecord5)dynargs.GetAt(ConstantTable.Lookup(376230)));
 				return null;
 			}
 			else
@@ -111,9 +111,9 @@ namespace App
 		}
 		public override void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(64204));
-			baseArr.bof(StringTable.Resolve(65911));
-			baseArr.bof(StringTable.Resolve(182318));
+			baseArr.Push(StringTable.Resolve(64204));
+			baseArr.Push(StringTable.Resolve(65911));
+			baseArr.Push(StringTable.Resolve(182318));
 			base.__hx_getFields(baseArr);
 		}
 		/// <summary>

@@ -87,13 +87,13 @@ namespace App {
 
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(358344)) {
-                return AttachPlayer((Player3)dynargs.boh(ConstantTable.Lookup(358396)));
+                return AttachPlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358396)));
             }
             if (hash == ConstantTable.Lookup(358348) || hash == ConstantTable.Lookup(358352) || hash == ConstantTable.Lookup(358356)) {
                 return ValueConverter.ToDouble(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(358360)) {
-                return DetachPlayer((Player3)dynargs.boh(ConstantTable.Lookup(358392)));
+                return DetachPlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358392)));
             }
             if (hash == ConstantTable.Lookup(358364)) {
                 return GetDepth();
@@ -102,7 +102,7 @@ namespace App {
                 return ResetOptions();
             }
             if (hash == ConstantTable.Lookup(358372)) {
-                return UpdatePlayer((Player3)dynargs.boh(ConstantTable.Lookup(358400)));
+                return UpdatePlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358400)));
             }
             if (hash == ConstantTable.Lookup(358376)) {
                 return ValueConverter.ToDouble(this, field, dynargs);
@@ -117,9 +117,9 @@ namespace App {
         }
 
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof(StringTable.Resolve(202456));
-            baseArr.bof(StringTable.Resolve(178278));
-            baseArr.bof(StringTable.Resolve(69809));
+            baseArr.Push(StringTable.Resolve(202456));
+            baseArr.Push(StringTable.Resolve(178278));
+            baseArr.Push(StringTable.Resolve(69809));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

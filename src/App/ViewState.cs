@@ -253,28 +253,28 @@ namespace App {
         }
 
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof(StringTable.Resolve(63973));
-            baseArr.bof(StringTable.Resolve(64002));
-            baseArr.bof(StringTable.Resolve(64031));
-            baseArr.bof(StringTable.Resolve(64052));
-            baseArr.bof(StringTable.Resolve(64101));
-            baseArr.bof(StringTable.Resolve(64130));
-            baseArr.bof(StringTable.Resolve(64143));
-            baseArr.bof(StringTable.Resolve(64152));
-            baseArr.bof(StringTable.Resolve(64183));
-            baseArr.bof(StringTable.Resolve(64204));
-            baseArr.bof(StringTable.Resolve(64209));
-            baseArr.bof(StringTable.Resolve(64230));
-            baseArr.bof(StringTable.Resolve(64255));
-            baseArr.bof(StringTable.Resolve(64272));
-            baseArr.bof(StringTable.Resolve(64293));
-            baseArr.bof(StringTable.Resolve(60556));
-            baseArr.bof(StringTable.Resolve(64306));
-            baseArr.bof(StringTable.Resolve(64339));
-            baseArr.bof(StringTable.Resolve(64370));
-            baseArr.bof(StringTable.Resolve(64409));
-            baseArr.bof(StringTable.Resolve(64430));
-            baseArr.bof(StringTable.Resolve(64449));
+            baseArr.Push(StringTable.Resolve(63973));
+            baseArr.Push(StringTable.Resolve(64002));
+            baseArr.Push(StringTable.Resolve(64031));
+            baseArr.Push(StringTable.Resolve(64052));
+            baseArr.Push(StringTable.Resolve(64101));
+            baseArr.Push(StringTable.Resolve(64130));
+            baseArr.Push(StringTable.Resolve(64143));
+            baseArr.Push(StringTable.Resolve(64152));
+            baseArr.Push(StringTable.Resolve(64183));
+            baseArr.Push(StringTable.Resolve(64204));
+            baseArr.Push(StringTable.Resolve(64209));
+            baseArr.Push(StringTable.Resolve(64230));
+            baseArr.Push(StringTable.Resolve(64255));
+            baseArr.Push(StringTable.Resolve(64272));
+            baseArr.Push(StringTable.Resolve(64293));
+            baseArr.Push(StringTable.Resolve(60556));
+            baseArr.Push(StringTable.Resolve(64306));
+            baseArr.Push(StringTable.Resolve(64339));
+            baseArr.Push(StringTable.Resolve(64370));
+            baseArr.Push(StringTable.Resolve(64409));
+            baseArr.Push(StringTable.Resolve(64430));
+            baseArr.Push(StringTable.Resolve(64449));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

@@ -29,14 +29,14 @@ namespace App {
 
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(357852)) {
-                Draw((DynamicObject2)dynargs.boh(ConstantTable.Lookup(357856)), (LayoutState)dynargs.boh(ConstantTable.Lookup(357860)), (RenderOptions)dynargs.boh(ConstantTable.Lookup(357864)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(357868))));
+                Draw((DynamicObject2)dynargs.GetAt(ConstantTable.Lookup(357856)), (LayoutState)dynargs.GetAt(ConstantTable.Lookup(357860)), (RenderOptions)dynargs.GetAt(ConstantTable.Lookup(357864)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(357868))));
                 return null;
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }
 
         public override void __hx_getFields(DynamicArray baseArr) {
-            baseArr.bof(StringTable.Resolve(180602));
+            baseArr.Push(StringTable.Resolve(180602));
             base.__hx_getFields(baseArr);
         }
         /// <summary>

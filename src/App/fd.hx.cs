@@ -167,7 +167,7 @@ namespace App
 		{
 			int __temp_executeDef9248 = hash;
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340076))) {
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(340112))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(340112))));
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340080))) {
 				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
@@ -202,12 +202,12 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(58531));
-			baseArr.bof(global::App.StringTable.Resolve(216569));
-			baseArr.bof(global::App.StringTable.Resolve(215007));
-			baseArr.bof(global::App.StringTable.Resolve(196027));
-			baseArr.bof(global::App.StringTable.Resolve(58518));
-			baseArr.bof(global::App.StringTable.Resolve(198130));
+			baseArr.Push(global::App.StringTable.Resolve(58531));
+			baseArr.Push(global::App.StringTable.Resolve(216569));
+			baseArr.Push(global::App.StringTable.Resolve(215007));
+			baseArr.Push(global::App.StringTable.Resolve(196027));
+			baseArr.Push(global::App.StringTable.Resolve(58518));
+			baseArr.Push(global::App.StringTable.Resolve(198130));
 			base.__hx_getFields(baseArr);
 		}
 		

@@ -325,7 +325,7 @@ namespace App
 				return this.hfq();
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340776))) {
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(340828))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(340828))));
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340780))) {
 				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
@@ -372,24 +372,24 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(20061));
-			baseArr.bof(global::App.StringTable.Resolve(164324));
-			baseArr.bof(global::App.StringTable.Resolve(20058));
-			baseArr.bof(global::App.StringTable.Resolve(164317));
-			baseArr.bof(global::App.StringTable.Resolve(58531));
-			baseArr.bof(global::App.StringTable.Resolve(216569));
-			baseArr.bof(global::App.StringTable.Resolve(163995));
-			baseArr.bof(global::App.StringTable.Resolve(196851));
-			baseArr.bof(global::App.StringTable.Resolve(163990));
-			baseArr.bof(global::App.StringTable.Resolve(196833));
-			baseArr.bof(global::App.StringTable.Resolve(135949));
-			baseArr.bof(global::App.StringTable.Resolve(165215));
-			baseArr.bof(global::App.StringTable.Resolve(133339));
-			baseArr.bof(global::App.StringTable.Resolve(164296));
-			baseArr.bof(global::App.StringTable.Resolve(47639));
-			baseArr.bof(global::App.StringTable.Resolve(171850));
-			baseArr.bof(global::App.StringTable.Resolve(58518));
-			baseArr.bof(global::App.StringTable.Resolve(198130));
+			baseArr.Push(global::App.StringTable.Resolve(20061));
+			baseArr.Push(global::App.StringTable.Resolve(164324));
+			baseArr.Push(global::App.StringTable.Resolve(20058));
+			baseArr.Push(global::App.StringTable.Resolve(164317));
+			baseArr.Push(global::App.StringTable.Resolve(58531));
+			baseArr.Push(global::App.StringTable.Resolve(216569));
+			baseArr.Push(global::App.StringTable.Resolve(163995));
+			baseArr.Push(global::App.StringTable.Resolve(196851));
+			baseArr.Push(global::App.StringTable.Resolve(163990));
+			baseArr.Push(global::App.StringTable.Resolve(196833));
+			baseArr.Push(global::App.StringTable.Resolve(135949));
+			baseArr.Push(global::App.StringTable.Resolve(165215));
+			baseArr.Push(global::App.StringTable.Resolve(133339));
+			baseArr.Push(global::App.StringTable.Resolve(164296));
+			baseArr.Push(global::App.StringTable.Resolve(47639));
+			baseArr.Push(global::App.StringTable.Resolve(171850));
+			baseArr.Push(global::App.StringTable.Resolve(58518));
+			baseArr.Push(global::App.StringTable.Resolve(198130));
 			base.__hx_getFields(baseArr);
 		}
 		

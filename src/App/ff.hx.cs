@@ -174,7 +174,7 @@ namespace App
 				return this.hga();
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341124))) {
-				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.boh(ConstantTable.Lookup(341152))));
+				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(341152))));
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341128))) {
 				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
@@ -202,12 +202,12 @@ namespace App
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(20061));
-			baseArr.bof(global::App.StringTable.Resolve(164324));
-			baseArr.bof(global::App.StringTable.Resolve(20058));
-			baseArr.bof(global::App.StringTable.Resolve(164317));
-			baseArr.bof(global::App.StringTable.Resolve(98923));
-			baseArr.bof(global::App.StringTable.Resolve(165247));
+			baseArr.Push(global::App.StringTable.Resolve(20061));
+			baseArr.Push(global::App.StringTable.Resolve(164324));
+			baseArr.Push(global::App.StringTable.Resolve(20058));
+			baseArr.Push(global::App.StringTable.Resolve(164317));
+			baseArr.Push(global::App.StringTable.Resolve(98923));
+			baseArr.Push(global::App.StringTable.Resolve(165247));
 			base.__hx_getFields(baseArr);
 		}
 		

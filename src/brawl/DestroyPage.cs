@@ -210,13 +210,13 @@ namespace brawl {
 		/// first.
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr) {
-			baseArr.bof(global::App.StringTable.Resolve(61572));
-			baseArr.bof(global::App.StringTable.Resolve(61595));
-			baseArr.bof(global::App.StringTable.Resolve(61610));
-			baseArr.bof(global::App.StringTable.Resolve(61633));
-			baseArr.bof(global::App.StringTable.Resolve(61648));
-			baseArr.bof(global::App.StringTable.Resolve(61665));
-			baseArr.bof(global::App.StringTable.Resolve(61682));
+			baseArr.Push(global::App.StringTable.Resolve(61572));
+			baseArr.Push(global::App.StringTable.Resolve(61595));
+			baseArr.Push(global::App.StringTable.Resolve(61610));
+			baseArr.Push(global::App.StringTable.Resolve(61633));
+			baseArr.Push(global::App.StringTable.Resolve(61648));
+			baseArr.Push(global::App.StringTable.Resolve(61665));
+			baseArr.Push(global::App.StringTable.Resolve(61682));
 			base.__hx_getFields(baseArr);
 		}
 		

@@ -129,8 +129,8 @@ namespace brawl {
         
         
         public override void __hx_getFields(global::App.DynamicArray baseArr) {
-            baseArr.bof(global::App.StringTable.Resolve(100360));
-            baseArr.bof(global::App.StringTable.Resolve(81581));
+            baseArr.Push(global::App.StringTable.Resolve(100360));
+            baseArr.Push(global::App.StringTable.Resolve(81581));
             {
                 base.__hx_getFields(baseArr);
             }

@@ -50,8 +50,8 @@ namespace brawl {
             global::App.DynamicArray arr = global::App.ActorState.heroGuis;
             // i is advanced before the match test, so heroIndex, not i, must be used for the
             // lookup; both step together on every pass.
-            while ((i < arr.bod)) {
-                global::App.Container2 heroRoot = ((global::App.Container2) (arr.boh(i)) );
+            while ((i < arr.Length)) {
+                global::App.Container2 heroRoot = ((global::App.Container2) (arr.GetAt(i)) );
                 i += global::App.ConstantTable.Lookup(139609);
                 if (((heroRoot != null) && ((object) (root) == (object) (heroRoot)))) {
                     return global::brawl.GuiElement.game.__n9c9ab1903bd128857c6fee15(heroIndex);
@@ -79,11 +79,11 @@ namespace brawl {
             int heroIndex = global::App.ConstantTable.Lookup(139617);
             int i = global::App.ConstantTable.Lookup(139621);
             global::App.DynamicArray arr = global::App.ActorState.heroGuis;
-            while ((i < arr.bod)) {
-                global::App.Container2 heroRoot = ((global::App.Container2) (arr.boh(i)) );
+            while ((i < arr.Length)) {
+                global::App.Container2 heroRoot = ((global::App.Container2) (arr.GetAt(i)) );
                 i += global::App.ConstantTable.Lookup(139625);
                 if (((heroRoot != null) && ((object) (root) == (object) (heroRoot)))) {
-                    return ((global::brawl.GuiShopping) (global::brawl.GuiElement.game.BaseGui.shoppingHero.boh(heroIndex)) );
+                    return ((global::brawl.GuiShopping) (global::brawl.GuiElement.game.BaseGui.shoppingHero.GetAt(heroIndex)) );
                 }
                 
                 heroIndex += global::App.ConstantTable.Lookup(139629);
@@ -219,9 +219,9 @@ namespace brawl {
         
         
         public override void __hx_getFields(global::App.DynamicArray baseArr) {
-            baseArr.bof(global::App.StringTable.Resolve(100360));
-            baseArr.bof(global::App.StringTable.Resolve(111661));
-            baseArr.bof(global::App.StringTable.Resolve(81581));
+            baseArr.Push(global::App.StringTable.Resolve(100360));
+            baseArr.Push(global::App.StringTable.Resolve(111661));
+            baseArr.Push(global::App.StringTable.Resolve(81581));
             {
                 base.__hx_getFields(baseArr);
             }

@@ -180,7 +180,7 @@ namespace brawl {
         /// </summary>
         public override object __hx_invokeField(string field, int hash, global::App.DynamicArray dynargs) {
             if ((hash == global::App.ConstantTable.Lookup(139809))) {
-                this.animateGui(dynargs.boh(global::App.ConstantTable.Lookup(139825)));
+                this.animateGui(dynargs.GetAt(global::App.ConstantTable.Lookup(139825)));
                 return default(object);
             }
             
@@ -189,7 +189,7 @@ namespace brawl {
             }
             
             if ((hash == global::App.ConstantTable.Lookup(139817))) {
-                this.show(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(139829))));
+                this.show(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(139829))));
                 return default(object);
             }
             
@@ -198,10 +198,10 @@ namespace brawl {
         
         
         public override void __hx_getFields(global::App.DynamicArray baseArr) {
-            baseArr.bof(global::App.StringTable.Resolve(111726));
-            baseArr.bof(global::App.StringTable.Resolve(111757));
-            baseArr.bof(global::App.StringTable.Resolve(111782));
-            baseArr.bof(global::App.StringTable.Resolve(111807));
+            baseArr.Push(global::App.StringTable.Resolve(111726));
+            baseArr.Push(global::App.StringTable.Resolve(111757));
+            baseArr.Push(global::App.StringTable.Resolve(111782));
+            baseArr.Push(global::App.StringTable.Resolve(111807));
             {
                 base.__hx_getFields(baseArr);
             }

@@ -246,18 +246,18 @@ namespace brawl {
         /// appended.
         /// </summary>
         public override void __hx_getFields(global::App.DynamicArray baseArr) {
-            baseArr.bof(global::App.StringTable.Resolve(111865));
-            baseArr.bof(global::App.StringTable.Resolve(111882));
-            baseArr.bof(global::App.StringTable.Resolve(111921));
-            baseArr.bof(global::App.StringTable.Resolve(111950));
-            baseArr.bof(global::App.StringTable.Resolve(111979));
-            baseArr.bof(global::App.StringTable.Resolve(111998));
-            baseArr.bof(global::App.StringTable.Resolve(112035));
-            baseArr.bof(global::App.StringTable.Resolve(112058));
-            baseArr.bof(global::App.StringTable.Resolve(112089));
-            baseArr.bof(global::App.StringTable.Resolve(112120));
-            baseArr.bof(global::App.StringTable.Resolve(112161));
-            baseArr.bof(global::App.StringTable.Resolve(112184));
+            baseArr.Push(global::App.StringTable.Resolve(111865));
+            baseArr.Push(global::App.StringTable.Resolve(111882));
+            baseArr.Push(global::App.StringTable.Resolve(111921));
+            baseArr.Push(global::App.StringTable.Resolve(111950));
+            baseArr.Push(global::App.StringTable.Resolve(111979));
+            baseArr.Push(global::App.StringTable.Resolve(111998));
+            baseArr.Push(global::App.StringTable.Resolve(112035));
+            baseArr.Push(global::App.StringTable.Resolve(112058));
+            baseArr.Push(global::App.StringTable.Resolve(112089));
+            baseArr.Push(global::App.StringTable.Resolve(112120));
+            baseArr.Push(global::App.StringTable.Resolve(112161));
+            baseArr.Push(global::App.StringTable.Resolve(112184));
             {
                 base.__hx_getFields(baseArr);
             }

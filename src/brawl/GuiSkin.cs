@@ -110,7 +110,7 @@ namespace brawl {
         
         
         public override void __hx_getFields(global::App.DynamicArray baseArr) {
-            baseArr.bof(global::App.StringTable.Resolve(77831));
+            baseArr.Push(global::App.StringTable.Resolve(77831));
             {
                 base.__hx_getFields(baseArr);
             }

@@ -87,7 +87,7 @@ namespace brawl
                 int len = items.Number;
                 while (index1 < len)
                 {
-                    object curr = items.boh(index1);
+                    object curr = items.GetAt(index1);
                     // == on object compares references, so an equal but distinct object does not
                     // match.
                     if (curr == equip)
@@ -209,7 +209,7 @@ namespace brawl
                     int slot = index1++;
                     if (slotHasAlert(menu, slot))
                     {
-                        tabs.bof(menuId);
+                        tabs.Push(menuId);
                         break;
                     }
                 }
@@ -350,13 +350,13 @@ namespace brawl
 
             if (hash == ConstantTable.Lookup(162336))
             {
-                cancelHandler((AudioNode) dynargs.boh(ConstantTable.Lookup(162416)));
+                cancelHandler((AudioNode) dynargs.GetAt(ConstantTable.Lookup(162416)));
                 return null;
             }
 
             if (hash == ConstantTable.Lookup(162340))
             {
-                swapKeyTest((NamedPoint) dynargs.boh(ConstantTable.Lookup(162412)));
+                swapKeyTest((NamedPoint) dynargs.GetAt(ConstantTable.Lookup(162412)));
                 return null;
             }
 
@@ -367,13 +367,13 @@ namespace brawl
 
             if (hash == ConstantTable.Lookup(162352))
             {
-                show(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162388))), ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(162392))), ValueConverter.ToBool(dynargs.boh(ConstantTable.Lookup(162396))), dynargs.boh(ConstantTable.Lookup(162400)), dynargs.boh(ConstantTable.Lookup(162404)));
+                show(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162388))), ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(162392))), ValueConverter.ToBool(dynargs.GetAt(ConstantTable.Lookup(162396))), dynargs.GetAt(ConstantTable.Lookup(162400)), dynargs.GetAt(ConstantTable.Lookup(162404)));
                 return null;
             }
 
             if (hash == ConstantTable.Lookup(162356))
             {
-                return slotHasAlert((PlayerProfile) dynargs.boh(ConstantTable.Lookup(162376)), ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162380))));
+                return slotHasAlert((PlayerProfile) dynargs.GetAt(ConstantTable.Lookup(162376)), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162380))));
             }
 
             if (hash == ConstantTable.Lookup(162360))
@@ -389,13 +389,13 @@ namespace brawl
 
             if (hash == ConstantTable.Lookup(162368))
             {
-                swapHero(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162408))));
+                swapHero(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162408))));
                 return null;
             }
 
             if (hash == ConstantTable.Lookup(162372))
             {
-                updateItem(ValueConverter.ToInt(dynargs.boh(ConstantTable.Lookup(162384))));
+                updateItem(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(162384))));
                 return null;
             }
 
@@ -405,8 +405,8 @@ namespace brawl
         public override void __hx_getFields(DynamicArray baseArr)
         {
             // This class's two names are added before the base's, so they come first in baseArr.
-            baseArr.bof(StringTable.Resolve(71347));
-            baseArr.bof(StringTable.Resolve(81948));
+            baseArr.Push(StringTable.Resolve(71347));
+            baseArr.Push(StringTable.Resolve(81948));
             base.__hx_getFields(baseArr);
         }
 

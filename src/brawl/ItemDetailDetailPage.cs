@@ -296,18 +296,18 @@ namespace brawl
 		/// </summary>
 		public override void __hx_getFields(App.DynamicArray baseArr)
 		{
-			baseArr.bof((object)App.StringTable.Resolve(129889));
-			baseArr.bof((object)App.StringTable.Resolve(103552));
-			baseArr.bof((object)App.StringTable.Resolve(129904));
-			baseArr.bof((object)App.StringTable.Resolve(129923));
-			baseArr.bof((object)App.StringTable.Resolve(129942));
-			baseArr.bof((object)App.StringTable.Resolve(81948));
-			baseArr.bof((object)App.StringTable.Resolve(129973));
-			baseArr.bof((object)App.StringTable.Resolve(129996));
-			baseArr.bof((object)App.StringTable.Resolve(61572));
-			baseArr.bof((object)App.StringTable.Resolve(61595));
-			baseArr.bof((object)App.StringTable.Resolve(61610));
-			baseArr.bof((object)App.StringTable.Resolve(61633));
+			baseArr.Push((object)App.StringTable.Resolve(129889));
+			baseArr.Push((object)App.StringTable.Resolve(103552));
+			baseArr.Push((object)App.StringTable.Resolve(129904));
+			baseArr.Push((object)App.StringTable.Resolve(129923));
+			baseArr.Push((object)App.StringTable.Resolve(129942));
+			baseArr.Push((object)App.StringTable.Resolve(81948));
+			baseArr.Push((object)App.StringTable.Resolve(129973));
+			baseArr.Push((object)App.StringTable.Resolve(129996));
+			baseArr.Push((object)App.StringTable.Resolve(61572));
+			baseArr.Push((object)App.StringTable.Resolve(61595));
+			baseArr.Push((object)App.StringTable.Resolve(61610));
+			baseArr.Push((object)App.StringTable.Resolve(61633));
 			base.__hx_getFields(baseArr);
 		}
     }

@@ -187,13 +187,13 @@ namespace brawl
 		/// </summary>
 		public override void __hx_getFields(App.DynamicArray baseArr)
 		{
-			baseArr.bof((object)App.StringTable.Resolve(130052));
-			baseArr.bof((object)App.StringTable.Resolve(130077));
-			baseArr.bof((object)App.StringTable.Resolve(130106));
-			baseArr.bof((object)App.StringTable.Resolve(61648));
-			baseArr.bof((object)App.StringTable.Resolve(61665));
-			baseArr.bof((object)App.StringTable.Resolve(127789));
-			baseArr.bof((object)App.StringTable.Resolve(61682));
+			baseArr.Push((object)App.StringTable.Resolve(130052));
+			baseArr.Push((object)App.StringTable.Resolve(130077));
+			baseArr.Push((object)App.StringTable.Resolve(130106));
+			baseArr.Push((object)App.StringTable.Resolve(61648));
+			baseArr.Push((object)App.StringTable.Resolve(61665));
+			baseArr.Push((object)App.StringTable.Resolve(127789));
+			baseArr.Push((object)App.StringTable.Resolve(61682));
 			base.__hx_getFields(baseArr);
 		}
 	}

@@ -114,7 +114,7 @@ namespace brawl
 		{
 			if (hash == App.ConstantTable.Lookup(167043))
 			{
-				this.update(((App.PlayerProfile) (dynargs.boh(App.ConstantTable.Lookup(167051))) ), ((App.IconThing2) (dynargs.boh(App.ConstantTable.Lookup(167055))) ));
+				this.update(((App.PlayerProfile) (dynargs.GetAt(App.ConstantTable.Lookup(167051))) ), ((App.IconThing2) (dynargs.GetAt(App.ConstantTable.Lookup(167055))) ));
 				return null;
 			}
 			if (hash == App.ConstantTable.Lookup(167047))
@@ -128,7 +128,7 @@ namespace brawl
 		/// </summary>
 		public override void __hx_getFields(App.DynamicArray baseArr)
 		{
-			baseArr.bof((object)App.StringTable.Resolve(130182));
+			baseArr.Push((object)App.StringTable.Resolve(130182));
 			base.__hx_getFields(baseArr);
 		}
     }

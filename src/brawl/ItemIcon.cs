@@ -48,9 +48,9 @@ namespace brawl
 		{
 			int i = App.ConstantTable.Lookup(167155);
 			App.DynamicArray urls = this.iconUrls;
-			while (i < urls.bod)
+			while (i < urls.Length)
 			{
-				string iconUrl = App.ValueConverter.ToStr(urls.boh(i));
+				string iconUrl = App.ValueConverter.ToStr(urls.GetAt(i));
 				i += App.ConstantTable.Lookup(167159);
 				App.EffectSettings icon = App.ActorState.getIcon(iconUrl);
 				if (icon!=null)
@@ -132,7 +132,7 @@ namespace brawl
 			}
 			
 			// The base icon goes in before any layer, so layers draw over it.
-			this.iconUrls.bof((object)iconUrl);
+			this.iconUrls.Push((object)iconUrl);
 			int j = App.ConstantTable.Lookup(167179);
 			App.DynamicArray layerUrls = null;
 			if (is720p)
@@ -151,9 +151,9 @@ namespace brawl
 						int i1 = iconLayer.Index;
 						// Pads with empty entries up to the layer's index, so layers land by index
 						// even when out of order or sparse.
-						while (item.iconLayerUrls128.bod <= i1)
+						while (item.iconLayerUrls128.Length <= i1)
 						{
-							item.iconLayerUrls128.bof((object)((object) (default(string) ) ));
+							item.iconLayerUrls128.Push((object)((object) (default(string) ) ));
 						}
 						
 						if (item.iconLayerUrls64==null)
@@ -166,14 +166,14 @@ namespace brawl
 								App.LabelOptions iconLayer64 = iconDataLayers1[layerPos64];
 								layerPos64 += App.ConstantTable.Lookup(167195);
 								int i2 = iconLayer64.Index;
-								while (item.iconLayerUrls64.bod <= i2)
+								while (item.iconLayerUrls64.Length <= i2)
 								{
-									item.iconLayerUrls64.bof((object)((object) (default(string) ) ));
+									item.iconLayerUrls64.Push((object)((object) (default(string) ) ));
 								}
 								
-								if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.boh(i2)), (string) (default(string) )))
+								if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.GetAt(i2)), (string) (default(string) )))
 								{
-									item.iconLayerUrls64.boj(i2, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer64.Text), App.StringTable.Resolve(66371)));
+									item.iconLayerUrls64.SetAt(i2, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer64.Text), App.StringTable.Resolve(66371)));
 								}
 								
 							}
@@ -182,9 +182,9 @@ namespace brawl
 						
 						// Fills a slot only while it is still empty; on duplicate indices the
 						// first layer kept wins.
-						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls128.boh(i1)), (string) (default(string) )))
+						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls128.GetAt(i1)), (string) (default(string) )))
 						{
-							item.iconLayerUrls128.boj(i1, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
+							item.iconLayerUrls128.SetAt(i1, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
 						}
 						
 					}
@@ -205,14 +205,14 @@ namespace brawl
 						App.LabelOptions iconLayer1 = iconDataLayers2[layerPos];
 						layerPos += App.ConstantTable.Lookup(167203);
 						int i3 = iconLayer1.Index;
-						while (item.iconLayerUrls64.bod <= i3)
+						while (item.iconLayerUrls64.Length <= i3)
 						{
-							item.iconLayerUrls64.bof((object)((object) (default(string) ) ));
+							item.iconLayerUrls64.Push((object)((object) (default(string) ) ));
 						}
 						
-						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.boh(i3)), (string) (default(string) )))
+						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.GetAt(i3)), (string) (default(string) )))
 						{
-							item.iconLayerUrls64.boj(i3, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371)));
+							item.iconLayerUrls64.SetAt(i3, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371)));
 						}
 						
 					}
@@ -224,16 +224,16 @@ namespace brawl
 			
 			// Empty slots left by padding are skipped, so gaps in layer indices never add a draw
 			// entry.
-			while (j < layerUrls.bod)
+			while (j < layerUrls.Length)
 			{
-				string layer = App.ValueConverter.ToStr(layerUrls.boh(j));
+				string layer = App.ValueConverter.ToStr(layerUrls.GetAt(j));
 				j += App.ConstantTable.Lookup(167207);
 				if (global::System.String.Equals(layer, (string) (default(string) )))
 				{
 					continue;
 				}
 				
-				this.iconUrls.bof((object)layer);
+				this.iconUrls.Push((object)layer);
 			}
 			
 		}
@@ -285,7 +285,7 @@ namespace brawl
 			}
 			if (hash == App.ConstantTable.Lookup(167247))
 			{
-				this.setItem(((IconThing) (dynargs.boh(App.ConstantTable.Lookup(167255))) ));
+				this.setItem(((IconThing) (dynargs.GetAt(App.ConstantTable.Lookup(167255))) ));
 				return null;
 			}
 			if (hash == App.ConstantTable.Lookup(167251))
@@ -296,7 +296,7 @@ namespace brawl
 		}
 		public override void __hx_getFields(App.DynamicArray baseArr)
 		{
-			baseArr.bof((object)App.StringTable.Resolve(130250));
+			baseArr.Push((object)App.StringTable.Resolve(130250));
 			base.__hx_getFields(baseArr);
 		}
     }

@@ -146,9 +146,9 @@ namespace brawl {
 			App.Player3 player = hero.Context;
 			App.DynamicArray heroes = player.Parent.ide;
 			int i = App.ConstantTable.Lookup(167307);
-			int count = heroes.bod;
+			int count = heroes.Length;
 			for (; i < count; i += App.ConstantTable.Lookup(167311)) {
-				if ((object)(App.Player3)heroes.boh(i) == (object)player) {
+				if ((object)(App.Player3)heroes.GetAt(i) == (object)player) {
 					break;
 				}
 			}
@@ -175,7 +175,7 @@ namespace brawl {
 		
 		
 		public virtual int getItemCount() {
-			return this.items.bod;
+			return this.items.Length;
 		}
 		
 		
@@ -200,8 +200,8 @@ namespace brawl {
 			this.scrollDownButton.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167375) != 0);
 			this.scrollUpButton.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167379) != 0);
 
-			((ItemListItem)this.item.boh(App.ConstantTable.Lookup(167383))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130284), App.ConstantTable.Lookup(167387)), null);
-			((ItemListItem)this.item.boh(this.item.bod - App.ConstantTable.Lookup(167391))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130315), App.ConstantTable.Lookup(167395)), null);
+			((ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(167383))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130284), App.ConstantTable.Lookup(167387)), null);
+			((ItemListItem)this.item.GetAt(this.item.Length - App.ConstantTable.Lookup(167391))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130315), App.ConstantTable.Lookup(167395)), null);
 
 			this.destroyIcon = this.destroyPage.itemIcon;
 			this.buyButton.jbm = App.ConstantTable.Lookup(167399) != 0;
@@ -210,12 +210,12 @@ namespace brawl {
 			this.sellButton.Subscribe(App.StringTable.Resolve(81779), new ItemList_initMc_119__Fun(self), null);
 
 			int next = App.ConstantTable.Lookup(167407);
-			int count = this.item.bod;
+			int count = this.item.Length;
 			while (next < count) {
 				int slot = next;
 				next = slot + App.ConstantTable.Lookup(167411);
-				ItemButton button = ((ItemListItem)this.item.boh(slot)).itemButton;
-				ItemListItem listItem = (ItemListItem)this.item.boh(slot);
+				ItemButton button = ((ItemListItem)this.item.GetAt(slot)).itemButton;
+				ItemListItem listItem = (ItemListItem)this.item.GetAt(slot);
 
 				App.FunctionBase pressHandler = new App.FieldAccessor(this, App.StringTable.Resolve(130350), App.ConstantTable.Lookup(167415));
 				App.FunctionBase pressCallback = new ItemList_initMc_125__Fun(slot, pressHandler);
@@ -230,7 +230,7 @@ namespace brawl {
 
 				App.FunctionBase moveHandler = new App.FieldAccessor(this, App.StringTable.Resolve(130369), App.ConstantTable.Lookup(167439));
 				App.FunctionBase moveCallback = new ItemList_initMc_136__Fun(moveHandler, slot);
-				((ItemListItem)this.item.boh(slot)).Subscribe(App.StringTable.Resolve(127435), moveCallback, null);
+				((ItemListItem)this.item.GetAt(slot)).Subscribe(App.StringTable.Resolve(127435), moveCallback, null);
 			}
 
 			this.detail.Subscribe(App.StringTable.Resolve(129874), new App.FieldAccessor(this, App.StringTable.Resolve(130394), App.ConstantTable.Lookup(167443)), null);
@@ -244,7 +244,7 @@ namespace brawl {
 			// fixed slot), then the detail page, then the destroy page first button.
 			if (this.frameNum == 0) {
 				if (this.oldFocus == null) {
-					ItemListItem itemAsFocus = (ItemListItem)this.item.boh(App.ConstantTable.Lookup(167451));
+					ItemListItem itemAsFocus = (ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(167451));
 					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(itemAsFocus);
 				}
 				else {
@@ -289,9 +289,9 @@ namespace brawl {
 				return App.ConstantTable.Lookup(167483) != 0;
 			}
 			
-			int actualIndex = ((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank;
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(actualIndex));
-			App.LevelIcon item = (App.LevelIcon)this.items.boh(actualIndex);
+			int actualIndex = ((App.NumericPair)this.sortedIndices.GetAt(sortIndex)).Rank;
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(actualIndex));
+			App.LevelIcon item = (App.LevelIcon)this.items.GetAt(actualIndex);
 			
 			if (item == null) {
 				return App.ConstantTable.Lookup(167487) != 0;
@@ -341,20 +341,20 @@ namespace brawl {
 					// A missing template is stored as null in both lists so positions stay
 					// aligned; its Url entry is null and never equals a gear Url.
 					App.IconThing2 template = itemTemplate == null ? null : itemTemplate.Payload as App.IconThing2;
-					types.bof((object)template);
+					types.Push((object)template);
 					string @class = template == null ? null : template.iconThingData.Url;
-					classes.bof((object)@class);
+					classes.Push((object)@class);
 				}
 			}
 			
 			this.sortedIndices = new App.DynamicArray(new object[App.ConstantTable.Lookup(167623)]);
 			
 			int next = App.ConstantTable.Lookup(167631);
-			int count = this.items.bod;
+			int count = this.items.Length;
 			while (next < count) {
 				int i = next;
 				next = i + App.ConstantTable.Lookup(167635);
-				App.LevelIcon item = (App.LevelIcon)this.items.boh(i);
+				App.LevelIcon item = (App.LevelIcon)this.items.GetAt(i);
 				// The sort key starts from the item weight; its sign is flipped for equip-list
 				// mode and for inventories other than 0 and one other index, which reverses the
 				// order within those views.
@@ -372,18 +372,18 @@ namespace brawl {
 							// For gear outside sell mode, the loop looks for a reference template
 							// in classes with the same Url and equal Weight, Ratio and Level; a
 							// match replaces repeat with an offset plus its position, otherwise
-							// repeat stays as types.bod.
+							// repeat stays as types.Length.
 							int j = App.ConstantTable.Lookup(167651);
-							int repeat = types.bod;
+							int repeat = types.Length;
 							do {
 								string name = gear.iconThingData.Url;
 								int k = j + App.ConstantTable.Lookup(167655);
-								int classCount = classes.bod;
+								int classCount = classes.Length;
 								// Each pass resumes the search just after the previous match, so
 								// several templates sharing one Url are checked in turn until none
 								// remain.
 								for (; k < classCount; k += App.ConstantTable.Lookup(167659)) {
-									if (string.Equals(App.ValueConverter.ToStr(classes.boh(k)), name)) {
+									if (string.Equals(App.ValueConverter.ToStr(classes.GetAt(k)), name)) {
 										break;
 									}
 								}
@@ -396,7 +396,7 @@ namespace brawl {
 								}
 								
 								if (j != App.ConstantTable.Lookup(167667)) {
-									App.IconThing2 itemRef = (App.IconThing2)types.boh(j);
+									App.IconThing2 itemRef = (App.IconThing2)types.GetAt(j);
 									if (itemRef.Content.Weight == gear.Content.Weight && ((App.DynamicRecord7)(object)itemRef.Content).Ratio == ((App.DynamicRecord7)(object)gear.Content).Ratio && ((App.DynamicRecord7)(object)itemRef.Content).Level == ((App.DynamicRecord7)(object)gear.Content).Level) {
 										repeat = App.ConstantTable.Lookup(167671) + j;
 										break;
@@ -413,7 +413,7 @@ namespace brawl {
 					}
 				}
 				
-				this.sortedIndices.bof((object)new App.NumericPair(i, groupIndex));
+				this.sortedIndices.Push((object)new App.NumericPair(i, groupIndex));
 			}
 			
 			ItemList_sort_352__Fun comparer;
@@ -435,11 +435,11 @@ namespace brawl {
 		
 		public virtual void setSlotVisibility() {
 			int next = App.ConstantTable.Lookup(167687);
-			int count = this.item.bod;
+			int count = this.item.Length;
 			while (next < count) {
 				int slotIndex = next;
 				next = slotIndex + App.ConstantTable.Lookup(167691);
-				ItemListItem itemListItem = (ItemListItem)this.item.boh(slotIndex);
+				ItemListItem itemListItem = (ItemListItem)this.item.GetAt(slotIndex);
 				int itemIndex = this.scrollOffset + slotIndex;
 				App.SpriteView jobIcon = itemListItem.jobIcon;
 				App.SpriteView priceIcon = itemListItem.priceIcon;
@@ -451,7 +451,7 @@ namespace brawl {
 				// A slot is shown only when its list position is inside sortedIndices, so trailing
 				// slots hide when the list is shorter than the slot count.
 				if (itemIndex >= App.ConstantTable.Lookup(167699)) {
-					visible = itemIndex < this.sortedIndices.bod;
+					visible = itemIndex < this.sortedIndices.Length;
 				}
 				else {
 					visible = App.ConstantTable.Lookup(167703) != 0;
@@ -472,22 +472,22 @@ namespace brawl {
 		public virtual void setGUI() {
 			this.setSlotVisibility();
 			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
-			int count = this.item.bod;
+			int count = this.item.Length;
 			for (int slotIndex = 0; slotIndex < count; slotIndex++) {
-				ItemListItem row = (ItemListItem)this.item.boh(slotIndex);
+				ItemListItem row = (ItemListItem)this.item.GetAt(slotIndex);
 				int sortIndex = this.scrollOffset + slotIndex;
-				if (sortIndex < 0 || sortIndex >= this.sortedIndices.bod) {
+				if (sortIndex < 0 || sortIndex >= this.sortedIndices.Length) {
 					row.itemName.SetText(string.Empty);
 					row.itemButton.setItem(null, null, null, null, null, null, null);
 					continue;
 				}
-				App.LevelIcon listed = (App.LevelIcon)this.items.boh(((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank);
+				App.LevelIcon listed = (App.LevelIcon)this.items.GetAt(((App.NumericPair)this.sortedIndices.GetAt(sortIndex)).Rank);
 				row.itemName.SetText(listed.name);
 				row.itemButton.inventoryIndex = this.inventoryIndex;
 				row.itemButton.setItem(listed, null, null, this.checkLocked(sortIndex), null, null, hero);
 			}
 			this.scrollUpButton.SetVisible(this.scrollOffset > 0);
-			this.scrollDownButton.SetVisible(this.scrollOffset + count < this.sortedIndices.bod);
+			this.scrollDownButton.SetVisible(this.scrollOffset + count < this.sortedIndices.Length);
 		}
 		
 		
@@ -524,16 +524,16 @@ namespace brawl {
 			// The row index i is relative to the visible window, so scrollOffset is added to reach
 			// a position in sortedIndices; rows past the end of the list are ignored.
 			int sortIndex = this.scrollOffset + i;
-			if (this.sortedIndices.bod <= sortIndex) {
+			if (this.sortedIndices.Length <= sortIndex) {
 				return;
 			}
 			
 			// sortedIndices holds pairs whose Rank is the index into items and itemSlots, so every
 			// action below goes through this indirection rather than using the row position
 			// directly.
-			int actualIndex = ((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank;
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(actualIndex));
-			App.LevelIcon item = (App.LevelIcon)this.items.boh(actualIndex);
+			int actualIndex = ((App.NumericPair)this.sortedIndices.GetAt(sortIndex)).Rank;
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(actualIndex));
+			App.LevelIcon item = (App.LevelIcon)this.items.GetAt(actualIndex);
 			this.checkLocked(sortIndex);
 			
 			// The focused widget is saved before the detail page opens, so setKeyboardFocus on the
@@ -567,7 +567,7 @@ namespace brawl {
 			
 			// Scrolling up only happens when the first slot holds focus and the input row is zero,
 			// so moving inside the visible slots does not scroll the list.
-			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.boh(App.ConstantTable.Lookup(168011)) && signal.Row == 0) {
+			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168011)) && signal.Row == 0) {
 				this.scroll(App.ConstantTable.Lookup(168015));
 			}
 		}
@@ -576,7 +576,7 @@ namespace brawl {
 		public virtual void keyTestScrollDown(App.NamedPoint signal) {
 			// Scrolling down is triggered only from the last slot, mirroring keyTestScrollUp for
 			// the first slot.
-			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.boh(this.item.bod - App.ConstantTable.Lookup(168019))) {
+			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.GetAt(this.item.Length - App.ConstantTable.Lookup(168019))) {
 				if (signal.Row == App.ConstantTable.Lookup(168023)) {
 					this.scroll(App.ConstantTable.Lookup(168027));
 				}
@@ -586,11 +586,11 @@ namespace brawl {
 		
 		public virtual void scroll(int diff) {
 			// The offset is clamped so the last visible slot never passes the end of items; with
-			// items.bod - item.bod slots of overflow, scrollOffset ends in that range. When there
+			// items.Length - item.Length slots of overflow, scrollOffset ends in that range. When there
 			// are fewer items than slots the upper bound is negative and the lower clamp below
 			// takes over.
-			if (this.scrollOffset + diff > this.items.bod - this.item.bod) {
-				diff = this.items.bod - this.item.bod - this.scrollOffset;
+			if (this.scrollOffset + diff > this.items.Length - this.item.Length) {
+				diff = this.items.Length - this.item.Length - this.scrollOffset;
 			}
 			
 			// Applied after the upper clamp, so a list shorter than the slot count always ends
@@ -607,12 +607,12 @@ namespace brawl {
 				ItemListItem item = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() as ItemListItem;
 				// If the focused widget is not one of the slots, focus moves to a fixed slot
 				// instead of reporting a move.
-				int index = this.item.bof((object)item, (object)null);
+				int index = this.item.IndexOf((object)item, (object)null);
 				if (index != App.ConstantTable.Lookup(168039)) {
 					this.movedHandler(null, index);
 				}
 				else {
-					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2((ItemListItem)this.item.boh(App.ConstantTable.Lookup(168043)));
+					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2((ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168043)));
 				}
 			}
 		}
@@ -648,9 +648,9 @@ namespace brawl {
 					App.DynamicArray slots = this.item;
 					App.Widget4 focus = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6();
 					int current = App.ConstantTable.Lookup(168071);
-					int size = slots.bod;
+					int size = slots.Length;
 					for (; current < size; current += App.ConstantTable.Lookup(168075)) {
-						if ((object)(ItemListItem)slots.boh(current) == (object)focus) {
+						if ((object)(ItemListItem)slots.GetAt(current) == (object)focus) {
 							break;
 						}
 					}
@@ -717,7 +717,7 @@ namespace brawl {
 		
 		
 		public virtual void purchase() {
-			App.LevelIcon item = (App.LevelIcon)this.items.boh(this.actionItemIndex);
+			App.LevelIcon item = (App.LevelIcon)this.items.GetAt(this.actionItemIndex);
 			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
 			int itemIndex = item.__n0775dc2c55f6afbf4975006e();
 			// A result below the threshold means there is no room; the detail closes and the
@@ -761,7 +761,7 @@ namespace brawl {
 		
 		
 		public virtual void enhance() {
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(this.actionItemIndex));
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			this.detail.hideButtons();
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168135) != 0;
 			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.SizeHint.hoq(App.ConstantTable.Lookup(168139), slotIndex));
@@ -769,7 +769,7 @@ namespace brawl {
 		
 		
 		public virtual void repair() {
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(this.actionItemIndex));
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			this.detail.hideButtons();
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168143) != 0;
 			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.SwappedPairObject.hpx(App.ConstantTable.Lookup(168147), slotIndex));
@@ -777,8 +777,8 @@ namespace brawl {
 		
 		
 		public virtual void sell() {
-			App.LevelIcon item = (App.LevelIcon)this.items.boh(this.actionItemIndex);
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(this.actionItemIndex));
+			App.LevelIcon item = (App.LevelIcon)this.items.GetAt(this.actionItemIndex);
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			// Items flagged by IsPublished go straight to a separate frame instead of being sold.
 			bool isWeapon = ((App.PageDetail)(object)item.iconThingData).IsPublished;
 			
@@ -819,8 +819,8 @@ namespace brawl {
 		public virtual void showStatsWindowForEquipListMode(int i, bool flag1, bool flag2) {
 			int sortIndex = this.scrollOffset + i;
 			App.IconThing2 gear = null;
-			if (i >= 0 && sortIndex < this.sortedIndices.bod) {
-				gear = (object)(App.LevelIcon)this.items.boh(((App.NumericPair)this.sortedIndices.boh(sortIndex)).Rank) as App.IconThing2;
+			if (i >= 0 && sortIndex < this.sortedIndices.Length) {
+				gear = (object)(App.LevelIcon)this.items.GetAt(((App.NumericPair)this.sortedIndices.GetAt(sortIndex)).Rank) as App.IconThing2;
 			}
 			int[] allowedJobIndices = gear == null ? null : ((App.DataRecord)(object)gear.iconThingData).Indexes;
 			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(allowedJobIndices);
@@ -858,7 +858,7 @@ namespace brawl {
 		
 		
 		public virtual void examine() {
-			App.IconThing2 gear = (object)(App.LevelIcon)this.items.boh(this.actionItemIndex) as App.IconThing2;
+			App.IconThing2 gear = (object)(App.LevelIcon)this.items.GetAt(this.actionItemIndex) as App.IconThing2;
 			if (gear != null) {
 				this.setFrame(App.ConstantTable.Lookup(168207));
 				GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).skillList.show(gear);
@@ -867,7 +867,7 @@ namespace brawl {
 		
 		
 		public virtual void take() {
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(this.actionItemIndex));
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			if (this.inventoryIndex == App.ConstantTable.Lookup(168211)) {
 				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
 				int inventorySlots = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(App.ConstantTable.Lookup(168219));
@@ -886,7 +886,7 @@ namespace brawl {
 		
 		
 		public virtual void equip() {
-			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.boh(this.actionItemIndex));
+			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			if (this.inventoryIndex == App.ConstantTable.Lookup(168239)) {
 				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
 				int inventorySlots = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(App.ConstantTable.Lookup(168247));
@@ -1169,41 +1169,41 @@ namespace brawl {
 			if (hash == App.ConstantTable.Lookup(168875)) { this.examine(); return null; }
 			if (hash == App.ConstantTable.Lookup(168879)) { this.enhance(); return null; }
 			if (hash == App.ConstantTable.Lookup(168883)) { this.repair(); return null; }
-			if (hash == App.ConstantTable.Lookup(168887)) { this.keyTestScrollDown((App.NamedPoint)dynargs.boh(App.ConstantTable.Lookup(169099))); return null; }
-			if (hash == App.ConstantTable.Lookup(168891)) { this.buttonClickHandler((App.NamedValue)dynargs.boh(App.ConstantTable.Lookup(169091))); return null; }
-			if (hash == App.ConstantTable.Lookup(168895)) { this.pressItem((App.AudioNode)dynargs.boh(App.ConstantTable.Lookup(169127)), App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169131)))); return null; }
-			if (hash == App.ConstantTable.Lookup(168899)) { this.setFrame(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169143)))); return null; }
-			if (hash == App.ConstantTable.Lookup(168903)) { return this.checkActionAvailable(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169135)))); }
+			if (hash == App.ConstantTable.Lookup(168887)) { this.keyTestScrollDown((App.NamedPoint)dynargs.GetAt(App.ConstantTable.Lookup(169099))); return null; }
+			if (hash == App.ConstantTable.Lookup(168891)) { this.buttonClickHandler((App.NamedValue)dynargs.GetAt(App.ConstantTable.Lookup(169091))); return null; }
+			if (hash == App.ConstantTable.Lookup(168895)) { this.pressItem((App.AudioNode)dynargs.GetAt(App.ConstantTable.Lookup(169127)), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169131)))); return null; }
+			if (hash == App.ConstantTable.Lookup(168899)) { this.setFrame(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169143)))); return null; }
+			if (hash == App.ConstantTable.Lookup(168903)) { return this.checkActionAvailable(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169135)))); }
 			if (hash == App.ConstantTable.Lookup(168907)) { this.initMc(); return null; }
 			if (hash == App.ConstantTable.Lookup(168911)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
-			if (hash == App.ConstantTable.Lookup(168915)) { this.onGameSwapInventoryMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169031))), (App.QuadValueObject)dynargs.boh(App.ConstantTable.Lookup(169035))); return null; }
-			if (hash == App.ConstantTable.Lookup(168919)) { this.movedHandler((App.AudioNode)dynargs.boh(App.ConstantTable.Lookup(169107)), App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169111)))); return null; }
+			if (hash == App.ConstantTable.Lookup(168915)) { this.onGameSwapInventoryMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169031))), (App.QuadValueObject)dynargs.GetAt(App.ConstantTable.Lookup(169035))); return null; }
+			if (hash == App.ConstantTable.Lookup(168919)) { this.movedHandler((App.AudioNode)dynargs.GetAt(App.ConstantTable.Lookup(169107)), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169111)))); return null; }
 			if (hash == App.ConstantTable.Lookup(168923)) { this.setSlotVisibility(); return null; }
 			if (hash == App.ConstantTable.Lookup(168927)) { return this.getAlerts(); }
-			if (hash == App.ConstantTable.Lookup(168931)) { return this.tryUseItem(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169079))), App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169083))), App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169087)))); }
-			if (hash == App.ConstantTable.Lookup(168935)) { return this.checkLocked(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169139)))); }
+			if (hash == App.ConstantTable.Lookup(168931)) { return this.tryUseItem(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169079))), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169083))), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169087)))); }
+			if (hash == App.ConstantTable.Lookup(168935)) { return this.checkLocked(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169139)))); }
 			if (hash == App.ConstantTable.Lookup(168939)) { this.back(); return null; }
 			if (hash == App.ConstantTable.Lookup(168943)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
-			if (hash == App.ConstantTable.Lookup(168947)) { this.scroll(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169095)))); return null; }
+			if (hash == App.ConstantTable.Lookup(168947)) { this.scroll(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169095)))); return null; }
 			if (hash == App.ConstantTable.Lookup(168951)) { this.sell(); return null; }
 			if (hash == App.ConstantTable.Lookup(168955)) { this.sort(); return null; }
-			if (hash == App.ConstantTable.Lookup(168959)) { this.onGameEnhanceItemMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169063))), (App.SizeHint)dynargs.boh(App.ConstantTable.Lookup(169067))); return null; }
+			if (hash == App.ConstantTable.Lookup(168959)) { this.onGameEnhanceItemMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169063))), (App.SizeHint)dynargs.GetAt(App.ConstantTable.Lookup(169067))); return null; }
 			if (hash == App.ConstantTable.Lookup(168963)) { this.take(); return null; }
 			if (hash == App.ConstantTable.Lookup(168967)) { this.checkInventoryFull(); return null; }
-			if (hash == App.ConstantTable.Lookup(168971)) { this.onGameSellMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169047))), (App.OrderedTripleObject)dynargs.boh(App.ConstantTable.Lookup(169051))); return null; }
-			if (hash == App.ConstantTable.Lookup(168975)) { this.onGameRepairItemMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169055))), (App.SwappedPairObject)dynargs.boh(App.ConstantTable.Lookup(169059))); return null; }
-			if (hash == App.ConstantTable.Lookup(168979)) { this.keyTestScrollUp((App.NamedPoint)dynargs.boh(App.ConstantTable.Lookup(169103))); return null; }
+			if (hash == App.ConstantTable.Lookup(168971)) { this.onGameSellMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169047))), (App.OrderedTripleObject)dynargs.GetAt(App.ConstantTable.Lookup(169051))); return null; }
+			if (hash == App.ConstantTable.Lookup(168975)) { this.onGameRepairItemMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169055))), (App.SwappedPairObject)dynargs.GetAt(App.ConstantTable.Lookup(169059))); return null; }
+			if (hash == App.ConstantTable.Lookup(168979)) { this.keyTestScrollUp((App.NamedPoint)dynargs.GetAt(App.ConstantTable.Lookup(169103))); return null; }
 			if (hash == App.ConstantTable.Lookup(168983)) { this.showSellMode(); return null; }
 			if (hash == App.ConstantTable.Lookup(168987)) { return this.getItemCount(); }
 			if (hash == App.ConstantTable.Lookup(168991)) { this.purchase(); return null; }
-			if (hash == App.ConstantTable.Lookup(168995)) { this.detailComplete((App.AudioNode)dynargs.boh(App.ConstantTable.Lookup(169027))); return null; }
-			if (hash == App.ConstantTable.Lookup(168999)) { this.showStatsWindowForEquipListMode(App.ValueConverter.ToInt(dynargs.boh(App.ConstantTable.Lookup(169115))), App.ValueConverter.ToBool(dynargs.boh(App.ConstantTable.Lookup(169119))), App.ValueConverter.ToBool(dynargs.boh(App.ConstantTable.Lookup(169123)))); return null; }
+			if (hash == App.ConstantTable.Lookup(168995)) { this.detailComplete((App.AudioNode)dynargs.GetAt(App.ConstantTable.Lookup(169027))); return null; }
+			if (hash == App.ConstantTable.Lookup(168999)) { this.showStatsWindowForEquipListMode(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169115))), App.ValueConverter.ToBool(dynargs.GetAt(App.ConstantTable.Lookup(169119))), App.ValueConverter.ToBool(dynargs.GetAt(App.ConstantTable.Lookup(169123)))); return null; }
 			if (hash == App.ConstantTable.Lookup(169003)) { this.setGUI(); return null; }
 			if (hash == App.ConstantTable.Lookup(169007)) { this.equip(); return null; }
 			if (hash == App.ConstantTable.Lookup(169011)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
-			if (hash == App.ConstantTable.Lookup(169015)) { this.onGameBuyMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169071))), (App.WindowLayout)dynargs.boh(App.ConstantTable.Lookup(169075))); return null; }
+			if (hash == App.ConstantTable.Lookup(169015)) { this.onGameBuyMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169071))), (App.WindowLayout)dynargs.GetAt(App.ConstantTable.Lookup(169075))); return null; }
 			if (hash == App.ConstantTable.Lookup(169019)) { this.writeModeName(); return null; }
-			if (hash == App.ConstantTable.Lookup(169023)) { this.onGameUseItemMsg(App.ValueConverter.ToStr(dynargs.boh(App.ConstantTable.Lookup(169039))), (App.FiveValueObject)dynargs.boh(App.ConstantTable.Lookup(169043))); return null; }
+			if (hash == App.ConstantTable.Lookup(169023)) { this.onGameUseItemMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169039))), (App.FiveValueObject)dynargs.GetAt(App.ConstantTable.Lookup(169043))); return null; }
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 		
@@ -1212,7 +1212,7 @@ namespace brawl {
 			// Names come from FieldNameIds in table order and are added before the base class
 			// fields.
 			foreach (int nameId in FieldNameIds) {
-				baseArr.bof((object)App.StringTable.Resolve(nameId));
+				baseArr.Push((object)App.StringTable.Resolve(nameId));
 			}
 			base.__hx_getFields(baseArr);
 		}

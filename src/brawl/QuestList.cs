@@ -105,14 +105,14 @@ namespace brawl{
 		{
 			this.questsWindow = questsWindow;
 			int i = global::App.ConstantTable.Lookup(186084);
-			int len = this.questButtons.bod;
+			int len = this.questButtons.Length;
 			while (( i < len )){
 				// The index is copied before the counter advances so the handler arguments capture
 				// this button's own position, not the next one.
 				int i1 = i;
 				i = i1 + global::App.ConstantTable.Lookup(186088);
-				( ((global::App.ButtonPanel) ( this.questButtons.boh(i1) )) ).jbm = global::App.ConstantTable.Lookup(186092) != 0;
-				global::App.ButtonPanel button = (global::App.ButtonPanel) this.questButtons.boh(i1);
+				( ((global::App.ButtonPanel) ( this.questButtons.GetAt(i1) )) ).jbm = global::App.ConstantTable.Lookup(186092) != 0;
+				global::App.ButtonPanel button = (global::App.ButtonPanel) this.questButtons.GetAt(i1);
 				string eventName = global::App.StringTable.Resolve(81779);
 				// The handler is looked up by name on this instance through dynamic dispatch and
 				// receives handlerArgs, where slot 0 holds the button index.
@@ -159,7 +159,7 @@ namespace brawl{
 		/// </summary>
 		public virtual void clickQuestHandler(int questIndex)
 		{
-			string url = global::App.ValueConverter.ToStr(this.questUrls.boh(questIndex));
+			string url = global::App.ValueConverter.ToStr(this.questUrls.GetAt(questIndex));
 			// A quest without a link yields a null string, and the click is ignored; an empty
 			// string is not filtered and still reaches the dialog.
 			if (string.Equals(url, default(string))){
@@ -290,16 +290,16 @@ namespace brawl{
 		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs)
 		{
 			if (hash == global::App.ConstantTable.Lookup(186304)){
-				this.setData(((global::App.DynamicArray) (dynargs.boh(global::App.ConstantTable.Lookup(186332))) ));
+				this.setData(((global::App.DynamicArray) (dynargs.GetAt(global::App.ConstantTable.Lookup(186332))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(186308)){
-				this.clickQuestHandler(global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(186328))));
+				this.clickQuestHandler(global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(186328))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(186312)){
-				this.setQuestDialog(((global::brawl.QuestDialog) (dynargs.boh(global::App.ConstantTable.Lookup(186336))) ));
+				this.setQuestDialog(((global::brawl.QuestDialog) (dynargs.GetAt(global::App.ConstantTable.Lookup(186336))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(186316)){
-				this.mouseMoveHandler(((global::App.FadeSettings) (dynargs.boh(global::App.ConstantTable.Lookup(186324))) ));
+				this.mouseMoveHandler(((global::App.FadeSettings) (dynargs.GetAt(global::App.ConstantTable.Lookup(186324))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(186320)){
 				return global::App.ValueConverter.ToDouble(this, field, dynargs);
@@ -316,12 +316,12 @@ namespace brawl{
 		/// </summary>
 		public override void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(140645));
-			baseArr.bof(global::App.StringTable.Resolve(141773));
-			baseArr.bof(global::App.StringTable.Resolve(141798));
-			baseArr.bof(global::App.StringTable.Resolve(141819));
-			baseArr.bof(global::App.StringTable.Resolve(141852));
-			baseArr.bof(global::App.StringTable.Resolve(141877));
+			baseArr.Push(global::App.StringTable.Resolve(140645));
+			baseArr.Push(global::App.StringTable.Resolve(141773));
+			baseArr.Push(global::App.StringTable.Resolve(141798));
+			baseArr.Push(global::App.StringTable.Resolve(141819));
+			baseArr.Push(global::App.StringTable.Resolve(141852));
+			baseArr.Push(global::App.StringTable.Resolve(141877));
 			base.__hx_getFields(baseArr);
 		}
 	}

@@ -101,7 +101,7 @@ namespace brawl{
 		
 		public override void __hx_getFields(global::App.DynamicArray baseArr)
 		{
-			baseArr.bof(global::App.StringTable.Resolve(104987));
+			baseArr.Push(global::App.StringTable.Resolve(104987));
 			base.__hx_getFields(baseArr);
 		}
 	}

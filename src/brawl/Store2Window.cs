@@ -185,7 +185,7 @@ namespace brawl
 		{
 			base.movedHandler(s, i);
 			// The row index is offset by the scroll position; the results are not used after this.
-			NumericPair meta = (NumericPair)this.sortedIndices.boh(this.scrollOffset + i);
+			NumericPair meta = (NumericPair)this.sortedIndices.GetAt(this.scrollOffset + i);
 			bool buyRet = this.buyButton.__nc34a0b4e6f1297c63e046fcd(true);
 		}
 		
@@ -201,14 +201,14 @@ namespace brawl
 			base.pressItem(s, i);
 			// A press past the end of the sorted list, as on an empty row, is ignored.
 			int selectedIndex = ( this.scrollOffset + i );
-			if (( this.sortedIndices.bod <= selectedIndex )) 
+			if (( this.sortedIndices.Length <= selectedIndex )) 
 			{
 				return;
 			}
 			
-			int index = ((NumericPair)this.sortedIndices.boh(selectedIndex)).Rank;
-			int slotIndex = ValueConverter.ToInt(this.itemSlots.boh(index));
-			IconPanel item = (IconPanel)this.items.boh(index);
+			int index = ((NumericPair)this.sortedIndices.GetAt(selectedIndex)).Rank;
+			int slotIndex = ValueConverter.ToInt(this.itemSlots.GetAt(index));
+			IconPanel item = (IconPanel)this.items.GetAt(index);
 			IconThing2 iitem = item as IconThing2;
 			if (( iitem == null )) 
 			{
@@ -391,15 +391,15 @@ namespace brawl
 			}
 			else if (hash == ConstantTable.Lookup(209029))
 			{
-				this.setData((DynamicArray)dynargs.boh(0));
+				this.setData((DynamicArray)dynargs.GetAt(0));
 			}
 			else if (hash == ConstantTable.Lookup(209037))
 			{
-				this.cancelHandler((AudioNode)dynargs.boh(0));
+				this.cancelHandler((AudioNode)dynargs.GetAt(0));
 			}
 			else if (hash == ConstantTable.Lookup(209057))
 			{
-				this.execute(ValueConverter.ToBool(dynargs.boh(0)));
+				this.execute(ValueConverter.ToBool(dynargs.GetAt(0)));
 			}
 			else if (hash == ConstantTable.Lookup(209061))
 			{
@@ -416,10 +416,10 @@ namespace brawl
 		
 		public override  void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(154335));
-			baseArr.bof(StringTable.Resolve(154340));
-			baseArr.bof(StringTable.Resolve(154363));
-			baseArr.bof(StringTable.Resolve(81948));
+			baseArr.Push(StringTable.Resolve(154335));
+			baseArr.Push(StringTable.Resolve(154340));
+			baseArr.Push(StringTable.Resolve(154363));
+			baseArr.Push(StringTable.Resolve(81948));
 			base.__hx_getFields(baseArr);
 		}
 	}

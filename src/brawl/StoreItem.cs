@@ -172,10 +172,10 @@ namespace brawl
 		/// </summary>
 		public override  void __hx_getFields(DynamicArray baseArr)
 		{
-			baseArr.bof(StringTable.Resolve(129904));
-			baseArr.bof(StringTable.Resolve(129923));
-			baseArr.bof(StringTable.Resolve(61665));
-			baseArr.bof(StringTable.Resolve(104987));
+			baseArr.Push(StringTable.Resolve(129904));
+			baseArr.Push(StringTable.Resolve(129923));
+			baseArr.Push(StringTable.Resolve(61665));
+			baseArr.Push(StringTable.Resolve(104987));
 			base.__hx_getFields(baseArr);
 		}
 	}

@@ -193,15 +193,15 @@ namespace brawl
         {
             this.items_prevPageButton.jbg = global::App.ConstantTable.Lookup(210375) != 0;
             this.items_nextPageButton.jbg = global::App.ConstantTable.Lookup(210379) != 0;
-            ((global::brawl.StoreItem) (this.items_item.boh(global::App.ConstantTable.Lookup(210383)))).Subscribe(global::App.StringTable.Resolve(82487), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(125826), global::App.ConstantTable.Lookup(210387)), null);
+            ((global::brawl.StoreItem) (this.items_item.GetAt(global::App.ConstantTable.Lookup(210383)))).Subscribe(global::App.StringTable.Resolve(82487), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(125826), global::App.ConstantTable.Lookup(210387)), null);
             int slotIndex = global::App.ConstantTable.Lookup(210395);
-            int slotCount = this.items_item.bod;
+            int slotCount = this.items_item.Length;
             while ((slotIndex < slotCount))
             {
                 int i = slotIndex;
                 slotIndex = i + global::App.ConstantTable.Lookup(210399);
-                global::brawl.ItemButton itemButton = ((global::brawl.StoreItem) (this.items_item.boh(i))).itemButton;
-                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.boh(i)));
+                global::brawl.ItemButton itemButton = ((global::brawl.StoreItem) (this.items_item.GetAt(i))).itemButton;
+                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.GetAt(i)));
                 global::App.FunctionBase pressHandler = new global::App.FieldAccessor(this, global::App.StringTable.Resolve(130350), global::App.ConstantTable.Lookup(210403));
                 // The slot index i is captured per iteration in its own handler object, so each
                 // slot reports its own position to pressItem.
@@ -250,7 +250,7 @@ namespace brawl
             {
                 // When the items page is visible, focus goes to the first slot and any open
                 // tooltip is closed by the roll-out handler.
-                global::brawl.StoreItem s = ((global::brawl.StoreItem) (this.items_item.boh(global::App.ConstantTable.Lookup(210467))));
+                global::brawl.StoreItem s = ((global::brawl.StoreItem) (this.items_item.GetAt(global::App.ConstantTable.Lookup(210467))));
                 this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(s);
                 global::brawl.ItemButton.rollOutHandler(null);
             }
@@ -345,12 +345,12 @@ namespace brawl
             }
             
             int index = global::App.ConstantTable.Lookup(210727);
-            int count = this.items.bod;
+            int count = this.items.Length;
             while ((index < count))
             {
                 int i = index;
                 index = i + global::App.ConstantTable.Lookup(210731);
-                global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.boh(i)));
+                global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(i)));
                 string itemUrl = item.iconThingData.Url;
                 // tgt_class is derived from the icon URL but is not used afterwards in this loop.
                 string tgt_class = global::App.StringUtil.emq(itemUrl, global::App.StringUtil.emo(itemUrl, global::App.StringTable.Resolve(82006), null) + global::App.ConstantTable.Lookup(210735), null);
@@ -362,7 +362,7 @@ namespace brawl
                     // The value computed here becomes the pair's Score, which the comparer orders
                     // by.
                     double valueGT = item.__n25537ca1b3e6d7e7066c7690(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
-                    this.sortedIndices.bof(new global::App.NumericPair(i, valueGT));
+                    this.sortedIndices.Push(new global::App.NumericPair(i, valueGT));
                 }
                 
             }
@@ -392,7 +392,7 @@ namespace brawl
             {
                 int i = slotIndex;
                 slotIndex = i + global::App.ConstantTable.Lookup(210747);
-                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.boh(i)));
+                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.GetAt(i)));
                 // A slot's item index is pageNum * NUM_ROWS + i, so consecutive pages overlap by
                 // NUM_ITEMS_PER_PAGE - NUM_ROWS items. For example, with 2 per row, page 1 slot 0
                 // shows sorted item 2. The same formula appears in setGUI and pressItem, and all
@@ -406,7 +406,7 @@ namespace brawl
                 // Negative item indices are handled separately from the upper bound check.
                 if ((itemIndex >= global::App.ConstantTable.Lookup(210755)))
                 {
-                    visible = itemIndex < this.sortedIndices.bod;
+                    visible = itemIndex < this.sortedIndices.Length;
                 }
                 else
                 {
@@ -440,7 +440,7 @@ namespace brawl
             // the first shifts the window by NUM_ROWS items, not by NUM_ITEMS_PER_PAGE. For
             // example, with 14 sorted items, 8 slots per page and 2 per row, ceil((14 - 8) / 2) =
             // 3 extra steps.
-            int pgs = ((int) (System.Math.Ceiling(((double) (this.sortedIndices.bod - this.NUM_ITEMS_PER_PAGE)) / ((double) (this.NUM_ROWS)))));
+            int pgs = ((int) (System.Math.Ceiling(((double) (this.sortedIndices.Length - this.NUM_ITEMS_PER_PAGE)) / ((double) (this.NUM_ROWS)))));
             double maxPage1 = pgs + global::App.ConstantTable.Lookup(210859);
             // The maximum keeps maxPage at or above the table floor, so an item list shorter than
             // one page still reports at least that many pages rather than zero or a negative
@@ -460,11 +460,11 @@ namespace brawl
             {
                 int i = slotIndex;
                 slotIndex = i + global::App.ConstantTable.Lookup(210907);
-                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.boh(i)));
+                global::brawl.StoreItem slot = ((global::brawl.StoreItem) (this.items_item.GetAt(i)));
                 // Uses the same windowing formula as setSlotVisibility. Any slot whose index is
                 // negative or past the end of sortedIndices is cleared instead of filled.
                 int itemIndex = this.pageNum * this.NUM_ROWS + i;
-                if (((itemIndex < global::App.ConstantTable.Lookup(210911)) || (itemIndex >= this.sortedIndices.bod)))
+                if (((itemIndex < global::App.ConstantTable.Lookup(210911)) || (itemIndex >= this.sortedIndices.Length)))
                 {
                     if ((slot.itemName != null))
                     {
@@ -479,7 +479,7 @@ namespace brawl
                 {
                     // sortedIndices holds (original index, value) pairs. Rank is the original
                     // position in items, so the lookup goes back into the unsorted items array.
-                    global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.boh(((global::App.NumericPair) (this.sortedIndices.boh(itemIndex))).Rank)));
+                    global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(((global::App.NumericPair) (this.sortedIndices.GetAt(itemIndex))).Rank)));
                     if ((slot.itemName != null))
                     {
                         slot.itemName.__n6f802221ce2633a936852ea5(item.__n3a393a862889fd2bcc4a2939());
@@ -548,12 +548,12 @@ namespace brawl
             // The slot position is mapped through the page window, then through sortedIndices, to
             // reach the index in items. The guard skips presses on empty trailing slots.
             int itemIndex = this.pageNum * this.NUM_ROWS + i;
-            if ((this.sortedIndices.bod > itemIndex))
+            if ((this.sortedIndices.Length > itemIndex))
             {
                 // itemIndex is reused. From here on it holds the position in items, not the sorted
                 // position, and that is the value stored in purchaseIndex for purchase() to read.
-                itemIndex = ((global::App.NumericPair) (this.sortedIndices.boh(itemIndex))).Rank;
-                global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.boh(itemIndex)));
+                itemIndex = ((global::App.NumericPair) (this.sortedIndices.GetAt(itemIndex))).Rank;
+                global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(itemIndex)));
                 string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
                 // A non-null lock key means the item cannot be opened in detail. purchaseIndex is
                 // then set to the table value and the detail frame is not shown.
@@ -622,7 +622,7 @@ namespace brawl
         {
             // purchaseIndex must still point into the current items. Any re-sort between pressItem
             // and here changes which item it names.
-            global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.boh(this.purchaseIndex)));
+            global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(this.purchaseIndex)));
             global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
             int purchaseOption = global::App.ConstantTable.Lookup(211003);
             // The outcome of this context call decides the result. On failure only the error sound
@@ -1039,15 +1039,15 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211395)))
             {
-                this.setData(((global::App.ItemList2) (dynargs.boh(global::App.ConstantTable.Lookup(211535)))));
+                this.setData(((global::App.ItemList2) (dynargs.GetAt(global::App.ConstantTable.Lookup(211535)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211399)))
             {
-                this.pressItem(((global::App.AudioNode) (dynargs.boh(global::App.ConstantTable.Lookup(211511)))), global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(211515))));
+                this.pressItem(((global::App.AudioNode) (dynargs.GetAt(global::App.ConstantTable.Lookup(211511)))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(211515))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211403)))
             {
-                this.setFrame(global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(211543))));
+                this.setFrame(global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(211543))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211407)))
             {
@@ -1063,7 +1063,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211419)))
             {
-                this.swapKeyTest(((global::App.NamedPoint) (dynargs.boh(global::App.ConstantTable.Lookup(211507)))));
+                this.swapKeyTest(((global::App.NamedPoint) (dynargs.GetAt(global::App.ConstantTable.Lookup(211507)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211423)))
             {
@@ -1071,7 +1071,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211427)))
             {
-                this.back(((global::App.AudioNode) (dynargs.boh(global::App.ConstantTable.Lookup(211499)))));
+                this.back(((global::App.AudioNode) (dynargs.GetAt(global::App.ConstantTable.Lookup(211499)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211431)))
             {
@@ -1079,7 +1079,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211435)))
             {
-                this.execute(((global::App.ItemList2) (dynargs.boh(global::App.ConstantTable.Lookup(211531)))));
+                this.execute(((global::App.ItemList2) (dynargs.GetAt(global::App.ConstantTable.Lookup(211531)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211439)))
             {
@@ -1087,19 +1087,19 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211443)))
             {
-                return this.checkPrice(((global::App.LevelIcon) (dynargs.boh(global::App.ConstantTable.Lookup(211519)))), ((global::brawl.StoreItem) (dynargs.boh(global::App.ConstantTable.Lookup(211523)))), ((global::App.SpriteView) (dynargs.boh(global::App.ConstantTable.Lookup(211527)))));
+                return this.checkPrice(((global::App.LevelIcon) (dynargs.GetAt(global::App.ConstantTable.Lookup(211519)))), ((global::brawl.StoreItem) (dynargs.GetAt(global::App.ConstantTable.Lookup(211523)))), ((global::App.SpriteView) (dynargs.GetAt(global::App.ConstantTable.Lookup(211527)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211447)))
             {
-                this.purchase(global::App.ValueConverter.ToBool(dynargs.boh(global::App.ConstantTable.Lookup(211495))));
+                this.purchase(global::App.ValueConverter.ToBool(dynargs.GetAt(global::App.ConstantTable.Lookup(211495))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211451)))
             {
-                this.clickedClose(((global::App.AudioNode) (dynargs.boh(global::App.ConstantTable.Lookup(211539)))));
+                this.clickedClose(((global::App.AudioNode) (dynargs.GetAt(global::App.ConstantTable.Lookup(211539)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211455)))
             {
-                this.detailComplete(((global::App.AudioNode) (dynargs.boh(global::App.ConstantTable.Lookup(211547)))));
+                this.detailComplete(((global::App.AudioNode) (dynargs.GetAt(global::App.ConstantTable.Lookup(211547)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211459)))
             {
@@ -1111,15 +1111,15 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211467)))
             {
-                this.onGameBuyMsg(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(211487))), ((global::App.WindowLayout) (dynargs.boh(global::App.ConstantTable.Lookup(211491)))));
+                this.onGameBuyMsg(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(211487))), ((global::App.WindowLayout) (dynargs.GetAt(global::App.ConstantTable.Lookup(211491)))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211471)))
             {
-                this.swapHero(global::App.ValueConverter.ToInt(dynargs.boh(global::App.ConstantTable.Lookup(211503))));
+                this.swapHero(global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(211503))));
             }
             else if ((hash == global::App.ConstantTable.Lookup(211475)))
             {
-                this.onGameUseItemMsg(global::App.ValueConverter.ToStr(dynargs.boh(global::App.ConstantTable.Lookup(211479))), ((global::App.FiveValueObject) (dynargs.boh(global::App.ConstantTable.Lookup(211483)))));
+                this.onGameUseItemMsg(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(211479))), ((global::App.FiveValueObject) (dynargs.GetAt(global::App.ConstantTable.Lookup(211483)))));
             }
             else
             {
@@ -1132,24 +1132,24 @@ namespace brawl
         
         public override void __hx_getFields(global::App.DynamicArray baseArr)
         {
-            baseArr.bof(global::App.StringTable.Resolve(131540));
-            baseArr.bof(global::App.StringTable.Resolve(127205));
-            baseArr.bof(global::App.StringTable.Resolve(155242));
-            baseArr.bof(global::App.StringTable.Resolve(155265));
-            baseArr.bof(global::App.StringTable.Resolve(155302));
-            baseArr.bof(global::App.StringTable.Resolve(155319));
-            baseArr.bof(global::App.StringTable.Resolve(131710));
-            baseArr.bof(global::App.StringTable.Resolve(155334));
-            baseArr.bof(global::App.StringTable.Resolve(155373));
-            baseArr.bof(global::App.StringTable.Resolve(131602));
-            baseArr.bof(global::App.StringTable.Resolve(155400));
-            baseArr.bof(global::App.StringTable.Resolve(155441));
-            baseArr.bof(global::App.StringTable.Resolve(155478));
-            baseArr.bof(global::App.StringTable.Resolve(155515));
-            baseArr.bof(global::App.StringTable.Resolve(155556));
-            baseArr.bof(global::App.StringTable.Resolve(155597));
-            baseArr.bof(global::App.StringTable.Resolve(131810));
-            baseArr.bof(global::App.StringTable.Resolve(155618));
+            baseArr.Push(global::App.StringTable.Resolve(131540));
+            baseArr.Push(global::App.StringTable.Resolve(127205));
+            baseArr.Push(global::App.StringTable.Resolve(155242));
+            baseArr.Push(global::App.StringTable.Resolve(155265));
+            baseArr.Push(global::App.StringTable.Resolve(155302));
+            baseArr.Push(global::App.StringTable.Resolve(155319));
+            baseArr.Push(global::App.StringTable.Resolve(131710));
+            baseArr.Push(global::App.StringTable.Resolve(155334));
+            baseArr.Push(global::App.StringTable.Resolve(155373));
+            baseArr.Push(global::App.StringTable.Resolve(131602));
+            baseArr.Push(global::App.StringTable.Resolve(155400));
+            baseArr.Push(global::App.StringTable.Resolve(155441));
+            baseArr.Push(global::App.StringTable.Resolve(155478));
+            baseArr.Push(global::App.StringTable.Resolve(155515));
+            baseArr.Push(global::App.StringTable.Resolve(155556));
+            baseArr.Push(global::App.StringTable.Resolve(155597));
+            baseArr.Push(global::App.StringTable.Resolve(131810));
+            baseArr.Push(global::App.StringTable.Resolve(155618));
             base.__hx_getFields(baseArr);
         }
         

@@ -451,10 +451,10 @@ namespace haxe.root {
         /// enumeration lists the subclass fields first.
         /// </summary>
         public override void __hx_getFields(App.DynamicArray @baseArr) {
-            @baseArr.bof(App.StringTable.Resolve(20064));
-            @baseArr.bof(App.StringTable.Resolve(787));
-            @baseArr.bof(App.StringTable.Resolve(20058));
-            @baseArr.bof(App.StringTable.Resolve(39454));
+            @baseArr.Push(App.StringTable.Resolve(20064));
+            @baseArr.Push(App.StringTable.Resolve(787));
+            @baseArr.Push(App.StringTable.Resolve(20058));
+            @baseArr.Push(App.StringTable.Resolve(39454));
             base.__hx_getFields(@baseArr);
         }
         
