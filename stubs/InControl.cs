@@ -185,10 +185,6 @@ namespace App
 		public static readonly InputRange Full = new InputRange(-1.0f, 1.0f);
 		public static readonly InputRange ZeroToOne = new InputRange(0.0f, 1.0f);
 		public static readonly InputRange ZeroToMinusOne = new InputRange(0.0f, -1.0f);
-
-		/// <summary>The obfuscated profiles' names for the whole axis and for its positive half.</summary>
-		public static InputRange apq { get { return Full; } }
-		public static InputRange apr { get { return ZeroToOne; } }
 	}
 
 	/// <summary>
@@ -221,8 +217,8 @@ namespace App
 
 	/// <summary>
 	/// One mapping from a device source to a control. The profiles write it under three naming
-	/// schemes (Handle/Target/Source, Handle/InControlType/Target, jww/aow/aov); every name lands
-	/// on the one field listed here.
+	/// schemes (Handle/Target/Source, Handle/InControlType/Target, Handle/InControlType/Source);
+	/// every name lands on the one field listed here.
 	/// </summary>
 	public class ButtonMapping
 	{
@@ -249,12 +245,6 @@ namespace App
 					this.InControlType = value.Control;
 			}
 		}
-
-		public string jww { get { return this.Handle; } set { this.Handle = value; } }
-		public InputControlType aow { get { return this.InControlType; } set { this.InControlType = value; } }
-		public InputControlSource aov { get { return this.Source; } set { this.Source = value; } }
-		public InputRange ape { get { return this.SourceRange; } set { this.SourceRange = value; } }
-		public InputRange apf { get { return this.TargetRange; } set { this.TargetRange = value; } }
 	}
 
 	/// <summary>Marks a DeviceProfile class for InputManager's scan.</summary>
@@ -292,9 +282,6 @@ namespace App
 		public float UpperDeadZone;
 		public ButtonMapping[] ButtonMappings;
 		public ButtonMapping[] AnalogMappings;
-
-		public string[] bhj { get { return this.JoystickNames; } set { this.JoystickNames = value; } }
-		public string bhl { get { return this.LastResortRegex; } set { this.LastResortRegex = value; } }
 
 		/// <summary>
 		/// True when the running platform's name contains one of SupportedPlatforms (or that list is
@@ -370,40 +357,6 @@ namespace App
 		public static readonly InputControlSource MenuKey = new InputControlSource(InputControlSource.SourceKind.Key, (int) KeyCode.Menu);
 		public static readonly InputControlSource EscapeKey = new InputControlSource(InputControlSource.SourceKind.Key, (int) KeyCode.Escape);
 
-		// The obfuscated profiles' names for the same sources, in declaration order: buttons 0-19,
-		// then analogs, then the menu and escape keys.
-		public static InputControlSource bhm { get { return Button0; } }
-		public static InputControlSource bhn { get { return Button1; } }
-		public static InputControlSource bho { get { return Button2; } }
-		public static InputControlSource bhp { get { return Button3; } }
-		public static InputControlSource bhq { get { return Button4; } }
-		public static InputControlSource bhr { get { return Button5; } }
-		public static InputControlSource bhs { get { return Button6; } }
-		public static InputControlSource bht { get { return Button7; } }
-		public static InputControlSource bhu { get { return Button8; } }
-		public static InputControlSource bhv { get { return Button9; } }
-		public static InputControlSource bhw { get { return Button10; } }
-		public static InputControlSource bhx { get { return Button11; } }
-		public static InputControlSource bhy { get { return Button12; } }
-		public static InputControlSource bhz { get { return Button13; } }
-		public static InputControlSource bia { get { return Button14; } }
-		public static InputControlSource bib { get { return Button15; } }
-		public static InputControlSource bic { get { return Button16; } }
-		public static InputControlSource bid { get { return Button17; } }
-		public static InputControlSource bie { get { return Button18; } }
-		public static InputControlSource bif { get { return Button19; } }
-		public static InputControlSource big { get { return Analog0; } }
-		public static InputControlSource bih { get { return Analog1; } }
-		public static InputControlSource bii { get { return Analog2; } }
-		public static InputControlSource bij { get { return Analog3; } }
-		public static InputControlSource bik { get { return Analog4; } }
-		public static InputControlSource bil { get { return Analog5; } }
-		public static InputControlSource bim { get { return Analog6; } }
-		public static InputControlSource bin { get { return Analog7; } }
-		public static InputControlSource bir { get { return Analog11; } }
-		public static InputControlSource bis { get { return Analog12; } }
-		public static InputControlSource bjb { get { return EscapeKey; } }
-
 		private static ButtonMapping AxisMapping(InputControlType target, InputControlSource analog, InputRange sourceRange)
 		{
 			return new ButtonMapping
@@ -451,22 +404,6 @@ namespace App
 		/// <summary>A trigger axis rests at one end; its whole range drives the trigger from 0 to 1.</summary>
 		public static ButtonMapping LeftTriggerMapping(InputControlSource analog) { return AxisMapping(InputControlType.LeftTrigger, analog, AnalogRanges.Full); }
 		public static ButtonMapping RightTriggerMapping(InputControlSource analog) { return AxisMapping(InputControlType.RightTrigger, analog, AnalogRanges.Full); }
-
-		// The obfuscated profiles' names for the same helpers, in declaration order.
-		public static ButtonMapping bjc(InputControlSource analog) { return LeftStickLeftMapping(analog); }
-		public static ButtonMapping bjd(InputControlSource analog) { return LeftStickRightMapping(analog); }
-		public static ButtonMapping bje(InputControlSource analog) { return LeftStickUpMapping(analog); }
-		public static ButtonMapping bjf(InputControlSource analog) { return LeftStickDownMapping(analog); }
-		public static ButtonMapping bjg(InputControlSource analog) { return RightStickLeftMapping(analog); }
-		public static ButtonMapping bjh(InputControlSource analog) { return RightStickRightMapping(analog); }
-		public static ButtonMapping bji(InputControlSource analog) { return RightStickUpMapping(analog); }
-		public static ButtonMapping bjj(InputControlSource analog) { return RightStickDownMapping(analog); }
-		public static ButtonMapping bjm(InputControlSource analog) { return DPadLeftMapping(analog); }
-		public static ButtonMapping bjn(InputControlSource analog) { return DPadRightMapping(analog); }
-		public static ButtonMapping bjo(InputControlSource analog) { return DPadUpMapping(analog); }
-		public static ButtonMapping bjp(InputControlSource analog) { return DPadDownMapping(analog); }
-		public static ButtonMapping bjq(InputControlSource analog) { return DPadUpMapping2(analog); }
-		public static ButtonMapping bjr(InputControlSource analog) { return DPadDownMapping2(analog); }
 	}
 
 	/// <summary>One named control of a device.</summary>

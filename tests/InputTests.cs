@@ -31,18 +31,12 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void TheThreeButtonMappingSchemesFillTheSameMapping() {
+		public void BothTargetSchemesFillTheSameMapping() {
 			InputControlSource source = ControlTargets.SpecialAxisA;
 			ButtonMapping plain = new ButtonMapping { Handle = "h", Target = InputControlType.Action2, Source = source, SourceRange = AnalogRanges.Full, TargetRange = AnalogRanges.ZeroToOne };
 			ButtonMapping swapped = new ButtonMapping { Handle = "h", InControlType = InputControlType.Action2, Target = source, SourceRange = AnalogRanges.Full, TargetRange = AnalogRanges.ZeroToOne };
-			ButtonMapping hidden = new ButtonMapping();
-			hidden.jww = "h";
-			hidden.aow = InputControlType.Action2;
-			hidden.aov = source;
-			hidden.ape = AnalogRanges.apq;
-			hidden.apf = AnalogRanges.apr;
 
-			foreach (ButtonMapping mapping in new[] { plain, swapped, hidden }) {
+			foreach (ButtonMapping mapping in new[] { plain, swapped }) {
 				Assert.Equal("h", mapping.Handle);
 				Assert.Equal(InputControlType.Action2, mapping.InControlType);
 				Assert.Equal(source, mapping.Source);

@@ -1,8 +1,8 @@
 namespace App {
 
 	/// <summary>
-	/// Does not fill bhj; instead sets bhl to empty and reads kas and kat through
-	/// ConstantTable.kbp, so its matching rests on those fields.
+	/// Does not fill JoystickNames; instead sets LastResortRegex to empty and reads kas and kat
+	/// through ConstantTable.kbp, so its matching rests on those fields.
 	/// </summary>
 	[DeviceProfileAttribute]
 	public class ExtendedButtonProfile : DeviceProfile {
@@ -12,8 +12,8 @@ namespace App {
 			string[] platforms = new string[ConstantTable.Lookup(6609)];
 			platforms[ConstantTable.Lookup(6613)] = StringTable.Resolve(5051);
 			SupportedPlatforms = platforms;
-			// bhl is set to the empty string rather than left at its default.
-			bhl = "";
+			// LastResortRegex is set to the empty string rather than left at its default.
+			LastResortRegex = "";
 			// kas and kat use kbp, not Lookup, so their type differs from the int lookups
 			// elsewhere.
 			kas = ConstantTable.kbp(6617);
@@ -24,109 +24,109 @@ namespace App {
 			ButtonMapping[] target0 = buttons;
 			int index0 = ConstantTable.Lookup(6629);
 			ButtonMapping mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(712);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6633);
+			mapping.Handle = StringTable.Resolve(712);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6633);
 			// Face-button sources bia, bhz, bib and bhy differ from the bhm to bhp set used by
 			// FullButtonProfile, though labels 712 to 784 match.
-			mapping.aov = DeviceProfile.bia;
+			mapping.Source = DeviceProfile.Button14;
 			target0[index0] = mapping;
 			ButtonMapping[] target1 = buttons;
 			int index1 = ConstantTable.Lookup(6637);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(715);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6641);
-			mapping.aov = DeviceProfile.bhz;
+			mapping.Handle = StringTable.Resolve(715);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6641);
+			mapping.Source = DeviceProfile.Button13;
 			target1[index1] = mapping;
 			ButtonMapping[] target2 = buttons;
 			int index2 = ConstantTable.Lookup(6645);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(781);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6649);
-			mapping.aov = DeviceProfile.bib;
+			mapping.Handle = StringTable.Resolve(781);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6649);
+			mapping.Source = DeviceProfile.Button15;
 			target2[index2] = mapping;
 			ButtonMapping[] target3 = buttons;
 			int index3 = ConstantTable.Lookup(6653);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(784);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6657);
-			mapping.aov = DeviceProfile.bhy;
+			mapping.Handle = StringTable.Resolve(784);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6657);
+			mapping.Source = DeviceProfile.Button12;
 			target3[index3] = mapping;
 			ButtonMapping[] target4 = buttons;
 			int index4 = ConstantTable.Lookup(6661);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(5064);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6665);
-			mapping.aov = DeviceProfile.bhq;
+			mapping.Handle = StringTable.Resolve(5064);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6665);
+			mapping.Source = DeviceProfile.Button4;
 			target4[index4] = mapping;
 			ButtonMapping[] target5 = buttons;
 			int index5 = ConstantTable.Lookup(6669);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(5079);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6673);
-			mapping.aov = DeviceProfile.bhs;
+			mapping.Handle = StringTable.Resolve(5079);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6673);
+			mapping.Source = DeviceProfile.Button6;
 			target5[index5] = mapping;
 			ButtonMapping[] target6 = buttons;
 			int index6 = ConstantTable.Lookup(6677);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(5098);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6681);
-			mapping.aov = DeviceProfile.bht;
+			mapping.Handle = StringTable.Resolve(5098);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6681);
+			mapping.Source = DeviceProfile.Button7;
 			target6[index6] = mapping;
 			ButtonMapping[] target7 = buttons;
 			int index7 = ConstantTable.Lookup(6685);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(5117);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6689);
-			mapping.aov = DeviceProfile.bhr;
+			mapping.Handle = StringTable.Resolve(5117);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6689);
+			mapping.Source = DeviceProfile.Button5;
 			target7[index7] = mapping;
 			ButtonMapping[] target8 = buttons;
 			int index8 = ConstantTable.Lookup(6693);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(3994);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6697);
-			mapping.aov = DeviceProfile.bhu;
+			mapping.Handle = StringTable.Resolve(3994);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6697);
+			mapping.Source = DeviceProfile.Button8;
 			target8[index8] = mapping;
 			ButtonMapping[] target9 = buttons;
 			int index9 = ConstantTable.Lookup(6701);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(4017);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6705);
-			mapping.aov = DeviceProfile.bhv;
+			mapping.Handle = StringTable.Resolve(4017);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6705);
+			mapping.Source = DeviceProfile.Button9;
 			target9[index9] = mapping;
 			ButtonMapping[] target10 = buttons;
 			int index10 = ConstantTable.Lookup(6709);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(5138);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6713);
-			mapping.aov = DeviceProfile.bhm;
+			mapping.Handle = StringTable.Resolve(5138);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6713);
+			mapping.Source = DeviceProfile.Button0;
 			target10[index10] = mapping;
 			ButtonMapping[] target11 = buttons;
 			int index11 = ConstantTable.Lookup(6717);
 			mapping = new ButtonMapping();
 			// Labels 4042 and 4067 are digital buttons here (bhw, bhx), while FullButtonProfile
 			// builds them as analog entries.
-			mapping.jww = StringTable.Resolve(4042);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6721);
-			mapping.aov = DeviceProfile.bhw;
+			mapping.Handle = StringTable.Resolve(4042);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6721);
+			mapping.Source = DeviceProfile.Button10;
 			target11[index11] = mapping;
 			ButtonMapping[] target12 = buttons;
 			int index12 = ConstantTable.Lookup(6725);
 			mapping = new ButtonMapping();
-			mapping.jww = StringTable.Resolve(4067);
-			mapping.aow = (InControl.InputControlType)ConstantTable.Lookup(6729);
-			mapping.aov = DeviceProfile.bhx;
+			mapping.Handle = StringTable.Resolve(4067);
+			mapping.InControlType = (InControl.InputControlType)ConstantTable.Lookup(6729);
+			mapping.Source = DeviceProfile.Button11;
 			target12[index12] = mapping;
 			ButtonMappings = buttons;
 			// Eight analog entries, stick helpers only, with no bjm to bjp pairs.
 			ButtonMapping[] analogs = new ButtonMapping[ConstantTable.Lookup(6733)];
-			analogs[ConstantTable.Lookup(6737)] = DeviceProfile.bjc(DeviceProfile.big);
-			analogs[ConstantTable.Lookup(6741)] = DeviceProfile.bjd(DeviceProfile.big);
-			analogs[ConstantTable.Lookup(6745)] = DeviceProfile.bje(DeviceProfile.bih);
-			analogs[ConstantTable.Lookup(6749)] = DeviceProfile.bjf(DeviceProfile.bih);
-			analogs[ConstantTable.Lookup(6753)] = DeviceProfile.bjg(DeviceProfile.bii);
-			analogs[ConstantTable.Lookup(6757)] = DeviceProfile.bjh(DeviceProfile.bii);
-			analogs[ConstantTable.Lookup(6761)] = DeviceProfile.bji(DeviceProfile.bij);
-			analogs[ConstantTable.Lookup(6765)] = DeviceProfile.bjj(DeviceProfile.bij);
+			analogs[ConstantTable.Lookup(6737)] = DeviceProfile.LeftStickLeftMapping(DeviceProfile.Analog0);
+			analogs[ConstantTable.Lookup(6741)] = DeviceProfile.LeftStickRightMapping(DeviceProfile.Analog0);
+			analogs[ConstantTable.Lookup(6745)] = DeviceProfile.LeftStickUpMapping(DeviceProfile.Analog1);
+			analogs[ConstantTable.Lookup(6749)] = DeviceProfile.LeftStickDownMapping(DeviceProfile.Analog1);
+			analogs[ConstantTable.Lookup(6753)] = DeviceProfile.RightStickLeftMapping(DeviceProfile.Analog2);
+			analogs[ConstantTable.Lookup(6757)] = DeviceProfile.RightStickRightMapping(DeviceProfile.Analog2);
+			analogs[ConstantTable.Lookup(6761)] = DeviceProfile.RightStickUpMapping(DeviceProfile.Analog3);
+			analogs[ConstantTable.Lookup(6765)] = DeviceProfile.RightStickDownMapping(DeviceProfile.Analog3);
 			AnalogMappings = analogs;
 		}
 
