@@ -559,8 +559,6 @@ namespace App
 		public string SetLabel(string text) { return SetText(text); }
 		public string set_caption(string text) { return SetText(text); }
 		public string setTargetText(string text) { return SetText(text); }
-		public string __n60577612fe628b6390cb80f7(string text) { return SetText(text); }
-		public string __n6f802221ce2633a936852ea5(string text) { return SetText(text); }
 		public string setTextString(object text) { return SetText(ValueConverter.ToStr(text)); }
 		public string SetHtmlText(object text) { return SetText(ValueConverter.ToStr(text)); }
 		public string SetValue(object value) { return SetText(ValueConverter.ToStr(value)); }
@@ -589,7 +587,6 @@ namespace App
 			this.Color = color;
 			return color;
 		}
-		public int __n0a8b3ee9fe444274d3da13d9(int color) { return SetColor(color); }
 
 		/// <summary>
 		/// The label's draw layer.

@@ -94,7 +94,6 @@ namespace App
 		}
 		public void SetFocus(Widget4 child) { SetChild(child); }
 		public void setFocus(Widget4 child) { SetChild(child); }
-		public void __na06fc1a8cec14bebefc4d3d2(Widget4 child) { SetChild(child); }
 		public void setInitialFocusOn(Widget4 child) { SetChild(child); }
 		public void setKeyboardFocusTo(Widget4 child) { SetChild(child); }
 		public void setKeyboardFocusFor(Widget4 child) { SetChild(child); }
@@ -110,7 +109,6 @@ namespace App
 			return this.Child;
 		}
 		public Widget4 getFocus() { return GetChild(); }
-		public Widget4 __n6f72e565d18381ba8c6619f6() { return GetChild(); }
 		public Widget4 getKeyboardFocus() { return GetChild(); }
 		public Widget4 getCurrentSelected() { return GetChild(); }
 

@@ -109,14 +109,14 @@ namespace App{
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			int a = hash;
 			if (a == ConstantTable.Lookup(212968)) {
-				return __na6d286d70768d37e88f7e51c(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212980))));
+				return getIndexNotControl(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212980))));
 			}
 			if (a == ConstantTable.Lookup(212972)) {
 				this.getReadyForNextPage();
 				return null;
 			}
 			if (a == ConstantTable.Lookup(212976)) {
-				return __n1d3ca788db08546310207f0e(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(212984))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212988))));
+				return load(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(212984))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(212988))));
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -182,7 +182,6 @@ namespace App{
 			return this.SecondaryText;
 		}
 		public string StartPage(string text, int start) { return load(text, start); }
-		public string __n1d3ca788db08546310207f0e(string text, int start) { return load(text, start); }
 
 		/// <summary>
 		/// How many of the shown characters are revealed at time t: one per time unit since the
@@ -195,6 +194,5 @@ namespace App{
 			return System.Math.Min(shown, t - this.PageIndex);
 		}
 		public int GetRevealedLength(int t) { return getIndexNotControl(t); }
-		public int __na6d286d70768d37e88f7e51c(int t) { return getIndexNotControl(t); }
 	}
 }

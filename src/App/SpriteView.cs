@@ -449,7 +449,6 @@ namespace App
 		public string set_image(string name) { return SetName(name); }
 		public string SetImage(string name) { return SetName(name); }
 		public string __hx_set_sprite(string name) { return SetName(name); }
-		public string __n6d7b54f0ec7443b5090dc85a(string name) { return SetName(name); }
 		public string LoadImage(string url) { return SetName(url); }
 		public string iconAnim_init(string name) { return SetName(name); }
 

@@ -185,10 +185,10 @@ namespace App
 				// profile list stays unchanged.
 				if (memberData != null)
 				{
-					global::brawl.GuiItem icon = (global::brawl.GuiItem)((Widget4)memberData.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(153842));
+					global::brawl.GuiItem icon = (global::brawl.GuiItem)((Widget4)memberData.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(153842));
 					icon.url = url;
-					ColoredLabel tooltip = (ColoredLabel)((Widget4)memberData.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(60556));
-					tooltip.__n60577612fe628b6390cb80f7(this.__n8155675d252720b1ca30eca6().__nd81524a9a9ca609f9a40b4e5(ValueConverter.ToDouble(StringTable.Resolve(71890), GameSession.dry)));
+					ColoredLabel tooltip = (ColoredLabel)((Widget4)memberData.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(60556));
+					tooltip.SetText(this.__n8155675d252720b1ca30eca6().__nd81524a9a9ca609f9a40b4e5(ValueConverter.ToDouble(StringTable.Resolve(71890), GameSession.dry)));
 				}
 			}
 			
@@ -217,8 +217,8 @@ namespace App
 				global::brawl.GuiPartyMemberData memberData1 = state.getGuiPartyMemberData(index);
 				if (memberData1 != null)
 				{
-					ColoredLabel tip = (ColoredLabel)((Widget4)memberData1.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
-					tip.__n60577612fe628b6390cb80f7(string.Empty);
+					ColoredLabel tip = (ColoredLabel)((Widget4)memberData1.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(58580));
+					tip.SetText(string.Empty);
 				}
 			}
 			else
@@ -248,8 +248,8 @@ namespace App
 				if (memberData2 != null)
 				{
 					string duration = ArgumentDefaults.jnk(time);
-					ColoredLabel tip = (ColoredLabel)((Widget4)memberData2.statusEffect.GetAt(slot)).__ne492ba2583428d98c712a540(StringTable.Resolve(58580));
-					tip.__n60577612fe628b6390cb80f7(duration);
+					ColoredLabel tip = (ColoredLabel)((Widget4)memberData2.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(58580));
+					tip.SetText(duration);
 				}
 			}
 		}

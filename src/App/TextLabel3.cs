@@ -12,7 +12,7 @@ namespace App {
 				// Registers a prototype instance under a name. Creating it runs the instance
 				// constructor from inside the static constructor, so izf must not depend on
 				// TypeId, which is assigned after this line.
-				Widget4.jcb(StringTable.Resolve(220768), typeof(TextLabel3), new TextLabel3());
+				Widget4.Register(StringTable.Resolve(220768), typeof(TextLabel3), new TextLabel3());
 				TextLabel3.TypeId = ConstantTable.Lookup(398447);
 			}
 			#line default
@@ -40,7 +40,7 @@ namespace App {
 		public override void populate() {
 			base.populate();
 			NumericRecord record = null;
-			record = ((NumericRecord) (this.jbz));
+			record = ((NumericRecord) (this.Specs));
 			this.Text = record.Label6;
 			this.Offset = record.Offset;
 			this.Start = record.ftp;

@@ -343,7 +343,6 @@ namespace App
 		/// </summary>
 		public object Specs;
 		public object data { get { return this.Specs; } }
-		public object jbz { get { return this.Specs; } }
 		public int State;
 		public string Style;
 		public Rectangle Area;
@@ -364,7 +363,6 @@ namespace App
 			ClipHandler.Construct(self);
 			self.Items = new DynamicArray();
 		}
-		public static void jcb(Widget4 self) { ConstructWidget(self); }
 		public static void Register(Widget4 self) { ConstructWidget(self); }
 		public static void register(Widget4 self) { ConstructWidget(self); }
 		public static void Construct(Widget4 self) { ConstructWidget(self); }
@@ -382,7 +380,6 @@ namespace App
 		/// runtime (ConstantsHolder). The subclasses reach it under several names.
 		/// </summary>
 		public static void Register(string name, global::System.Type type, object prototype) { ConstantsHolder.Register(name, type, prototype); }
-		public static void jcb(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
 		public static void register(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
 		public static void registerType(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
 		public static void RegisterType(string name, global::System.Type type, object prototype) { Register(name, type, prototype); }
@@ -411,7 +408,6 @@ namespace App
 		public bool toggleFlag(bool value) { return SetVisible(value); }
 		public bool exists(bool value) { return SetVisible(value); }
 		public bool initContainer(bool value) { return SetVisible(value); }
-		public bool __nc34a0b4e6f1297c63e046fcd(bool value) { return SetVisible(value); }
 		public bool isVisible() { return this.Visible; }
 		public bool IsVisible() { return this.Visible; }
 		public bool isShown() { return this.Visible; }
@@ -433,8 +429,6 @@ namespace App
 		public void setActive(bool value) { SetActive(value); }
 		public bool isActive() { return this.Active; }
 		public bool active { get { return this.Active; } set { SetActive(value); } }
-
-		public PlayRequest __n49c2110ee6f7aa26622cf026(string name, FunctionBase handler, object context) { return Subscribe(name, handler, context); }
 
 		/// <summary>
 		/// Dispatches node and records this widget on the root as the target of the event.
@@ -469,7 +463,6 @@ namespace App
 		/// the top is not a container). It also keeps the keyboard focus of the screen.
 		/// </summary>
 		public Container2 getRoot() { return GetRoot() as Container2; }
-		public Container2 __nea46a36dd6711d4b9757a4a3() { return getRoot(); }
 		public Container2 getRootObject() { return getRoot(); }
 		public Container2 getItemRoot() { return getRoot(); }
 		public Container2 getFocusManager() { return getRoot(); }
@@ -578,7 +571,6 @@ namespace App
 		public Widget4 FindChild(string name) { return FindByName(name); }
 		public Widget4 findChild(string name) { return FindByName(name); }
 		public Widget4 GetChild(string name) { return FindByName(name); }
-		public Widget4 __ne492ba2583428d98c712a540(string name) { return FindByName(name); }
 
 		/// <summary>
 		/// The first widget below this one, depth first, whose Id is id.

@@ -24,7 +24,7 @@ namespace brawl {
 		/// are set.
 		/// </summary>
 		public static void __hx_ctor_brawl_DestroyPage(global::brawl.DestroyPage __temp_me234) {
-			global::App.Widget4.jcb(__temp_me234);
+			global::App.Widget4.ConstructWidget(__temp_me234);
 		}
 		
 		public static object __meta__;
@@ -113,7 +113,7 @@ namespace brawl {
 			// Registers the type by name with a prototype instance. That instance is created while
 			// the static constructor is still running, so the constructor and the setup helper
 			// must not depend on static_init.
-			global::App.Widget4.jcb(global::App.StringTable.Resolve(61699), typeof(global::brawl.DestroyPage), new global::brawl.DestroyPage());
+			global::App.Widget4.Register(global::App.StringTable.Resolve(61699), typeof(global::brawl.DestroyPage), new global::brawl.DestroyPage());
 			// Set last, so it only holds its value once metadata and registration have finished.
 			global::brawl.DestroyPage.static_init = global::App.ConstantTable.Lookup(71038);
 		}

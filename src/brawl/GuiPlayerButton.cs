@@ -47,7 +47,7 @@ namespace brawl {
         /// another screen area; returns null if the root matches no known screen.
         /// </summary>
         public global::App.PlayerProfile get_hero() {
-            return global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            return global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
         }
         
         
@@ -56,7 +56,7 @@ namespace brawl {
         /// property handling is off.
         /// </summary>
         public global::brawl.GuiShopping get_shopping() {
-            return global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            return global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot());
         }
         
         

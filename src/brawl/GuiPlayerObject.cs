@@ -25,13 +25,13 @@ namespace brawl {
         /// that name.
         /// </summary>
         static GuiPlayerObject() {
-            global::App.Widget4.jcb(global::App.StringTable.Resolve(111674), typeof(global::brawl.GuiPlayerObject), new global::brawl.GuiPlayerObject());
+            global::App.Widget4.Register(global::App.StringTable.Resolve(111674), typeof(global::brawl.GuiPlayerObject), new global::brawl.GuiPlayerObject());
             global::brawl.GuiPlayerObject.static_init = global::App.ConstantTable.Lookup(139721);
         }
         
         
         public static void __hx_ctor_brawl_GuiPlayerObject(global::brawl.GuiPlayerObject __temp_me321) {
-            global::App.Widget4.jcb(__temp_me321);
+            global::App.Widget4.ConstructWidget(__temp_me321);
         }
         
         
@@ -105,7 +105,7 @@ namespace brawl {
         
         
         public global::App.PlayerProfile get_hero() {
-            return global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            return global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
         }
         
         
@@ -119,7 +119,7 @@ namespace brawl {
         
         
         public global::brawl.GuiShopping get_shopping() {
-            return global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            return global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot());
         }
         
         

@@ -48,7 +48,7 @@ namespace brawl {
             object[] metaValues = new object[global::App.ConstantTable.Lookup(139977)];
             metaValues[global::App.ConstantTable.Lookup(139981)] = fields;
             global::brawl.GuiShopHeadingWindow.__meta__ = new global::App.DynamicObject(metaKeys, metaValues, new int[global::App.ConstantTable.Lookup(139985)], new double[global::App.ConstantTable.Lookup(139989)]);
-            global::App.Widget4.jcb(global::App.StringTable.Resolve(111824), typeof(global::brawl.GuiShopHeadingWindow), new global::brawl.GuiShopHeadingWindow());
+            global::App.Widget4.Register(global::App.StringTable.Resolve(111824), typeof(global::brawl.GuiShopHeadingWindow), new global::brawl.GuiShopHeadingWindow());
             global::brawl.GuiShopHeadingWindow.static_init = global::App.ConstantTable.Lookup(139993);
         }
         
@@ -92,9 +92,9 @@ namespace brawl {
             global::App.Note iconThingData1 = null;
             iconThingData1 = ((global::App.Note) ((object) (gcData.iconThingData) ) );
             currencyIcon1 = iconThingData1.Text;
-            string currencyIcon2 = this.currencyIcon.__n6d7b54f0ec7443b5090dc85a(currencyIcon1);
+            string currencyIcon2 = this.currencyIcon.SetName(currencyIcon1);
             // The flag is set before the animation is started, and both take constant booleans.
-            this.__nc34a0b4e6f1297c63e046fcd((global::App.ConstantTable.Lookup(139729) != 0));
+            this.SetVisible((global::App.ConstantTable.Lookup(139729) != 0));
             this.animateGui(((object) ((global::App.ConstantTable.Lookup(139733) != 0)) ));
         }
         

@@ -86,13 +86,13 @@ namespace brawl {
             object[] metaValues = new object[global::App.ConstantTable.Lookup(140526)];
             metaValues[global::App.ConstantTable.Lookup(140530)] = fields;
             global::brawl.GuiShopping.__meta__ = new global::App.DynamicObject(metaKeys, metaValues, new int[global::App.ConstantTable.Lookup(140534)], new double[global::App.ConstantTable.Lookup(140538)]);
-            global::App.Widget4.jcb(global::App.StringTable.Resolve(112219), typeof(global::brawl.GuiShopping), new global::brawl.GuiShopping());
+            global::App.Widget4.Register(global::App.StringTable.Resolve(112219), typeof(global::brawl.GuiShopping), new global::brawl.GuiShopping());
             global::brawl.GuiShopping.static_init = global::App.ConstantTable.Lookup(140542);
         }
         
         
         public static void __hx_ctor_brawl_GuiShopping(global::brawl.GuiShopping __temp_me346) {
-            global::App.Widget4.jcb(__temp_me346);
+            global::App.Widget4.ConstructWidget(__temp_me346);
         }
         
         

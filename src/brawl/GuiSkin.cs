@@ -21,7 +21,7 @@ namespace brawl {
         
         
         static GuiSkin() {
-            global::App.Widget4.jcb(global::App.StringTable.Resolve(112251), typeof(global::brawl.GuiSkin), new global::brawl.GuiSkin());
+            global::App.Widget4.Register(global::App.StringTable.Resolve(112251), typeof(global::brawl.GuiSkin), new global::brawl.GuiSkin());
             global::brawl.GuiSkin.static_init = global::App.ConstantTable.Lookup(140638);
         }
         
@@ -30,7 +30,7 @@ namespace brawl {
             // skin is created before the base setup runs, so render never finds it null on an
             // instance built this way; only its Config may be missing.
             __temp_me347.skin = new global::App.BatchData();
-            global::App.Widget4.jcb(__temp_me347);
+            global::App.Widget4.ConstructWidget(__temp_me347);
         }
         
         

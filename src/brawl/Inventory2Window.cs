@@ -26,9 +26,9 @@ namespace brawl
         public virtual void cancelHandler(AudioNode s)
         {
             back();
-            if (__n34a6d9e79e0e668b4d0283fa() && GuiPlayerObject.getGuiShoppingForRoot(__nea46a36dd6711d4b9757a4a3()).storeModeWindow.__n34a6d9e79e0e668b4d0283fa())
+            if (__n34a6d9e79e0e668b4d0283fa() && GuiPlayerObject.getGuiShoppingForRoot(getRoot()).storeModeWindow.__n34a6d9e79e0e668b4d0283fa())
             {
-                GuiElement.game.__n08169d5ef6f0c5d1b63cceca(GuiPlayerObject.getHeroForRoot(__nea46a36dd6711d4b9757a4a3()));
+                GuiElement.game.__n08169d5ef6f0c5d1b63cceca(GuiPlayerObject.getHeroForRoot(getRoot()));
                 return;
             }
 
@@ -40,9 +40,9 @@ namespace brawl
             // The base init runs first; the button and window bindings below are added after it.
             base.init();
             cancelButton.jbm = ConstantTable.Lookup(161876) != 0;
-            cancelButton.__n49c2110ee6f7aa26622cf026(StringTable.Resolve(81779), new FieldAccessor(this, StringTable.Resolve(99831), ConstantTable.Lookup(161880)), null);
+            cancelButton.Subscribe(StringTable.Resolve(81779), new FieldAccessor(this, StringTable.Resolve(99831), ConstantTable.Lookup(161880)), null);
             this.jbm = ConstantTable.Lookup(161884) != 0;
-            this.__n49c2110ee6f7aa26622cf026(StringTable.Resolve(82487), new FieldAccessor(this, StringTable.Resolve(125826), ConstantTable.Lookup(161888)), null);
+            this.Subscribe(StringTable.Resolve(82487), new FieldAccessor(this, StringTable.Resolve(125826), ConstantTable.Lookup(161888)), null);
         }
 
         public virtual void swapKeyTest(NamedPoint signal)
@@ -74,7 +74,7 @@ namespace brawl
                 return;
             }
 
-            GuiElement.game.swapGuiElementHero(diff, GuiPlayerObject.getHeroForRoot(__nea46a36dd6711d4b9757a4a3()).__n26283ccac6ac19748e7c7dce().statsWindow.allowedJobIndices);
+            GuiElement.game.swapGuiElementHero(diff, GuiPlayerObject.getHeroForRoot(getRoot()).__n26283ccac6ac19748e7c7dce().statsWindow.allowedJobIndices);
             if (equipListMode)
             {
                 // Finds the position of the current equip in the item list, or -1 if it is absent.
@@ -82,7 +82,7 @@ namespace brawl
                 // missing, index1 ends at 3 == len and the result becomes -1.
                 int index = -1;
                 DynamicArray items = item;
-                object equip = __nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6();
+                object equip = getRoot().GetChild();
                 int index1 = 0;
                 int len = items.Number;
                 while (index1 < len)
@@ -104,8 +104,8 @@ namespace brawl
 
             // Portraits and stats are refreshed before sort and setGUI, so the list is rebuilt
             // after the stats change.
-            GuiPlayerObject.getGuiShoppingForRoot(__nea46a36dd6711d4b9757a4a3()).statsWindow.updatePortraits();
-            GuiPlayerObject.getGuiShoppingForRoot(__nea46a36dd6711d4b9757a4a3()).statsWindow.updateStats();
+            GuiPlayerObject.getGuiShoppingForRoot(getRoot()).statsWindow.updatePortraits();
+            GuiPlayerObject.getGuiShoppingForRoot(getRoot()).statsWindow.updateStats();
             sort();
             setGUI();
         }
@@ -123,7 +123,7 @@ namespace brawl
             this.repairMode = repairMode;
             this.equipListMode = ValueConverter.ToBool(equipListMode);
             this.equipType = ValueConverter.ToInt(equipType);
-            this.__nc34a0b4e6f1297c63e046fcd(true);
+            this.SetVisible(true);
             this.oldFocus = null;
             this.frameNum = 0;
             sort();
@@ -456,7 +456,7 @@ namespace brawl
             global::brawl.Inventory2Window.__meta__ = new DynamicObject(outerHashes, outerValues, new int[0], new double[0]);
             // Registers a prototype built with the full constructor, so instance setup runs inside
             // this static constructor. static_init is set only after registration.
-            Widget4.jcb(StringTable.Resolve(126024), typeof(global::brawl.Inventory2Window), new global::brawl.Inventory2Window());
+            Widget4.Register(StringTable.Resolve(126024), typeof(global::brawl.Inventory2Window), new global::brawl.Inventory2Window());
             global::brawl.Inventory2Window.static_init = ConstantTable.Lookup(162520);
         }
     }

@@ -108,7 +108,7 @@ namespace brawl
 			__meta__ = new App.DynamicObject(rootKeys, rootValues, new int[App.ConstantTable.Lookup(166578)], new double[App.ConstantTable.Lookup(166582)]);
 			// Registration passes a live instance, so the parameterless constructor, and through
 			// it the base initializers, runs during static setup.
-			App.Widget4.jcb(App.StringTable.Resolve(130011), typeof(global::brawl.ItemDetailDetailPage), (App.Widget4)new global::brawl.ItemDetailDetailPage());
+			App.Widget4.Register(App.StringTable.Resolve(130011), typeof(global::brawl.ItemDetailDetailPage), (App.Widget4)new global::brawl.ItemDetailDetailPage());
 			// static_init is set last, after registration has finished.
 			static_init = App.ConstantTable.Lookup(166586);
 		}

@@ -75,7 +75,7 @@ namespace brawl
 			rootValues[App.ConstantTable.Lookup(166923)] = fieldsMeta;
 			__meta__ = new App.DynamicObject(rootKeys, rootValues, new int[App.ConstantTable.Lookup(166927)], new double[App.ConstantTable.Lookup(166931)]);
 			// Creating the prototype here runs the full initializer chain during type setup.
-			App.Widget4.jcb(App.StringTable.Resolve(130137), typeof(global::brawl.ItemDetailEquippedPage), (App.Widget4)new global::brawl.ItemDetailEquippedPage());
+			App.Widget4.Register(App.StringTable.Resolve(130137), typeof(global::brawl.ItemDetailEquippedPage), (App.Widget4)new global::brawl.ItemDetailEquippedPage());
 			static_init = App.ConstantTable.Lookup(166935);
 		}
 		/// <summary>

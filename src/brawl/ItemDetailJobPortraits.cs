@@ -36,7 +36,7 @@ namespace brawl
 			object[] rootValues = new object[App.ConstantTable.Lookup(167131)];
 			rootValues[App.ConstantTable.Lookup(167135)] = fieldsMeta;
 			__meta__ = new App.DynamicObject(rootKeys, rootValues, new int[App.ConstantTable.Lookup(167139)], new double[App.ConstantTable.Lookup(167143)]);
-			App.Widget4.jcb(App.StringTable.Resolve(130205), typeof(global::brawl.ItemDetailJobPortraits), (App.Widget4)new global::brawl.ItemDetailJobPortraits());
+			App.Widget4.Register(App.StringTable.Resolve(130205), typeof(global::brawl.ItemDetailJobPortraits), (App.Widget4)new global::brawl.ItemDetailJobPortraits());
 			static_init = App.ConstantTable.Lookup(167147);
 		}
 		/// <summary>
@@ -46,7 +46,7 @@ namespace brawl
 		public static void __hx_ctor_brawl_ItemDetailJobPortraits(global::brawl.ItemDetailJobPortraits instance)
 		{
 			instance.jobPortrait = new App.DynamicArray();
-			App.Widget4.jcb((App.Widget4)instance);
+			App.Widget4.ConstructWidget((App.Widget4)instance);
 		}
 		public static object __hx_createEmpty()
 		{

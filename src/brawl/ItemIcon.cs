@@ -23,14 +23,14 @@ namespace brawl
 		}
 		static ItemIcon()
 		{
-			App.Widget4.jcb(App.StringTable.Resolve(130267), typeof(global::brawl.ItemIcon), (App.Widget4)new global::brawl.ItemIcon());
+			App.Widget4.Register(App.StringTable.Resolve(130267), typeof(global::brawl.ItemIcon), (App.Widget4)new global::brawl.ItemIcon());
 			static_init = App.ConstantTable.Lookup(167267);
 		}
 		public static void __hx_ctor_brawl_ItemIcon(global::brawl.ItemIcon instance)
 		{
 			// Starts with an empty list so render draws nothing before setItem runs.
 			instance.iconUrls = new App.DynamicArray();
-			App.Widget4.jcb((App.Widget4)instance);
+			App.Widget4.ConstructWidget((App.Widget4)instance);
 		}
         public static object __hx_createEmpty()
 		{
@@ -82,7 +82,7 @@ namespace brawl
 			// Resolution comes from the toggle setting; the constant above is always overwritten.
 			bool is720p = App.ConstantTable.Lookup(167175) != 0;
 			App.ToggleState toggle = null;
-			toggle = ((App.ToggleState) ((object) (this.jbz) ));
+			toggle = ((App.ToggleState) ((object) (this.Specs) ));
 			is720p = toggle.IsEnabled;
 			string iconUrl = null;
 			if (is720p)

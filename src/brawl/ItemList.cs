@@ -79,7 +79,7 @@ namespace brawl {
 			rootValues[App.ConstantTable.Lookup(169604)] = fieldMeta;
 			__meta__ = new App.DynamicObject(rootKeys, rootValues, new int[App.ConstantTable.Lookup(169608)], new double[App.ConstantTable.Lookup(169612)]);
 
-			App.Widget4.jcb(App.StringTable.Resolve(132144), typeof(ItemList), (App.Widget4)new ItemList());
+			App.Widget4.Register(App.StringTable.Resolve(132144), typeof(ItemList), (App.Widget4)new ItemList());
 			static_init = App.ConstantTable.Lookup(169616);
 		}
 
@@ -197,8 +197,8 @@ namespace brawl {
 			upArgs[App.ConstantTable.Lookup(167367)] = App.ConstantTable.Lookup(167371);
 			this.scrollUpButton.Subscribe(App.StringTable.Resolve(81779), App.ClipBinding.jjm((object)this, (object)new App.FieldAccessor(this, App.StringTable.Resolve(102780), App.ConstantTable.Lookup(167359)), new App.DynamicArray(upArgs)), null);
 
-			this.scrollDownButton.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167375) != 0);
-			this.scrollUpButton.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167379) != 0);
+			this.scrollDownButton.SetVisible(App.ConstantTable.Lookup(167375) != 0);
+			this.scrollUpButton.SetVisible(App.ConstantTable.Lookup(167379) != 0);
 
 			((ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(167383))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130284), App.ConstantTable.Lookup(167387)), null);
 			((ItemListItem)this.item.GetAt(this.item.Length - App.ConstantTable.Lookup(167391))).Subscribe(App.StringTable.Resolve(82487), new App.FieldAccessor(this, App.StringTable.Resolve(130315), App.ConstantTable.Lookup(167395)), null);
@@ -245,10 +245,10 @@ namespace brawl {
 			if (this.frameNum == 0) {
 				if (this.oldFocus == null) {
 					ItemListItem itemAsFocus = (ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(167451));
-					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(itemAsFocus);
+					this.getRoot().SetChild(itemAsFocus);
 				}
 				else {
-					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(this.oldFocus);
+					this.getRoot().SetChild(this.oldFocus);
 					this.oldFocus = null;
 				}
 			}
@@ -256,7 +256,7 @@ namespace brawl {
 				this.detail.setKeyboardFocus();
 			}
 			else if (this.frameNum == App.ConstantTable.Lookup(167459)) {
-				this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(this.destroyPage.button1);
+				this.getRoot().SetChild(this.destroyPage.button1);
 			}
 		}
 		
@@ -264,9 +264,9 @@ namespace brawl {
 		public virtual void setFrame(int index) {
 			// Exactly one of the items page, detail page and destroy page is visible for a frame
 			// that matches one of them.
-			this.itemsPage.__nc34a0b4e6f1297c63e046fcd(index == App.ConstantTable.Lookup(167467));
-			this.detail.__nc34a0b4e6f1297c63e046fcd(index == App.ConstantTable.Lookup(167471));
-			this.destroyPage.__nc34a0b4e6f1297c63e046fcd(index == App.ConstantTable.Lookup(167475));
+			this.itemsPage.SetVisible(index == App.ConstantTable.Lookup(167467));
+			this.detail.SetVisible(index == App.ConstantTable.Lookup(167471));
+			this.destroyPage.SetVisible(index == App.ConstantTable.Lookup(167475));
 			// Focus is moved only when the frame actually changes and the tutorial is active, so
 			// repeated calls with the same frame keep the current focus.
 			if (this.frameNum != index) {
@@ -445,8 +445,8 @@ namespace brawl {
 				App.SpriteView priceIcon = itemListItem.priceIcon;
 				// Price icon and text are reset for every slot here, so values from a previous
 				// list never remain on reused slots.
-				priceIcon.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167695) != 0);
-				itemListItem.priceText.__n60577612fe628b6390cb80f7(string.Empty);
+				priceIcon.SetVisible(App.ConstantTable.Lookup(167695) != 0);
+				itemListItem.priceText.SetText(string.Empty);
 				bool visible;
 				// A slot is shown only when its list position is inside sortedIndices, so trailing
 				// slots hide when the list is shorter than the slot count.
@@ -456,8 +456,8 @@ namespace brawl {
 				else {
 					visible = App.ConstantTable.Lookup(167703) != 0;
 				}
-				itemListItem.__nc34a0b4e6f1297c63e046fcd(visible);
-				jobIcon.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(167707) != 0);
+				itemListItem.SetVisible(visible);
+				jobIcon.SetVisible(App.ConstantTable.Lookup(167707) != 0);
 			}
 		}
 		
@@ -471,7 +471,7 @@ namespace brawl {
 		/// </summary>
 		public virtual void setGUI() {
 			this.setSlotVisibility();
-			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 			int count = this.item.Length;
 			for (int slotIndex = 0; slotIndex < count; slotIndex++) {
 				ItemListItem row = (ItemListItem)this.item.GetAt(slotIndex);
@@ -511,7 +511,7 @@ namespace brawl {
 				}
 			}
 			
-			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).shopHeadingWindow.modeName.__n60577612fe628b6390cb80f7(modeName);
+			GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).shopHeadingWindow.modeName.SetText(modeName);
 		}
 		
 		
@@ -538,7 +538,7 @@ namespace brawl {
 			
 			// The focused widget is saved before the detail page opens, so setKeyboardFocus on the
 			// list frame can return focus to the same row and then clear it.
-			this.oldFocus = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6();
+			this.oldFocus = this.getRoot().GetChild();
 			// actionItemIndex is an index into items, not into sortedIndices; purchase, sell,
 			// repair, enhance, take, equip and examine all read items and itemSlots with it.
 			this.actionItemIndex = actualIndex;
@@ -567,7 +567,7 @@ namespace brawl {
 			
 			// Scrolling up only happens when the first slot holds focus and the input row is zero,
 			// so moving inside the visible slots does not scroll the list.
-			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168011)) && signal.Row == 0) {
+			if ((object)this.getRoot().GetChild() == (object)(ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168011)) && signal.Row == 0) {
 				this.scroll(App.ConstantTable.Lookup(168015));
 			}
 		}
@@ -576,7 +576,7 @@ namespace brawl {
 		public virtual void keyTestScrollDown(App.NamedPoint signal) {
 			// Scrolling down is triggered only from the last slot, mirroring keyTestScrollUp for
 			// the first slot.
-			if ((object)this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() == (object)(ItemListItem)this.item.GetAt(this.item.Length - App.ConstantTable.Lookup(168019))) {
+			if ((object)this.getRoot().GetChild() == (object)(ItemListItem)this.item.GetAt(this.item.Length - App.ConstantTable.Lookup(168019))) {
 				if (signal.Row == App.ConstantTable.Lookup(168023)) {
 					this.scroll(App.ConstantTable.Lookup(168027));
 				}
@@ -604,7 +604,7 @@ namespace brawl {
 			// movedHandler refreshes the stats window.
 			this.setGUI();
 			if (this.__n34a6d9e79e0e668b4d0283fa()) {
-				ItemListItem item = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6() as ItemListItem;
+				ItemListItem item = this.getRoot().GetChild() as ItemListItem;
 				// If the focused widget is not one of the slots, focus moves to a fixed slot
 				// instead of reporting a move.
 				int index = this.item.IndexOf((object)item, (object)null);
@@ -612,7 +612,7 @@ namespace brawl {
 					this.movedHandler(null, index);
 				}
 				else {
-					this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2((ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168043)));
+					this.getRoot().SetChild((ItemListItem)this.item.GetAt(App.ConstantTable.Lookup(168043)));
 				}
 			}
 		}
@@ -622,16 +622,16 @@ namespace brawl {
 			// On the list frame, back closes this list when the skill list is visible; otherwise
 			// it returns to the store mode screen.
 			if (this.frameNum == 0) {
-				if (GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).skillList.__n34a6d9e79e0e668b4d0283fa()) {
-					this.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(168047) != 0);
+				if (GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).skillList.__n34a6d9e79e0e668b4d0283fa()) {
+					this.SetVisible(App.ConstantTable.Lookup(168047) != 0);
 					if (this.equipListMode) {
-						GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(null);
+						GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.show(null);
 					}
 				}
 				else {
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).partyEquipmentWindow.show();
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(168051) != 0);
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).storeModeWindow.returnFromMode();
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).partyEquipmentWindow.show();
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.SetVisible(App.ConstantTable.Lookup(168051) != 0);
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).storeModeWindow.returnFromMode();
 				}
 			}
 			else if (this.frameNum == App.ConstantTable.Lookup(168055)) {
@@ -644,9 +644,9 @@ namespace brawl {
 				// equipment window.
 				this.scroll(App.ConstantTable.Lookup(168063));
 				if (this.equipListMode) {
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(null);
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.show(null);
 					App.DynamicArray slots = this.item;
-					App.Widget4 focus = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6();
+					App.Widget4 focus = this.getRoot().GetChild();
 					int current = App.ConstantTable.Lookup(168071);
 					int size = slots.Length;
 					for (; current < size; current += App.ConstantTable.Lookup(168075)) {
@@ -666,8 +666,8 @@ namespace brawl {
 					this.showStatsWindowForEquipListMode(index, App.ConstantTable.Lookup(168083) != 0, App.ConstantTable.Lookup(168087) != 0);
 				}
 				else {
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(168091) != 0);
-					GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).partyEquipmentWindow.show();
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.SetVisible(App.ConstantTable.Lookup(168091) != 0);
+					GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).partyEquipmentWindow.show();
 				}
 			}
 		}
@@ -718,15 +718,15 @@ namespace brawl {
 		
 		public virtual void purchase() {
 			App.LevelIcon item = (App.LevelIcon)this.items.GetAt(this.actionItemIndex);
-			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 			int itemIndex = item.__n0775dc2c55f6afbf4975006e();
 			// A result below the threshold means there is no room; the detail closes and the
 			// inventory opens in sell mode instead of buying.
 			int cash = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(itemIndex);
 			if (cash < App.ConstantTable.Lookup(168099)) {
 				this.back();
-				this.oldFocus = this.__nea46a36dd6711d4b9757a4a3().__n6f72e565d18381ba8c6619f6();
-				this.__nc34a0b4e6f1297c63e046fcd(App.ConstantTable.Lookup(168103) != 0);
+				this.oldFocus = this.getRoot().GetChild();
+				this.SetVisible(App.ConstantTable.Lookup(168103) != 0);
 				this.showSellMode();
 				return;
 			}
@@ -736,24 +736,24 @@ namespace brawl {
 			// is only cleared later if the item can also be used at once.
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168107) != 0;
 			string name = item.iconThingData.Url;
-			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.WindowLayout.hof(name, item.Content.Weight, App.ConstantTable.Lookup(168111) != 0, App.ConstantTable.Lookup(168115)));
+			GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.WindowLayout.hof(name, item.Content.Weight, App.ConstantTable.Lookup(168111) != 0, App.ConstantTable.Lookup(168115)));
 			
 			App.Equipment equipment = (object)item as App.Equipment;
 			// Usable equipment bought with room left and no refusal reason from the hero is
 			// applied right away through a use message.
 			if (equipment != null && equipment.__n50d169ca173b4bf8b8660e31()) {
-				App.PlayerProfile buyer = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+				App.PlayerProfile buyer = GuiPlayerObject.getHeroForRoot(this.getRoot());
 				int equipmentIndex = equipment.__n0775dc2c55f6afbf4975006e();
 				int cash1 = buyer.Context.Parent.__n4cdcec9c5514b73321b8ae5f(equipmentIndex);
 				if (cash1 >= App.ConstantTable.Lookup(168123)) {
-					if (equipment.__n56b1db4d37d3ba2bce415e2f(GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()), this.detail.get_applyToInventoryIndex(), this.detail.get_applyToSlotIndex()) == null) {
+					if (equipment.__n56b1db4d37d3ba2bce415e2f(GuiPlayerObject.getHeroForRoot(this.getRoot()), this.detail.get_applyToInventoryIndex(), this.detail.get_applyToSlotIndex()) == null) {
 						this.waitForItemToBeUsed = App.ConstantTable.Lookup(168127) != 0;
 						int item_index = equipment.__n0775dc2c55f6afbf4975006e();
-						App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+						App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.getRoot());
 						int gold = owner.Context.Count;
 						int apply_to_inventory_index = this.detail.get_applyToInventoryIndex();
 						int apply_to_slot_index = this.detail.get_applyToSlotIndex();
-						GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(item_index, cash1, gold, apply_to_inventory_index, apply_to_slot_index));
+						GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(item_index, cash1, gold, apply_to_inventory_index, apply_to_slot_index));
 					}
 				}
 			}
@@ -764,7 +764,7 @@ namespace brawl {
 			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			this.detail.hideButtons();
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168135) != 0;
-			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.SizeHint.hoq(App.ConstantTable.Lookup(168139), slotIndex));
+			GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.SizeHint.hoq(App.ConstantTable.Lookup(168139), slotIndex));
 		}
 		
 		
@@ -772,7 +772,7 @@ namespace brawl {
 			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			this.detail.hideButtons();
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168143) != 0;
-			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.SwappedPairObject.hpx(App.ConstantTable.Lookup(168147), slotIndex));
+			GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.SwappedPairObject.hpx(App.ConstantTable.Lookup(168147), slotIndex));
 		}
 		
 		
@@ -790,15 +790,15 @@ namespace brawl {
 			// Mode 0 and a Depth above the threshold both ask for confirmation on the destroy
 			// page; only other items send the sell message directly.
 			if (item.Content.Mode == 0) {
-				this.destroyPage.button1Text.__n60577612fe628b6390cb80f7(App.SharedState.jfs(App.StringTable.Resolve(130907)));
-				this.destroyPage.button2Text.__n60577612fe628b6390cb80f7(App.SharedState.jfs(App.StringTable.Resolve(130952)));
+				this.destroyPage.button1Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130907)));
+				this.destroyPage.button2Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130952)));
 				this.destroyIcon.setItem(item);
 				this.setFrame(App.ConstantTable.Lookup(168159));
 			}
 			else {
 				if (item.Content.Depth > App.ConstantTable.Lookup(168163)) {
-					this.destroyPage.button1Text.__n60577612fe628b6390cb80f7(App.SharedState.jfs(App.StringTable.Resolve(130995)));
-					this.destroyPage.button2Text.__n60577612fe628b6390cb80f7(App.SharedState.jfs(App.StringTable.Resolve(131040)));
+					this.destroyPage.button1Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130995)));
+					this.destroyPage.button2Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(131040)));
 					this.destroyIcon.setItem(item);
 					this.setFrame(App.ConstantTable.Lookup(168167));
 					return;
@@ -806,7 +806,7 @@ namespace brawl {
 				
 				this.detail.hideButtons();
 				this.waitForItemToBeUsed = App.ConstantTable.Lookup(168171) != 0;
-				GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.OrderedTripleObject.hqf(this.inventoryIndex, slotIndex, App.ConstantTable.Lookup(168175)));
+				GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.OrderedTripleObject.hqf(this.inventoryIndex, slotIndex, App.ConstantTable.Lookup(168175)));
 			}
 		}
 		
@@ -823,7 +823,7 @@ namespace brawl {
 				gear = (object)(App.LevelIcon)this.items.GetAt(((App.NumericPair)this.sortedIndices.GetAt(sortIndex)).Rank) as App.IconThing2;
 			}
 			int[] allowedJobIndices = gear == null ? null : ((App.DataRecord)(object)gear.iconThingData).Indexes;
-			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(allowedJobIndices);
+			GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.show(allowedJobIndices);
 		}
 		
 		
@@ -837,12 +837,12 @@ namespace brawl {
 		
 		
 		public virtual void showSellMode() {
-			GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).inventoryWindow.show(App.ConstantTable.Lookup(168179), App.ConstantTable.Lookup(168183) != 0, App.ConstantTable.Lookup(168187) != 0, null, null);
+			GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).inventoryWindow.show(App.ConstantTable.Lookup(168179), App.ConstantTable.Lookup(168183) != 0, App.ConstantTable.Lookup(168187) != 0, null, null);
 		}
 		
 		
 		public virtual void checkInventoryFull() {
-			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 			int inventoryMax = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(App.ConstantTable.Lookup(168195));
 			bool full;
 			// The warning is only shown in plain sell mode of inventory 0, when the hero's
@@ -853,7 +853,7 @@ namespace brawl {
 			else {
 				full = App.ConstantTable.Lookup(168203) != 0;
 			}
-			this.warningText.__nc34a0b4e6f1297c63e046fcd(full);
+			this.warningText.SetVisible(full);
 		}
 		
 		
@@ -861,7 +861,7 @@ namespace brawl {
 			App.IconThing2 gear = (object)(App.LevelIcon)this.items.GetAt(this.actionItemIndex) as App.IconThing2;
 			if (gear != null) {
 				this.setFrame(App.ConstantTable.Lookup(168207));
-				GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).skillList.show(gear);
+				GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).skillList.show(gear);
 			}
 		}
 		
@@ -869,14 +869,14 @@ namespace brawl {
 		public virtual void take() {
 			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			if (this.inventoryIndex == App.ConstantTable.Lookup(168211)) {
-				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 				int inventorySlots = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(App.ConstantTable.Lookup(168219));
 				// Take and equip from that inventory need free space; otherwise the sell view
 				// opens so the player can make room.
 				if (inventorySlots >= App.ConstantTable.Lookup(168223)) {
 					this.waitForItemToBeUsed = App.ConstantTable.Lookup(168227) != 0;
 					this.detail.hideButtons();
-					GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.QuadValueObject.hqm(App.ConstantTable.Lookup(168231), slotIndex, App.ConstantTable.Lookup(168235), inventorySlots));
+					GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.QuadValueObject.hqm(App.ConstantTable.Lookup(168231), slotIndex, App.ConstantTable.Lookup(168235), inventorySlots));
 				}
 				else {
 					this.showSellMode();
@@ -888,17 +888,17 @@ namespace brawl {
 		public virtual void equip() {
 			int slotIndex = App.ValueConverter.ToInt(this.itemSlots.GetAt(this.actionItemIndex));
 			if (this.inventoryIndex == App.ConstantTable.Lookup(168239)) {
-				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+				App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 				int inventorySlots = hero.Context.Parent.__n4cdcec9c5514b73321b8ae5f(App.ConstantTable.Lookup(168247));
 				if (inventorySlots >= App.ConstantTable.Lookup(168251)) {
 					this.waitForItemToBeUsed = App.ConstantTable.Lookup(168255) != 0;
 					this.detail.hideButtons();
-					GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.QuadValueObject.hqm(App.ConstantTable.Lookup(168259), slotIndex, App.ConstantTable.Lookup(168263), inventorySlots));
-					App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+					GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.QuadValueObject.hqm(App.ConstantTable.Lookup(168259), slotIndex, App.ConstantTable.Lookup(168263), inventorySlots));
+					App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.getRoot());
 					int gold = owner.Context.Count;
 					// After the swap a use message follows with the new slot count, so taking and
 					// equipping that item happen in one step.
-					GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(App.ConstantTable.Lookup(168271), inventorySlots, gold, App.ConstantTable.Lookup(168275), App.ConstantTable.Lookup(168279)));
+					GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(App.ConstantTable.Lookup(168271), inventorySlots, gold, App.ConstantTable.Lookup(168275), App.ConstantTable.Lookup(168279)));
 				}
 				else {
 					this.showSellMode();
@@ -915,7 +915,7 @@ namespace brawl {
 		
 		
 		public virtual bool tryUseItem(int slotIndex, int applyToInventoryIndex, int applyToSlotIndex) {
-			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
 			App.LevelIcon items = App.LevelIcon.dme(hero.Context.Parent.__nbabbe814463230d8abf59ea5(this.inventoryIndex, slotIndex));
 			App.Equipment item = (App.Equipment)(object)items;
 			
@@ -923,19 +923,19 @@ namespace brawl {
 				return App.ConstantTable.Lookup(168283) != 0;
 			}
 			
-			string heroCantSustainReason = item.__n56b1db4d37d3ba2bce415e2f(GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()), applyToInventoryIndex, applyToSlotIndex);
+			string heroCantSustainReason = item.__n56b1db4d37d3ba2bce415e2f(GuiPlayerObject.getHeroForRoot(this.getRoot()), applyToInventoryIndex, applyToSlotIndex);
 			// A non-null reason from the item means the hero cannot use it; the reason is shown
 			// and no message is sent.
 			if (heroCantSustainReason != null) {
-				GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n21634cd9cfbd7ab76043c203(heroCantSustainReason, null, null, null);
+				GuiPlayerObject.getHeroForRoot(this.getRoot()).__n21634cd9cfbd7ab76043c203(heroCantSustainReason, null, null, null);
 				return App.ConstantTable.Lookup(168287) != 0;
 			}
 			
 			this.detail.hideButtons();
 			this.waitForItemToBeUsed = App.ConstantTable.Lookup(168291) != 0;
-			App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+			App.PlayerProfile owner = GuiPlayerObject.getHeroForRoot(this.getRoot());
 			int cash = owner.Context.Count;
-			GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(this.inventoryIndex, slotIndex, cash, applyToInventoryIndex, applyToSlotIndex));
+			GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(App.FiveValueObject.hqw(this.inventoryIndex, slotIndex, cash, applyToInventoryIndex, applyToSlotIndex));
 			return App.ConstantTable.Lookup(168299) != 0;
 		}
 		

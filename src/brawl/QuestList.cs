@@ -68,7 +68,7 @@ namespace brawl{
 			object[] metaValues = new object[global::App.ConstantTable.Lookup(186460)];
 			metaValues[global::App.ConstantTable.Lookup(186464)] = @__temp_expr797;
 			global::brawl.QuestList.__meta__ = new global::App.DynamicObject(metaKeys, metaValues, new int[global::App.ConstantTable.Lookup(186468)], new double[global::App.ConstantTable.Lookup(186472)]);
-			global::App.Widget4.jcb(global::App.StringTable.Resolve(141894), typeof(global::brawl.QuestList), new global::brawl.QuestList());
+			global::App.Widget4.Register(global::App.StringTable.Resolve(141894), typeof(global::brawl.QuestList), new global::brawl.QuestList());
 			global::brawl.QuestList.static_init = global::App.ConstantTable.Lookup(186476);
 		}
 		
@@ -82,7 +82,7 @@ namespace brawl{
 			__temp_me417.listHeight = global::App.ConstantTable.Lookup(186072);
 			__temp_me417.MAX_QUESTS_SHOWN = global::App.ConstantTable.Lookup(186076);
 			__temp_me417.questButtons = new global::App.DynamicArray();
-			global::App.Widget4.jcb(__temp_me417);
+			global::App.Widget4.ConstructWidget(__temp_me417);
 		}
 		
 		public static object __hx_createEmpty()

@@ -48,13 +48,13 @@ namespace brawl{
 			object[] metaValues = new object[global::App.ConstantTable.Lookup(186572)];
 			metaValues[global::App.ConstantTable.Lookup(186576)] = @__temp_expr801;
 			global::brawl.QuestReward.__meta__ = new global::App.DynamicObject(metaKeys, metaValues, new int[global::App.ConstantTable.Lookup(186580)], new double[global::App.ConstantTable.Lookup(186584)]);
-			global::App.Widget4.jcb(global::App.StringTable.Resolve(141913), typeof(global::brawl.QuestReward), new global::brawl.QuestReward());
+			global::App.Widget4.Register(global::App.StringTable.Resolve(141913), typeof(global::brawl.QuestReward), new global::brawl.QuestReward());
 			global::brawl.QuestReward.static_init = global::App.ConstantTable.Lookup(186588);
 		}
 		
 		public static void __hx_ctor_brawl_QuestReward(global::brawl.QuestReward __temp_me418)
 		{
-			global::App.Widget4.jcb(__temp_me418);
+			global::App.Widget4.ConstructWidget(__temp_me418);
 		}
 		
 		public static object __hx_createEmpty()

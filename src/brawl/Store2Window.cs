@@ -34,7 +34,7 @@ namespace brawl
 			object[] metaValues = new object[ConstantTable.Lookup(209169)];
 			metaValues[ConstantTable.Lookup(209173)] = fields;
 			global::brawl.Store2Window.__meta__ = new DynamicObject(metaHashes, metaValues, new int[ConstantTable.Lookup(209177)], new double[ConstantTable.Lookup(209181)]);
-			Widget4.jcb(StringTable.Resolve(154382), typeof(Store2Window), new global::brawl.Store2Window());
+			Widget4.Register(StringTable.Resolve(154382), typeof(Store2Window), new global::brawl.Store2Window());
 			global::brawl.Store2Window.static_init = ConstantTable.Lookup(209185);
 		}
 		
@@ -99,7 +99,7 @@ namespace brawl
 				modeNameStr = SharedState.jfs(StringTable.Resolve(130460));
 			}
 			
-			global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).shopHeadingWindow.modeName.__n60577612fe628b6390cb80f7(modeNameStr);
+			global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).shopHeadingWindow.modeName.SetText(modeNameStr);
 		}
 		
 		
@@ -112,7 +112,7 @@ namespace brawl
 		{
 			if (( this.frameNum == 0 ) && this.enhanceMode) 
 			{
-				this.__nc34a0b4e6f1297c63e046fcd(false);
+				this.SetVisible(false);
 			}
 			else
 			{
@@ -127,13 +127,13 @@ namespace brawl
 			this.back();
 			// While this window or the store mode window still reports true, the cancel only plays
 			// a sound; otherwise control passes on to the hero of this root.
-			if (this.__n34a6d9e79e0e668b4d0283fa() || global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).storeModeWindow.__n34a6d9e79e0e668b4d0283fa()) 
+			if (this.__n34a6d9e79e0e668b4d0283fa() || global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).storeModeWindow.__n34a6d9e79e0e668b4d0283fa()) 
 			{
 				global::brawl.GuiElement.game.playSoundViaGuiLookup(StringTable.Resolve(103709));
 				return;
 			}
 			
-			global::brawl.GuiElement.game.__n08169d5ef6f0c5d1b63cceca(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
+			global::brawl.GuiElement.game.__n08169d5ef6f0c5d1b63cceca(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()));
 		}
 		
 		
@@ -168,10 +168,10 @@ namespace brawl
 			// Clears the flag that setNeedsRecalc sets, since this call rebuilds the list.
 			this.needsRecalc = false;
 			this.enhanceMode = enhanceMode;
-			bool examineEnabled = this.examineButton.__nc34a0b4e6f1297c63e046fcd(true);
-			bool sellEnabled = this.sellButton.__nc34a0b4e6f1297c63e046fcd(true);
-			bool buyEnabled = this.buyButton.__nc34a0b4e6f1297c63e046fcd(true);
-			this.__nc34a0b4e6f1297c63e046fcd(true);
+			bool examineEnabled = this.examineButton.SetVisible(true);
+			bool sellEnabled = this.sellButton.SetVisible(true);
+			bool buyEnabled = this.buyButton.SetVisible(true);
+			this.SetVisible(true);
 			this.inventoryIndex = 0;
 			this.oldFocus = null;
 			this.frameNum = 0;
@@ -186,7 +186,7 @@ namespace brawl
 			base.movedHandler(s, i);
 			// The row index is offset by the scroll position; the results are not used after this.
 			NumericPair meta = (NumericPair)this.sortedIndices.GetAt(this.scrollOffset + i);
-			bool buyRet = this.buyButton.__nc34a0b4e6f1297c63e046fcd(true);
+			bool buyRet = this.buyButton.SetVisible(true);
 		}
 		
 		
@@ -232,7 +232,7 @@ namespace brawl
 						int heroSlot = gui.Context.Parent.__n01570302732b5458e82bf2b3(gui.Context.Count, order);
 						if (( heroSlot == slotIndex )) 
 						{
-							global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(new int[]{statIndex});
+							global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.show(new int[]{statIndex});
 							this.detail.swapHero(ConstantTable.Lookup(208669));
 							break;
 						}
@@ -242,7 +242,7 @@ namespace brawl
 			else
 			{
 				// In buy mode the stats window gets every index in the item's data.
-				global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.show(((DataRecord)iitem.iconThingData).Indexes);
+				global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.show(((DataRecord)iitem.iconThingData).Indexes);
 				this.detail.swapHero(ConstantTable.Lookup(208673));
 			}
 		}

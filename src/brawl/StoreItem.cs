@@ -45,7 +45,7 @@ namespace brawl
 			object[] metaValues = new object[ConstantTable.Lookup(209398)];
 			metaValues[ConstantTable.Lookup(209402)] = fields;
 			global::brawl.StoreItem.__meta__ = new DynamicObject(metaHashes, metaValues, new int[ConstantTable.Lookup(209406)], new double[ConstantTable.Lookup(209410)]);
-			Widget4.jcb(StringTable.Resolve(154407), typeof(StoreItem), new global::brawl.StoreItem());
+			Widget4.Register(StringTable.Resolve(154407), typeof(StoreItem), new global::brawl.StoreItem());
 			global::brawl.StoreItem.static_init = ConstantTable.Lookup(209414);
 		}
 		

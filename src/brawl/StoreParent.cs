@@ -122,7 +122,7 @@ namespace brawl
             __meta__ = new global::App.DynamicObject(metaKeys, metaValues, new int[global::App.ConstantTable.Lookup(211876)], new double[global::App.ConstantTable.Lookup(211880)]);
             // Registers a prototype instance with Widget4 under a resolved name. This runs the
             // instance constructor inside the static constructor.
-            global::App.Widget4.jcb(global::App.StringTable.Resolve(155639), typeof(global::brawl.StoreParent), new global::brawl.StoreParent());
+            global::App.Widget4.Register(global::App.StringTable.Resolve(155639), typeof(global::brawl.StoreParent), new global::brawl.StoreParent());
             global::brawl.StoreParent.static_init = global::App.ConstantTable.Lookup(211884);
         }
         
@@ -224,13 +224,13 @@ namespace brawl
             buyButton.Subscribe(global::App.StringTable.Resolve(81779), global::App.ClipBinding.jjm(this, purchaseHandler, new global::App.DynamicArray(purchaseArgs)), null);
             this.itemDetail.detailPage.cancelButton.Subscribe(global::App.StringTable.Resolve(81779), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(131257), global::App.ConstantTable.Lookup(210443)), null);
             this.itemDetail.Subscribe(global::App.StringTable.Resolve(46641), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(130431), global::App.ConstantTable.Lookup(210447)), null);
-            this.items_prevPageButton.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210451) != 0);
-            this.items_nextPageButton.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210455) != 0);
-            this.items_prevPageText.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210459) != 0);
-            this.items_nextPageText.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210463) != 0);
+            this.items_prevPageButton.SetVisible(global::App.ConstantTable.Lookup(210451) != 0);
+            this.items_nextPageButton.SetVisible(global::App.ConstantTable.Lookup(210455) != 0);
+            this.items_prevPageText.SetVisible(global::App.ConstantTable.Lookup(210459) != 0);
+            this.items_nextPageText.SetVisible(global::App.ConstantTable.Lookup(210463) != 0);
             // The placeholder text is filled with fixed strings until setGUI writes the real page
             // numbers.
-            this.items_pageNumberText.__n60577612fe628b6390cb80f7(global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.jfs(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.StringTable.Resolve(5731)), global::App.StringTable.Resolve(155124), global::App.StringTable.Resolve(5731)));
+            this.items_pageNumberText.SetText(global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.jfs(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.StringTable.Resolve(5731)), global::App.StringTable.Resolve(155124), global::App.StringTable.Resolve(5731)));
         }
         
         
@@ -251,7 +251,7 @@ namespace brawl
                 // When the items page is visible, focus goes to the first slot and any open
                 // tooltip is closed by the roll-out handler.
                 global::brawl.StoreItem s = ((global::brawl.StoreItem) (this.items_item.GetAt(global::App.ConstantTable.Lookup(210467))));
-                this.__nea46a36dd6711d4b9757a4a3().__na06fc1a8cec14bebefc4d3d2(s);
+                this.getRoot().SetChild(s);
                 global::brawl.ItemButton.rollOutHandler(null);
             }
             else
@@ -268,8 +268,8 @@ namespace brawl
         {
             // Both pages are toggled from the one index, so the result depends on whether that
             // index matches either table value.
-            this.itemsPage.__nc34a0b4e6f1297c63e046fcd(index == global::App.ConstantTable.Lookup(210471));
-            this.itemDetail.__nc34a0b4e6f1297c63e046fcd(index == global::App.ConstantTable.Lookup(210475));
+            this.itemsPage.SetVisible(index == global::App.ConstantTable.Lookup(210471));
+            this.itemDetail.SetVisible(index == global::App.ConstantTable.Lookup(210475));
             // Keyboard focus is reapplied only when the frame actually changes and a tutorial is
             // active. Repeated calls with the same frame do nothing here.
             if ((this.frameNum != index))
@@ -287,8 +287,8 @@ namespace brawl
         
         public virtual void clickedClose(global::App.AudioNode @event)
         {
-            global::brawl.GuiElement.game.__n4ba2dda5de045ea17115565f(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()), global::App.ConstantTable.Lookup(210479) != 0);
-            this.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210483) != 0);
+            global::brawl.GuiElement.game.__n4ba2dda5de045ea17115565f(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()), global::App.ConstantTable.Lookup(210479) != 0);
+            this.SetVisible(global::App.ConstantTable.Lookup(210483) != 0);
         }
         
         
@@ -301,7 +301,7 @@ namespace brawl
         
         public virtual void execute(global::App.ItemList2 commandNode)
         {
-            this.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210487) != 0);
+            this.SetVisible(global::App.ConstantTable.Lookup(210487) != 0);
             this.setData(commandNode);
             // items is reset again after setData has populated it. sort() calls populateItems
             // itself, so the list is rebuilt before it is read.
@@ -329,9 +329,9 @@ namespace brawl
             // Rebuilding items without rebuilding sortedIndices would leave those positions stale.
             this.populateItems();
             this.sortedIndices = new global::App.DynamicArray(new object[global::App.ConstantTable.Lookup(210719)]);
-            global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n27e585329a694b76ebd58676();
+            global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()).__n27e585329a694b76ebd58676();
             string equipment = null;
-            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
             // If there is no equipped item, the fallback string is used. The equipment name is
             // then never read again in this method.
             global::App.ItemPanel equippedItem = ((global::App.ItemPanel) (hero.Context.htn.__n90921365237b891815d1bba3().Payload));
@@ -357,11 +357,11 @@ namespace brawl
                 // Only items whose check for this hero returns null are added to sortedIndices.
                 // Others stay in items but are never shown on the grid, because every display path
                 // goes through sortedIndices.
-                if ((object.Equals(item.__na79298be487c0b3277114618(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3())), null)))
+                if ((object.Equals(item.__na79298be487c0b3277114618(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot())), null)))
                 {
                     // The value computed here becomes the pair's Score, which the comparer orders
                     // by.
-                    double valueGT = item.__n25537ca1b3e6d7e7066c7690(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
+                    double valueGT = item.__n25537ca1b3e6d7e7066c7690(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()));
                     this.sortedIndices.Push(new global::App.NumericPair(i, valueGT));
                 }
                 
@@ -400,8 +400,8 @@ namespace brawl
                 int itemIndex = this.pageNum * this.NUM_ROWS + i;
                 // Every slot's price icon and text are reset before visibility is decided, so a
                 // slot hidden after paging shows no leftover price.
-                slot.priceIcon.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210751) != 0);
-                slot.priceText.__n60577612fe628b6390cb80f7("");
+                slot.priceIcon.SetVisible(global::App.ConstantTable.Lookup(210751) != 0);
+                slot.priceText.SetText("");
                 bool visible;
                 // Negative item indices are handled separately from the upper bound check.
                 if ((itemIndex >= global::App.ConstantTable.Lookup(210755)))
@@ -413,7 +413,7 @@ namespace brawl
                     visible = global::App.ConstantTable.Lookup(210759) != 0;
                 }
                 
-                slot.__nc34a0b4e6f1297c63e046fcd(visible);
+                slot.SetVisible(visible);
             }
             
         }
@@ -425,7 +425,7 @@ namespace brawl
         /// </summary>
         public virtual bool checkPrice(global::App.LevelIcon item, global::brawl.StoreItem slot, global::App.SpriteView priceIcon)
         {
-            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
             double price = item.GetCost(hero);
             slot.priceText.SetText(global::App.ValueConverter.ToStr(price));
             priceIcon.SetVisible(true);
@@ -447,12 +447,12 @@ namespace brawl
             // count.
             int maxPage = ((int) (System.Math.Max(global::App.ConstantTable.LookupDouble(210863), maxPage1)));
             string pageText = global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.jfs(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.ArgumentDefaults.jnj(((double) (this.pageNum + global::App.ConstantTable.Lookup(210871))), global::App.ConstantTable.Lookup(210875))), global::App.StringTable.Resolve(155124), global::App.ArgumentDefaults.jnj(((double) (maxPage)), global::App.ConstantTable.Lookup(210879)));
-            this.items_pageNumberText.__n60577612fe628b6390cb80f7(pageText);
-            this.items_pageNumberText.__nc34a0b4e6f1297c63e046fcd(maxPage > global::App.ConstantTable.Lookup(210883));
-            this.items_prevPageButton.__nc34a0b4e6f1297c63e046fcd(this.pageNum > global::App.ConstantTable.Lookup(210887));
-            this.items_prevPageText.__nc34a0b4e6f1297c63e046fcd(this.pageNum > global::App.ConstantTable.Lookup(210891));
-            this.items_nextPageButton.__nc34a0b4e6f1297c63e046fcd(this.pageNum < maxPage - global::App.ConstantTable.Lookup(210895));
-            this.items_nextPageText.__nc34a0b4e6f1297c63e046fcd(this.pageNum < maxPage - global::App.ConstantTable.Lookup(210899));
+            this.items_pageNumberText.SetText(pageText);
+            this.items_pageNumberText.SetVisible(maxPage > global::App.ConstantTable.Lookup(210883));
+            this.items_prevPageButton.SetVisible(this.pageNum > global::App.ConstantTable.Lookup(210887));
+            this.items_prevPageText.SetVisible(this.pageNum > global::App.ConstantTable.Lookup(210891));
+            this.items_nextPageButton.SetVisible(this.pageNum < maxPage - global::App.ConstantTable.Lookup(210895));
+            this.items_nextPageText.SetVisible(this.pageNum < maxPage - global::App.ConstantTable.Lookup(210899));
             this.setSlotVisibility();
             int slotIndex = global::App.ConstantTable.Lookup(210903);
             int slotCount = this.NUM_ITEMS_PER_PAGE;
@@ -468,11 +468,11 @@ namespace brawl
                 {
                     if ((slot.itemName != null))
                     {
-                        slot.itemName.__n6f802221ce2633a936852ea5("");
+                        slot.itemName.SetText("");
                     }
                     
-                    slot.priceText.__n60577612fe628b6390cb80f7("");
-                    slot.priceIcon.__nc34a0b4e6f1297c63e046fcd(global::App.ConstantTable.Lookup(210915) != 0);
+                    slot.priceText.SetText("");
+                    slot.priceIcon.SetVisible(global::App.ConstantTable.Lookup(210915) != 0);
                     slot.itemButton.setItem(null, global::App.ConstantTable.Lookup(210919) != 0, null, null, null, null, null);
                 }
                 else
@@ -482,13 +482,13 @@ namespace brawl
                     global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(((global::App.NumericPair) (this.sortedIndices.GetAt(itemIndex))).Rank)));
                     if ((slot.itemName != null))
                     {
-                        slot.itemName.__n6f802221ce2633a936852ea5(item.__n3a393a862889fd2bcc4a2939());
+                        slot.itemName.SetText(item.__n3a393a862889fd2bcc4a2939());
                     }
                     
                     // checkPrice both decides affordability and updates the slot's price icon. It
                     // runs before the colour choice below, which depends on its result.
                     bool canAfford = this.checkPrice(item, slot, slot.priceIcon);
-                    string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
+                    string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()));
                     // The lock flag passed to setItem is true only when the null test, as 0 or 1,
                     // equals the table value.
                     slot.itemButton.setItem(item, global::App.ConstantTable.Lookup(210923) != 0, global::App.ConstantTable.Lookup(210927) != 0, (object.Equals(olockeyd, null) ? 1 : 0) == global::App.ConstantTable.Lookup(210931), null, null, null);
@@ -512,18 +512,18 @@ namespace brawl
                         
                     }
                     
-                    slot.priceText.__n0a8b3ee9fe444274d3da13d9(color);
+                    slot.priceText.SetColor(color);
                     if ((slot.itemName != null))
                     {
                         // The name is tinted the same way whenever the item is either unaffordable
                         // or locked. It gets the normal colour only when both checks pass.
                         if ((!canAfford || !object.Equals(olockeyd, null)))
                         {
-                            slot.itemName.__n0a8b3ee9fe444274d3da13d9(global::App.ConstantTable.Lookup(210947));
+                            slot.itemName.SetColor(global::App.ConstantTable.Lookup(210947));
                         }
                         else
                         {
-                            slot.itemName.__n0a8b3ee9fe444274d3da13d9(global::App.ConstantTable.Lookup(210951));
+                            slot.itemName.SetColor(global::App.ConstantTable.Lookup(210951));
                         }
                         
                     }
@@ -554,7 +554,7 @@ namespace brawl
                 // position, and that is the value stored in purchaseIndex for purchase() to read.
                 itemIndex = ((global::App.NumericPair) (this.sortedIndices.GetAt(itemIndex))).Rank;
                 global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(itemIndex)));
-                string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
+                string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()));
                 // A non-null lock key means the item cannot be opened in detail. purchaseIndex is
                 // then set to the table value and the detail frame is not shown.
                 if ((!(object.Equals(olockeyd, null))))
@@ -595,8 +595,8 @@ namespace brawl
             // Swapping changes the hero, so the stats window and the whole list are refreshed.
             // Items and affordability are per hero.
             global::brawl.GuiElement.game.swapGuiElementHero(diff, null);
-            global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.updatePortraits();
-            global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.__nea46a36dd6711d4b9757a4a3()).statsWindow.updateStats();
+            global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.updatePortraits();
+            global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).statsWindow.updateStats();
             this.updateAll();
         }
         
@@ -623,7 +623,7 @@ namespace brawl
             // purchaseIndex must still point into the current items. Any re-sort between pressItem
             // and here changes which item it names.
             global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(this.purchaseIndex)));
-            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3());
+            global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
             int purchaseOption = global::App.ConstantTable.Lookup(211003);
             // The outcome of this context call decides the result. On failure only the error sound
             // plays and the detail view stays unchanged.
@@ -636,7 +636,7 @@ namespace brawl
             {
                 // The lock state is checked again after the context call succeeds. If the item is
                 // locked now, the error sound plays and no buy is sent.
-                string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()));
+                string olockeyd = item.__ne8008bd6c9cabff95d75988d(global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()));
                 if ((!(object.Equals(olockeyd, null))))
                 {
                     global::brawl.GuiElement.game.playSoundViaGuiLookup(global::App.StringTable.Resolve(60438));
@@ -650,7 +650,7 @@ namespace brawl
                     // completion animation waits for the use-item message instead.
                     this.waitForItemToBeUsed = global::App.ConstantTable.Lookup(211011) != 0;
                     string stuffToPool = item.iconThingData.Url;
-                    global::brawl.GuiPlayerObject.getHeroForRoot(this.__nea46a36dd6711d4b9757a4a3()).__n2751ace98fdfea0715fcedab(global::App.WindowLayout.hof(stuffToPool, item.Content.iax, useHyperCoins, global::App.ConstantTable.Lookup(211015)));
+                    global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(global::App.WindowLayout.hof(stuffToPool, item.Content.iax, useHyperCoins, global::App.ConstantTable.Lookup(211015)));
                 }
                 
             }
