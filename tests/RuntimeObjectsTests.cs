@@ -109,10 +109,9 @@ namespace Tests {
 			ConstantsHolder.Register("test.Register", typeof(Registered), new Registered());
 			ConstantsHolder.RegisterType("test.RegisterType", typeof(Registered), new Registered());
 			ConstantsHolder.RegisterClass("test.RegisterClass", typeof(Registered), new Registered());
-			ConstantsHolder.jev("test.jev", typeof(Registered), new Registered());
 			ConstantsHolder.__hx_createEmpty("test.createEmpty", typeof(Registered), new Registered());
 
-			foreach (string name in new string[] { "test.Register", "test.RegisterType", "test.RegisterClass", "test.jev", "test.createEmpty" }) {
+			foreach (string name in new string[] { "test.Register", "test.RegisterType", "test.RegisterClass", "test.createEmpty" }) {
 				Assert.Same(typeof(Registered), ClassLookups.ResolveClass(name));
 			}
 			Assert.IsType<Registered>(ConstantsHolder.Prototypes[typeof(Registered)]);

@@ -183,7 +183,7 @@ namespace Tests {
 			Assert.Equal("2.5", ValueConverter.ToStr(2.5));
 			Assert.Equal("a-null", ValueConverter.ToDouble("a-", (string) null));
 			Assert.Same(ValueConverter.Sentinel, ValueConverter.Undefined);
-			Assert.Same(ValueConverter.eme, ValueConverter.__hx_undefined);
+			Assert.Same(ValueConverter.Sentinel, ValueConverter.__hx_undefined);
 		}
 
 		[Fact]

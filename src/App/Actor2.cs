@@ -43,7 +43,7 @@ namespace App {
 		/// </summary>
 		static Actor2()
 		{
-			ConstantsHolder.jev(StringTable.Resolve(219364), typeof(Actor2), new Actor2());
+			ConstantsHolder.Register(StringTable.Resolve(219364), typeof(Actor2), new Actor2());
 			Actor2.TypeHash = ConstantTable.Lookup(279820);
 		}
 

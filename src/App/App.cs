@@ -1906,10 +1906,6 @@ namespace App {
 			Weight = weight;
 		}
 		/// <summary>
-		/// The record's Weight under the name the store's buy message reads it by.
-		/// </summary>
-		public int iax { get { return Weight; } }
-		/// <summary>
 		/// The record's hashed members, known here only by their dispatch and by LevelIcon, which
 		/// reaches __n0775dc… (a number computed on each read; the store's buy uses it as the
 		/// item's index), __n140ad… and __na79298… (a reason the player may not take the item,

@@ -93,7 +93,6 @@ namespace App {
 				target.Push(mapper == null ? entry : mapper.__hx_invoke1_o(0.0, entry));
 			}
 		}
-		public static void ixg(Tag2[] source, DynamicArray target, object map) => Fill(source, target, map);
 		/// <summary>
 		/// Queues one skin frame to draw: the transform (copied, so the caller may reuse its
 		/// matrix), the offset along it, the tint, the frame index, the angle and the two draw

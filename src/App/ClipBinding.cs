@@ -115,7 +115,6 @@ namespace App {
 			binding.Arguments = args;
 			return new FieldAccessor(binding, StringTable.Resolve(195798), ConstantTable.Lookup(408879));
 		}
-		public static FunctionBase jjm(object owner, object handler, DynamicArray args) => Bind(owner, handler, args);
 		/// <summary>
 		/// The listener itself: the event is not passed on.
 		/// </summary>

@@ -36,9 +36,7 @@ namespace App {
 		public static void RegisterType(string name, global::System.Type type, object prototype) => Register(name, type, prototype);
 		
 		public static void RegisterClass(string name, global::System.Type type, object prototype) => Register(name, type, prototype);
-		
-		public static void jev(string name, global::System.Type type, object prototype) => Register(name, type, prototype);
-		
+
 		public static void @__hx_createEmpty(string name, global::System.Type type, object prototype) => Register(name, type, prototype);
 		
 		/// <summary>

@@ -32,7 +32,7 @@ namespace App {
 		/// initialisation before ClassId is assigned.
 		/// </summary>
 		static DocumentModel() {
-			ConstantsHolder.jev(StringTable.Resolve(222667), typeof( DocumentModel ), new DocumentModel( ));
+			ConstantsHolder.Register(StringTable.Resolve(222667), typeof( DocumentModel ), new DocumentModel( ));
 			ClassId = ConstantTable.Lookup(333756);
 		}
 		public static void gyi( DocumentModel instance ) {

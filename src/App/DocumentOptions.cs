@@ -45,14 +45,14 @@ namespace App
 		
 		/// <summary>
 		/// Registers the type once, when the class is first touched, by passing a resolved name,
-		/// the type and a freshly built instance to jev.
+		/// the type and a freshly built instance to Register.
 		/// </summary>
 		static DocumentOptions()
 		{
 			// The instance is built here, before the next line runs. So while it is being
 			// constructed, InstanceTotal still holds the CLR default of 0, and gfw must not depend
 			// on the looked-up value.
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221351), typeof(global::App.DocumentOptions), (new global::App.DocumentOptions()));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(221351), typeof(global::App.DocumentOptions), (new global::App.DocumentOptions()));
 			global::App.DocumentOptions.InstanceTotal = global::App.ConstantTable.Lookup(310828);
 		}
 		

@@ -236,10 +236,6 @@ namespace App {
             get { return this.FirstList; }
         }
 
-        public DynamicArray ide {
-            get { return this.FirstList; }
-        }
-
         /// <summary>
         /// The same Player3 list by party index, as the hero portrait reads it from a data library.
         /// </summary>

@@ -78,7 +78,7 @@ namespace App {
         /// registration.
         /// </summary>
         static DynamicRecord4() {
-            ConstantsHolder.jev(StringTable.Resolve(219271), typeof(DynamicRecord4), new DynamicRecord4());
+            ConstantsHolder.Register(StringTable.Resolve(219271), typeof(DynamicRecord4), new DynamicRecord4());
             ClassId = ConstantTable.Lookup(275908);
         }
 

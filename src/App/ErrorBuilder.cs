@@ -7,10 +7,6 @@ namespace App {
 		public static System.Exception Wrap(object value) {
 			return global::App.WrappedException.Wrap(value);
 		}
-		
-		public static System.Exception eln(object value) {
-			return global::App.ErrorBuilder.Wrap(value);
-		}
-		
+
 	}
 }

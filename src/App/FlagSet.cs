@@ -20,7 +20,7 @@ namespace App {
         /// Registers the class name with a prototype instance.
         /// </summary>
         static FlagSet() {
-            ConstantsHolder.jev(StringTable.Resolve(220507), typeof(FlagSet), new FlagSet());
+            ConstantsHolder.Register(StringTable.Resolve(220507), typeof(FlagSet), new FlagSet());
             ClassId = ConstantTable.Lookup(299836);
         }
         /// <summary>

@@ -77,7 +77,6 @@ namespace App
         public object Invoke(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) { return this.__hx_invoke2_o(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2); }
         public object InvokeTwo(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) { return this.__hx_invoke2_o(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2); }
         public object InvokeObject(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) { return this.__hx_invoke2_o(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2); }
-        public object __n452ba1ddef80246c48be7690(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) { return this.__hx_invoke2_o(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2); }
         
     }
 }

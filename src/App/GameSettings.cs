@@ -149,14 +149,7 @@ namespace App {
 			player.Play(name);
 			this.Children.Push(player);
 		}
-		
-		/// <summary>
-		/// Speaks a line: the named voice sound at a volume and pan.
-		/// </summary>
-		public void say(string line, double volume, double pan) {
-			this.playSound(line, volume, pan);
-		}
-		
+
 		/// <summary>
 		/// Stops every sound started by playSound.
 		/// </summary>

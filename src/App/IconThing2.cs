@@ -98,7 +98,7 @@ namespace App
 			if (((pos >= ConstantTable.Lookup(76466)) && (pos < costLevels.Length))) {
 				string tmp2 = ValueConverter.ToStr(costLevels.GetAt(pos));
 				if (!(string.Equals(tmp2, null))) {
-					ItemList2 types = ((ItemList2)(StaticBuffers.jer(tmp2, typeof(ItemList2))));
+					ItemList2 types = ((ItemList2)(StaticBuffers.Load(tmp2, typeof(ItemList2))));
 					int seed = ConstantTable.Lookup(76470);
 					int rank = ConstantTable.Lookup(76474);
 					PageDetail tmp3 = null;
@@ -142,9 +142,9 @@ namespace App
 			// built.
 			this.__nc12e4186f7d657a96bedc0d0();
 			this.FirstLayerUrls = new DynamicArray();
-			BatchData.ixg(data.Groups, this.FirstLayerUrls, null);
+			BatchData.Fill(data.Groups, this.FirstLayerUrls, null);
 			this.SecondLayerUrls = new DynamicArray();
-			BatchData.ixg(data.Sections, this.SecondLayerUrls, null);
+			BatchData.Fill(data.Sections, this.SecondLayerUrls, null);
 			double tmp4 = ConstantTable.LookupDouble(76514);
 			tmp4 = ((DynamicRecord7)(object)Content).Ratio;
 			double tmp5 = tmp4;

@@ -1325,13 +1325,6 @@ namespace App
 		}
 		
 		
-		/// <summary>
-		/// The name the icon level and the store's page text use for formatNumber.
-		/// </summary>
-		public static string jnj(double value, int decimals)
-		{
-			return ArgumentDefaults.formatNumber(value, decimals);
-		}
 		
 		
 		/// <summary>

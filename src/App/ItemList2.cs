@@ -31,7 +31,7 @@ namespace App
 		/// </summary>
 		static ItemList2()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221438), typeof(global::App.ItemList2), ((global::App.ConstantsHolder) (new global::App.ItemList2()) ));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(221438), typeof(global::App.ItemList2), ((global::App.ConstantsHolder) (new global::App.ItemList2()) ));
 			global::App.ItemList2.DefaultItems = global::App.ConstantTable.Lookup(311712);
 		}
 		

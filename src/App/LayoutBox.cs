@@ -54,9 +54,9 @@ namespace App {
         /// </summary>
         static LayoutBox() {
             // Registration passes the resolved name, the runtime type and a fully built sample
-            // instance to ConstantsHolder.jev. Swapping the order of this line and the next
-            // changes what Version holds while jev and fda are running.
-            ConstantsHolder.jev(StringTable.Resolve(219347), typeof(LayoutBox), new LayoutBox());
+            // instance to ConstantsHolder.Register. Swapping the order of this line and the next
+            // changes what Version holds while Register and fda are running.
+            ConstantsHolder.Register(StringTable.Resolve(219347), typeof(LayoutBox), new LayoutBox());
             LayoutBox.Version = ConstantTable.Lookup(279184);
         }
         

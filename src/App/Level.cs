@@ -35,7 +35,7 @@ namespace App {
 		/// </summary>
 		static Level()
 		{
-			ConstantsHolder.jev(StringTable.Resolve(219397), typeof(Level), new Level());
+			ConstantsHolder.Register(StringTable.Resolve(219397), typeof(Level), new Level());
 			Level.TypeHash = ConstantTable.Lookup(280328);
 		}
 

@@ -42,32 +42,19 @@ namespace App
 
         public static LevelIcon FromObject(object item) => Wrap(item);
 
-        public static LevelIcon dme(object item) => Wrap(item);
-
         /// <summary>
-        /// The record the icon shows: the panel's Content.
-        /// </summary>
-        public DynamicRecord9 dmp
-        {
-            get
-            {
-                return this.Content;
-            }
-        }
-
-        /// <summary>
-        /// hero is not read; the text depends only on dmp.Weight. At or below the threshold, an
+        /// hero is not read; the text depends only on Content.Weight. At or below the threshold, an
         /// empty string is returned, so callers must accept an empty label. Above it, the value goes
-        /// through jnj with a constant and is placed into a resolved template by byk.
+        /// through formatNumber with a constant and is placed into a resolved template by byk.
         /// </summary>
         public override string iconLevel(PlayerProfile hero)
         {
-            if (dmp.Weight <= ConstantTable.Lookup(162536))
+            if (Content.Weight <= ConstantTable.Lookup(162536))
             {
                 return string.Empty;
             }
 
-            return EmptyScriptObject.byk(SharedState.jfs(StringTable.Resolve(126100)), StringTable.Resolve(68040), ArgumentDefaults.jnj((double) dmp.Weight, ConstantTable.Lookup(162540)));
+            return EmptyScriptObject.byk(SharedState.translate(StringTable.Resolve(126100)), StringTable.Resolve(68040), ArgumentDefaults.formatNumber((double) Content.Weight, ConstantTable.Lookup(162540)));
         }
 
         /// <summary>
@@ -340,29 +327,29 @@ namespace App
         }
 
         /// <summary>
-        /// Members this icon shares by name with the record it shows (dmp, a DynamicRecord9; the
+        /// Members this icon shares by name with the record it shows (Content, a DynamicRecord9; the
         /// same name keys stand in both dispatch tables): each reads or calls through to the
         /// record, which takes the player a hero carries as its Context. kht stands where the
         /// record lists its Weight.
         /// </summary>
         public virtual double kht()
         {
-            return dmp.Weight;
+            return Content.Weight;
         }
 
         public virtual int __n0775dc2c55f6afbf4975006e()
         {
-            return (int) dmp.__n0775dc2c55f6afbf4975006e();
+            return (int) Content.__n0775dc2c55f6afbf4975006e();
         }
 
         public virtual object __n140ad0841b7999e39160d942(PlayerProfile hero, int first, int second)
         {
-            return dmp.__n140ad0841b7999e39160d942(hero.Context, first, second);
+            return Content.__n140ad0841b7999e39160d942(hero.Context, first, second);
         }
 
         public virtual object __na79298be487c0b3277114618(PlayerProfile hero)
         {
-            return dmp.__na79298be487c0b3277114618(hero.Context);
+            return Content.__na79298be487c0b3277114618(hero.Context);
         }
 
         /// <summary>
@@ -465,7 +452,7 @@ namespace App
         public virtual string ownerReplaceDescription(PlayerProfile hero, int inventoryIndex)
         {
             int held = hero.Context.Parent.GetCount(inventoryIndex, this.iconThingData.Url);
-            return EmptyScriptObject.byk(this.ownerReplaceDescriptionNoStacks(hero, inventoryIndex), StringTable.Resolve(68040), ArgumentDefaults.jnj((double) held, ConstantTable.Lookup(162540)));
+            return EmptyScriptObject.byk(this.ownerReplaceDescriptionNoStacks(hero, inventoryIndex), StringTable.Resolve(68040), ArgumentDefaults.formatNumber((double) held, ConstantTable.Lookup(162540)));
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace App
 		/// </summary>
 		static LinkHolder()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221395), typeof(global::App.LinkHolder), ((global::App.ConstantsHolder) (new global::App.LinkHolder()) ));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(221395), typeof(global::App.LinkHolder), ((global::App.ConstantsHolder) (new global::App.LinkHolder()) ));
 			global::App.LinkHolder.DefaultLink = global::App.ConstantTable.Lookup(311352);
 		}
 		

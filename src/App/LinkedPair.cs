@@ -25,7 +25,7 @@ namespace App {
         /// name at run time; this builds one instance during type initialisation.
         /// </summary>
         static LinkedPair() {
-            ConstantsHolder.jev(StringTable.Resolve(220405), typeof(LinkedPair), new LinkedPair());
+            ConstantsHolder.Register(StringTable.Resolve(220405), typeof(LinkedPair), new LinkedPair());
             TypeId = ConstantTable.Lookup(298132);
         }
         /// <summary>

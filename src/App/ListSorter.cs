@@ -43,10 +43,6 @@ namespace App {
 				System.Array.Copy(src, a.Items, n);
 			}
 		}
-		
-		public static void eng(global::App.DynamicArray a, global::App.FunctionBase cmp) {
-			global::App.ListSorter.Sort(a, cmp);
-		}
-		
+
 	}
 }

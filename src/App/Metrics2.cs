@@ -36,7 +36,7 @@ namespace App
 		/// </summary>
 		static Metrics2()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221463), typeof(global::App.Metrics2), ((global::App.ConstantsHolder) (new global::App.Metrics2()) ));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(221463), typeof(global::App.Metrics2), ((global::App.ConstantsHolder) (new global::App.Metrics2()) ));
 			global::App.Metrics2.DefaultMetric = global::App.ConstantTable.Lookup(312112);
 		}
 		

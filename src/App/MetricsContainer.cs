@@ -17,12 +17,12 @@ namespace App {
 		public VectorRecord Extras;
 		private static Dictionary<string, int> fieldIds;
 		/// <summary>
-		/// The static constructor registers the type with ConstantsHolder.jev under a resolved name
+		/// The static constructor registers the type with ConstantsHolder.Register under a resolved name
 		/// and passes a fresh instance, so registration itself runs the parameterless constructor
 		/// and its Construct step before Version is assigned.
 		/// </summary>
 		static MetricsContainer() {
-			ConstantsHolder.jev((StringTable.Resolve(222142)), typeof(MetricsContainer), new MetricsContainer());
+			ConstantsHolder.Register((StringTable.Resolve(222142)), typeof(MetricsContainer), new MetricsContainer());
 			Version = ConstantTable.Lookup(321036);
 		}
         /// <summary>

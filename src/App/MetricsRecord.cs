@@ -29,7 +29,7 @@ namespace App {
 		/// Revision is assigned.
 		/// </summary>
 		static MetricsRecord() {
-			ConstantsHolder.jev((StringTable.Resolve(221808)), typeof(MetricsRecord), new MetricsRecord());
+			ConstantsHolder.Register((StringTable.Resolve(221808)), typeof(MetricsRecord), new MetricsRecord());
 			Revision = ConstantTable.Lookup(320180);
 		}
 		private static Dictionary<string, int> fieldIds;

@@ -24,7 +24,7 @@ namespace App {
         /// Registers the class name along with a prototype instance.
         /// </summary>
         static MixedRecord() {
-            ConstantsHolder.jev(StringTable.Resolve(220480), typeof(MixedRecord), new MixedRecord());
+            ConstantsHolder.Register(StringTable.Resolve(220480), typeof(MixedRecord), new MixedRecord());
             ClassId = ConstantTable.Lookup(299528);
         }
         /// <summary>

@@ -5,10 +5,6 @@ namespace App {
         /// </summary>
         public static int ClassId;
         public int Count;
-        /// <summary>
-        /// Count under the name the text label reads it by.
-        /// </summary>
-        public int ftp => this.Count;
         public double Ratio;
         public int Level;
         public int Offset;
@@ -27,7 +23,7 @@ namespace App {
         /// initialisation.
         /// </summary>
         static NumericRecord() {
-            ConstantsHolder.jev(StringTable.Resolve(220418), typeof(NumericRecord), new NumericRecord());
+            ConstantsHolder.Register(StringTable.Resolve(220418), typeof(NumericRecord), new NumericRecord());
             ClassId = ConstantTable.Lookup(298596);
         }
         /// <summary>

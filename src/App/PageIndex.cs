@@ -21,11 +21,6 @@ namespace App {
 		public static void InitInstance(PageIndex self) {
 			Init(self);
 		}
-		public string gds { get { return this.Name; } }
-		public string gdq { get { return this.Title; } }
-		public string gdt { get { return this.Path; } }
-		public string gdu { get { return this.Url; } }
-		public LabelOptions[] gdr { get { return this.Pages; } }
 		public string AssetIdPrefix { get { return this.Name; } }
 		public string folder { get { return this.Name; } }
 		public string Prefix { get { return this.Title; } }

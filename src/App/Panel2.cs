@@ -37,7 +37,7 @@ namespace App {
 		/// </summary>
 		static Panel2()
 		{
-			ConstantsHolder.jev(StringTable.Resolve(219422), typeof(Panel2), new Panel2());
+			ConstantsHolder.Register(StringTable.Resolve(219422), typeof(Panel2), new Panel2());
 			Panel2.TypeHash = ConstantTable.Lookup(281160);
 		}
 

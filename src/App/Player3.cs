@@ -603,14 +603,6 @@ namespace App {
         }
 
         /// <summary>
-        /// The player's inventory holder under the name the store screens use (StoreParent reads
-        /// htn where StoreTrainingWindow reads Inventory, in the same sort).
-        /// </summary>
-        public PropertyBag htn {
-            get { return this.Inventory; }
-        }
-
-        /// <summary>
         /// The inventories this player holds as a bag, by index (PropertyBag.Values).
         /// </summary>
         public DynamicArray inventories {

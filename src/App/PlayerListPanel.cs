@@ -819,12 +819,5 @@ namespace App
 			this.SelectedSlot = null;
 		}
 
-		/// <summary>
-		/// The local user id (SearchText) under the name the inventory window compares a hero's
-		/// owner with.
-		/// </summary>
-		public string dcc {
-			get { return this.SearchText; }
-		}
 	}
 }

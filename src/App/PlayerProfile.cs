@@ -353,11 +353,7 @@ namespace App{
 		public string Tag {
 			get { return this.OwnerId; }
 		}
-		
-		public string cnt {
-			get { return this.OwnerId; }
-		}
-		
+
 		/// <summary>
 		/// The game state the hero belongs to: the owner of its player record.
 		/// </summary>
@@ -425,18 +421,6 @@ namespace App{
 		/// </summary>
 		public global::brawl.GuiShopping getGuiShopping(){
 			return this.ShopWindow;
-		}
-		
-		public global::brawl.GuiShopping __n26283ccac6ac19748e7c7dce(){
-			return this.getGuiShopping();
-		}
-
-		/// <summary>
-		/// The hero's player entry (Context) under the name the inventory window uses; StoreParent
-		/// reaches the same inventory through Context.htn.
-		/// </summary>
-		public Player3 dmb {
-			get { return this.Context; }
 		}
 
 		/// <summary>

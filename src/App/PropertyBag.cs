@@ -488,12 +488,6 @@ namespace App {
 		}
 		
 		/// <summary>
-		/// StoreParent's name for the equipped record (its sort reads it where StoreTrainingWindow's
-		/// sort reads GetEquipped, with the same cast and fallback).
-		/// </summary>
-		public DynamicRecord9 __n90921365237b891815d1bba3() => this.GetEquipped();
-		
-		/// <summary>
 		/// The first empty slot of an inventory, or its slot count when every slot is filled.
 		/// </summary>
 		public object __n9c8da284a123a4581f1a382a(int inventoryIndex) {

@@ -33,7 +33,7 @@ namespace App {
 		/// TypeHash is assigned.
 		/// </summary>
 		static RecordModel() {
-			ConstantsHolder.jev(StringTable.Resolve(222688), typeof( RecordModel ), new RecordModel( ));
+			ConstantsHolder.Register(StringTable.Resolve(222688), typeof( RecordModel ), new RecordModel( ));
 			TypeHash = ConstantTable.Lookup(335232);
 		}
 		/// <summary>

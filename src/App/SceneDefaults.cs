@@ -20,10 +20,6 @@ namespace App {
 			call.Style = copy;
 		}
 
-		public static void ipj(EffectSettings bitmap, double x, double y, double scaleX, double scaleY, Quad3 color, double depth) {
-			SceneDefaults.DrawPlain(bitmap, x, y, scaleX, scaleY, color, depth);
-		}
-
 		public static void renderBitmap(EffectSettings bitmap, double x, double y, double scaleX, double scaleY, Quad3 color, double depth) {
 			SceneDefaults.DrawPlain(bitmap, x, y, scaleX, scaleY, color, depth);
 		}

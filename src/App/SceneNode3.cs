@@ -52,7 +52,7 @@ namespace App {
 				// instance is built by the default constructor, so hjy already runs while the
 				// static constructor is still in progress, before TypeId is assigned on the next
 				// line.
-				ConstantsHolder.jev(StringTable.Resolve(223270), typeof(SceneNode3), new SceneNode3());
+				ConstantsHolder.Register(StringTable.Resolve(223270), typeof(SceneNode3), new SceneNode3());
 				SceneNode3.TypeId = ConstantTable.Lookup(347208);
 			}
 		}

@@ -40,11 +40,7 @@ namespace App {
 		public static string Translate(string key) {
 			return global::App.SharedState.translate(key);
 		}
-		
-		public static string jfs(string key) {
-			return global::App.SharedState.translate(key);
-		}
-		
+
 		public static string GetString(string key) {
 			return global::App.SharedState.translate(key);
 		}

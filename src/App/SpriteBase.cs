@@ -42,7 +42,7 @@ namespace App {
         /// so it reads as zero inside anything registration triggers.
         /// </summary>
         static SpriteBase() {
-            ConstantsHolder.jev(StringTable.Resolve(223235), typeof(SpriteBase), new SpriteBase());
+            ConstantsHolder.Register(StringTable.Resolve(223235), typeof(SpriteBase), new SpriteBase());
             BaseTypeId = ConstantTable.Lookup(345600);
         }
         /// <summary>

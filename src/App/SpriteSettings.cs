@@ -36,7 +36,7 @@ namespace App {
         /// still sees TypeId as zero.
         /// </summary>
         static SpriteSettings() {
-            ConstantsHolder.jev(StringTable.Resolve(223206), typeof(SpriteSettings), new SpriteSettings());
+            ConstantsHolder.Register(StringTable.Resolve(223206), typeof(SpriteSettings), new SpriteSettings());
             TypeId = ConstantTable.Lookup(343952);
         }
         /// <summary>

@@ -95,6 +95,5 @@ namespace App {
 		
 		public static object load(string name, System.Type type) => Load(name, type);
 		
-		public static object jer(string name, System.Type type) => Load(name, type);
 	}
 }

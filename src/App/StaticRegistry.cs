@@ -64,10 +64,6 @@ namespace App {
 		public static global::App.ValueHolder getSymbol(string path, System.Type type) {
 			return global::App.StaticRegistry.Load(path, type);
 		}
-		
-		public static global::App.ValueHolder jgp(string path, System.Type type) {
-			return global::App.StaticRegistry.Load(path, type);
-		}
-		
+
 	}
 }

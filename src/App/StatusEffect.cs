@@ -159,7 +159,7 @@ namespace App
 			
 			{
 				Player3 player = gui.Context;
-				DynamicArray members = player.Parent.ide;
+				DynamicArray members = player.Parent.FirstList;
 				// Finds the party index of the profile's player by reference. This search is
 				// repeated in each branch below.
 				int index = 0;
@@ -197,7 +197,7 @@ namespace App
 			if (this.remainingTicks - Height < ConstantTable.Lookup(207885) || this.rate == ConstantTable.LookupDouble(207889) || this.isPersistent)
 			{
 				Player3 player = gui.Context;
-				DynamicArray members = player.Parent.ide;
+				DynamicArray members = player.Parent.FirstList;
 				int index = 0;
 				int count = members.Length;
 				for (; index < count; index++)
@@ -227,7 +227,7 @@ namespace App
 				// with QueuedActions of 3 gives ceil(7/3) = 3.
 				int time = (int)System.Math.Ceiling((double)(this.remainingTicks - Height) / (double)ActorState.QueuedActions);
 				Player3 player = gui.Context;
-				DynamicArray members = player.Parent.ide;
+				DynamicArray members = player.Parent.FirstList;
 				int index = 0;
 				int count = members.Length;
 				for (; index < count; index++)

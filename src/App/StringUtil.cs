@@ -41,17 +41,7 @@ namespace App
             if (pos < 0 || count <= 0) return string.Empty;
             return s.Substring(pos, count);
         }
-        
-        public static string emp(string s, int pos, int? len)
-        {
-            return StringUtil.Substr(s, pos, len);
-        }
-        
-        public static string emq(string s, int pos, int? len)
-        {
-            return StringUtil.Substr(s, pos, len);
-        }
-        
+
         /// <summary>
         /// Position of the first sub at or after startIndex (0 when null), compared by character
         /// code, or -1 when there is none or startIndex is past the end.
@@ -68,12 +58,7 @@ namespace App
         {
             return StringUtil.IndexOf(s, sub, startIndex);
         }
-        
-        public static int emo(string s, string sub, int? startIndex)
-        {
-            return StringUtil.IndexOf(s, sub, startIndex);
-        }
-        
+
         /// <summary>
         /// The pieces of s between the delimiters; an empty delimiter splits into single
         /// characters. For example ("a,b,,c", ",") gives ["a", "b", "", "c"].

@@ -32,7 +32,7 @@ namespace App
 		/// </summary>
 		static TextBuffer()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(221366), typeof(global::App.TextBuffer), ((global::App.ConstantsHolder) (new global::App.TextBuffer()) ));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(221366), typeof(global::App.TextBuffer), ((global::App.ConstantsHolder) (new global::App.TextBuffer()) ));
 			global::App.TextBuffer.DefaultLevel = global::App.ConstantTable.Lookup(311088);
 		}
 		

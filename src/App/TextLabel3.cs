@@ -43,7 +43,7 @@ namespace App {
 			record = ((NumericRecord) (this.Specs));
 			this.Text = record.Label6;
 			this.Offset = record.Offset;
-			this.Start = record.ftp;
+			this.Start = record.Count;
 			this.End = record.Level;
 			this.Rate = record.Ratio;
 		}
@@ -65,7 +65,7 @@ namespace App {
 			
 			// Text is split around a numeric slot. If Text is too short, the computed length goes
 			// negative and the substring call may fail.
-			string prefix = ValueConverter.ToDouble(StringUtil.emp(this.Text, ConstantTable.Lookup(398295), this.Text.Length - ConstantTable.Lookup(398299)), string.Empty);
+			string prefix = ValueConverter.ToDouble(StringUtil.Substr(this.Text, ConstantTable.Lookup(398295), this.Text.Length - ConstantTable.Lookup(398299)), string.Empty);
 			// Integer division and then multiplication round the frame down to a multiple of the
 			// step; with a step of 2, frame 7 becomes 6.
 			string number = FieldIndexTable.bya(frame / ConstantTable.Lookup(398303) * ConstantTable.Lookup(398307));
@@ -73,13 +73,13 @@ namespace App {
 			while (ConstantTable.Lookup(398311) > number.Length) {
 				number = ValueConverter.ToDouble(StringTable.Resolve(39474), number);
 			}
-			string suffix = StringUtil.emp(this.Text, this.Text.Length - ConstantTable.Lookup(398315), null);
+			string suffix = StringUtil.Substr(this.Text, this.Text.Length - ConstantTable.Lookup(398315), null);
 			string path = ValueConverter.ToDouble(ValueConverter.ToDouble(prefix, number), suffix);
-			EffectSettings effect = ((EffectSettings) (StaticRegistry.jgp(path, typeof(EffectSettings)).jft));
+			EffectSettings effect = ((EffectSettings) (StaticRegistry.Load(path, typeof(EffectSettings)).Value));
 			// A missing image stops rendering with an error that includes Text, instead of drawing
 			// nothing.
 			if (effect == default(EffectSettings)) {
-				throw ErrorBuilder.eln(ValueConverter.ToDouble(StringTable.Resolve(230587), this.Text));
+				throw ErrorBuilder.Wrap(ValueConverter.ToDouble(StringTable.Resolve(230587), this.Text));
 			}
 			
 			// Fades the label with its container, so a half-transparent container halves this
@@ -87,7 +87,7 @@ namespace App {
 			double alpha = containerAlpha * this.Alpha;
 			TextLabel3.TintState.Coordinate8 = alpha;
 			// Rotation is passed for both angle arguments.
-			SceneDefaults.ipj(effect, xx, yy, this.Rotation, this.Rotation, TextLabel3.TintState, ConstantTable.LookupDouble(398319));
+			SceneDefaults.DrawPlain(effect, xx, yy, this.Rotation, this.Rotation, TextLabel3.TintState, ConstantTable.LookupDouble(398319));
 		}
 		/// <summary>
 		/// Used by the registry to make new instances from the prototype.

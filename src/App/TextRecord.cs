@@ -20,7 +20,7 @@ namespace App {
         /// Name registration with a prototype instance, in the same pattern as the other records.
         /// </summary>
         static TextRecord() {
-            ConstantsHolder.jev(StringTable.Resolve(220451), typeof(TextRecord), new TextRecord());
+            ConstantsHolder.Register(StringTable.Resolve(220451), typeof(TextRecord), new TextRecord());
             ClassId = ConstantTable.Lookup(298916);
         }
         /// <summary>

@@ -56,7 +56,7 @@ namespace App {
         /// run during registration will therefore see TypeRevision as 0.
         /// </summary>
         static UiElement() {
-            ConstantsHolder.jev(StringTable.Resolve(223295), typeof(UiElement), new UiElement());
+            ConstantsHolder.Register(StringTable.Resolve(223295), typeof(UiElement), new UiElement());
             TypeRevision = ConstantTable.Lookup(348824);
         }
         

@@ -17,7 +17,6 @@ namespace App
         /// </summary>
         public static object Undefined { get { return Sentinel; } }
         public static object __hx_undefined { get { return Sentinel; } }
-        public static object eme { get { return Sentinel; } }
         
         /// <summary>
         /// Null gives 0 and a double is truncated toward zero (an unspecified int when it does not

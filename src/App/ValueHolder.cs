@@ -1,7 +1,7 @@
 namespace App {
 	/// <summary>
 	/// The result of a StaticRegistry look-up: Value is the loaded resource, or null when none is
-	/// registered for the path. Result and jft are other names callers use for Value.
+	/// registered for the path. Result is another name callers use for Value.
 	/// </summary>
 	public class ValueHolder {
 		public object Value;
@@ -13,10 +13,6 @@ namespace App {
 		public object Result {
 			get { return this.Value; }
 		}
-		
-		public object jft {
-			get { return this.Value; }
-		}
-		
+
 	}
 }

@@ -34,13 +34,13 @@ namespace App
 		}
 		
 		/// <summary>
-		/// The order matters. jev registers a fully constructed instance under the resolved type
+		/// The order matters. Register records a fully constructed instance under the resolved type
 		/// name, and only then is Level set. Anything that runs during that construction sees Level
 		/// still at zero.
 		/// </summary>
 		static ActorData()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(223029), typeof(global::App.ActorData), (global::App.ConstantsHolder) (new global::App.ActorData()));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(223029), typeof(global::App.ActorData), (global::App.ConstantsHolder) (new global::App.ActorData()));
 			global::App.ActorData.Level = ConstantTable.Lookup(340124);
 		}
 		

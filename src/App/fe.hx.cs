@@ -39,13 +39,13 @@ namespace App
 		}
 		
 		/// <summary>
-		/// jev registers a prototype created through the full constructor under the resolved type
+		/// Register records a prototype created through the full constructor under the resolved type
 		/// name, and only then is Rate assigned. Moving the assignment above the registration
 		/// changes what construction-time code observes.
 		/// </summary>
 		static ActorStats()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(223066), typeof(global::App.ActorStats), (global::App.ConstantsHolder) (new global::App.ActorStats()));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(223066), typeof(global::App.ActorStats), (global::App.ConstantsHolder) (new global::App.ActorStats()));
 			global::App.ActorStats.Rate = ConstantTable.Lookup(340840);
 		}
 		

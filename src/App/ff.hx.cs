@@ -39,7 +39,7 @@ namespace App
 		/// </summary>
 		static LabelNode()
 		{
-			global::App.ConstantsHolder.jev(global::App.StringTable.Resolve(223113), typeof(global::App.LabelNode), (global::App.ConstantsHolder) (new global::App.LabelNode()));
+			global::App.ConstantsHolder.Register(global::App.StringTable.Resolve(223113), typeof(global::App.LabelNode), (global::App.ConstantsHolder) (new global::App.LabelNode()));
 			global::App.LabelNode.Kind = ConstantTable.Lookup(341164);
 		}
 		

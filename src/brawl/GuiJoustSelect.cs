@@ -192,7 +192,7 @@ namespace brawl {
 					} else {
 						value = global::App.ConstantTable.LookupDouble(130319);
 					}
-					global::App.GameSettings.Instance.say(message, global::App.ConstantTable.LookupDouble(130327), value);
+					global::App.GameSettings.Instance.playSound(message, global::App.ConstantTable.LookupDouble(130327), value);
 				}
 				this.recruit(userInputMappingIndex, userInputMappingIndex);
 				this.switchJob(userInputMappingIndex, global::App.ConstantTable.Lookup(130335), global::App.ConstantTable.Lookup(130339) != 0);
@@ -213,7 +213,7 @@ namespace brawl {
 					} else {
 						value1 = global::App.ConstantTable.LookupDouble(130375);
 					}
-					global::App.GameSettings.Instance.say(message1, global::App.ConstantTable.LookupDouble(130383), value1);
+					global::App.GameSettings.Instance.playSound(message1, global::App.ConstantTable.LookupDouble(130383), value1);
 				}
 			}
 			((global::App.Widget4) (this.chooseMarker.__get(userInputMappingIndex)) ).set_visible(global::App.ConstantTable.Lookup(130391) != 0);

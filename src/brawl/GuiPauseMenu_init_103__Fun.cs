@@ -22,7 +22,7 @@ namespace brawl {
         /// </summary>
         public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
             global::App.FadeSettings e;
-            if ((__fn_dyn1 == global::App.ValueConverter.eme)) {
+            if ((__fn_dyn1 == global::App.ValueConverter.Sentinel)) {
                 e = ((global::App.FadeSettings) ((object) (__fn_float1) ) );
             }
             else {
@@ -31,7 +31,7 @@ namespace brawl {
             
             global::App.FadeSettings d = e;
             // Only the side effect of the target call matters; its return value is dropped.
-            object re = ((object) (this.Target.__n452ba1ddef80246c48be7690(global::App.ConstantTable.LookupDouble(139525), d, global::App.ConstantTable.LookupDouble(139533), global::App.ValueConverter.eme)) );
+            object re = ((object) (this.Target.__hx_invoke2_o(global::App.ConstantTable.LookupDouble(139525), d, global::App.ConstantTable.LookupDouble(139533), global::App.ValueConverter.Sentinel)) );
             return default(object);
         }
         

@@ -74,7 +74,7 @@ namespace brawl
                 return;
             }
 
-            GuiElement.game.swapGuiElementHero(diff, GuiPlayerObject.getHeroForRoot(getRoot()).__n26283ccac6ac19748e7c7dce().statsWindow.allowedJobIndices);
+            GuiElement.game.swapGuiElementHero(diff, GuiPlayerObject.getHeroForRoot(getRoot()).getGuiShopping().statsWindow.allowedJobIndices);
             if (equipListMode)
             {
                 // Finds the position of the current equip in the item list, or -1 if it is absent.
@@ -138,7 +138,7 @@ namespace brawl
         /// </summary>
         public virtual bool slotHasAlert(PlayerProfile hero, int slot)
         {
-            Equipment item = (object) LevelIcon.dme(hero.Context.Parent.__nbabbe814463230d8abf59ea5(inventoryIndex, slot)) as Equipment;
+            Equipment item = (object) LevelIcon.Wrap(hero.Context.Parent.__nbabbe814463230d8abf59ea5(inventoryIndex, slot)) as Equipment;
             return item != null && item.__n56b1db4d37d3ba2bce415e2f(hero, inventoryIndex, slot) == null;
         }
 
@@ -191,7 +191,7 @@ namespace brawl
                     continue;
                 }
 
-                if (false == string.Equals(menu.cnt, menu.__n8155675d252720b1ca30eca6().dcc))
+                if (false == string.Equals(menu.OwnerId, menu.__n8155675d252720b1ca30eca6().SearchText))
                 {
                     continue;
                 }
@@ -201,7 +201,7 @@ namespace brawl
                 int @fixed = inventoryIndex;
                 inventoryIndex = 0;
                 ForwardingObject pi = null;
-                pi = (ForwardingObject) menu.dmb.htn.__n465b106fe3affe824d091f5f(inventoryIndex);
+                pi = (ForwardingObject) menu.Context.Inventory.__n465b106fe3affe824d091f5f(inventoryIndex);
                 int index1 = 0;
                 int len1 = pi.iau;
                 while (index1 < len1)

@@ -60,7 +60,7 @@ namespace brawl
 					var previousAlpha = App.Quad3.Identity.Coordinate8;
 					App.Quad3.Identity.Coordinate8 = this.Alpha * containerAlpha;
 					App.Quad3 quad = App.Quad3.Identity;
-					App.SceneDefaults.ipj(icon, xx, yy, this.Rotation, this.Rotation, quad, App.ConstantTable.LookupDouble(167163));
+					App.SceneDefaults.DrawPlain(icon, xx, yy, this.Rotation, this.Rotation, quad, App.ConstantTable.LookupDouble(167163));
 					App.Quad3.Identity.Coordinate8 = previousAlpha;
 				}
 				
@@ -92,16 +92,16 @@ namespace brawl
 				if (global::System.String.Equals(item.iconUrl128, (string) (default(string) )))
 				{
 					// Each part falls back to a second data field when the first is empty.
-					string iconId = item.iconThingData.gds;
+					string iconId = item.iconThingData.Name;
 					if (global::System.String.Equals(iconId, (string) (default(string) )))
 					{
-						iconId = item.iconThingData.gdq;
+						iconId = item.iconThingData.Title;
 					}
 					
-					string iconVariant = item.iconThingData.gdt;
+					string iconVariant = item.iconThingData.Path;
 					if (global::System.String.Equals(iconVariant, (string) (default(string) )))
 					{
-						iconVariant = item.iconThingData.gdu;
+						iconVariant = item.iconThingData.Url;
 					}
 					
 					item.iconUrl128 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(113903)), iconVariant), App.StringTable.Resolve(66371));
@@ -113,16 +113,16 @@ namespace brawl
 			{
 				if (global::System.String.Equals(item.iconUrl64, (string) (default(string) )))
 				{
-					string iconId = item.iconThingData.gds;
+					string iconId = item.iconThingData.Name;
 					if (global::System.String.Equals(iconId, (string) (default(string) )))
 					{
-						iconId = item.iconThingData.gdq;
+						iconId = item.iconThingData.Title;
 					}
 					
-					string iconVariant = item.iconThingData.gdt;
+					string iconVariant = item.iconThingData.Path;
 					if (global::System.String.Equals(iconVariant, (string) (default(string) )))
 					{
-						iconVariant = item.iconThingData.gdu;
+						iconVariant = item.iconThingData.Url;
 					}
 					
 					item.iconUrl64 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(72388)), iconVariant), App.StringTable.Resolve(66371));
@@ -143,7 +143,7 @@ namespace brawl
 				{
 					item.iconLayerUrls128 = new App.DynamicArray();
 					int layerPos = App.ConstantTable.Lookup(167183);
-					App.LabelOptions[] iconDataLayers = item.iconThingData.gdr;
+					App.LabelOptions[] iconDataLayers = item.iconThingData.Pages;
 					while (layerPos < ((global::System.Array)(iconDataLayers) ).Length)
 					{
 						App.LabelOptions iconLayer = iconDataLayers[layerPos];
@@ -160,7 +160,7 @@ namespace brawl
 						{
 							item.iconLayerUrls64 = new App.DynamicArray();
 							int layerPos64 = App.ConstantTable.Lookup(167191);
-							App.LabelOptions[] iconDataLayers1 = item.iconThingData.gdr;
+							App.LabelOptions[] iconDataLayers1 = item.iconThingData.Pages;
 							while (layerPos64 < ((global::System.Array)(iconDataLayers1) ).Length)
 							{
 								App.LabelOptions iconLayer64 = iconDataLayers1[layerPos64];
@@ -199,7 +199,7 @@ namespace brawl
 				{
 					item.iconLayerUrls64 = new App.DynamicArray();
 					int layerPos = App.ConstantTable.Lookup(167199);
-					App.LabelOptions[] iconDataLayers2 = item.iconThingData.gdr;
+					App.LabelOptions[] iconDataLayers2 = item.iconThingData.Pages;
 					while (layerPos < ((global::System.Array)(iconDataLayers2) ).Length)
 					{
 						App.LabelOptions iconLayer1 = iconDataLayers2[layerPos];

@@ -144,7 +144,7 @@ namespace brawl {
 			int heroIndex = App.ConstantTable.Lookup(167303);
 			App.PlayerProfile hero = GuiElement.get_hero();
 			App.Player3 player = hero.Context;
-			App.DynamicArray heroes = player.Parent.ide;
+			App.DynamicArray heroes = player.Parent.FirstList;
 			int i = App.ConstantTable.Lookup(167307);
 			int count = heroes.Length;
 			for (; i < count; i += App.ConstantTable.Lookup(167311)) {
@@ -191,11 +191,11 @@ namespace brawl {
 
 			object[] downArgs = new object[App.ConstantTable.Lookup(167347)];
 			downArgs[App.ConstantTable.Lookup(167351)] = App.ConstantTable.Lookup(167355);
-			this.scrollDownButton.Subscribe(App.StringTable.Resolve(81779), App.ClipBinding.jjm((object)this, (object)new App.FieldAccessor(this, App.StringTable.Resolve(102780), App.ConstantTable.Lookup(167343)), new App.DynamicArray(downArgs)), null);
+			this.scrollDownButton.Subscribe(App.StringTable.Resolve(81779), App.ClipBinding.Bind((object)this, (object)new App.FieldAccessor(this, App.StringTable.Resolve(102780), App.ConstantTable.Lookup(167343)), new App.DynamicArray(downArgs)), null);
 
 			object[] upArgs = new object[App.ConstantTable.Lookup(167363)];
 			upArgs[App.ConstantTable.Lookup(167367)] = App.ConstantTable.Lookup(167371);
-			this.scrollUpButton.Subscribe(App.StringTable.Resolve(81779), App.ClipBinding.jjm((object)this, (object)new App.FieldAccessor(this, App.StringTable.Resolve(102780), App.ConstantTable.Lookup(167359)), new App.DynamicArray(upArgs)), null);
+			this.scrollUpButton.Subscribe(App.StringTable.Resolve(81779), App.ClipBinding.Bind((object)this, (object)new App.FieldAccessor(this, App.StringTable.Resolve(102780), App.ConstantTable.Lookup(167359)), new App.DynamicArray(upArgs)), null);
 
 			this.scrollDownButton.SetVisible(App.ConstantTable.Lookup(167375) != 0);
 			this.scrollUpButton.SetVisible(App.ConstantTable.Lookup(167379) != 0);
@@ -494,20 +494,20 @@ namespace brawl {
 		public virtual void writeModeName() {
 			string modeName = string.Empty;
 			if (this.inventoryIndex == App.ConstantTable.Lookup(167711)) {
-				modeName = App.SharedState.jfs(App.StringTable.Resolve(130460));
+				modeName = App.SharedState.translate(App.StringTable.Resolve(130460));
 			}
 			else if (this.inventoryIndex == App.ConstantTable.Lookup(167715)) {
-				modeName = App.SharedState.jfs(App.StringTable.Resolve(130501));
+				modeName = App.SharedState.translate(App.StringTable.Resolve(130501));
 			}
 			else if (this.inventoryIndex == 0) {
 				if (this.sellMode) {
-					modeName = App.SharedState.jfs(App.StringTable.Resolve(130552));
+					modeName = App.SharedState.translate(App.StringTable.Resolve(130552));
 				}
 				else if (this.repairMode) {
-					modeName = App.SharedState.jfs(App.StringTable.Resolve(130595));
+					modeName = App.SharedState.translate(App.StringTable.Resolve(130595));
 				}
 				else {
-					modeName = App.SharedState.jfs(App.StringTable.Resolve(130642));
+					modeName = App.SharedState.translate(App.StringTable.Resolve(130642));
 				}
 			}
 			
@@ -790,15 +790,15 @@ namespace brawl {
 			// Mode 0 and a Depth above the threshold both ask for confirmation on the destroy
 			// page; only other items send the sell message directly.
 			if (item.Content.Mode == 0) {
-				this.destroyPage.button1Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130907)));
-				this.destroyPage.button2Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130952)));
+				this.destroyPage.button1Text.SetText(App.SharedState.translate(App.StringTable.Resolve(130907)));
+				this.destroyPage.button2Text.SetText(App.SharedState.translate(App.StringTable.Resolve(130952)));
 				this.destroyIcon.setItem(item);
 				this.setFrame(App.ConstantTable.Lookup(168159));
 			}
 			else {
 				if (item.Content.Depth > App.ConstantTable.Lookup(168163)) {
-					this.destroyPage.button1Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(130995)));
-					this.destroyPage.button2Text.SetText(App.SharedState.jfs(App.StringTable.Resolve(131040)));
+					this.destroyPage.button1Text.SetText(App.SharedState.translate(App.StringTable.Resolve(130995)));
+					this.destroyPage.button2Text.SetText(App.SharedState.translate(App.StringTable.Resolve(131040)));
 					this.destroyIcon.setItem(item);
 					this.setFrame(App.ConstantTable.Lookup(168167));
 					return;
@@ -916,7 +916,7 @@ namespace brawl {
 		
 		public virtual bool tryUseItem(int slotIndex, int applyToInventoryIndex, int applyToSlotIndex) {
 			App.PlayerProfile hero = GuiPlayerObject.getHeroForRoot(this.getRoot());
-			App.LevelIcon items = App.LevelIcon.dme(hero.Context.Parent.__nbabbe814463230d8abf59ea5(this.inventoryIndex, slotIndex));
+			App.LevelIcon items = App.LevelIcon.Wrap(hero.Context.Parent.__nbabbe814463230d8abf59ea5(this.inventoryIndex, slotIndex));
 			App.Equipment item = (App.Equipment)(object)items;
 			
 			if (item == null) {

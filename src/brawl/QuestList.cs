@@ -119,7 +119,7 @@ namespace brawl{
 				global::App.FieldAccessor handler = new global::App.FieldAccessor(this, global::App.StringTable.Resolve(141709), global::App.ConstantTable.Lookup(186096));
 				object[] handlerArgs = new object[global::App.ConstantTable.Lookup(186100)];
 				handlerArgs[global::App.ConstantTable.Lookup(186104)] = i1;
-				button.Subscribe(eventName, global::App.ClipBinding.jjm(this, handler, new global::App.DynamicArray(handlerArgs)), null);
+				button.Subscribe(eventName, global::App.ClipBinding.Bind(this, handler, new global::App.DynamicArray(handlerArgs)), null);
 			}
 		}
 		

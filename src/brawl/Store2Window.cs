@@ -92,11 +92,11 @@ namespace brawl
 			string modeNameStr = string.Empty;
 			if ( this.enhanceMode ) 
 			{
-				modeNameStr = SharedState.jfs(StringTable.Resolve(154223));
+				modeNameStr = SharedState.translate(StringTable.Resolve(154223));
 			}
 			else
 			{
-				modeNameStr = SharedState.jfs(StringTable.Resolve(130460));
+				modeNameStr = SharedState.translate(StringTable.Resolve(130460));
 			}
 			
 			global::brawl.GuiPlayerObject.getGuiShoppingForRoot(this.getRoot()).shopHeadingWindow.modeName.SetText(modeNameStr);

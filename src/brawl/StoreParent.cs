@@ -221,7 +221,7 @@ namespace brawl
             // The buy button is bound through ClipBinding with a fixed one-element argument list.
             // Clicking it calls purchase with the bool from the table, not a value taken from the
             // event.
-            buyButton.Subscribe(global::App.StringTable.Resolve(81779), global::App.ClipBinding.jjm(this, purchaseHandler, new global::App.DynamicArray(purchaseArgs)), null);
+            buyButton.Subscribe(global::App.StringTable.Resolve(81779), global::App.ClipBinding.Bind(this, purchaseHandler, new global::App.DynamicArray(purchaseArgs)), null);
             this.itemDetail.detailPage.cancelButton.Subscribe(global::App.StringTable.Resolve(81779), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(131257), global::App.ConstantTable.Lookup(210443)), null);
             this.itemDetail.Subscribe(global::App.StringTable.Resolve(46641), new global::App.FieldAccessor(this, global::App.StringTable.Resolve(130431), global::App.ConstantTable.Lookup(210447)), null);
             this.items_prevPageButton.SetVisible(global::App.ConstantTable.Lookup(210451) != 0);
@@ -230,7 +230,7 @@ namespace brawl
             this.items_nextPageText.SetVisible(global::App.ConstantTable.Lookup(210463) != 0);
             // The placeholder text is filled with fixed strings until setGUI writes the real page
             // numbers.
-            this.items_pageNumberText.SetText(global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.jfs(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.StringTable.Resolve(5731)), global::App.StringTable.Resolve(155124), global::App.StringTable.Resolve(5731)));
+            this.items_pageNumberText.SetText(global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.translate(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.StringTable.Resolve(5731)), global::App.StringTable.Resolve(155124), global::App.StringTable.Resolve(5731)));
         }
         
         
@@ -334,7 +334,7 @@ namespace brawl
             global::App.PlayerProfile hero = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot());
             // If there is no equipped item, the fallback string is used. The equipment name is
             // then never read again in this method.
-            global::App.ItemPanel equippedItem = ((global::App.ItemPanel) (hero.Context.htn.__n90921365237b891815d1bba3().Payload));
+            global::App.ItemPanel equippedItem = ((global::App.ItemPanel) (hero.Context.Inventory.GetEquipped().Payload));
             if ((equippedItem == null))
             {
                 equipment = global::App.StringTable.Resolve(113592);
@@ -353,7 +353,7 @@ namespace brawl
                 global::App.LevelIcon item = ((global::App.LevelIcon) (this.items.GetAt(i)));
                 string itemUrl = item.iconThingData.Url;
                 // tgt_class is derived from the icon URL but is not used afterwards in this loop.
-                string tgt_class = global::App.StringUtil.emq(itemUrl, global::App.StringUtil.emo(itemUrl, global::App.StringTable.Resolve(82006), null) + global::App.ConstantTable.Lookup(210735), null);
+                string tgt_class = global::App.StringUtil.Substr(itemUrl, global::App.StringUtil.IndexOf(itemUrl, global::App.StringTable.Resolve(82006), null) + global::App.ConstantTable.Lookup(210735), null);
                 // Only items whose check for this hero returns null are added to sortedIndices.
                 // Others stay in items but are never shown on the grid, because every display path
                 // goes through sortedIndices.
@@ -380,7 +380,7 @@ namespace brawl
             
             // The comparer instance is cached in a static field and reused across every
             // StoreParent, so it must hold no per-instance state.
-            global::App.ListSorter.eng(this.sortedIndices, comparer);
+            global::App.ListSorter.Sort(this.sortedIndices, comparer);
         }
         
         
@@ -446,7 +446,7 @@ namespace brawl
             // one page still reports at least that many pages rather than zero or a negative
             // count.
             int maxPage = ((int) (System.Math.Max(global::App.ConstantTable.LookupDouble(210863), maxPage1)));
-            string pageText = global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.jfs(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.ArgumentDefaults.jnj(((double) (this.pageNum + global::App.ConstantTable.Lookup(210871))), global::App.ConstantTable.Lookup(210875))), global::App.StringTable.Resolve(155124), global::App.ArgumentDefaults.jnj(((double) (maxPage)), global::App.ConstantTable.Lookup(210879)));
+            string pageText = global::App.EmptyScriptObject.byk(global::App.EmptyScriptObject.byk(global::App.SharedState.translate(global::App.StringTable.Resolve(155048)), global::App.StringTable.Resolve(155099), global::App.ArgumentDefaults.formatNumber(((double) (this.pageNum + global::App.ConstantTable.Lookup(210871))), global::App.ConstantTable.Lookup(210875))), global::App.StringTable.Resolve(155124), global::App.ArgumentDefaults.formatNumber(((double) (maxPage)), global::App.ConstantTable.Lookup(210879)));
             this.items_pageNumberText.SetText(pageText);
             this.items_pageNumberText.SetVisible(maxPage > global::App.ConstantTable.Lookup(210883));
             this.items_prevPageButton.SetVisible(this.pageNum > global::App.ConstantTable.Lookup(210887));
@@ -650,7 +650,7 @@ namespace brawl
                     // completion animation waits for the use-item message instead.
                     this.waitForItemToBeUsed = global::App.ConstantTable.Lookup(211011) != 0;
                     string stuffToPool = item.iconThingData.Url;
-                    global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(global::App.WindowLayout.hof(stuffToPool, item.Content.iax, useHyperCoins, global::App.ConstantTable.Lookup(211015)));
+                    global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()).__n2751ace98fdfea0715fcedab(global::App.WindowLayout.hof(stuffToPool, item.Content.Weight, useHyperCoins, global::App.ConstantTable.Lookup(211015)));
                 }
                 
             }
