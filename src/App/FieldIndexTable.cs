@@ -20,13 +20,6 @@ namespace App {
 		}
 		
 		/// <summary>
-		/// The text form of a value (the Haxe Std.string role).
-		/// </summary>
-		public static string bya(object value) {
-			return ValueConverter.ToStr(value);
-		}
-		
-		/// <summary>
 		/// The numeric value of a value, as ValueConverter reads numbers.
 		/// </summary>
 		public static double ToNumber(object value) {

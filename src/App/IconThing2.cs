@@ -57,7 +57,7 @@ namespace App
 		}
 		public override string iconLevel(PlayerProfile hero)
 		{
-			return FieldIndexTable.bya((object)Content.Weight);
+			return ValueConverter.ToStr(Content.Weight);
 		}
 		public override void init(ActorState game, PageIndex iconThingData)
 		{

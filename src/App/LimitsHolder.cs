@@ -29,9 +29,5 @@ public partial class LimitsHolder : DynamicBase2 {
 		global::App.ListSorter.Sort(a, cmp);
 	}
 	
-	public static void iiy(global::App.DynamicArray a, global::App.FunctionBase cmp) {
-		global::App.ListSorter.Sort(a, cmp);
-	}
-	
 }
 }

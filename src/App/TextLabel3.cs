@@ -68,7 +68,7 @@ namespace App {
 			string prefix = ValueConverter.ToDouble(StringUtil.Substr(this.Text, ConstantTable.Lookup(398295), this.Text.Length - ConstantTable.Lookup(398299)), string.Empty);
 			// Integer division and then multiplication round the frame down to a multiple of the
 			// step; with a step of 2, frame 7 becomes 6.
-			string number = FieldIndexTable.bya(frame / ConstantTable.Lookup(398303) * ConstantTable.Lookup(398307));
+			string number = ValueConverter.ToStr(frame / ConstantTable.Lookup(398303) * ConstantTable.Lookup(398307));
 			// Left-pads the number to a fixed width.
 			while (ConstantTable.Lookup(398311) > number.Length) {
 				number = ValueConverter.ToDouble(StringTable.Resolve(39474), number);

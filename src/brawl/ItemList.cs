@@ -429,7 +429,7 @@ namespace brawl {
 			
 			// sortedIndices is rebuilt from scratch each call, so sort can be rerun after any
 			// change to items without stale entries.
-			App.LimitsHolder.iiy(this.sortedIndices, comparer);
+			App.LimitsHolder.Sort(this.sortedIndices, comparer);
 		}
 		
 		
