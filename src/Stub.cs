@@ -308,7 +308,7 @@ public class Stub : UnityEngine.MonoBehaviour
             // IsPending is set before LoadGame so the save manager is already marked pending while
             // the request is in flight.
             global::SaveGameMgr.IsPending = ((global::App.ConstantTable.Lookup(47974) != 0));
-            global::Stub.trace(47978, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(45868), accountId), 45933);
+            global::Stub.trace(47978, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(45868), accountId), 45933);
             global::PluginsMgr.saveGameMgr.LoadGame(global::App.ConstantTable.Lookup(48066), global::UserMgr.GetDefaultUserId(), ((global::App.ConstantTable.Lookup(48070) != 0)));
         }
     }
@@ -321,7 +321,7 @@ public class Stub : UnityEngine.MonoBehaviour
     public static void loadedAccountDataHandler(string accountId, global::App.FunctionBase callback)
     {
         unchecked{
-            global::Stub.trace(48074, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(45988), accountId), 46069);
+            global::Stub.trace(48074, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(45988), accountId), 46069);
             // Settings must be applied before the callback runs, because the callback may start
             // gameplay that reads them.
             global::Stub.updateSettings();
@@ -353,13 +353,13 @@ public class Stub : UnityEngine.MonoBehaviour
             // Iterates account ids, not values; getSaveData rebuilds each value from the
             // repository before it is written.
             object key = new global::App.KeyIterator(global::Stub.AccountSaves);
-            while (global::App.ValueConverter.ToBool(global::App.ValueConverter.ToDouble(key, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(48350), default(global::App.DynamicArray))))
+            while (global::App.ValueConverter.ToBool(global::App.ValueConverter.CallField(key, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(48350), default(global::App.DynamicArray))))
             {
-                string accountId = global::App.ValueConverter.ToStr(global::App.ValueConverter.ToDouble(key, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(48254), default(global::App.DynamicArray)));
+                string accountId = global::App.ValueConverter.ToStr(global::App.ValueConverter.CallField(key, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(48254), default(global::App.DynamicArray)));
                 // getSaveData also replaces this account's entry in AccountSaves while the loop is
                 // running over it.
                 string saveData = global::Stub.getSaveData(accountId);
-                global::Stub.trace(48258, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46147), accountId), 46210);
+                global::Stub.trace(48258, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46147), accountId), 46210);
                 global::PluginsMgr.saveGameMgr.SaveGame(global::App.ConstantTable.Lookup(48346), global::UserMgr.GetDefaultUserId(), saveData, global::App.StringTable.Resolve(46219), global::App.StringTable.Resolve(46276), global::App.StringTable.Resolve(46295));
             }
         }
@@ -478,9 +478,9 @@ public class Stub : UnityEngine.MonoBehaviour
     {
         unchecked{
             object key = new global::App.ValueIterator(global::Stub.AccountSaves);
-            while (global::App.ValueConverter.ToBool(global::App.ValueConverter.ToDouble(key, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(48378), default(global::App.DynamicArray))))
+            while (global::App.ValueConverter.ToBool(global::App.ValueConverter.CallField(key, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(48378), default(global::App.DynamicArray))))
             {
-                global::App.PageSettings accountSaveData = (global::App.PageSettings)global::App.ValueConverter.ToDouble(key, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(48374), default(global::App.DynamicArray));
+                global::App.PageSettings accountSaveData = (global::App.PageSettings)global::App.ValueConverter.CallField(key, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(48374), default(global::App.DynamicArray));
                 global::App.GameSettings.Instance.ApplyWidth(accountSaveData.Width);
                 global::App.GameSettings.Instance.ApplyDepth(accountSaveData.Depth);
                 // Saved fields map to settings by position in PageSettings, and their names do not
@@ -538,7 +538,7 @@ public class Stub : UnityEngine.MonoBehaviour
             // the named object.
             global::UnityEngine.GameObject image = global::UnityEngine.GameObject.Find(global::App.StringTable.Resolve(46433));
             image.active = ((global::App.ConstantTable.Lookup(48390) != 0));
-            global::App.ValueConverter.ToDouble(gui3D, global::App.StringTable.Resolve(46476), global::App.ConstantTable.Lookup(48394), (object)((global::App.ConstantTable.Lookup(48398) != 0)));
+            global::App.ValueConverter.SetField(gui3D, global::App.StringTable.Resolve(46476), global::App.ConstantTable.Lookup(48394), (object)((global::App.ConstantTable.Lookup(48398) != 0)));
             // vsync is recorded as on only when vSyncCount equals the table value.
             global::Stub.IsVsyncOn = ((global::UnityEngine.QualitySettings.vSyncCount == global::App.ConstantTable.Lookup(48402)));
             global::Stub.LoadingBackground = new global::App.RenderStyle2();
@@ -584,7 +584,7 @@ public class Stub : UnityEngine.MonoBehaviour
             this.Progress = global::App.ConstantTable.Lookup(48558);
             this.IsLoadedFromCloud = ((global::App.ConstantTable.Lookup(48562) != 0));
             this.LoadingStage = global::App.ConstantTable.Lookup(48566);
-            global::Stub.trace(48570, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46609);
+            global::Stub.trace(48570, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46609);
             // DefaultLimit is set lazily on the first timing read, so all tick values in this
             // class are counted from that first moment. The same guard is repeated before every
             // timing read so that whichever runs first sets the base.
@@ -617,7 +617,7 @@ public class Stub : UnityEngine.MonoBehaviour
     {
         unchecked{
             this.LoadingStage = global::App.ConstantTable.Lookup(48698);
-            global::Stub.trace(48702, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46618);
+            global::Stub.trace(48702, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46618);
             // Caches are cleared before the queue is filled, so entries from an earlier load are
             // not reused.
             this.uncacheAll();
@@ -651,14 +651,14 @@ public class Stub : UnityEngine.MonoBehaviour
             newTime = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(48818)) - global::App.LimitsHolder.DefaultLimit;
             // The traced value is the time since reallyLoad, measured in the same ticks as
             // ReloadTicks.
-            global::Stub.trace(48826, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46699), global::App.ValueConverter.ToStr((object)(newTime - this.ReloadTicks))), 46658);
+            global::Stub.trace(48826, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46699), global::App.ValueConverter.ToStr((object)(newTime - this.ReloadTicks))), 46658);
             global::App.AssetBundleLoader.Prepare();
             // Static buffers are kept only when exactly the default first slot is selected; any
             // other selection, or more slots than the table limit, clears them first.
             if (this.SelectedSlots.Length > global::App.ConstantTable.Lookup(48914) || !(global::System.String.Equals(global::App.ValueConverter.ToStr(this.SelectedSlots.Get(global::App.ConstantTable.Lookup(48918))), global::App.ValueConverter.ToStr(global::Stub.DefaultItemSlots.Get(global::App.ConstantTable.Lookup(48922)))))) global::App.StaticBuffers.Clear();
             global::App.StaticBuffers.Load(global::Stub.AccountStore, this.SelectedSlots, (object)((global::App.ConstantTable.Lookup(48926) != 0)), (object)((global::App.ConstantTable.Lookup(48930) != 0)), (object)((global::App.ConstantTable.Lookup(48934) != 0)));
             this.LoadingStage = global::App.ConstantTable.Lookup(48938);
-            global::Stub.trace(48942, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46658);
+            global::Stub.trace(48942, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46658);
         }
     }
 
@@ -704,7 +704,7 @@ public class Stub : UnityEngine.MonoBehaviour
                 if (newTime2 > this.FinishTicks + global::App.ConstantTable.LookupDouble(49118))
                 {
                     this.LoadingStage = global::App.ConstantTable.Lookup(49126);
-                    global::Stub.trace(49130, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46732);
+                    global::Stub.trace(49130, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46732);
                     this.IsLoadedFromCloud = ((global::App.ConstantTable.Lookup(49218) != 0));
                     this.LoadingTweenA.Update();
                     // Tween B is optional, while A and C are used without a check, so they must be
@@ -744,11 +744,11 @@ public class Stub : UnityEngine.MonoBehaviour
                 int newTime3 = global::App.ConstantTable.Lookup(49242);
                 if (global::App.LimitsHolder.DefaultLimit == 0) global::App.LimitsHolder.DefaultLimit = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49246));
                 newTime3 = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49254)) - global::App.LimitsHolder.DefaultLimit;
-                global::Stub.trace(49262, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46787), global::App.ValueConverter.ToStr((object)newTime3)), 46732);
+                global::Stub.trace(49262, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46787), global::App.ValueConverter.ToStr((object)newTime3)), 46732);
                 int newTime4 = global::App.ConstantTable.Lookup(49350);
                 if (global::App.LimitsHolder.DefaultLimit == 0) global::App.LimitsHolder.DefaultLimit = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49354));
                 newTime4 = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49362)) - global::App.LimitsHolder.DefaultLimit;
-                global::Stub.trace(49370, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46816), global::App.ValueConverter.ToStr((object)(newTime4 - this.ReloadTicks))), 46732);
+                global::Stub.trace(49370, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46816), global::App.ValueConverter.ToStr((object)(newTime4 - this.ReloadTicks))), 46732);
                 // A set of throwaway arrays is allocated and released right away, followed by a
                 // forced collection, so the heap is grown and cleaned once before play instead of
                 // during play.
@@ -766,7 +766,7 @@ public class Stub : UnityEngine.MonoBehaviour
                 this.ScratchBuffers = default(object[]);
                 global::System.GC.Collect();
                 this.LoadingStage = global::App.ConstantTable.Lookup(49474);
-                global::Stub.trace(49478, global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46732);
+                global::Stub.trace(49478, global::App.ValueConverter.Concat(global::App.StringTable.Resolve(46580), global::App.ValueConverter.ToStr((object)this.LoadingStage)), 46732);
                 if (global::App.LimitsHolder.DefaultLimit == 0) global::App.LimitsHolder.DefaultLimit = global::App.RandomHelper.Floor(global::App.Clock.Now() * global::App.ConstantTable.LookupDouble(49566));
                 // FinishTicks marks when this stage ended, and the next stage times its delay from
                 // it.

@@ -181,7 +181,7 @@ namespace Tests {
 			Assert.Null(ValueConverter.ToStr(null));
 			Assert.Equal("false", ValueConverter.ToStr(false));
 			Assert.Equal("2.5", ValueConverter.ToStr(2.5));
-			Assert.Equal("a-null", ValueConverter.ToDouble("a-", (string) null));
+			Assert.Equal("a-null", ValueConverter.Concat("a-", (string) null));
 			Assert.Same(ValueConverter.Sentinel, ValueConverter.Undefined);
 			Assert.Same(ValueConverter.Sentinel, ValueConverter.__hx_undefined);
 		}
@@ -189,7 +189,7 @@ namespace Tests {
 		[Fact]
 		public void CallingAFieldByNameOfADynamicObject() {
 			Host host = new Host();
-			object result = ValueConverter.ToDouble(host, "greet", 0, Of("a", "b"));
+			object result = ValueConverter.CallField(host, "greet", 0, Of("a", "b"));
 			Assert.Equal("ab", result);
 			Assert.Equal(new object[] { "a", "b" }, host.Method.Seen);
 		}
@@ -197,8 +197,8 @@ namespace Tests {
 		[Fact]
 		public void CallingAFieldByNameOfAPlainObjectConvertsNumbers() {
 			Plain plain = new Plain();
-			Assert.Equal(10, ValueConverter.ToDouble(plain, "Twice", 0, Of(5.0)));
-			Assert.Equal(8, ValueConverter.ToDouble(plain, "Twice", Of(4)));
+			Assert.Equal(10, ValueConverter.CallField(plain, "Twice", 0, Of(5.0)));
+			Assert.Equal(8, ValueConverter.CallFieldByReflection(plain, "Twice", Of(4)));
 			Assert.Throws<System.MissingMethodException>(() => ValueConverter.CallField(plain, "Twice", 0, null));
 		}
 
@@ -206,8 +206,8 @@ namespace Tests {
 		public void IteratingByNameAsTheSaveLoopDoes() {
 			object it = Of("x", "y").CreateIterator();
 			System.Collections.Generic.List<object> seen = new System.Collections.Generic.List<object>();
-			while (ValueConverter.ToBool(ValueConverter.ToDouble(it, "hasNext", 0, (DynamicArray) null))) {
-				seen.Add(ValueConverter.ToDouble(it, "next", 0, (DynamicArray) null));
+			while (ValueConverter.ToBool(ValueConverter.CallField(it, "hasNext", 0, (DynamicArray) null))) {
+				seen.Add(ValueConverter.CallField(it, "next", 0, (DynamicArray) null));
 			}
 			Assert.Equal(new object[] { "x", "y" }, seen);
 		}
@@ -215,17 +215,17 @@ namespace Tests {
 		[Fact]
 		public void ReadingAndWritingFieldsByName() {
 			DynamicBase2 dyn = new DynamicBase2();
-			Assert.Equal(4.5, ValueConverter.ToDouble(dyn, "speed", 0, (object) 4.5));
-			Assert.Equal(4.5, ValueConverter.ToDouble(dyn, "speed", 0, false));
+			Assert.Equal(4.5, ValueConverter.SetField(dyn, "speed", 0, (object) 4.5));
+			Assert.Equal(4.5, ValueConverter.GetField(dyn, "speed", 0, false));
 			Assert.Equal(4.5, ValueConverter.GetFieldDouble(dyn, "speed", 0, false));
 			Plain plain = new Plain();
-			ValueConverter.ToDouble(plain, "Count", 0, (object) 3.0);
-			ValueConverter.ToDouble(plain, "Label", 0, (object) "on");
+			ValueConverter.SetField(plain, "Count", 0, (object) 3.0);
+			ValueConverter.SetField(plain, "Label", 0, (object) "on");
 			Assert.Equal(3, plain.Count);
-			Assert.Equal("on", ValueConverter.ToDouble(plain, "Label", 0, true));
-			Assert.Null(ValueConverter.ToDouble(plain, "Missing", 0, false));
-			Assert.Throws<System.MissingMemberException>(() => ValueConverter.ToDouble(plain, "Missing", 0, true));
-			Assert.Null(ValueConverter.ToDouble(null, "Count", 0, false));
+			Assert.Equal("on", ValueConverter.GetField(plain, "Label", 0, true));
+			Assert.Null(ValueConverter.GetField(plain, "Missing", 0, false));
+			Assert.Throws<System.MissingMemberException>(() => ValueConverter.GetField(plain, "Missing", 0, true));
+			Assert.Null(ValueConverter.GetField(null, "Count", 0, false));
 		}
 
 		[Fact]
@@ -236,8 +236,8 @@ namespace Tests {
 			Assert.Equal("pq", f.invoke2(0.0, "p", 0.0, "q"));
 			// The number entry of an object-kind function converts the object entry's result.
 			Assert.Equal(12.0, new Recorder().__hx_invoke2_f(0.0, "1", 0.0, "2"));
-			Assert.True(ValueConverter.ToDouble((object) f, (object) f));
-			Assert.False(ValueConverter.ToDouble((object) f, (object) new Recorder()));
+			Assert.True(ValueConverter.RefEquals(f, f));
+			Assert.False(ValueConverter.RefEquals(f, new Recorder()));
 		}
 	}
 }

@@ -382,7 +382,7 @@ namespace App{
 				return this.ApplyStringArgument(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(314896))));
 			}
 			if (hash == ConstantTable.Lookup(314860)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(314864)) {
 				return this.ComputeIsActive();
@@ -394,14 +394,14 @@ namespace App{
 				return this.ComputeScale();
 			}
 			if (hash == ConstantTable.Lookup(314876)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(314880)) {
 				return this.ComputeTitle();
 			}
 			// Three separate hashes share one handler, so any of them gives the same result.
 			if (hash == ConstantTable.Lookup(314884) || hash == ConstantTable.Lookup(314888) || hash == ConstantTable.Lookup(314892)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			// Hashes that match nothing here are passed on to the base class, which must handle or
@@ -1041,7 +1041,7 @@ namespace App{
 				return this.ApplyStringArgument(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(316960))));
 			}
 			if (hash == ConstantTable.Lookup(316864)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(316868)) {
 				return this.ComputeIsCollapsed();
@@ -1083,7 +1083,7 @@ namespace App{
 				return this.ComputeCategory();
 			}
 			if (hash == ConstantTable.Lookup(316920)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(316924)) {
 				return this.ComputeCaption();
@@ -1101,7 +1101,7 @@ namespace App{
 				return this.ComputeIsVisible();
 			}
 			if (hash == ConstantTable.Lookup(316944) || hash == ConstantTable.Lookup(316948) || hash == ConstantTable.Lookup(316952)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(316956)) {
 				return this.ComputeHeight();

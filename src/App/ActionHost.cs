@@ -179,7 +179,7 @@ namespace App {
 				this.UpdateBehavior();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73182)) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73186)) {
 				// Cast, not converted. A value that is not an IRegionStore throws here.
@@ -194,10 +194,10 @@ namespace App {
 			else if (hash == global::App.ConstantTable.Lookup(73198)) {
 				// Unlike the void overloads above, this branch returns the overload's result to
 				// the caller.
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73202)) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73206)) {
 				this.ApplyPursuit();
@@ -209,19 +209,19 @@ namespace App {
 				this.Spit();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73218)) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73222)) {
 				this.IdleUpdate();
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73226)) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73230)) {
 				this.SetRect(global::App.ValueConverter.ToStr(dynargs.GetAt(global::App.ConstantTable.Lookup(73386))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73390))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73394))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73398))), global::App.ValueConverter.ToInt(dynargs.GetAt(global::App.ConstantTable.Lookup(73402))));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73234)) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(73238)) {
 				// Same call as the field read for this member, so invoking it and reading the

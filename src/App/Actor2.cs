@@ -336,7 +336,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(279768))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(279772))
 			{
@@ -352,7 +352,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(279784))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(279788))
 			{
@@ -360,7 +360,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(279792) || hash == ConstantTable.Lookup(279796))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(279800))
 			{
@@ -368,7 +368,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(279804))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

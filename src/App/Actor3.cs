@@ -357,7 +357,7 @@ namespace App
 				return InvokeNamed(global::App.ValueConverter.ToStr(dynargs.GetAt(((int) (global::App.ConstantTable.Lookup(302368)) ))));
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(302320)) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(302324)) ) )) {
 				return this.GetBaseInfoB();
@@ -375,7 +375,7 @@ namespace App
 				return this.GetMetricC();
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(302344)) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(302348)) ) )) {
 				return this.GetBaseInfoC();
@@ -384,7 +384,7 @@ namespace App
 				return this.GetBaseMetricA();
 			}
 			else if (( ( fieldHash == ((int) (global::App.ConstantTable.Lookup(302356)) ) ) || ( fieldHash == ((int) (global::App.ConstantTable.Lookup(302360)) ) ) || ( fieldHash == ((int) (global::App.ConstantTable.Lookup(302364)) ) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else {
 				return base.__hx_invokeField(field, hash, dynargs);

@@ -170,28 +170,28 @@ namespace App
 				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(340112))));
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340080))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340084))) {
 				return this.hev();
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340088))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340092))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340096))) {
 				return this.ljt();
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340100))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340104))) {
 				return this.ljs();
 			}
 			if (__temp_executeDef9248 == (ConstantTable.Lookup(340108))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

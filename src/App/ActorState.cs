@@ -2709,7 +2709,7 @@ namespace App {
 	public partial class ActorState : PlayerListPanel {
 		
 		public static EffectSettings getIcon(string url) {
-			return ((EffectSettings) (StaticRegistry.Lookup(ValueConverter.ToDouble(string.Empty, url), typeof(EffectSettings)).Value));
+			return ((EffectSettings) (StaticRegistry.Lookup(ValueConverter.Concat(string.Empty, url), typeof(EffectSettings)).Value));
 		}
 		
 		
@@ -2793,7 +2793,7 @@ namespace App {
 			// Only the two table-defined index values are accepted. Any other value throws, with
 			// the rejected index included in the message.
 			if (((userInputMappingIndex != ConstantTable.Lookup(104754))&&(userInputMappingIndex != ConstantTable.Lookup(104758)))) {
-				throw ErrorBuilder.Wrap(new TextLabel2(ValueConverter.ToDouble(StringTable.Resolve(84138), ValueConverter.ToStr(((object) (userInputMappingIndex))))));
+				throw ErrorBuilder.Wrap(new TextLabel2(ValueConverter.Concat(StringTable.Resolve(84138), ValueConverter.ToStr(((object) (userInputMappingIndex))))));
 			}
 			
 			// While the pause menu is open, the requested index is stored for the pause menu to
@@ -3001,11 +3001,11 @@ namespace App {
 			object newGuistageData = ScriptObjectLite.Field(ReplayData, stageName);
 			// This is true when the new stage's own table entry names the old stage. In that case
 			// the change happens at once, with no delayed transition.
-			bool dirChangeDirection = string.Equals(oldGuistageName, ValueConverter.ToStr(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84511), ConstantTable.Lookup(105410), ConstantTable.Lookup(105414) != 0)));
+			bool dirChangeDirection = string.Equals(oldGuistageName, ValueConverter.ToStr(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84511), ConstantTable.Lookup(105410), ConstantTable.Lookup(105414) != 0)));
 			if ((!(dirChangeDirection))) {
 				// A delayed change is scheduled only if either the old or the new stage has the
 				// flag read from entry 84528 set.
-				if ((((ValueConverter.ToBool(ValueConverter.ToDouble(oldGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105418), ConstantTable.Lookup(105422) != 0)))||(ValueConverter.ToBool(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105426), ConstantTable.Lookup(105430) != 0)))))) {
+				if ((((ValueConverter.ToBool(ValueConverter.GetField(oldGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105418), ConstantTable.Lookup(105422) != 0)))||(ValueConverter.ToBool(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105426), ConstantTable.Lookup(105430) != 0)))))) {
 					if ((((this.nextGuiStageTick == 0)||(!(string.Equals(this.nextGuiStage, stageName)))))) {
 						// If the pending tick equals PageIndex, the change is already due. The
 						// code then falls through and switches now instead of scheduling again.
@@ -3123,27 +3123,27 @@ namespace App {
 			int tick = ((int) (((ValueConverter.GetFieldDouble(newGuistageData, StringTable.Resolve(58580), ConstantTable.Lookup(105542), ConstantTable.Lookup(105546) != 0)) * QueuedActions)));
 			if ((tick == 0)) {
 				this.nextGuiStageTick = ConstantTable.Lookup(105550);
-				this.nextGuiStage = ValueConverter.ToStr(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84602), ConstantTable.Lookup(105554), ConstantTable.Lookup(105558) != 0));
+				this.nextGuiStage = ValueConverter.ToStr(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84602), ConstantTable.Lookup(105554), ConstantTable.Lookup(105558) != 0));
 			}
 			 else {
 				this.nextGuiStageTick = (PageIndex + tick);
-				this.nextGuiStage = ValueConverter.ToStr(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84602), ConstantTable.Lookup(105562), ConstantTable.Lookup(105566) != 0));
+				this.nextGuiStage = ValueConverter.ToStr(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84602), ConstantTable.Lookup(105562), ConstantTable.Lookup(105566) != 0));
 			}
 			
-			this.IsPaused2 = ValueConverter.ToBool(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84621), ConstantTable.Lookup(105570), ConstantTable.Lookup(105574) != 0));
+			this.IsPaused2 = ValueConverter.ToBool(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84621), ConstantTable.Lookup(105570), ConstantTable.Lookup(105574) != 0));
 			// The modal state changes only when it differs from what the new stage asks for, and
 			// only when Background is null. This avoids resetting input mapping on every stage
 			// change.
-			if ((((((((this.Carry < ConstantTable.Lookup(105578))) ? 1 : 0) == ConstantTable.Lookup(105582)) != ValueConverter.ToBool(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84634), ConstantTable.Lookup(105586), ConstantTable.Lookup(105590) != 0)))&&(this.Background == null)))) {
-				this.setModalDialog(ValueConverter.ToBool(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84634), ConstantTable.Lookup(105594), ConstantTable.Lookup(105598) != 0)));
+			if ((((((((this.Carry < ConstantTable.Lookup(105578))) ? 1 : 0) == ConstantTable.Lookup(105582)) != ValueConverter.ToBool(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84634), ConstantTable.Lookup(105586), ConstantTable.Lookup(105590) != 0)))&&(this.Background == null)))) {
+				this.setModalDialog(ValueConverter.ToBool(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84634), ConstantTable.Lookup(105594), ConstantTable.Lookup(105598) != 0)));
 			}
 			
-			this.IsDirty = ValueConverter.ToBool(ValueConverter.ToDouble(newGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105602), ConstantTable.Lookup(105606) != 0));
+			this.IsDirty = ValueConverter.ToBool(ValueConverter.GetField(newGuistageData, StringTable.Resolve(84528), ConstantTable.Lookup(105602), ConstantTable.Lookup(105606) != 0));
 			this.Friction = ((int) (((ValueConverter.GetFieldDouble(newGuistageData, StringTable.Resolve(84549), ConstantTable.Lookup(105610), ConstantTable.Lookup(105614) != 0)) * QueuedActions)));
 			this.Gravity = ((int) (((ValueConverter.GetFieldDouble(newGuistageData, StringTable.Resolve(84645), ConstantTable.Lookup(105618), ConstantTable.Lookup(105622) != 0)) * QueuedActions)));
 			// If the old stage's automatic successor is the new stage, Gravity is overridden. The
 			// stage's own field value is then ignored for this particular transition.
-			if ((string.Equals(ValueConverter.ToStr(ValueConverter.ToDouble(oldGuistageData, StringTable.Resolve(84511), ConstantTable.Lookup(105626), ConstantTable.Lookup(105630) != 0)), stageName))) {
+			if ((string.Equals(ValueConverter.ToStr(ValueConverter.GetField(oldGuistageData, StringTable.Resolve(84511), ConstantTable.Lookup(105626), ConstantTable.Lookup(105630) != 0)), stageName))) {
 				this.Gravity = ConstantTable.Lookup(105634);
 			}
 			

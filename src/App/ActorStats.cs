@@ -328,7 +328,7 @@ namespace App
 				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(340828))));
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340780))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340784))) {
 				return this.hfm();
@@ -349,19 +349,19 @@ namespace App
 				return this.hfi();
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340808))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340812))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340816))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340820))) {
 				return this.ljv();
 			}
 			if (__temp_executeDef9253 == (ConstantTable.Lookup(340824))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -174,7 +174,7 @@ namespace App
 
 			if (hash == ConstantTable.Lookup(325904))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			if (hash == ConstantTable.Lookup(325908))
@@ -202,7 +202,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(325932)
 				|| hash == ConstantTable.Lookup(325936))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			// Anything unmatched is handled by the base invoker.

@@ -230,7 +230,7 @@ namespace App
 			
 			else if (( hash == global::App.ConstantTable.Lookup(200952) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else if (( hash == global::App.ConstantTable.Lookup(200956) ))
@@ -260,7 +260,7 @@ namespace App
 			
 			else if (( ( hash == global::App.ConstantTable.Lookup(200976) ) || ( hash == global::App.ConstantTable.Lookup(200980) ) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else if (( hash == global::App.ConstantTable.Lookup(200984) ))
@@ -270,7 +270,7 @@ namespace App
 			
 			else if (( hash == global::App.ConstantTable.Lookup(200988) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else if (( hash == global::App.ConstantTable.Lookup(200992) ))
@@ -292,7 +292,7 @@ namespace App
 			
 			else if (( hash == global::App.ConstantTable.Lookup(201004) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else

@@ -269,7 +269,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(335516) || hash == ConstantTable.Lookup(335524) || hash == ConstantTable.Lookup(335532)
 				|| hash == ConstantTable.Lookup(335536) || hash == ConstantTable.Lookup(335540)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -441,7 +441,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(335776) || hash == ConstantTable.Lookup(335784) || hash == ConstantTable.Lookup(335792)
 				|| hash == ConstantTable.Lookup(335796) || hash == ConstantTable.Lookup(335800)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -823,7 +823,7 @@ namespace App {
 			// Six hashes share the generic fallback here, one more than in the smaller records.
 			if (hash == ConstantTable.Lookup(337052) || hash == ConstantTable.Lookup(337056) || hash == ConstantTable.Lookup(337076)
 				|| hash == ConstantTable.Lookup(337096) || hash == ConstantTable.Lookup(337108) || hash == ConstantTable.Lookup(337112)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -1030,7 +1030,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(337248) || hash == ConstantTable.Lookup(337252) || hash == ConstantTable.Lookup(337256)
 				|| hash == ConstantTable.Lookup(337264) || hash == ConstantTable.Lookup(337268) || hash == ConstantTable.Lookup(337272)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -1201,7 +1201,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(337552) || hash == ConstantTable.Lookup(337564) || hash == ConstantTable.Lookup(337568)
 				|| hash == ConstantTable.Lookup(337572) || hash == ConstantTable.Lookup(337576)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -1871,7 +1871,7 @@ namespace App {
 			if (key == ConstantTable.Lookup(367464)) {
 				// This branch calls the public method of that name on the receiver by reflection,
 				// with the raw argument array.
-				return ValueConverter.ToDouble((object)this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(367468)) {
 				return __n26c6993d26cec79b863510ed(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367508))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(367512))));

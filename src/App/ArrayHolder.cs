@@ -141,7 +141,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(61842))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             if (code == ConstantTable.Lookup(61846))
             {

@@ -187,7 +187,7 @@ namespace App {
 				return this.ComputeWidth();
 			}
 			if (hash == ConstantTable.Lookup(271948) || hash == ConstantTable.Lookup(271952) || hash == ConstantTable.Lookup(271956) || hash == ConstantTable.Lookup(271960) || hash == ConstantTable.Lookup(271964) || hash == ConstantTable.Lookup(271968)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

@@ -166,7 +166,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(399383) || hash == ConstantTable.Lookup(399387))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -39,7 +39,7 @@ public partial class CallableRecord : NestedRecord {
 	
 	public  override   object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(377330) || hash == ConstantTable.Lookup(377334) || hash == ConstantTable.Lookup(377338) || hash == ConstantTable.Lookup(377342)) {
-			return ValueConverter.ToDouble(this, field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, field, dynargs);
 		}
 		
 		// ApplyToPlayer takes a Player3 and four ints read from fixed positions in dynargs. The

@@ -79,7 +79,7 @@ public partial class Caption : Actor3 {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(301108) || hash == ConstantTable.Lookup(301112)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(301116)) {
@@ -87,7 +87,7 @@ public partial class Caption : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(301120) || hash == ConstantTable.Lookup(301124) || hash == ConstantTable.Lookup(301128) || hash == ConstantTable.Lookup(301132)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

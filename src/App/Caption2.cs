@@ -100,7 +100,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313804) || num == ConstantTable.Lookup(313808))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(313812))
 			{
@@ -108,7 +108,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313816) || num == ConstantTable.Lookup(313820) || num == ConstantTable.Lookup(313824))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

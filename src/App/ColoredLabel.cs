@@ -476,7 +476,7 @@ namespace App
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			int a = hash;
 			if (a == ConstantTable.Lookup(401659) || a == ConstantTable.Lookup(401703) || a == ConstantTable.Lookup(401711)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (a == ConstantTable.Lookup(401663)) {
 				return this.SetOffset(ValueConverter.ToInt(dynargs.At(ConstantTable.Lookup(401727))));

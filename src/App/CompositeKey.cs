@@ -15,7 +15,7 @@ namespace App
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (ValueConverter.ToDouble(obj, (object)this)) return ConstantTable.Lookup(217272) != 0;
+            if (ValueConverter.RefEquals(obj, (object)this)) return ConstantTable.Lookup(217272) != 0;
             CompositeKey e = obj as CompositeKey;
             int same;
             if (e != null && FieldIndexTable.Matches(e, ClassLookups.Evaluate(this)))

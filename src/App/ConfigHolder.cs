@@ -169,7 +169,7 @@ namespace App
 		
 		public override object __hx_invokeField(string field, int hash, global::App.DynamicArray dynargs) {
 			if (hash == global::App.ConstantTable.Lookup(171593) || hash == global::App.ConstantTable.Lookup(171597) || hash == global::App.ConstantTable.Lookup(171601)) {
-				return global::App.ValueConverter.ToDouble((object)this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			// Apply takes its two arguments from table-given positions in dynargs and always
@@ -180,7 +180,7 @@ namespace App
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(171609) || hash == global::App.ConstantTable.Lookup(171613) || hash == global::App.ConstantTable.Lookup(171617)) {
-				return global::App.ValueConverter.ToDouble((object)this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			return base.__hx_invokeField(field, hash, dynargs);

@@ -171,7 +171,7 @@ public partial class Coordinates : Actor3 {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(300684) || hash == ConstantTable.Lookup(300688)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300692)) {
@@ -183,7 +183,7 @@ public partial class Coordinates : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300700)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300704)) {
@@ -191,7 +191,7 @@ public partial class Coordinates : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300708) || hash == ConstantTable.Lookup(300712) || hash == ConstantTable.Lookup(300716)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

@@ -144,7 +144,7 @@ namespace App {
 			if (( idx == ((int) (global::HashLookup.Lookup(68596)) ) )) {
 				// This entry returns a conversion of this instance with the field name and
 				// arguments rather than calling a handler.
-				return global::App.ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			if (( idx == ((int) (global::HashLookup.Lookup(68600)) ) )) {
 				this.HandleAction04(((global::App.Vector23) (dynargs.Get(((int) (global::HashLookup.Lookup(68672)) ))) ), global::App.ValueConverter.ToDouble(dynargs.Get(((int) (global::HashLookup.Lookup(68676)) ))), ((global::App.Fighter) (dynargs.Get(((int) (global::HashLookup.Lookup(68680)) ))) ));

@@ -212,7 +212,7 @@ namespace App {
 				return null;
 			}
 			else if (key == ConstantTable.Lookup(182522)) {
-				return ValueConverter.ToDouble((object)this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (key == ConstantTable.Lookup(182526)) {
 				return this.ApplyForProfile((Fighter)dynargs.GetAt(ConstantTable.Lookup(182534)), (PlayerProfile)dynargs.GetAt(ConstantTable.Lookup(182538)));

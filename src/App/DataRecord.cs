@@ -684,7 +684,7 @@ namespace App {
 		/// </summary>
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs){
 			if (hash == ConstantTable.Lookup(292144) || hash == ConstantTable.Lookup(292148)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(292152)) {
 				return this.GetSpeed();
@@ -735,7 +735,7 @@ namespace App {
 				return this.GetOffset();
 			}
 			if (hash == ConstantTable.Lookup(292216)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(292220)) {
 				return this.GetFactor();
@@ -762,7 +762,7 @@ namespace App {
 				return this.GetOrder();
 			}
 			if (hash == ConstantTable.Lookup(292252)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(292256)) {
 				return this.GetScale();
@@ -771,7 +771,7 @@ namespace App {
 				return this.GetBias();
 			}
 			if (hash == ConstantTable.Lookup(292264) || hash == ConstantTable.Lookup(292268)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(292272)) {
 				return this.GetRatio();

@@ -111,7 +111,7 @@ namespace App
 		{
 			if (hash == ConstantTable.Lookup(376554) || hash == ConstantTable.Lookup(376558) || hash == ConstantTable.Lookup(376562))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(376566))
 			{
@@ -120,7 +120,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(376570) || hash == ConstantTable.Lookup(376574))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(376578))
 			{
@@ -128,7 +128,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(376582) || hash == ConstantTable.Lookup(376586) || hash == ConstantTable.Lookup(376590) || hash == ConstantTable.Lookup(376594))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(376598))
 			{

@@ -146,7 +146,7 @@ public partial class Dimensions : FlagSet {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(300024) || hash == ConstantTable.Lookup(300028)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300032)) {
@@ -158,7 +158,7 @@ public partial class Dimensions : FlagSet {
 		}
 
 		if (hash == ConstantTable.Lookup(300040) || hash == ConstantTable.Lookup(300044) || hash == ConstantTable.Lookup(300048) || hash == ConstantTable.Lookup(300052)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

@@ -367,7 +367,7 @@ namespace App
 		{
 			if (hash == global::App.ConstantTable.Lookup(310760) || hash == global::App.ConstantTable.Lookup(310764))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(310768))
@@ -402,7 +402,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(310792))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(310796))
@@ -412,7 +412,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(310800))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(310804))
@@ -422,7 +422,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(310808) || hash == global::App.ConstantTable.Lookup(310812))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(310816))

@@ -730,10 +730,10 @@ namespace App {
                 return this.knh();
             }
             if (a == ConstantTable.Lookup(275744)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(275748)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(275752)) {
                 return this.kmy();
@@ -793,7 +793,7 @@ namespace App {
                 return this.kmv();
             }
             if (a == ConstantTable.Lookup(275828)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(275832)) {
                 return this.kna();
@@ -823,7 +823,7 @@ namespace App {
                 return this.fay();
             }
             if (a == ConstantTable.Lookup(275868)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(275872)) {
                 return this.knc();
@@ -832,7 +832,7 @@ namespace App {
                 return this.fbf();
             }
             if (a == ConstantTable.Lookup(275880)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(275884)) {
                 return this.fax();
@@ -844,7 +844,7 @@ namespace App {
                 return this.faz();
             }
             if (a == ConstantTable.Lookup(275896)) {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             return base.__hx_invokeField(@field, hash, dynargs);
         }

@@ -76,7 +76,7 @@ namespace App
         {
             if (hash == ConstantTable.Lookup(216388) || hash == ConstantTable.Lookup(216408))
             {
-                return ValueConverter.ToDouble((object)this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(216392))
             {

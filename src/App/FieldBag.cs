@@ -216,7 +216,7 @@ namespace App
             int code = hash;
             if (code == ConstantTable.Lookup(60934) || code == ConstantTable.Lookup(60938) || code == ConstantTable.Lookup(60942))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             if (code == ConstantTable.Lookup(60946))
             {
@@ -224,7 +224,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(60950) || code == ConstantTable.Lookup(60954) || code == ConstantTable.Lookup(60958) || code == ConstantTable.Lookup(60962))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             if (code == ConstantTable.Lookup(60966))
             {
@@ -246,7 +246,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(60978) || code == ConstantTable.Lookup(60982) || code == ConstantTable.Lookup(60986) || code == ConstantTable.Lookup(60990))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             if (code == ConstantTable.Lookup(60994))
             {
@@ -254,7 +254,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(60998))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             if (code == ConstantTable.Lookup(61002))
             {
@@ -268,7 +268,7 @@ namespace App
             }
             if (code == ConstantTable.Lookup(61010) || code == ConstantTable.Lookup(61014))
             {
-                return ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+                return ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
             }
             // Unknown method keys go on to the base class.
             return base.__hx_invokeField(field, hash, dynargs);

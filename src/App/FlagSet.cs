@@ -96,7 +96,7 @@ namespace App {
         }
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(299792) || hash == ConstantTable.Lookup(299796)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(299800)) {
                 return this.fva();
@@ -108,7 +108,7 @@ namespace App {
                 return kvz();
             }
             if (hash == ConstantTable.Lookup(299812) || hash == ConstantTable.Lookup(299816) || hash == ConstantTable.Lookup(299820) || hash == ConstantTable.Lookup(299824)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

@@ -135,7 +135,7 @@ namespace App {
 				|| hash == global::App.ConstantTable.Lookup(72642)
 				|| hash == global::App.ConstantTable.Lookup(72646)
 				|| hash == global::App.ConstantTable.Lookup(72654)) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			else if (hash == global::App.ConstantTable.Lookup(72618)) {
 				// Arguments are read by position from the dynamic array and cast. A missing or

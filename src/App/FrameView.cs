@@ -172,7 +172,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(398979) || hash == ConstantTable.Lookup(398987) || hash == ConstantTable.Lookup(398991))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -193,7 +193,7 @@ namespace App
 		public override object __hx_invokeField(string @field, int hash, global::App.DynamicArray dynargs){
 			int fieldHash = ((int) (hash) );
 			if (( ( fieldHash == ((int) (global::App.ConstantTable.Lookup(303176)) ) ) || ( fieldHash == ((int) (global::App.ConstantTable.Lookup(303180)) ) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(303184)) ) )) {
 				return GetBaseMetricB();
@@ -202,13 +202,13 @@ namespace App
 				return this.GetHeroMetricB();
 			}
 			else if (( ( fieldHash == ((int) (global::App.ConstantTable.Lookup(303192)) ) ) || ( fieldHash == ((int) (global::App.ConstantTable.Lookup(303196)) ) ) || ( fieldHash == ((int) (global::App.ConstantTable.Lookup(303200)) ) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(303204)) ) )) {
 				return this.GetHeroMetricA();
 			}
 			else if (( fieldHash == ((int) (global::App.ConstantTable.Lookup(303208)) ) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else {
 				return base.__hx_invokeField(field, hash, dynargs);

@@ -252,7 +252,7 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201960)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201964)) {
@@ -260,7 +260,7 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201968)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201972)) {
@@ -268,7 +268,7 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201976)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201980)) {
@@ -276,7 +276,7 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201984)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201988)) {
@@ -290,11 +290,11 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(201996)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(202000)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(202004)) {
@@ -303,7 +303,7 @@ namespace App {
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(202008)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (fieldHash == ConstantTable.Lookup(202012)) {

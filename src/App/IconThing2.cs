@@ -129,13 +129,13 @@ namespace App
 			// below the outer bound adds no tier text.
 			if (((DynamicRecord7)(object)Content).Ratio > ConstantTable.LookupDouble(76482)) {
 				if (((DynamicRecord7)(object)Content).Ratio >= ConstantTable.LookupDouble(76490)) {
-					this.DisplayName = ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66186), this.DisplayName), StringTable.Resolve(66231));
+					this.DisplayName = ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66186), this.DisplayName), StringTable.Resolve(66231));
 				}
 				else if (((DynamicRecord7)(object)Content).Ratio >= ConstantTable.LookupDouble(76498)) {
-					this.DisplayName = ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66246), this.DisplayName), StringTable.Resolve(66231));
+					this.DisplayName = ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66246), this.DisplayName), StringTable.Resolve(66231));
 				}
 				else if (((DynamicRecord7)(object)Content).Ratio >= ConstantTable.LookupDouble(76506)) {
-					this.DisplayName = ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66291), this.DisplayName), StringTable.Resolve(66231));
+					this.DisplayName = ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66291), this.DisplayName), StringTable.Resolve(66231));
 				}
 			}
 			// This runs after DisplayName is final and before the layer lists and stat sets are
@@ -170,7 +170,7 @@ namespace App
 						// Only the first label seen for a layer is written. Later labels with the
 						// same Index are ignored.
 						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -205,7 +205,7 @@ namespace App
 									iconLayerUrls64.Push(null);
 								}
 								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
@@ -214,7 +214,7 @@ namespace App
 						// A large path is written only where the small list has no entry at this
 						// layer. Layers already set in the small list stay null in the large list.
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -237,7 +237,7 @@ namespace App
 							iconLayerUrls64.Push(null);
 						}
 						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -268,14 +268,14 @@ namespace App
 									iconLayerUrls64.Push(null);
 								}
 								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
 						smallUrls = iconLayerUrls64;
 						object smallUrl = smallUrls.GetAt(largeLayer);
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -296,7 +296,7 @@ namespace App
 							iconLayerUrls64.Push(null);
 						}
 						if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+							string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -327,14 +327,14 @@ namespace App
 									iconLayerUrls64.Push(null);
 								}
 								if (string.Equals(ValueConverter.ToStr(iconLayerUrls64.GetAt(layer)), null)) {
-									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
+									string url = ValueConverter.ToStr(iconLayerUrls64.SetAt(layer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66336), label.Text), StringTable.Resolve(66371))));
 								}
 							}
 						}
 						smallUrls = iconLayerUrls64;
 						object smallUrl = smallUrls.GetAt(largeLayer);
 						if (string.Equals(ValueConverter.ToStr(smallUrl), null)) {
-							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
+							string largeUrl = ValueConverter.ToStr(iconLayerUrls128.SetAt(largeLayer, ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(66453), largeLabel.Text), StringTable.Resolve(66371))));
 						}
 					}
 				}
@@ -616,7 +616,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(77662) || hash == ConstantTable.Lookup(77666) || hash == ConstantTable.Lookup(77670)
 				|| hash == ConstantTable.Lookup(77702) || hash == ConstantTable.Lookup(77706) || hash == ConstantTable.Lookup(77710)
 				|| hash == ConstantTable.Lookup(77714) || hash == ConstantTable.Lookup(77722)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			} else if (hash == ConstantTable.Lookup(77654)) {
 				return this.__n9883f0e5243f679c63323ba7(((PlayerProfile)(dynargs.GetAt(ConstantTable.Lookup(77726)))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77730))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77734))), ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(77738))));
 			} else if (hash == ConstantTable.Lookup(77658)) {

@@ -86,7 +86,7 @@ namespace App {
 			// Two keys share each branch that calls the method of that name through
 			// ValueConverter.
 			if (key == ConstantTable.Lookup(183506) || key == ConstantTable.Lookup(183510)) {
-				return ValueConverter.ToDouble((object)this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (key == ConstantTable.Lookup(183514)) {
 				// HandlePair gives no result, so the script receives null.
@@ -94,7 +94,7 @@ namespace App {
 				return null;
 			}
 			else if (key == ConstantTable.Lookup(183518) || key == ConstantTable.Lookup(183522)) {
-				return ValueConverter.ToDouble((object)this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else {
 				return base.__hx_invokeField(field, hash, dynargs);

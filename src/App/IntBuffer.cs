@@ -1750,7 +1750,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(413619) || hash == ConstantTable.Lookup(413623)
 				|| hash == ConstantTable.Lookup(413627) || hash == ConstantTable.Lookup(413631))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			// Any other invoked name is read through __hx_getField and cast to FunctionBase, so a

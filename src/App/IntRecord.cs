@@ -139,7 +139,7 @@ namespace App
 			int num = hash;
 			if (num == ConstantTable.Lookup(365420) || num == ConstantTable.Lookup(365424))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(365428))
 			{

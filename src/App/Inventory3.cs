@@ -124,7 +124,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(312860))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(312864))
 			{
@@ -132,7 +132,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(312868) || num == ConstantTable.Lookup(312872))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(312876))
 			{
@@ -140,7 +140,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(312880) || num == ConstantTable.Lookup(312884))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

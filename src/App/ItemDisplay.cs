@@ -32,7 +32,7 @@ namespace App {
 				return this.ShowProfile((PlayerProfile)dynargs.GetAt(ConstantTable.Lookup(183630)), ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(183634))));
 			}
 			else if (key == ConstantTable.Lookup(183618)) {
-				return ValueConverter.ToDouble((object)this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (key == ConstantTable.Lookup(183622)) {
 				// The cast throws unless the argument is a DynamicArray; null passes through.

@@ -143,7 +143,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311672))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311676))
@@ -153,7 +153,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311680))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311684))
@@ -163,7 +163,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311688) || hash == global::App.ConstantTable.Lookup(311692) || hash == global::App.ConstantTable.Lookup(311696))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			return base.__hx_invokeField(@field, hash, dynargs);

@@ -65,7 +65,7 @@ namespace App {
 		}
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(67048) || hash == ConstantTable.Lookup(67060)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(67052)) {
 				return EvaluateAt(ValueConverter.ToInt(dynargs.GetAt(ConstantTable.Lookup(67064))));

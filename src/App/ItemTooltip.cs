@@ -209,7 +209,7 @@ namespace App {
 			if (hash == ConstantTable.Lookup(180933)) {
 				// Two of these hashes do not call a member here; they hand the call to
 				// ValueConverter together with the field name and arguments.
-				return ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(180937)) {
 				return this.GetState();
@@ -218,7 +218,7 @@ namespace App {
 				return this.GetSummary();
 			}
 			if (hash == ConstantTable.Lookup(180945)) {
-				return ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(180949)) {
 				return this.GetNumericState();

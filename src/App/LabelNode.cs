@@ -177,22 +177,22 @@ namespace App
 				return this.__ncda627efb8a1f140f4985464(global::App.ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(341152))));
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341128))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341132))) {
 				return this.hfy();
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341136))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341140))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341144))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			if (__temp_executeDef9258 == (ConstantTable.Lookup(341148))) {
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -82,11 +82,11 @@ namespace App
 			// Dispatch gets one argument, read from dynargs at a looked-up position and converted
 			// to a string.
 			if (hash == ConstantTable.Lookup(307608)) return Dispatch(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(307640))));
-			if (hash == ConstantTable.Lookup(307612)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307612)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307616)) return Apply();
 			if (hash == ConstantTable.Lookup(307620)) return Evaluate();
 			// Four hashes fall through to the generic converter with the full argument array.
-			if (hash == ConstantTable.Lookup(307624) || hash == ConstantTable.Lookup(307628) || hash == ConstantTable.Lookup(307632) || hash == ConstantTable.Lookup(307636)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307624) || hash == ConstantTable.Lookup(307628) || hash == ConstantTable.Lookup(307632) || hash == ConstantTable.Lookup(307636)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 

@@ -164,7 +164,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(295080))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(295084))
 			{
@@ -180,7 +180,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(295096) || hash == ConstantTable.Lookup(295100) || hash == ConstantTable.Lookup(295104) || hash == ConstantTable.Lookup(295108))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			return base.__hx_invokeField(field, hash, dynargs);

@@ -609,7 +609,7 @@ namespace App {
                 return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(279172))));
             }
             if (hash == ConstantTable.Lookup(279052)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(279056)) {
                 return this.fdo();
@@ -651,7 +651,7 @@ namespace App {
                 return this.fdn();
             }
             if (hash == ConstantTable.Lookup(279108)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(279112)) {
                 return this.koh();
@@ -689,7 +689,7 @@ namespace App {
             // Three separate hashes share one path. Each is compared in turn, so a call that
             // matches none of them pays for three table lookups before moving on.
             if (hash == ConstantTable.Lookup(279156) || hash == ConstantTable.Lookup(279160) || hash == ConstantTable.Lookup(279164)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(279168)) {
                 return this.kod();

@@ -208,7 +208,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(280288) || hash == ConstantTable.Lookup(280292))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(280296))
 			{
@@ -220,7 +220,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(280304) || hash == ConstantTable.Lookup(280308) || hash == ConstantTable.Lookup(280312))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

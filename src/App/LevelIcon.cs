@@ -252,7 +252,7 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162804))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
 
             if (hash == ConstantTable.Lookup(162808))
@@ -277,7 +277,7 @@ namespace App
 
             if (hash == ConstantTable.Lookup(162824))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
 
             if (hash == ConstantTable.Lookup(162828))

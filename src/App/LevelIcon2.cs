@@ -18,7 +18,7 @@ namespace App{
 		/// </summary>
 		public override string iconLevel(PlayerProfile hero) {
 			if (Content.Weight <= ConstantTable.Lookup(212996)) return string.Empty;
-			return ValueConverter.ToDouble(string.Empty, ValueConverter.ToStr(Content.Weight - ConstantTable.Lookup(213000)));
+			return ValueConverter.Concat(string.Empty, ValueConverter.ToStr(Content.Weight - ConstantTable.Lookup(213000)));
 		}
 		/// <summary>
 		/// Adds nothing to the base class's init. It exists only as an override point.

@@ -121,7 +121,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311316) || hash == global::App.ConstantTable.Lookup(311320) || hash == global::App.ConstantTable.Lookup(311324) || hash == global::App.ConstantTable.Lookup(311328) || hash == global::App.ConstantTable.Lookup(311332))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311336))

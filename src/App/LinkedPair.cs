@@ -94,7 +94,7 @@ namespace App {
                 return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(298120))));
             }
             if (hash == ConstantTable.Lookup(298092)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(298096)) {
                 return kvk();
@@ -103,7 +103,7 @@ namespace App {
                 return this.ftn();
             }
             if (hash == ConstantTable.Lookup(298104) || hash == ConstantTable.Lookup(298108) || hash == ConstantTable.Lookup(298112) || hash == ConstantTable.Lookup(298116)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

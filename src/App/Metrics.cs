@@ -194,7 +194,7 @@ namespace App
 		{
 			if (hash == ConstantTable.Lookup(292552) || hash == ConstantTable.Lookup(292556))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(292560))
 			{
@@ -202,7 +202,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(292564))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(292568))
 			{
@@ -210,7 +210,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(292572) || hash == ConstantTable.Lookup(292576) || hash == ConstantTable.Lookup(292580))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(292584))
 			{

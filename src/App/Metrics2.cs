@@ -254,7 +254,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(312064))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(312068))
@@ -269,7 +269,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(312076))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(312080))
@@ -279,7 +279,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(312084))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(312088))
@@ -289,7 +289,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(312092) || hash == global::App.ConstantTable.Lookup(312096))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			return base.__hx_invokeField(@field, hash, dynargs);

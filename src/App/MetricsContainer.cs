@@ -160,7 +160,7 @@ namespace App {
                 return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(321024)))));
             }
             else if (a == ConstantTable.Lookup(320980)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(320984)) {
                 return Compute3();
@@ -172,7 +172,7 @@ namespace App {
                 return Compute1();
             }
             else if (a == ConstantTable.Lookup(320996)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(321000)) {
                 return Compute5();
@@ -181,13 +181,13 @@ namespace App {
                 return Compute6();
             }
             else if (a == ConstantTable.Lookup(321008)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(321012)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(321016)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(321020)) {
                 return Compute4();

@@ -478,7 +478,7 @@ namespace App {
                 return __ncda627efb8a1f140f4985464((ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(320168)))));
             }
             else if (a == ConstantTable.Lookup(320116)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(320120)) {
                 return this.Derived13();
@@ -496,7 +496,7 @@ namespace App {
                 return this.Derived11();
             }
             else if (a == ConstantTable.Lookup(320140)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(320144)) {
                 return this.Derived12();
@@ -508,13 +508,13 @@ namespace App {
                 return this.Derived6();
             }
             else if (a == ConstantTable.Lookup(320156)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(320160)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if (a == ConstantTable.Lookup(320164)) {
-                return ValueConverter.ToDouble((object)(this), @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else {
                 return base.__hx_invokeField(field, hash, dynargs);

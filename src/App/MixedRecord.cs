@@ -223,7 +223,7 @@ namespace App {
                 return this.fur();
             }
             if (hash == ConstantTable.Lookup(299476) || hash == ConstantTable.Lookup(299480)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(299484)) {
                 return kvy();
@@ -235,19 +235,19 @@ namespace App {
                 return fut();
             }
             if (hash == ConstantTable.Lookup(299496)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(299500)) {
                 return kvv();
             }
             if (hash == ConstantTable.Lookup(299504) || hash == ConstantTable.Lookup(299508)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(299512)) {
                 return kvw();
             }
             if (hash == ConstantTable.Lookup(299516)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

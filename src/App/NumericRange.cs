@@ -137,7 +137,7 @@ public partial class NumericRange : Actor3 {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(300920) || hash == ConstantTable.Lookup(300924)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300928)) {
@@ -145,7 +145,7 @@ public partial class NumericRange : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300932)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300936)) {
@@ -153,7 +153,7 @@ public partial class NumericRange : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300940) || hash == ConstantTable.Lookup(300944) || hash == ConstantTable.Lookup(300948)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

@@ -181,7 +181,7 @@ namespace App {
         }
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(298544) || hash == ConstantTable.Lookup(298548)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(298552)) {
                 return this.ftw();
@@ -199,7 +199,7 @@ namespace App {
                 return kvn();
             }
             if (hash == ConstantTable.Lookup(298572) || hash == ConstantTable.Lookup(298576) || hash == ConstantTable.Lookup(298580) || hash == ConstantTable.Lookup(298584)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

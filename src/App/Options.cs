@@ -141,7 +141,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(314108))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(314112))
 			{
@@ -153,7 +153,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(314120))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(314124))
 			{
@@ -161,7 +161,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(314128) || num == ConstantTable.Lookup(314132) || num == ConstantTable.Lookup(314136))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

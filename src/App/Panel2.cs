@@ -242,7 +242,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(281100))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(281104))
 			{
@@ -262,7 +262,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(281120))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(281124))
 			{
@@ -278,7 +278,7 @@ namespace App {
 			}
 			if (hash == ConstantTable.Lookup(281136) || hash == ConstantTable.Lookup(281140) || hash == ConstantTable.Lookup(281144))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

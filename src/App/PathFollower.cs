@@ -267,7 +267,7 @@ namespace App {
 				else if (key == global::App.ConstantTable.Lookup(120687) || key == global::App.ConstantTable.Lookup(120691) || key == global::App.ConstantTable.Lookup(120695)) {
 					// These three hashes are all routed through one converter call that receives
 					// the field name and arguments.
-					return global::App.ValueConverter.ToDouble(this, field, dynargs);
+					return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (key == global::App.ConstantTable.Lookup(120699)) {
 					// Argument 0 must be a PlayerProfile (or null) and argument 1 must convert to

@@ -94,7 +94,7 @@ namespace App {
 		
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(357388)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (hash == ConstantTable.Lookup(357392)) {

@@ -250,7 +250,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(317324))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(317328))
 			{
@@ -266,7 +266,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(317340))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(317344))
 			{
@@ -274,7 +274,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(317348) || hash == ConstantTable.Lookup(317352) || hash == ConstantTable.Lookup(317356))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}
@@ -780,7 +780,7 @@ namespace App
 		{
 			if (hash == ConstantTable.Lookup(318616))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(318620))
 			{
@@ -788,7 +788,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(318624))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(318628))
 			{
@@ -832,7 +832,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(318668))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(318672))
 			{
@@ -848,7 +848,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(318684) || hash == ConstantTable.Lookup(318688) || hash == ConstantTable.Lookup(318692))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(318696))
 			{
@@ -1279,7 +1279,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(319012))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(319016))
 			{
@@ -1287,7 +1287,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(319020) || hash == ConstantTable.Lookup(319024) || hash == ConstantTable.Lookup(319028) || hash == ConstantTable.Lookup(319032))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

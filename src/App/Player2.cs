@@ -438,7 +438,7 @@ namespace App
 				
 				if (a == ConstantTable.Lookup(282132))
 				{
-					return ValueConverter.ToDouble(this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				
 				if (a == ConstantTable.Lookup(282136))
@@ -460,7 +460,7 @@ namespace App
 				// arguments.
 				if (a == ConstantTable.Lookup(282148) || a == ConstantTable.Lookup(282152) || a == ConstantTable.Lookup(282156) || a == ConstantTable.Lookup(282160))
 				{
-					return ValueConverter.ToDouble(this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				
 				// Hashes not matched here are resolved by the base.

@@ -61,12 +61,12 @@ namespace App
 				// Only active profiles get the marker suffix. Inactive ones get an empty suffix,
 				// leaving just the name.
 				string suffix = profile.IsActive4 ? StringTable.Resolve(97791) : string.Empty;
-				string s = ValueConverter.ToDouble(panel.name, suffix);
+				string s = ValueConverter.Concat(panel.name, suffix);
 
 				// Each entry is the panel name, then the suffix, then a fixed separator, and
 				// entries are appended in index order.
-				string s2 = ValueConverter.ToDouble(s, StringTable.Resolve(60589));
-				PlayerListPanel.playerListWindowText = ValueConverter.ToDouble(PlayerListPanel.playerListWindowText, s2);
+				string s2 = ValueConverter.Concat(s, StringTable.Resolve(60589));
+				PlayerListPanel.playerListWindowText = ValueConverter.Concat(PlayerListPanel.playerListWindowText, s2);
 			}
 		}
 

@@ -246,7 +246,7 @@ namespace App
 			if (hash == ConstantTable.Lookup(307032)) return Dispatch(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(307140))));
 			// Several hashes route to this ValueConverter overload with the whole argument array,
 			// which calls the public method of that name on this class by reflection.
-			if (hash == ConstantTable.Lookup(307036)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307036)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307040)) return Render();
 			if (hash == ConstantTable.Lookup(307044)) return Evaluate();
 			if (hash == ConstantTable.Lookup(307048)) return Refresh();
@@ -255,7 +255,7 @@ namespace App
 			if (hash == ConstantTable.Lookup(307060)) return Prepare();
 			if (hash == ConstantTable.Lookup(307064)) return Sum();
 			if (hash == ConstantTable.Lookup(307068)) return Describe();
-			if (hash == ConstantTable.Lookup(307072)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307072)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307076)) return Reset();
 			if (hash == ConstantTable.Lookup(307080)) return Compact();
 			if (hash == ConstantTable.Lookup(307084)) return Average();
@@ -265,9 +265,9 @@ namespace App
 			if (hash == ConstantTable.Lookup(307100)) return Clear();
 			if (hash == ConstantTable.Lookup(307104)) return Measure();
 			if (hash == ConstantTable.Lookup(307108)) return Finish();
-			if (hash == ConstantTable.Lookup(307112) || hash == ConstantTable.Lookup(307116)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307112) || hash == ConstantTable.Lookup(307116)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307120)) return Store();
-			if (hash == ConstantTable.Lookup(307124)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307124)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307128)) return Load();
 			if (hash == ConstantTable.Lookup(307132)) return Count();
 			if (hash == ConstantTable.Lookup(307136)) return Sort();

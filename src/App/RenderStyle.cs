@@ -381,7 +381,7 @@ namespace App {
 			}
 			// Two hashes share one path; both are passed on with the original field name.
 			if (hash == ConstantTable.Lookup(271508) || hash == ConstantTable.Lookup(271512)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(271516)) {
 				return this.ComputeBounds();
@@ -405,7 +405,7 @@ namespace App {
 				return GetPath();
 			}
 			if (hash == ConstantTable.Lookup(271544)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(271548)) {
 				return GetKey();
@@ -421,7 +421,7 @@ namespace App {
 			}
 			// Three hashes share the same pass-through path as above.
 			if (hash == ConstantTable.Lookup(271564) || hash == ConstantTable.Lookup(271568) || hash == ConstantTable.Lookup(271572)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

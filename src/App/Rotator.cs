@@ -478,7 +478,7 @@ namespace App {
 				|| hash == ConstantTable.Lookup(56750)
 				|| hash == ConstantTable.Lookup(56774)
 				|| hash == ConstantTable.Lookup(56790)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(56650)) {
 				return this.QueryState();

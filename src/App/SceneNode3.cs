@@ -425,7 +425,7 @@ namespace App {
 					return this.__ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(347196))));
 				}
 				if (hash == ConstantTable.Lookup(347108)) {
-					return ValueConverter.ToDouble(this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				if (hash == ConstantTable.Lookup(347112)) {
 					return this.lnc();
@@ -481,7 +481,7 @@ namespace App {
 				// These four hashes share one path. Adding another hash to it only means extending
 				// this condition.
 				if (hash == ConstantTable.Lookup(347180) || hash == ConstantTable.Lookup(347184) || hash == ConstantTable.Lookup(347188) || hash == ConstantTable.Lookup(347192)) {
-					return ValueConverter.ToDouble(this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				// Unmatched hashes go to the base class.
 				return base.__hx_invokeField(field, hash, dynargs);

@@ -195,7 +195,7 @@ namespace App {
                 return null;
             }
             if (a == ConstantTable.Lookup(353096)) {
-                return ValueConverter.ToDouble((object)this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(353100)) {
                 return Evaluate();

@@ -364,12 +364,12 @@ namespace App {
 				ResultRowList.Push(labels);
 				// Each field is read from the row by name and hash and converted to a string. The
 				// flag from the table says whether a missing field throws or reads as null.
-				labels.Title = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(60556), ConstantTable.Lookup(90989), ConstantTable.Lookup(90993) != 0));
-				labels.Subtitle = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(79112), ConstantTable.Lookup(90997), ConstantTable.Lookup(91001) != 0));
-				labels.Caption = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(71940), ConstantTable.Lookup(91005), ConstantTable.Lookup(91009) != 0));
-				labels.Footer = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(71925), ConstantTable.Lookup(91013), ConstantTable.Lookup(91017) != 0));
-				labels.Detail = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(47583), ConstantTable.Lookup(91021), ConstantTable.Lookup(91025) != 0));
-				labels.Hint = ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(47572), ConstantTable.Lookup(91029), ConstantTable.Lookup(91033) != 0));
+				labels.Title = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(60556), ConstantTable.Lookup(90989), ConstantTable.Lookup(90993) != 0));
+				labels.Subtitle = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(79112), ConstantTable.Lookup(90997), ConstantTable.Lookup(91001) != 0));
+				labels.Caption = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(71940), ConstantTable.Lookup(91005), ConstantTable.Lookup(91009) != 0));
+				labels.Footer = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(71925), ConstantTable.Lookup(91013), ConstantTable.Lookup(91017) != 0));
+				labels.Detail = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(47583), ConstantTable.Lookup(91021), ConstantTable.Lookup(91025) != 0));
+				labels.Hint = ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(47572), ConstantTable.Lookup(91029), ConstantTable.Lookup(91033) != 0));
 			}
 
 			next = ConstantTable.Lookup(91037);
@@ -379,7 +379,7 @@ namespace App {
 				object row = ThirdRowList.Get(index);
 				// The key is the row's name value converted through a double and back to a string.
 				// Two rows with the same name end up sharing one entry.
-				TypeIndex.Set(ValueConverter.ToStr(ValueConverter.ToDouble(row, StringTable.Resolve(60556), ConstantTable.Lookup(91049), ConstantTable.Lookup(91053) != 0)), index);
+				TypeIndex.Set(ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(60556), ConstantTable.Lookup(91049), ConstantTable.Lookup(91053) != 0)), index);
 			}
 
 			StatIndex.Set(StringTable.Resolve(49039), RangeMin);

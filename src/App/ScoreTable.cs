@@ -193,7 +193,7 @@ namespace App
 			if (hash == ConstantTable.Lookup(326264)
 				|| hash == ConstantTable.Lookup(326268))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			if (hash == ConstantTable.Lookup(326272))
@@ -208,7 +208,7 @@ namespace App
 
 			if (hash == ConstantTable.Lookup(326280))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			if (hash == ConstantTable.Lookup(326284))
@@ -220,7 +220,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(326292)
 				|| hash == ConstantTable.Lookup(326296))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			// Unmatched hashes are delegated to the base invoker.

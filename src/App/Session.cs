@@ -164,7 +164,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313604))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(313608))
 			{
@@ -176,7 +176,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313616))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(313620))
 			{
@@ -184,7 +184,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313624) || num == ConstantTable.Lookup(313628))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(313632))
 			{
@@ -192,7 +192,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(313636))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

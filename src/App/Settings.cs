@@ -602,7 +602,7 @@ namespace App
 		{
 			if (hash == ConstantTable.Lookup(294604) || hash == ConstantTable.Lookup(294608))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(294612))
 			{
@@ -654,7 +654,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(294660))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(294664))
 			{
@@ -674,7 +674,7 @@ namespace App
 			}
 			else if (hash == ConstantTable.Lookup(294680) || hash == ConstantTable.Lookup(294684) || hash == ConstantTable.Lookup(294688))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(294692))
 			{

@@ -361,7 +361,7 @@ namespace App {
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(345500) || hash == ConstantTable.Lookup(345504) || hash == ConstantTable.Lookup(345540)
                 || hash == ConstantTable.Lookup(345568) || hash == ConstantTable.Lookup(345580) || hash == ConstantTable.Lookup(345584)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(345508)) {
                 return this.hje();

@@ -230,7 +230,7 @@ namespace App {
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(343888) || hash == ConstantTable.Lookup(343892) || hash == ConstantTable.Lookup(343916)
                 || hash == ConstantTable.Lookup(343928) || hash == ConstantTable.Lookup(343932) || hash == ConstantTable.Lookup(343936)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(343896)) {
                 return this.lle();

@@ -401,7 +401,7 @@ namespace App
 			}
 			if (hash == ConstantTable.Lookup(398839) || hash == ConstantTable.Lookup(398851) || hash == ConstantTable.Lookup(398855))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -198,7 +198,7 @@ namespace App
 			// field name and arguments rather than a fixed target.
 			if (num == ConstantTable.Lookup(312412) || num == ConstantTable.Lookup(312416) || num == ConstantTable.Lookup(312420))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (num == ConstantTable.Lookup(312424))
 			{
@@ -206,7 +206,7 @@ namespace App
 			}
 			if (num == ConstantTable.Lookup(312428) || num == ConstantTable.Lookup(312432) || num == ConstantTable.Lookup(312436))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

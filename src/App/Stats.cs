@@ -760,7 +760,7 @@ namespace App
 				
 				if (a == ConstantTable.Lookup(283328))
 				{
-					return ValueConverter.ToDouble(this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				
 				if (a == ConstantTable.Lookup(283332))
@@ -787,7 +787,7 @@ namespace App
 				// and the arguments.
 				if (a == ConstantTable.Lookup(283348) || a == ConstantTable.Lookup(283352) || a == ConstantTable.Lookup(283356) || a == ConstantTable.Lookup(283360))
 				{
-					return ValueConverter.ToDouble(this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				
 				// Unmatched calls go to the base.

@@ -154,8 +154,8 @@ namespace App
 				tSource = effectName;
 			}
 			
-			string fileName = ValueConverter.ToDouble(StringTable.Resolve(153795), tSource);
-			url = ValueConverter.ToDouble(fileName, StringTable.Resolve(66371));
+			string fileName = ValueConverter.Concat(StringTable.Resolve(153795), tSource);
+			url = ValueConverter.Concat(fileName, StringTable.Resolve(66371));
 			
 			{
 				Player3 player = gui.Context;
@@ -188,7 +188,7 @@ namespace App
 					global::brawl.GuiItem icon = (global::brawl.GuiItem)((Widget4)memberData.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(153842));
 					icon.url = url;
 					ColoredLabel tooltip = (ColoredLabel)((Widget4)memberData.statusEffect.GetAt(slot)).FindByName(StringTable.Resolve(60556));
-					tooltip.SetText(this.__n8155675d252720b1ca30eca6().__nd81524a9a9ca609f9a40b4e5(ValueConverter.ToDouble(StringTable.Resolve(71890), GameSession.dry)));
+					tooltip.SetText(this.__n8155675d252720b1ca30eca6().__nd81524a9a9ca609f9a40b4e5(ValueConverter.Concat(StringTable.Resolve(71890), GameSession.dry)));
 				}
 			}
 			
@@ -470,7 +470,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(208153) || hash == ConstantTable.Lookup(208165) || hash == ConstantTable.Lookup(208173)
 				|| hash == ConstantTable.Lookup(208189))
 			{
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == ConstantTable.Lookup(208145))

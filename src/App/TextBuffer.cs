@@ -179,7 +179,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311048))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			if (hash == global::App.ConstantTable.Lookup(311052))
@@ -194,7 +194,7 @@ namespace App
 			
 			if (hash == global::App.ConstantTable.Lookup(311060) || hash == global::App.ConstantTable.Lookup(311064) || hash == global::App.ConstantTable.Lookup(311068) || hash == global::App.ConstantTable.Lookup(311072))
 			{
-				return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			
 			return base.__hx_invokeField(@field, hash, dynargs);

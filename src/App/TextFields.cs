@@ -116,7 +116,7 @@ public partial class TextFields : Actor3 {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(300388) || hash == ConstantTable.Lookup(300392)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300396)) {
@@ -128,7 +128,7 @@ public partial class TextFields : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300404)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(300408)) {
@@ -136,7 +136,7 @@ public partial class TextFields : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(300412) || hash == ConstantTable.Lookup(300416) || hash == ConstantTable.Lookup(300420)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

@@ -65,21 +65,21 @@ namespace App {
 			
 			// Text is split around a numeric slot. If Text is too short, the computed length goes
 			// negative and the substring call may fail.
-			string prefix = ValueConverter.ToDouble(StringUtil.Substr(this.Text, ConstantTable.Lookup(398295), this.Text.Length - ConstantTable.Lookup(398299)), string.Empty);
+			string prefix = ValueConverter.Concat(StringUtil.Substr(this.Text, ConstantTable.Lookup(398295), this.Text.Length - ConstantTable.Lookup(398299)), string.Empty);
 			// Integer division and then multiplication round the frame down to a multiple of the
 			// step; with a step of 2, frame 7 becomes 6.
 			string number = ValueConverter.ToStr(frame / ConstantTable.Lookup(398303) * ConstantTable.Lookup(398307));
 			// Left-pads the number to a fixed width.
 			while (ConstantTable.Lookup(398311) > number.Length) {
-				number = ValueConverter.ToDouble(StringTable.Resolve(39474), number);
+				number = ValueConverter.Concat(StringTable.Resolve(39474), number);
 			}
 			string suffix = StringUtil.Substr(this.Text, this.Text.Length - ConstantTable.Lookup(398315), null);
-			string path = ValueConverter.ToDouble(ValueConverter.ToDouble(prefix, number), suffix);
+			string path = ValueConverter.Concat(ValueConverter.Concat(prefix, number), suffix);
 			EffectSettings effect = ((EffectSettings) (StaticRegistry.Load(path, typeof(EffectSettings)).Value));
 			// A missing image stops rendering with an error that includes Text, instead of drawing
 			// nothing.
 			if (effect == default(EffectSettings)) {
-				throw ErrorBuilder.Wrap(ValueConverter.ToDouble(StringTable.Resolve(230587), this.Text));
+				throw ErrorBuilder.Wrap(ValueConverter.Concat(StringTable.Resolve(230587), this.Text));
 			}
 			
 			// Fades the label with its container, so a half-transparent container halves this

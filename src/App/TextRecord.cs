@@ -130,7 +130,7 @@ namespace App {
         }
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(298872) || hash == ConstantTable.Lookup(298876)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(298880)) {
                 return this.fuf();
@@ -139,13 +139,13 @@ namespace App {
                 return fug();
             }
             if (hash == ConstantTable.Lookup(298888) || hash == ConstantTable.Lookup(298892) || hash == ConstantTable.Lookup(298896)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(298900)) {
                 return kvq();
             }
             if (hash == ConstantTable.Lookup(298904)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

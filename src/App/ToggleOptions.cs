@@ -85,13 +85,13 @@ namespace App
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs)
 		{
 			if (hash == ConstantTable.Lookup(307348)) return Dispatch(ValueConverter.ToStr(dynargs.Get(ConstantTable.Lookup(307380))));
-			if (hash == ConstantTable.Lookup(307352)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307352)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307356)) return Apply();
-			if (hash == ConstantTable.Lookup(307360)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307360)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			if (hash == ConstantTable.Lookup(307364)) return Evaluate();
 			// Three hashes share one converter path, passing the field name and all arguments
 			// unchanged.
-			if (hash == ConstantTable.Lookup(307368) || hash == ConstantTable.Lookup(307372) || hash == ConstantTable.Lookup(307376)) return ValueConverter.ToDouble(this, field, dynargs);
+			if (hash == ConstantTable.Lookup(307368) || hash == ConstantTable.Lookup(307372) || hash == ConstantTable.Lookup(307376)) return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
 

@@ -78,7 +78,7 @@ public partial class ToggleState : Actor3 {
 
 	public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 		if (hash == ConstantTable.Lookup(301272) || hash == ConstantTable.Lookup(301276)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		if (hash == ConstantTable.Lookup(301280)) {
@@ -86,7 +86,7 @@ public partial class ToggleState : Actor3 {
 		}
 
 		if (hash == ConstantTable.Lookup(301284) || hash == ConstantTable.Lookup(301288) || hash == ConstantTable.Lookup(301292) || hash == ConstantTable.Lookup(301296)) {
-			return ValueConverter.ToDouble(this, @field, dynargs);
+			return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 		}
 
 		return base.__hx_invokeField(@field, hash, dynargs);

@@ -867,7 +867,7 @@ namespace App {
                 return __ncda627efb8a1f140f4985464(ValueConverter.ToStr(dynargs.GetAt(ConstantTable.Lookup(348812))));
             }
             if (a == ConstantTable.Lookup(348768)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (a == ConstantTable.Lookup(348772)) {
                 return this.hlz();
@@ -882,7 +882,7 @@ namespace App {
                 return lnm();
             }
             if (a == ConstantTable.Lookup(348788)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (a == ConstantTable.Lookup(348792)) {
                 return this.hln();
@@ -893,7 +893,7 @@ namespace App {
             // Three separate hashes share one handler and are tested together with a short-circuit
             // OR.
             if (a == ConstantTable.Lookup(348800) || a == ConstantTable.Lookup(348804) || a == ConstantTable.Lookup(348808)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             // Hashes with no match here are dispatched by the base class.
             return base.__hx_invokeField(field, hash, dynargs);

@@ -176,7 +176,7 @@ namespace App
 
 			if (hash == ConstantTable.Lookup(325440))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			if (hash == ConstantTable.Lookup(325444))
@@ -196,7 +196,7 @@ namespace App
 
 			if (hash == ConstantTable.Lookup(325456))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			if (hash == ConstantTable.Lookup(325460))
@@ -208,7 +208,7 @@ namespace App
 				|| hash == ConstantTable.Lookup(325468)
 				|| hash == ConstantTable.Lookup(325472))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 
 			// Unmatched hashes are handed to the base invoker.

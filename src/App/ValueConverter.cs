@@ -280,14 +280,5 @@ namespace App
         {
             return object.ReferenceEquals(a, b);
         }
-        
-        // Callers reach the helpers above under the name ToDouble; each form forwards by its
-        // arguments.
-        public static string ToDouble(string a, string b) { return global::App.ValueConverter.Concat(a, b); }
-        public static bool ToDouble(object a, object b) { return global::App.ValueConverter.RefEquals(a, b); }
-        public static object ToDouble(object obj, string field, global::App.DynamicArray dynargs) { return global::App.ValueConverter.CallFieldByReflection(obj, field, dynargs); }
-        public static object ToDouble(object obj, string field, int hash, bool throwErrors) { return global::App.ValueConverter.GetField(obj, field, hash, throwErrors); }
-        public static object ToDouble(object obj, string field, int hash, global::App.DynamicArray dynargs) { return global::App.ValueConverter.CallField(obj, field, hash, dynargs); }
-        public static object ToDouble(object obj, string field, int hash, object value) { return global::App.ValueConverter.SetField(obj, field, hash, value); }
     }
 }

@@ -90,7 +90,7 @@ namespace App {
                 return AttachPlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358396)));
             }
             if (hash == ConstantTable.Lookup(358348) || hash == ConstantTable.Lookup(358352) || hash == ConstantTable.Lookup(358356)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(358360)) {
                 return DetachPlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358392)));
@@ -105,13 +105,13 @@ namespace App {
                 return UpdatePlayer((Player3)dynargs.GetAt(ConstantTable.Lookup(358400)));
             }
             if (hash == ConstantTable.Lookup(358376)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == ConstantTable.Lookup(358380)) {
                 return GetRatio();
             }
             if (hash == ConstantTable.Lookup(358384) || hash == ConstantTable.Lookup(358388)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

@@ -137,7 +137,7 @@ namespace App {
                 return GetBeta();
             }
             if (a == ConstantTable.Lookup(373370)) {
-                return ValueConverter.ToDouble((object)this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             if (a == ConstantTable.Lookup(373374)) {
                 return GetAlpha();

@@ -439,14 +439,14 @@ namespace App {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(268816) || hash == ConstantTable.Lookup(268820)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(268824)) {
 				this.Configure(dynargs.get(ConstantTable.Lookup(268876)), ValueConverter.ToStr(dynargs.get(ConstantTable.Lookup(268880))), dynargs.get(ConstantTable.Lookup(268884)));
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(268828) || hash == ConstantTable.Lookup(268832) || hash == ConstantTable.Lookup(268836) || hash == ConstantTable.Lookup(268840)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(268844)) {
 				// The first argument is cast straight to Record, so any other type throws
@@ -458,14 +458,14 @@ namespace App {
 				return this.Query(dynargs.get(ConstantTable.Lookup(268888)), ValueConverter.ToStr(dynargs.get(ConstantTable.Lookup(268892))));
 			}
 			if (hash == ConstantTable.Lookup(268852)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(268856)) {
 				Reset();
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(268860)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

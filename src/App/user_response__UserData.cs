@@ -258,7 +258,7 @@ namespace App {
 			// Several hashes share one handler here, so adding a branch above this one can shadow
 			// a shared hash.
 			if (hash1 == ConstantTable.Lookup(303996) || hash1 == ConstantTable.Lookup(304000)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == ConstantTable.Lookup(304004)) {
 				return this.GetLevel();
@@ -276,7 +276,7 @@ namespace App {
 				return this.GetSubtitle();
 			}
 			if (hash1 == ConstantTable.Lookup(304024)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == ConstantTable.Lookup(304028)) {
 				return this.GetDescription();
@@ -288,13 +288,13 @@ namespace App {
 				return this.GetLabel();
 			}
 			if (hash1 == ConstantTable.Lookup(304040) || hash1 == ConstantTable.Lookup(304044)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == ConstantTable.Lookup(304048)) {
 				return this.GetRank();
 			}
 			if (hash1 == ConstantTable.Lookup(304052)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == ConstantTable.Lookup(304056)) {
 				return this.GetVisibility();
@@ -460,7 +460,7 @@ namespace App {
 				|| hash1 == ConstantTable.Lookup(304216)
 				|| hash1 == ConstantTable.Lookup(304220)
 				|| hash1 == ConstantTable.Lookup(304224)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -611,7 +611,7 @@ namespace App {
 				|| hash1 == ConstantTable.Lookup(304448)
 				|| hash1 == ConstantTable.Lookup(304452)
 				|| hash1 == ConstantTable.Lookup(304456)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}
@@ -737,7 +737,7 @@ namespace App {
 				|| hash1 == ConstantTable.Lookup(304612)
 				|| hash1 == ConstantTable.Lookup(304616)
 				|| hash1 == ConstantTable.Lookup(304620)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -201,14 +201,14 @@ namespace brawl
 			this.initCutscene();
 			// The model path is built by joining the source URL between two string-table parts.
 			// The two numeric arguments are passed to load unchanged.
-			this.sceneModel.load(global::App.ValueConverter.ToDouble(global::App.ValueConverter.ToDouble(global::App.StringTable.Resolve(60467), cutsceneDataSrcUrl), global::App.StringTable.Resolve(60488)), global::App.ConstantTable.LookupDouble(68920), global::App.ConstantTable.LookupDouble(68928));
+			this.sceneModel.load(global::App.ValueConverter.Concat(global::App.ValueConverter.Concat(global::App.StringTable.Resolve(60467), cutsceneDataSrcUrl), global::App.StringTable.Resolve(60488)), global::App.ConstantTable.LookupDouble(68920), global::App.ConstantTable.LookupDouble(68928));
 			this.selectedQuadEffectNames = new global::App.DynamicArray(new object[global::App.ConstantTable.Lookup(68936)]);
 			// Every footer key whose value converts to true is collected into
 			// selectedQuadEffectNames. Keys with false or empty values are skipped, and a null key
 			// is treated as a missing value.
 			object __temp_iterator1027 = new global::App.KeyIterator(cutsceneData.Footer);
-			while (global::App.ValueConverter.ToBool(global::App.ValueConverter.ToDouble(__temp_iterator1027, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(68944), (global::App.DynamicArray) null))) {
-				string key = global::App.ValueConverter.ToStr(global::App.ValueConverter.ToDouble(__temp_iterator1027, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(68940), (global::App.DynamicArray) null));
+			while (global::App.ValueConverter.ToBool(global::App.ValueConverter.CallField(__temp_iterator1027, global::App.StringTable.Resolve(39439), global::App.ConstantTable.Lookup(68944), (global::App.DynamicArray) null))) {
+				string key = global::App.ValueConverter.ToStr(global::App.ValueConverter.CallField(__temp_iterator1027, global::App.StringTable.Resolve(39430), global::App.ConstantTable.Lookup(68940), (global::App.DynamicArray) null));
 				object __temp_stmt3815;
 				if (string.Equals(key, null)) {
 					__temp_stmt3815 = null;
@@ -1055,7 +1055,7 @@ namespace brawl
 			}
 			
 			if (( hash == global::App.ConstantTable.Lookup(70408) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (( hash == global::App.ConstantTable.Lookup(70412) )) {
@@ -1102,7 +1102,7 @@ namespace brawl
 			}
 			
 			if (( hash == global::App.ConstantTable.Lookup(70448) )) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (( hash == global::App.ConstantTable.Lookup(70452) )) {

@@ -235,7 +235,7 @@ namespace brawl {
 					return null;
 				}
 				else if (key == global::App.ConstantTable.Lookup(120999) || key == global::App.ConstantTable.Lookup(121007) || key == global::App.ConstantTable.Lookup(121019)) {
-					return global::App.ValueConverter.ToDouble(this, field, dynargs);
+					return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (key == global::App.ConstantTable.Lookup(121003)) {
 					this.autoshopHandler(((global::App.AudioNode) (dynargs.Get(global::App.ConstantTable.Lookup(121027))) ));

@@ -212,7 +212,7 @@ namespace brawl
         {
             if (hash == ConstantTable.Lookup(124265) || hash == ConstantTable.Lookup(124269))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             
             if (hash == ConstantTable.Lookup(124273))
@@ -225,7 +225,7 @@ namespace brawl
             
             if (hash == ConstantTable.Lookup(124277) || hash == ConstantTable.Lookup(124281))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             
             return base.__hx_invokeField(@field, hash, dynargs);

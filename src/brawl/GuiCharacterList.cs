@@ -453,7 +453,7 @@ namespace brawl {
                                             if (string.Equals(subPath, null)) {
                                                 subPath = icon.iconThingData.DefaultSubPath;
                                             }
-                                            icon.iconUrl64 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), prefix), App.StringTable.Resolve(72388)), subPath), App.StringTable.Resolve(66371));
+                                            icon.iconUrl64 = App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(72375), prefix), App.StringTable.Resolve(72388)), subPath), App.StringTable.Resolve(66371));
                                         }
                                         string iconUrl = icon.iconUrl64;
                                         ((App.SpriteView)item.portrait.GetAt(column)).setImage(iconUrl);
@@ -509,8 +509,8 @@ namespace brawl {
                         if (biomeIndex >= GuiElement.game.firstNewGamePlusBiome) {
                             biome = App.StringUtil.Substr(biome, App.ConstantTable.Lookup(124833), App.StringUtil.IndexOf(biome, App.StringTable.Resolve(85130), null));
                         }
-                        item.mapButton_image.setImage(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(102750), biome), App.StringTable.Resolve(66371)));
-                        string titleKey = App.Marker.ToKey(App.ValueConverter.ToDouble(biome, App.StringTable.Resolve(102769)));
+                        item.mapButton_image.setImage(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(102750), biome), App.StringTable.Resolve(66371)));
+                        string titleKey = App.Marker.ToKey(App.ValueConverter.Concat(biome, App.StringTable.Resolve(102769)));
                         item.mapButton_name.setText(App.SharedState.Translate(titleKey));
                     }
                     if (slotEnabled) {
@@ -733,7 +733,7 @@ namespace brawl {
                 return null;
             }
             if (hash == App.ConstantTable.Lookup(125153)) {
-                return App.ValueConverter.ToDouble(this, @field, dynargs);
+                return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             return base.__hx_invokeField(@field, hash, dynargs);
         }

@@ -285,7 +285,7 @@ namespace brawl
 			}
 			else if (hash == ConstantTable.Lookup(126587))
 			{
-				return ValueConverter.ToDouble((object)this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(126591))
 			{

@@ -254,15 +254,15 @@ namespace brawl {
 		/// </summary>
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			if (hash == App.ConstantTable.Lookup(127784)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			} else if (hash == App.ConstantTable.Lookup(127788)) {
 				this.clickHandler((App.AudioNode) dynargs.Get(App.ConstantTable.Lookup(127808)));
 			} else if (hash == App.ConstantTable.Lookup(127792)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			} else if (hash == App.ConstantTable.Lookup(127796)) {
 				this.show((App.ItemTooltip) dynargs.Get(App.ConstantTable.Lookup(127804)));
 			} else if (hash == App.ConstantTable.Lookup(127800)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			} else {
 				return base.__hx_invokeField(field, hash, dynargs);
 			}

@@ -322,7 +322,7 @@ namespace brawl {
 		public override object __hx_invokeField(string @field, int hash, App.DynamicArray dynargs) {
 			int key = hash;
 			if (key == App.ConstantTable.Lookup(129638)) {
-				return App.ValueConverter.ToDouble((object)this, @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == App.ConstantTable.Lookup(129642)) {
 				// The first dynamic argument must be an AudioNode, or the cast throws.
@@ -330,14 +330,14 @@ namespace brawl {
 				return null;
 			}
 			if (key == App.ConstantTable.Lookup(129646)) {
-				return App.ValueConverter.ToDouble((object)this, @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == App.ConstantTable.Lookup(129650)) {
 				this.show();
 				return null;
 			}
 			if (key == App.ConstantTable.Lookup(129654)) {
-				return App.ValueConverter.ToDouble((object)this, @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

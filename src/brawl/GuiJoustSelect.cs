@@ -348,7 +348,7 @@ namespace brawl {
 				ladderIx = (l + global::App.ConstantTable.Lookup(130591));
 				string targetHeroType = global::App.ValueConverter.ToStr(laddered.__get(l));
 				if (global::App.StringUtil.indexOf(targetHeroType, global::App.StringTable.Resolve(85130), null) == global::App.ConstantTable.Lookup(130595)) {
-					if (game.isTargetHeroTypePicked(global::App.ValueConverter.ToDouble(targetHeroType, global::App.StringTable.Resolve(85119)))) {
+					if (game.isTargetHeroTypePicked(global::App.ValueConverter.Concat(targetHeroType, global::App.StringTable.Resolve(85119)))) {
 						targetHeroTypeIsPicked = global::App.ConstantTable.Lookup(130599) != 0;
 						break;
 					}
@@ -620,7 +620,7 @@ namespace brawl {
 			} else if (hash == global::App.ConstantTable.Lookup(130891)) {
 				this.recruit(global::App.ValueConverter.ToInt(dynargs.__get(global::App.ConstantTable.Lookup(130947))), global::App.ValueConverter.ToInt(dynargs.__get(global::App.ConstantTable.Lookup(130951))));
 			} else if ((hash == global::App.ConstantTable.Lookup(130895)) || (hash == global::App.ConstantTable.Lookup(130907))) {
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			} else {
 				return base.__hx_invokeField(field, hash, dynargs);
 			}

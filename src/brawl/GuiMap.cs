@@ -235,7 +235,7 @@ namespace brawl {
 					// every list.
 					int index = this.mapAreaUrls.Length;
 					this.mapAreaUrls.Push((object) wa.Label);
-					EffectSettings backdrop = (EffectSettings) StaticRegistry.Find(ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(102750), wa.Label), StringTable.Resolve(66371)), typeof(EffectSettings)).Result;
+					EffectSettings backdrop = (EffectSettings) StaticRegistry.Find(ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(102750), wa.Label), StringTable.Resolve(66371)), typeof(EffectSettings)).Result;
 					this.mapAreaBitmaps.Push((object) backdrop);
 					// The level range runs from f to f1 and grows with the index. Both ends are
 					// floored so the first areas never show a value below the minimum.
@@ -267,7 +267,7 @@ namespace brawl {
 					}
 					Vector23 point = new Vector23() { X = mapX, Y = mapY };
 					this.mapAreaLocations.Push((object) point);
-					this.mapAreaNames.Push((object) Marker.Localize(ValueConverter.ToDouble(wa.Label, StringTable.Resolve(102769))));
+					this.mapAreaNames.Push((object) Marker.Localize(ValueConverter.Concat(wa.Label, StringTable.Resolve(102769))));
 				}
 			}
 			// Each button's click is routed to its handler by name through a FieldAccessor. The
@@ -667,7 +667,7 @@ namespace brawl {
 				return;
 			}
 			this.desiredMapIndex = desiredMapIndex;
-			object excludeAreas = StaticBuffers.Load(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToStr(global::brawl.GuiElement.game.ArrayValue01.Get(desiredMapIndex)), StringTable.Resolve(85119)), StringTable.Resolve(82131)));
+			object excludeAreas = StaticBuffers.Load(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.ToStr(global::brawl.GuiElement.game.ArrayValue01.Get(desiredMapIndex)), StringTable.Resolve(85119)), StringTable.Resolve(82131)));
 			// The joust flag is set by whether the per-area buffer exists, compared with a table
 			// constant. The area name comes from game.ArrayValue01 at the same index, so that
 			// array must be at least as long as the area list.
@@ -1196,7 +1196,7 @@ namespace brawl {
 		public override object __hx_invokeField(string @field, int hash, DynamicArray dynargs) {
 			int key = hash;
 			if (key == ConstantTable.Lookup(134712)) {
-				return ValueConverter.ToDouble((object) this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(134716)) {
 				this.update();
@@ -1215,7 +1215,7 @@ namespace brawl {
 				return null;
 			}
 			if (key == ConstantTable.Lookup(134732)) {
-				return ValueConverter.ToDouble((object) this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(134736)) {
 				this.nextAreaHandler((AudioNode) dynargs.Get(ConstantTable.Lookup(134800)));
@@ -1234,7 +1234,7 @@ namespace brawl {
 				return null;
 			}
 			if (key == ConstantTable.Lookup(134752)) {
-				return ValueConverter.ToDouble((object) this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(134756)) {
 				this.hideButtons();
@@ -1245,7 +1245,7 @@ namespace brawl {
 				return null;
 			}
 			if (key == ConstantTable.Lookup(134764)) {
-				return ValueConverter.ToDouble((object) this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (key == ConstantTable.Lookup(134768)) {
 				return this.getMapIndexCount();

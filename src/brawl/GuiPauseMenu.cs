@@ -401,15 +401,15 @@ namespace brawl {
 				if (Stub.IsWidescreen) {
 					Vector2[] a = ResolutionManager.instance.fullscreenResolutions;
 					Vector2 value = a[ResolutionManager.instance.GetCurrentFullscreenResIndex()];
-					this.settingsMenu_resolution_value.setText(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToStr((object) RandomHelper.floorToInt(value.x)), StringTable.Resolve(109630)), ValueConverter.ToStr((object) RandomHelper.floorToInt(value.y))));
+					this.settingsMenu_resolution_value.setText(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.ToStr((object) RandomHelper.floorToInt(value.x)), StringTable.Resolve(109630)), ValueConverter.ToStr((object) RandomHelper.floorToInt(value.y))));
 				}
 				else {
-					this.settingsMenu_resolution_value.setText(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToStr((object) UnityEngine.Screen.width), StringTable.Resolve(109630)), ValueConverter.ToStr((object) UnityEngine.Screen.height)));
+					this.settingsMenu_resolution_value.setText(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.ToStr((object) UnityEngine.Screen.width), StringTable.Resolve(109630)), ValueConverter.ToStr((object) UnityEngine.Screen.height)));
 				}
 				this.settingsMenu_fullscreen_value.setText(SharedState.translate((Stub.IsWidescreen ? StringTable.Resolve(109566) : StringTable.Resolve(109597))));
 				// The language label is the translation of a fixed prefix joined to the current
 				// language code, so each code needs its own entry in the string table.
-				this.settingsMenu_language_value.setText(SharedState.translate(ValueConverter.ToDouble(StringTable.Resolve(109637), SharedState.Prefix)));
+				this.settingsMenu_language_value.setText(SharedState.translate(ValueConverter.Concat(StringTable.Resolve(109637), SharedState.Prefix)));
 			}
 		}
 		
@@ -530,7 +530,7 @@ namespace brawl {
 				if (((object) (this.getFocusManager().getKeyboardFocus()) == (object) (this.settingsMenu_fullscreen)) && (!Stub.IsWidescreen)) {
 					Vector2[] windowedResolutions = ResolutionManager.instance.windowedResolutions;
 					Vector2 val = windowedResolutions[ResolutionManager.instance.GetCurrentWindowedResIndex()];
-					this.settingsMenu_resolution_value.setText(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToStr((object) RandomHelper.floorToInt(val.x)), StringTable.Resolve(109630)), ValueConverter.ToStr((object) RandomHelper.floorToInt(val.y))));
+					this.settingsMenu_resolution_value.setText(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.ToStr((object) RandomHelper.floorToInt(val.x)), StringTable.Resolve(109630)), ValueConverter.ToStr((object) RandomHelper.floorToInt(val.y))));
 				}
 				// The feedback sound plays for every call, including calls where no row matched.
 				GuiElement.game.playSoundViaGuiLookup(StringTable.Resolve(60419));
@@ -973,7 +973,7 @@ namespace brawl {
 					this.settingsMenuCancelHandler(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138319))) ));
 				}
 				else if (hash == ConstantTable.Lookup(138227)) {
-					return ValueConverter.ToDouble((object) this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (hash == ConstantTable.Lookup(138231)) {
 					this.exitButtonHandler(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138299))) ));
@@ -982,7 +982,7 @@ namespace brawl {
 					this.saveErrorRetryHandler(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138291))) ));
 				}
 				else if (hash == ConstantTable.Lookup(138239)) {
-					return ValueConverter.ToDouble((object) this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (hash == ConstantTable.Lookup(138243)) {
 					this.settingsButtonHandler(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138323))) ));
@@ -991,7 +991,7 @@ namespace brawl {
 					this.settingsChangeValue(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138311))) ), ValueConverter.ToInt(dynargs.get(ConstantTable.Lookup(138315))));
 				}
 				else if (hash == ConstantTable.Lookup(138251)) {
-					return ValueConverter.ToDouble((object) this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (hash == ConstantTable.Lookup(138255)) {
 					this.close();
@@ -1012,7 +1012,7 @@ namespace brawl {
 					this.showSaveError();
 				}
 				else if (hash == ConstantTable.Lookup(138279)) {
-					return ValueConverter.ToDouble((object) this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				else if (hash == ConstantTable.Lookup(138283)) {
 					this.saveErrorQuitHandler(((FadeSettings) (dynargs.get(ConstantTable.Lookup(138287))) ));

@@ -211,7 +211,7 @@ namespace brawl {
             }
             
             if ((hash == global::App.ConstantTable.Lookup(139709))) {
-                return global::App.ValueConverter.ToDouble(this, field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             
             return base.__hx_invokeField(field, hash, dynargs);

@@ -185,7 +185,7 @@ namespace brawl {
             }
             
             if (((hash == global::App.ConstantTable.Lookup(139813)) || (hash == global::App.ConstantTable.Lookup(139821)))) {
-                return global::App.ValueConverter.ToDouble(this, field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             
             if ((hash == global::App.ConstantTable.Lookup(139817))) {

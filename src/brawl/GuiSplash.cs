@@ -329,7 +329,7 @@ namespace brawl {
 			while (( i < typeNames.length )) {
 				object character = typeNames.__get(i);
 				i = i + 1;
-				this.sceneModel.runModel(App.ValueConverter.ToStr(App.ValueConverter.ToDouble(character, ":a", 276, App.ConstantTable.Lookup(141090) != 0)), "Character", "menuPose", null);
+				this.sceneModel.runModel(App.ValueConverter.ToStr(App.ValueConverter.GetField(character, ":a", 276, App.ConstantTable.Lookup(141090) != 0)), "Character", "menuPose", null);
 			}
 			this.sceneModel.flushModelTags();
 			int elapsed = 0;
@@ -621,7 +621,7 @@ namespace brawl {
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			int fieldHash = hash;
 			if (( fieldHash == App.ConstantTable.Lookup(141522) || fieldHash == App.ConstantTable.Lookup(141546) || fieldHash == App.ConstantTable.Lookup(141566) )) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (( fieldHash == App.ConstantTable.Lookup(141542) )) {
 				this.showUserHandler(App.ValueConverter.ToInt(dynargs.__get(0)));

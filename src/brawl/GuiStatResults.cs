@@ -355,7 +355,7 @@ namespace brawl {
 				// cleared, so text from an earlier frame is never left behind.
 				if ((int)(nextStat - prevStat) > ConstantTable.Lookup(142342)) {
 					string diffText = ArgumentDefaults.zeroPad((double)(int)(nextStat - prevStat), ConstantTable.Lookup(142346));
-					((ColoredLabel)heroResult.statDiffs.get(j)).setTextString(ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(112455), diffText), StringTable.Resolve(112504)));
+					((ColoredLabel)heroResult.statDiffs.get(j)).setTextString(ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(112455), diffText), StringTable.Resolve(112504)));
 				}
 				else {
 					((ColoredLabel)heroResult.statDiffs.get(j)).setTextString(string.Empty);
@@ -548,19 +548,19 @@ namespace brawl {
 				this.updateStat((PlayerProfile)dynargs.get(ConstantTable.Lookup(142734)), (GuiDungeonResultsHero)dynargs.get(ConstantTable.Lookup(142738)), ValueConverter.ToDouble(dynargs.get(ConstantTable.Lookup(142742))));
 			}
 			else if (hash == ConstantTable.Lookup(142714)) {
-				return ValueConverter.ToDouble((object)this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(142718)) {
 				this.clickHandler((AudioNode)dynargs.get(ConstantTable.Lookup(142746)));
 			}
 			else if (hash == ConstantTable.Lookup(142722)) {
-				return ValueConverter.ToDouble((object)this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(142726)) {
 				this.show();
 			}
 			else if (hash == ConstantTable.Lookup(142730)) {
-				return ValueConverter.ToDouble((object)this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			else {
 				return base.__hx_invokeField(@field, hash, dynargs);

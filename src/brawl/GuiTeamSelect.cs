@@ -694,7 +694,7 @@ namespace brawl {
 				this.assignTeams();
 			}
 			else if (hash == ConstantTable.Lookup(144227)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(144231)) {
 				this.show();
@@ -712,7 +712,7 @@ namespace brawl {
 				return this.isSelecting(ValueConverter.ToInt(dynargs.get(ConstantTable.Lookup(144291))));
 			}
 			else if (hash == ConstantTable.Lookup(144251)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(144255)) {
 				return this.checkReady(dynargs.get(ConstantTable.Lookup(144295)));

@@ -66,7 +66,7 @@ namespace brawl
                 // Joins a fixed prefix, the name, a size-specific segment, the file name and a
                 // fixed suffix in that order. Only the middle segment differs from the 128
                 // version.
-                iconUrl64 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), name), App.StringTable.Resolve(72388)), filename), App.StringTable.Resolve(66371));
+                iconUrl64 = App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(72375), name), App.StringTable.Resolve(72388)), filename), App.StringTable.Resolve(66371));
             }
             return iconUrl64;
         }
@@ -97,7 +97,7 @@ namespace brawl
                     // Pages wins.
                     if (string.Equals(App.ValueConverter.ToStr(iconLayerUrls64.Get(index)), null))
                     {
-                        iconLayerUrls64.Set(index, App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer.Text), App.StringTable.Resolve(66371)));
+                        iconLayerUrls64.Set(index, App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66336), iconLayer.Text), App.StringTable.Resolve(66371)));
                     }
                 }
             }
@@ -121,7 +121,7 @@ namespace brawl
                 {
                     filename = iconThingData.Url;
                 }
-                iconUrl128 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), name), App.StringTable.Resolve(113903)), filename), App.StringTable.Resolve(66371));
+                iconUrl128 = App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(72375), name), App.StringTable.Resolve(113903)), filename), App.StringTable.Resolve(66371));
             }
             return iconUrl128;
         }
@@ -165,7 +165,7 @@ namespace brawl
                             }
                             if (string.Equals(App.ValueConverter.ToStr(iconLayerUrls64.Get(index1)), null))
                             {
-                                App.ValueConverter.ToStr(iconLayerUrls64.Set(index1, App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371))));
+                                App.ValueConverter.ToStr(iconLayerUrls64.Set(index1, App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371))));
                             }
                         }
                     }
@@ -173,7 +173,7 @@ namespace brawl
                     object iconLayerUrl = iconLayerUrls128.Get(index);
                     if (string.Equals(App.ValueConverter.ToStr(iconLayerUrl), null))
                     {
-                        iconLayerUrls128.Set(index, App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
+                        iconLayerUrls128.Set(index, App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
                     }
                 }
             }
@@ -325,7 +325,7 @@ namespace brawl
             }
             if (hash == App.ConstantTable.Lookup(161680))
             {
-                return App.ValueConverter.ToDouble((object)this, field, dynargs);
+                return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             if (hash == App.ConstantTable.Lookup(161684))
             {

@@ -345,7 +345,7 @@ namespace brawl
             // throw, and the void members return null.
             if (hash == ConstantTable.Lookup(162332))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
 
             if (hash == ConstantTable.Lookup(162336))
@@ -362,7 +362,7 @@ namespace brawl
 
             if (hash == ConstantTable.Lookup(162344) || hash == ConstantTable.Lookup(162348))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
 
             if (hash == ConstantTable.Lookup(162352))
@@ -384,7 +384,7 @@ namespace brawl
 
             if (hash == ConstantTable.Lookup(162364))
             {
-                return ValueConverter.ToDouble(this, @field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
 
             if (hash == ConstantTable.Lookup(162368))

@@ -412,7 +412,7 @@ namespace brawl {
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs){
 			unchecked {
 				if (hash == ConstantTable.Lookup(163244) || hash == ConstantTable.Lookup(163256) || hash == ConstantTable.Lookup(163268)) {
-					return ValueConverter.ToDouble(this, field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, field, dynargs);
 				}
 				if (hash == ConstantTable.Lookup(163248)) {
 					this.chooseItem(ValueConverter.ToInt(dynargs.__get(0)));

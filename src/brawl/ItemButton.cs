@@ -525,7 +525,7 @@ namespace brawl
 			}
 			if (hash == ConstantTable.Lookup(164060) || hash == ConstantTable.Lookup(164064))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

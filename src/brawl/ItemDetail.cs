@@ -534,7 +534,7 @@ namespace brawl {
         /// </summary>
         public override object __hx_invokeField(string field, int hash, global::App.DynamicArray @__hx_dynargs) {
             if (( hash == global::App.ConstantTable.Lookup(165717) || hash == global::App.ConstantTable.Lookup(165733) || hash == global::App.ConstantTable.Lookup(165765) )) {
-                return global::App.ValueConverter.ToDouble(this, field, @__hx_dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, field, @__hx_dynargs);
             }
             if (hash == global::App.ConstantTable.Lookup(165713)) {
                 this.update();

@@ -119,7 +119,7 @@ namespace brawl
 			}
 			if (hash == App.ConstantTable.Lookup(167047))
 			{
-				return App.ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

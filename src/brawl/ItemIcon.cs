@@ -104,7 +104,7 @@ namespace brawl
 						iconVariant = item.iconThingData.Url;
 					}
 					
-					item.iconUrl128 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(113903)), iconVariant), App.StringTable.Resolve(66371));
+					item.iconUrl128 = App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(113903)), iconVariant), App.StringTable.Resolve(66371));
 				}
 				
 				iconUrl = item.iconUrl128;
@@ -125,7 +125,7 @@ namespace brawl
 						iconVariant = item.iconThingData.Url;
 					}
 					
-					item.iconUrl64 = App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(72388)), iconVariant), App.StringTable.Resolve(66371));
+					item.iconUrl64 = App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(72375), iconId), App.StringTable.Resolve(72388)), iconVariant), App.StringTable.Resolve(66371));
 				}
 				
 				iconUrl = item.iconUrl64;
@@ -173,7 +173,7 @@ namespace brawl
 								
 								if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.GetAt(i2)), (string) (default(string) )))
 								{
-									item.iconLayerUrls64.SetAt(i2, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer64.Text), App.StringTable.Resolve(66371)));
+									item.iconLayerUrls64.SetAt(i2, (object)App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66336), iconLayer64.Text), App.StringTable.Resolve(66371)));
 								}
 								
 							}
@@ -184,7 +184,7 @@ namespace brawl
 						// first layer kept wins.
 						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls128.GetAt(i1)), (string) (default(string) )))
 						{
-							item.iconLayerUrls128.SetAt(i1, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
+							item.iconLayerUrls128.SetAt(i1, (object)App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66453), iconLayer.Text), App.StringTable.Resolve(66371)));
 						}
 						
 					}
@@ -212,7 +212,7 @@ namespace brawl
 						
 						if (global::System.String.Equals(App.ValueConverter.ToStr(item.iconLayerUrls64.GetAt(i3)), (string) (default(string) )))
 						{
-							item.iconLayerUrls64.SetAt(i3, (object)App.ValueConverter.ToDouble(App.ValueConverter.ToDouble(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371)));
+							item.iconLayerUrls64.SetAt(i3, (object)App.ValueConverter.Concat(App.ValueConverter.Concat(App.StringTable.Resolve(66336), iconLayer1.Text), App.StringTable.Resolve(66371)));
 						}
 						
 					}
@@ -281,7 +281,7 @@ namespace brawl
 		{
 			if (hash == App.ConstantTable.Lookup(167243))
 			{
-				return App.ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			if (hash == App.ConstantTable.Lookup(167247))
 			{
@@ -290,7 +290,7 @@ namespace brawl
 			}
 			if (hash == App.ConstantTable.Lookup(167251))
 			{
-				return App.ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

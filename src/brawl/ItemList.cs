@@ -1175,7 +1175,7 @@ namespace brawl {
 			if (hash == App.ConstantTable.Lookup(168899)) { this.setFrame(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169143)))); return null; }
 			if (hash == App.ConstantTable.Lookup(168903)) { return this.checkActionAvailable(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169135)))); }
 			if (hash == App.ConstantTable.Lookup(168907)) { this.initMc(); return null; }
-			if (hash == App.ConstantTable.Lookup(168911)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
+			if (hash == App.ConstantTable.Lookup(168911)) { return App.ValueConverter.CallFieldByReflection(this, field, dynargs); }
 			if (hash == App.ConstantTable.Lookup(168915)) { this.onGameSwapInventoryMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169031))), (App.QuadValueObject)dynargs.GetAt(App.ConstantTable.Lookup(169035))); return null; }
 			if (hash == App.ConstantTable.Lookup(168919)) { this.movedHandler((App.AudioNode)dynargs.GetAt(App.ConstantTable.Lookup(169107)), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169111)))); return null; }
 			if (hash == App.ConstantTable.Lookup(168923)) { this.setSlotVisibility(); return null; }
@@ -1183,7 +1183,7 @@ namespace brawl {
 			if (hash == App.ConstantTable.Lookup(168931)) { return this.tryUseItem(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169079))), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169083))), App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169087)))); }
 			if (hash == App.ConstantTable.Lookup(168935)) { return this.checkLocked(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169139)))); }
 			if (hash == App.ConstantTable.Lookup(168939)) { this.back(); return null; }
-			if (hash == App.ConstantTable.Lookup(168943)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
+			if (hash == App.ConstantTable.Lookup(168943)) { return App.ValueConverter.CallFieldByReflection(this, field, dynargs); }
 			if (hash == App.ConstantTable.Lookup(168947)) { this.scroll(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169095)))); return null; }
 			if (hash == App.ConstantTable.Lookup(168951)) { this.sell(); return null; }
 			if (hash == App.ConstantTable.Lookup(168955)) { this.sort(); return null; }
@@ -1200,7 +1200,7 @@ namespace brawl {
 			if (hash == App.ConstantTable.Lookup(168999)) { this.showStatsWindowForEquipListMode(App.ValueConverter.ToInt(dynargs.GetAt(App.ConstantTable.Lookup(169115))), App.ValueConverter.ToBool(dynargs.GetAt(App.ConstantTable.Lookup(169119))), App.ValueConverter.ToBool(dynargs.GetAt(App.ConstantTable.Lookup(169123)))); return null; }
 			if (hash == App.ConstantTable.Lookup(169003)) { this.setGUI(); return null; }
 			if (hash == App.ConstantTable.Lookup(169007)) { this.equip(); return null; }
-			if (hash == App.ConstantTable.Lookup(169011)) { return App.ValueConverter.ToDouble((object)this, field, dynargs); }
+			if (hash == App.ConstantTable.Lookup(169011)) { return App.ValueConverter.CallFieldByReflection(this, field, dynargs); }
 			if (hash == App.ConstantTable.Lookup(169015)) { this.onGameBuyMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169071))), (App.WindowLayout)dynargs.GetAt(App.ConstantTable.Lookup(169075))); return null; }
 			if (hash == App.ConstantTable.Lookup(169019)) { this.writeModeName(); return null; }
 			if (hash == App.ConstantTable.Lookup(169023)) { this.onGameUseItemMsg(App.ValueConverter.ToStr(dynargs.GetAt(App.ConstantTable.Lookup(169039))), (App.FiveValueObject)dynargs.GetAt(App.ConstantTable.Lookup(169043))); return null; }

@@ -141,7 +141,7 @@ namespace brawl {
 						}
 						// The path is put together from fixed pieces, then the folder, a
 						// separator, the file and a suffix.
-						uiHeroEquipment.iconUrl64 = ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(72375), folder), StringTable.Resolve(72388)), file), StringTable.Resolve(66371));
+						uiHeroEquipment.iconUrl64 = ValueConverter.Concat(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(72375), folder), StringTable.Resolve(72388)), file), StringTable.Resolve(66371));
 					}
 
 					url = uiHeroEquipment.iconUrl64;
@@ -255,7 +255,7 @@ namespace brawl {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(181097)) {
-				return ValueConverter.ToDouble(((object) (this) ), @field, dynargs);
+				return ValueConverter.CallFieldByReflection(((object) (this) ), @field, dynargs);
 			}
 			return base.__hx_invokeField(@field, hash, dynargs);
 		}

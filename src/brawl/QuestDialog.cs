@@ -477,7 +477,7 @@ namespace brawl {
 				|| hash == ConstantTable.Lookup(184702) || hash == ConstantTable.Lookup(184706)) {
 				// These four hashes share one path: the public method of that name on this class is
 				// called by reflection.
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else if (hash == ConstantTable.Lookup(184646)) {
 				this.removeButtons();

@@ -519,7 +519,7 @@ namespace brawl {
                 return null;
             }
             if (( ( hash == global::App.ConstantTable.Lookup(185475) ) || ( hash == global::App.ConstantTable.Lookup(185479) ) )) {
-                return global::App.ValueConverter.ToDouble(this, field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

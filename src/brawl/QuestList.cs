@@ -302,7 +302,7 @@ namespace brawl{
 				this.mouseMoveHandler(((global::App.FadeSettings) (dynargs.GetAt(global::App.ConstantTable.Lookup(186324))) ));
 			}
 			else if (hash == global::App.ConstantTable.Lookup(186320)){
-				return global::App.ValueConverter.ToDouble(this, field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			else{
 				return base.__hx_invokeField(field, hash, dynargs);

@@ -406,7 +406,7 @@ namespace brawl
 		{
 			if (( ( hash == global::App.ConstantTable.Lookup(198880) ) || ( hash == global::App.ConstantTable.Lookup(198884) ) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else if (( hash == global::App.ConstantTable.Lookup(198888) ))
@@ -424,7 +424,7 @@ namespace brawl
 			
 			else if (( hash == global::App.ConstantTable.Lookup(198896) ))
 			{
-				return global::App.ValueConverter.ToDouble(((object) (this) ), field, dynargs);
+				return global::App.ValueConverter.CallFieldByReflection(((object) (this) ), field, dynargs);
 			}
 			
 			else if (( hash == global::App.ConstantTable.Lookup(198900) ))

@@ -372,7 +372,7 @@ namespace brawl {
                 return null;
             }
             if (a == global::App.ConstantTable.Lookup(202680) || a == global::App.ConstantTable.Lookup(202684)) {
-                return global::App.ValueConverter.ToDouble(((object)(this)), field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(((object)(this)), field, dynargs);
             }
             if (a == global::App.ConstantTable.Lookup(202688)) {
                 this.hideButtons();
@@ -383,7 +383,7 @@ namespace brawl {
                 return null;
             }
             if (a == global::App.ConstantTable.Lookup(202696)) {
-                return global::App.ValueConverter.ToDouble(((object)(this)), field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(((object)(this)), field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

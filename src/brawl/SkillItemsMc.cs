@@ -250,7 +250,7 @@ namespace brawl {
                 return null;
             }
             if (a == global::App.ConstantTable.Lookup(203774)) {
-                return global::App.ValueConverter.ToDouble(((object)(this)), field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(((object)(this)), field, dynargs);
             }
             return base.__hx_invokeField(field, hash, dynargs);
         }

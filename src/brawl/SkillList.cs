@@ -1047,7 +1047,7 @@ namespace brawl {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(205186)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(205190)) {
 				movedHandler((AudioNode)dynargs.Get(ConstantTable.Lookup(205342)), ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(205346))));
@@ -1080,7 +1080,7 @@ namespace brawl {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(205222)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(205226)) {
 				scroll(ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(205318))));
@@ -1118,7 +1118,7 @@ namespace brawl {
 				return null;
 			}
 			if (hash == ConstantTable.Lookup(205262)) {
-				return ValueConverter.ToDouble(this, @field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 			}
 			if (hash == ConstantTable.Lookup(205266)) {
 				swapHero(ValueConverter.ToInt(dynargs.Get(ConstantTable.Lookup(205350))));

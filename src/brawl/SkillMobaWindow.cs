@@ -62,7 +62,7 @@ namespace brawl {
                 return null;
             }
             if (hash == App.ConstantTable.Lookup(206316)) {
-                return App.ValueConverter.ToDouble(this, @field, dynargs);
+                return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             // Hashes not matched here defer to Widget4, so inherited members can still be invoked
             // dynamically.

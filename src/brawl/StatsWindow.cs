@@ -241,7 +241,7 @@ namespace brawl {
 							if (string.Equals(smallBody, (string) null)) {
 								smallBody = character.iconThingData.Url;
 							}
-							character.iconUrl64 = ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToDouble(ValueConverter.ToDouble(StringTable.Resolve(72375), smallHead), StringTable.Resolve(72388)), smallBody), StringTable.Resolve(66371));
+							character.iconUrl64 = ValueConverter.Concat(ValueConverter.Concat(ValueConverter.Concat(ValueConverter.Concat(StringTable.Resolve(72375), smallHead), StringTable.Resolve(72388)), smallBody), StringTable.Resolve(66371));
 						}
 						smallIcon = character.iconUrl64;
 					}
@@ -421,18 +421,18 @@ namespace brawl {
 					string name = ValueConverter.ToStr(statTypes.get(statIndex));
 					statIndex += ConstantTable.Lookup(206860);
 					double r1 = global::brawl.GuiPlayerObject.getHeroForRoot(this.getRoot()).getStat(name);
-					iconHTML = ValueConverter.ToDouble(iconHTML, ValueConverter.ToDouble(EmptyScriptObject.replace(SharedState.translate(StringTable.Resolve(153133)), StringTable.Resolve(67364), ArgumentDefaults.toText(global::brawl.GuiElement.game.getElement(ValueConverter.ToDouble(StringTable.Resolve(66956), name)))), StringTable.Resolve(60589)));
+					iconHTML = ValueConverter.Concat(iconHTML, ValueConverter.Concat(EmptyScriptObject.replace(SharedState.translate(StringTable.Resolve(153133)), StringTable.Resolve(67364), ArgumentDefaults.toText(global::brawl.GuiElement.game.getElement(ValueConverter.Concat(StringTable.Resolve(66956), name)))), StringTable.Resolve(60589)));
 					// For these four stats the value is scaled, multiplied by a factor, and then
 					// truncated toward zero by the int cast before formatting.
 					if (string.Equals(name, StringTable.Resolve(49050)) || string.Equals(name, StringTable.Resolve(49073)) || string.Equals(name, StringTable.Resolve(49039)) || string.Equals(name, StringTable.Resolve(49094))) {
 						double value = ConstantTable.LookupDouble(206864) * SchemaTables.scale(r1, name);
 						r1 = (int) value;
-						textHTML = ValueConverter.ToDouble(textHTML, ArgumentDefaults.formatNumber(r1, ConstantTable.Lookup(206872)));
+						textHTML = ValueConverter.Concat(textHTML, ArgumentDefaults.formatNumber(r1, ConstantTable.Lookup(206872)));
 					}
 					else if (( r1 != ConstantTable.LookupDouble(206876) )) {
-						textHTML = ValueConverter.ToDouble(textHTML, ArgumentDefaults.formatNumber(r1, ConstantTable.Lookup(206884)));
+						textHTML = ValueConverter.Concat(textHTML, ArgumentDefaults.formatNumber(r1, ConstantTable.Lookup(206884)));
 					}
-					textHTML = ValueConverter.ToDouble(textHTML, StringTable.Resolve(60589));
+					textHTML = ValueConverter.Concat(textHTML, StringTable.Resolve(60589));
 					count += ConstantTable.Lookup(206888);
 					// Stats are grouped into columns of a fixed number of lines. When a column
 					// fills, its icon and value strings are pushed and both buffers start again.
@@ -633,7 +633,7 @@ namespace brawl {
 					return null;
 				}
 				else if (( (__temp_hash2698 == ConstantTable.Lookup(207108)) )) {
-					return ValueConverter.ToDouble((object) this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				else if (( (__temp_hash2698 == ConstantTable.Lookup(207112)) )) {
 					this.show((int[]) dynargs.get(ConstantTable.Lookup(207128)));
@@ -644,7 +644,7 @@ namespace brawl {
 					return null;
 				}
 				else if (( (__temp_hash2698 == ConstantTable.Lookup(207120)) )) {
-					return ValueConverter.ToDouble((object) this, @field, dynargs);
+					return ValueConverter.CallFieldByReflection(this, @field, dynargs);
 				}
 				return base.__hx_invokeField(@field, hash, dynargs);
 			}

@@ -382,7 +382,7 @@ namespace brawl
 				|| hash == ConstantTable.Lookup(209049) || hash == ConstantTable.Lookup(209053)
 				|| hash == ConstantTable.Lookup(209065) || hash == ConstantTable.Lookup(209069))
 			{
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (hash == ConstantTable.Lookup(209025))

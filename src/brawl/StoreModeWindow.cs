@@ -506,7 +506,7 @@ namespace brawl {
 					case 415198383:
 					case 1972780584:
 					{
-						return App.ValueConverter.ToDouble(this, field, dynargs);
+						return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 					}
 					
 					

@@ -1055,7 +1055,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211411)))
             {
-                return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if ((hash == global::App.ConstantTable.Lookup(211415)))
             {
@@ -1075,7 +1075,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211431)))
             {
-                return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if ((hash == global::App.ConstantTable.Lookup(211435)))
             {
@@ -1107,7 +1107,7 @@ namespace brawl
             }
             else if ((hash == global::App.ConstantTable.Lookup(211463)))
             {
-                return global::App.ValueConverter.ToDouble(this, @field, dynargs);
+                return global::App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             }
             else if ((hash == global::App.ConstantTable.Lookup(211467)))
             {

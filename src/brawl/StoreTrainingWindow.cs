@@ -311,7 +311,7 @@ namespace brawl {
 						j += ConstantTable.Lookup(212264);
 						// Tick child names are a prefix plus the index; each tick is visible only
 						// when the item's weight is above the index plus an offset.
-						bool toChangeTo = ticker.GetChild(ValueConverter.ToDouble(StringTable.Resolve(99272), ValueConverter.ToStr(prevI))).SetVisible(toLevel.Content.Weight > prevI + ConstantTable.Lookup(212268));
+						bool toChangeTo = ticker.GetChild(ValueConverter.Concat(StringTable.Resolve(99272), ValueConverter.ToStr(prevI))).SetVisible(toLevel.Content.Weight > prevI + ConstantTable.Lookup(212268));
 					}
 					
 				} else {
@@ -435,7 +435,7 @@ namespace brawl {
 		/// </summary>
 		public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
 			if (hash == ConstantTable.Lookup(212396) || hash == ConstantTable.Lookup(212400)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (hash == ConstantTable.Lookup(212404)) {
@@ -444,7 +444,7 @@ namespace brawl {
 			}
 			
 			if (hash == ConstantTable.Lookup(212408) || hash == ConstantTable.Lookup(212412)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			if (hash == ConstantTable.Lookup(212416)) {
@@ -453,7 +453,7 @@ namespace brawl {
 			}
 			
 			if (hash == ConstantTable.Lookup(212420) || hash == ConstantTable.Lookup(212424) || hash == ConstantTable.Lookup(212428) || hash == ConstantTable.Lookup(212432) || hash == ConstantTable.Lookup(212436)) {
-				return ValueConverter.ToDouble(this, field, dynargs);
+				return ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			
 			return base.__hx_invokeField(field, hash, dynargs);

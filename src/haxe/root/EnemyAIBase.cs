@@ -615,7 +615,7 @@ namespace haxe.root {
             }
             if (hash == App.ConstantTable.Lookup(35882)) return this.ConstantInt01();
             if (hash == App.ConstantTable.Lookup(35886)) return this.ConstantInt10();
-            if (hash == App.ConstantTable.Lookup(35890)) return App.ValueConverter.ToDouble(this, @field, dynargs);
+            if (hash == App.ConstantTable.Lookup(35890)) return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             if (hash == App.ConstantTable.Lookup(35894)) return this.IsAheadOfTarget();
             if (hash == App.ConstantTable.Lookup(35898)) return this.ComputeWanderLimit();
             if (hash == App.ConstantTable.Lookup(35902)) return this.ComputeRetreatX();
@@ -625,12 +625,12 @@ namespace haxe.root {
             if (hash == App.ConstantTable.Lookup(35918)) return this.GetPhase();
             if (hash == App.ConstantTable.Lookup(35922)) return this.GetAnimStartFrame();
             if (hash == App.ConstantTable.Lookup(35926)) return this.IsOutOfRangeY();
-            if (hash == App.ConstantTable.Lookup(35930)) return App.ValueConverter.ToDouble(this, @field, dynargs);
+            if (hash == App.ConstantTable.Lookup(35930)) return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             if (hash == App.ConstantTable.Lookup(35934)) return this.GetUlukValue02();
             if (hash == App.ConstantTable.Lookup(35938)) return this.ComputeWanderX();
             if (hash == App.ConstantTable.Lookup(35942)) return this.ConstantInt04();
             if (hash == App.ConstantTable.Lookup(35946)) return this.ConstantInt07();
-            if (hash == App.ConstantTable.Lookup(35950)) return App.ValueConverter.ToDouble(this, @field, dynargs);
+            if (hash == App.ConstantTable.Lookup(35950)) return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             // Each argument is converted from the dynamic array in a fixed order of name, two
             // offsets and two flags.
             if (hash == App.ConstantTable.Lookup(35954)) return this.SpawnProjectile(App.ValueConverter.ToStr(dynargs.Get(App.ConstantTable.Lookup(36078))), App.ValueConverter.ToDouble(dynargs.Get(App.ConstantTable.Lookup(36082))), App.ValueConverter.ToDouble(dynargs.Get(App.ConstantTable.Lookup(36086))), App.ValueConverter.ToBool(dynargs.Get(App.ConstantTable.Lookup(36090))), App.ValueConverter.ToBool(dynargs.Get(App.ConstantTable.Lookup(36094))));
@@ -660,7 +660,7 @@ namespace haxe.root {
                 this.ShootOrIdle(App.ValueConverter.ToStr(dynargs.Get(App.ConstantTable.Lookup(36070))));
                 return null;
             }
-            if (hash == App.ConstantTable.Lookup(36038)) return App.ValueConverter.ToDouble(this, @field, dynargs);
+            if (hash == App.ConstantTable.Lookup(36038)) return App.ValueConverter.CallFieldByReflection(this, @field, dynargs);
             if (hash == App.ConstantTable.Lookup(36042)) return this.ConstantInt08();
             if (hash == App.ConstantTable.Lookup(36046)) return this.ConstantInt12();
             if (hash == App.ConstantTable.Lookup(36050)) return this.GetAnimFrames();

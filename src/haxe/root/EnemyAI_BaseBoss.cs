@@ -122,7 +122,7 @@ namespace haxe.root {
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			int hash1 = hash;
 			if (hash1 == App.ConstantTable.Lookup(45390)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(45394)) {
 				// Arguments are read by fixed positions, and null entries fall back to the
@@ -131,10 +131,10 @@ namespace haxe.root {
 				return null;
 			}
 			if (hash1 == App.ConstantTable.Lookup(45398)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(45402)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			return base.__hx_invokeField(field, hash, dynargs);
 		}

@@ -73,10 +73,10 @@ namespace haxe.root {
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			int hash1 = hash;
 			if (hash1 == App.ConstantTable.Lookup(45550)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(45554)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(45558)) {
 				return this.ChooseSide((App.IScriptValue)dynargs.Get(App.ConstantTable.Lookup(45562)));

@@ -38,7 +38,7 @@ namespace haxe.root {
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			int hash1 = hash;
 			if (hash1 == App.ConstantTable.Lookup(45914)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(45918)) {
 				// The first dynamic argument is cast to a script value, and a wrong type there

@@ -51,12 +51,12 @@ namespace haxe.root {
 		public override object __hx_invokeField(string field, int hash, App.DynamicArray dynargs) {
 			int hash1 = hash;
 			if (hash1 == App.ConstantTable.Lookup(46134)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			// Two hashes route to the same call by name through reflection; each passes its own
 			// field name on.
 			if (hash1 == App.ConstantTable.Lookup(46138)) {
-				return App.ValueConverter.ToDouble((object) this, field, dynargs);
+				return App.ValueConverter.CallFieldByReflection(this, field, dynargs);
 			}
 			if (hash1 == App.ConstantTable.Lookup(46142)) {
 				return this.ChooseSide((App.IScriptValue)dynargs.Get(App.ConstantTable.Lookup(46146)));

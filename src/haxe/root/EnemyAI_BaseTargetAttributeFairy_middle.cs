@@ -67,7 +67,7 @@ namespace haxe.root {
         /// </summary>
         public override object __hx_invokeField(string field, int hash, DynamicArray dynargs) {
             if (hash == ConstantTable.Lookup(46586)) {
-                return ValueConverter.ToDouble(this, field, dynargs);
+                return ValueConverter.CallFieldByReflection(this, field, dynargs);
             }
             else if (hash == ConstantTable.Lookup(46590)) {
                 // The argument is cast to IScriptValue without a check, so a wrong type from the
