@@ -472,12 +472,6 @@ namespace App
 		}
 		
 		
-		public int on_size_nextAvailable(int index)
-		{
-			return this.GetAt(index);
-		}
-		
-		
 		public void Set(int index, int value)
 		{
 			this.SetAt(index, value);

@@ -405,9 +405,7 @@ namespace App
 		public bool set_visible(bool value) { return SetVisible(value); }
 		public bool __hx_set_visible(bool value) { return SetVisible(value); }
 		public bool toggle(bool value) { return SetVisible(value); }
-		public bool toggleFlag(bool value) { return SetVisible(value); }
 		public bool exists(bool value) { return SetVisible(value); }
-		public bool initContainer(bool value) { return SetVisible(value); }
 		public bool isVisible() { return this.Visible; }
 		public bool IsVisible() { return this.Visible; }
 		public bool isShown() { return this.Visible; }

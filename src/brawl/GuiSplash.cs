@@ -378,7 +378,7 @@ namespace brawl {
 				int tagIndex = 0;
 				App.IntBuffer modelTags = this.sceneModel.Target;
 				while (( tagIndex < modelTags.Value )) {
-					int tag = modelTags.on_size_nextAvailable(tagIndex);
+					int tag = modelTags.GetAt(tagIndex);
 					tagIndex = tagIndex + 1;
 					// Instances whose stored value is at or below 50 - cameraPosZ are skipped, so
 					// the cut-off moves as the camera sways in Z.

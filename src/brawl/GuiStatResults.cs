@@ -162,7 +162,7 @@ namespace brawl {
 		
 		public virtual void show() {
 			ActorState gameCache = GuiElement.game;
-			this.continueButton.initContainer(ConstantTable.Lookup(141782) != 0);
+			this.continueButton.SetVisible(ConstantTable.Lookup(141782) != 0);
 			// Initial horizontal alignment. It uses the same BossMaxHealth+BossHealth sum that
 			// render() uses for the portrait offsets.
 			this.aligner.X = (ConstantTable.Lookup(141786) - (gameCache.BossMaxHealth + gameCache.BossHealth)) * ConstantTable.Lookup(141790);
@@ -175,8 +175,8 @@ namespace brawl {
 				PlayerProfile partyMember = gameCache.partyMemberAt(j);
 				// Rows and portraits for empty party slots are hidden. Only filled slots get text,
 				// an XP bar and an icon below.
-				heroResult.initContainer((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141818));
-				portrait.initContainer((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141822));
+				heroResult.SetVisible((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141818));
+				portrait.SetVisible((partyMember == null ? 1 : 0) == ConstantTable.Lookup(141822));
 				if (partyMember != null) {
 					// The `as` cast yields null if the Payload is another type, in which case
 					// reading info.name throws.
@@ -199,7 +199,7 @@ namespace brawl {
 					portrait.iconAnim_init(iconAnimThingData.Summary2);
 					// The level-up badge starts hidden. render reveals it once per hero when a
 					// level is gained.
-					heroResult.levelUp.initContainer(ConstantTable.Lookup(141874) != 0);
+					heroResult.levelUp.SetVisible(ConstantTable.Lookup(141874) != 0);
 				}
 			}
 		}
@@ -419,7 +419,7 @@ namespace brawl {
 						// The badge appears only if the final XP reaches a higher level than the
 						// one currently stored. Equal or lower levels show nothing.
 						if (currentLevel < targetLevel) {
-							heroResult.levelUp.initContainer(ConstantTable.Lookup(142546) != 0);
+							heroResult.levelUp.SetVisible(ConstantTable.Lookup(142546) != 0);
 							heroResult.levelUp.Alpha = ConstantTable.LookupDouble(142550);
 							Widget4 levelUpLogo = heroResult.levelUp;
 							double duration = ConstantTable.LookupDouble(142558);
@@ -437,7 +437,7 @@ namespace brawl {
 			// The continue button's alpha and visibility are reset every frame rather than once in
 			// show().
 			this.continueButton.Alpha = ConstantTable.LookupDouble(142590);
-			this.continueButton.initContainer(ConstantTable.Lookup(142598) != 0);
+			this.continueButton.SetVisible(ConstantTable.Lookup(142598) != 0);
 			// Auto-advance happens once all portraits have had their time (same
 			// BossMaxHealth+BossHealth term) and the game's nextGuiStageTick has passed. Both
 			// conditions are required.

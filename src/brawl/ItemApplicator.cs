@@ -138,7 +138,7 @@ namespace brawl {
 		/// </summary>
 		public virtual void show(int inventoryIndex, DynamicArray slotIndices){
 			unchecked {
-				this.toggleFlag(ConstantTable.Lookup(162992) != 0);
+				this.SetVisible(ConstantTable.Lookup(162992) != 0);
 				this.scrollOffset = ConstantTable.Lookup(162996);
 				this.inventoryIndex = inventoryIndex;
 				// Copied so later changes the caller makes to its array do not alter the slots
@@ -208,7 +208,7 @@ namespace brawl {
 				double b = global::System.Math.Min(c, ((double) (this.scrollOffset + rows) ));
 				double a = global::System.Math.Max(ConstantTable.LookupDouble(163040), b);
 				this.scrollOffset = ((int) (a) );
-				this.scrollUpButton.toggleFlag((this.scrollOffset == ConstantTable.Lookup(163048) ? 1 : 0) == ConstantTable.Lookup(163052));
+				this.scrollUpButton.SetVisible((this.scrollOffset == ConstantTable.Lookup(163048) ? 1 : 0) == ConstantTable.Lookup(163052));
 				double a2 = ConstantTable.LookupDouble(163064);
 				double a3 = ((double) (this.items.length) );
 				double b2 = ((double) (this.totalButtonCount()) );
@@ -216,7 +216,7 @@ namespace brawl {
 				double c1 = global::System.Math.Max(a2, b3);
 				// The scroll buttons are compared against the same bounds used for the clamp, so
 				// the two must change together.
-				this.scrollDownButton.toggleFlag((this.scrollOffset == c1 ? 1 : 0) == ConstantTable.Lookup(163072));
+				this.scrollDownButton.SetVisible((this.scrollOffset == c1 ? 1 : 0) == ConstantTable.Lookup(163072));
 				{
 					int _g1 = 0;
 					// Fills only as many buttons as there are items and never more than the button
@@ -227,7 +227,7 @@ namespace brawl {
 						LevelIcon itemSlot = ((LevelIcon) (this.items.__get(this.scrollOffset + i)) );
 						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i)) ).desc.setText(itemSlot.name);
 						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i)) ).item.setItem(itemSlot, ((object) (ConstantTable.Lookup(163084) != 0) ), null, null, null, null, null);
-						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i)) ).desc_itemButton.toggleFlag(ConstantTable.Lookup(163088) != 0);
+						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i)) ).desc_itemButton.SetVisible(ConstantTable.Lookup(163088) != 0);
 					}
 				}
 				{
@@ -240,7 +240,7 @@ namespace brawl {
 						int i1 = _g3++;
 						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i1)) ).desc.setText("");
 						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i1)) ).item.setItem(null, null, null, null, null, null, null);
-						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i1)) ).desc_itemButton.toggleFlag(ConstantTable.Lookup(163096) != 0);
+						((global::brawl.ItemApplicatorEntry) (this.entry.__get(i1)) ).desc_itemButton.SetVisible(ConstantTable.Lookup(163096) != 0);
 					}
 				}
 			}
