@@ -338,22 +338,10 @@ namespace UnityEngine
 
 	public struct Vector3
 	{
-		public float x;
-
-		public float y;
-
-		public float z;
 	}
 
 	public struct Color
 	{
-		public float r;
-
-		public float g;
-
-		public float b;
-
-		public float a;
 	}
 
 	/// <summary>Writes to the console; the context object is named after the message.</summary>

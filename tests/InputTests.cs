@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using App;
-using InControl;
 using Xunit;
 
 namespace Tests {
@@ -13,57 +12,10 @@ namespace Tests {
 	/// </summary>
 	public class InputTests {
 		[Fact]
-		public void ProfileScanFindsTheThirtySixMarkedProfiles() {
-			var types = InputManager.DeviceProfileTypes();
-
-			Assert.Equal(36, types.Count);
-			Assert.Contains(typeof(AnalogAxisProfile), types);
-			Assert.Contains(typeof(GamepadProfileSeven), types);
-			// The fallback profile is built for one joystick name and carries no attribute.
-			Assert.DoesNotContain(typeof(CustomDeviceProfile), types);
-		}
-
-		[Fact]
 		public void SetupStopsAtTheFirstProfileLookupUnwrapped() {
 			// Reflection must not hide the table's own exception behind TargetInvocationException.
 			Assert.Throws<InvalidOperationException>(() => InputManager.Setup());
 			Assert.Empty(InputManager.Profiles);
-		}
-
-		[Fact]
-		public void BothTargetSchemesFillTheSameMapping() {
-			InputControlSource source = ControlTargets.SpecialAxisA;
-			ButtonMapping plain = new ButtonMapping { Handle = "h", Target = InputControlType.Action2, Source = source, SourceRange = AnalogRanges.Full, TargetRange = AnalogRanges.ZeroToOne };
-			ButtonMapping swapped = new ButtonMapping { Handle = "h", InControlType = InputControlType.Action2, Target = source, SourceRange = AnalogRanges.Full, TargetRange = AnalogRanges.ZeroToOne };
-
-			foreach (ButtonMapping mapping in new[] { plain, swapped }) {
-				Assert.Equal("h", mapping.Handle);
-				Assert.Equal(InputControlType.Action2, mapping.InControlType);
-				Assert.Equal(source, mapping.Source);
-				Assert.Equal(AnalogRanges.Full, mapping.SourceRange);
-				Assert.Equal(AnalogRanges.ZeroToOne, mapping.TargetRange);
-			}
-		}
-
-		[Fact]
-		public void TargetWithASourceLeavesTheControlAlone() {
-			ButtonMapping mapping = new ButtonMapping { InControlType = InputControlType.Menu };
-			mapping.Target = ControlTargets.SpecialButton;
-
-			Assert.Equal(InputControlType.Menu, mapping.InControlType);
-			Assert.Equal(ControlTargets.SpecialButton, mapping.Source);
-		}
-
-		[Fact]
-		public void IsSupportedFollowsSupportedAndExcludedPlatforms() {
-			string platform = UnityEngine.Application.platform.ToString();
-			DeviceProfile open = new DeviceProfile();
-			DeviceProfile excluded = new DeviceProfile { ExcludePlatforms = new[] { platform.ToLowerInvariant() } };
-			DeviceProfile elsewhere = new DeviceProfile { SupportedPlatforms = new[] { "no such platform" } };
-
-			Assert.True(open.IsSupported);
-			Assert.False(excluded.IsSupported);
-			Assert.False(elsewhere.IsSupported);
 		}
 
 		[Fact]

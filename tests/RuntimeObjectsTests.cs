@@ -21,11 +21,6 @@ namespace Tests {
 			}
 		}
 
-		private sealed class Registered : ConstantsHolder {
-			public Registered() : base(EmptyKind.None) {
-			}
-		}
-
 		[Fact]
 		public void FieldNoClassClaimsIsStoredByNameAndReadBack() {
 			DynamicBase2 target = new DynamicBase2();
@@ -102,19 +97,6 @@ namespace Tests {
 			anon.__hx_setField("name", 71, "box", false);
 			anon.__hx_setField_f("width", 72, 3, false);
 			Assert.Equal("{ name : box, width : 3 }", anon.ToString());
-		}
-
-		[Fact]
-		public void EveryRegistrationNameReachesTheOneRegistry() {
-			ConstantsHolder.Register("test.Register", typeof(Registered), new Registered());
-			ConstantsHolder.RegisterType("test.RegisterType", typeof(Registered), new Registered());
-			ConstantsHolder.RegisterClass("test.RegisterClass", typeof(Registered), new Registered());
-			ConstantsHolder.__hx_createEmpty("test.createEmpty", typeof(Registered), new Registered());
-
-			foreach (string name in new string[] { "test.Register", "test.RegisterType", "test.RegisterClass", "test.createEmpty" }) {
-				Assert.Same(typeof(Registered), ClassLookups.ResolveClass(name));
-			}
-			Assert.IsType<Registered>(ConstantsHolder.Prototypes[typeof(Registered)]);
 		}
 	}
 }

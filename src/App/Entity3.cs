@@ -651,9 +651,6 @@ namespace App
 		}
 		
 		
-		public static void Construct(Entity3 instance, object target, double time, object payload) => Initialize(instance, target, time, payload);
-		
-		
 		/// <summary>
 		/// Starts over with a payload and the given parts (none when args is null).
 		/// </summary>
