@@ -382,6 +382,10 @@ namespace App {
 				TypeIndex.Set(ValueConverter.ToStr(ValueConverter.GetField(row, StringTable.Resolve(60556), ConstantTable.Lookup(91049), ConstantTable.Lookup(91053) != 0)), index);
 			}
 
+			RangeMin = ConstantTable.LookupDouble(91321);
+			RangeMax = ConstantTable.LookupDouble(91329);
+			StepSize = ConstantTable.LookupDouble(91337);
+			Tolerance = ConstantTable.LookupDouble(91345);
 			StatIndex.Set(StringTable.Resolve(49039), RangeMin);
 			StatIndex.Set(StringTable.Resolve(49050), RangeMax);
 			StatIndex.Set(StringTable.Resolve(49073), StepSize);
@@ -490,10 +494,6 @@ namespace App {
 			LabelIndex.Set(StringTable.Resolve(79618), StringTable.Resolve(49559));
 			// Equals the value of the last LabelIndex entry.
 			LastLabel = StringTable.Resolve(49559);
-			RangeMin = ConstantTable.LookupDouble(91321);
-			RangeMax = ConstantTable.LookupDouble(91329);
-			StepSize = ConstantTable.LookupDouble(91337);
-			Tolerance = ConstantTable.LookupDouble(91345);
 			// The tier values are plain table integers. Nothing shown checks that they are in
 			// ascending order.
 			TierOne = ConstantTable.Lookup(91353);
